@@ -1,0 +1,254 @@
+using DevExpress.XtraEditors;
+using Entities;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+
+namespace BRAROLIO
+{
+    /// <summary>
+    /// This Form is used for Receipts of an Organizations.
+    /// It is used for Cash and Bank transfers
+    /// </summary>
+    public partial class FrmReceipts : DevExpress.XtraEditors.XtraForm
+    {
+        bool IsClearData;
+        int VNumber;
+        bool IsUpdate;
+        /// <summary>
+        /// GridControl <paramref name="gridreceipt">used for Showing Receipts</paramref>
+        /// </summary>
+        private DevExpress.XtraGrid.GridControl gridreceipt;
+        /// <summary>
+        /// GridView <paramref name="gviewreceipt">used for Showing Receipts</paramref>
+        /// </summary>
+        private DevExpress.XtraGrid.Views.Grid.GridView gviewreceipt;
+        int AllowMVSeries;
+
+        /// <summary>
+        /// This method loads the voucher named by TransType, VSeries and the number in txtVNumber
+        /// into the form. It always returns true, even when loading fails, so callers cannot use
+        /// the result to tell whether anything was shown.
+        /// </summary>
+        private bool GetViewData()
+        {
+            try
+            {
+                TextEdit txt = new TextEdit();
+                LookUpEdit lue = new LookUpEdit();
+                // When multiple voucher series are allowed, the series combo replaces the text
+                // box, and the text box value is copied into it.
+                if (AllowMVSeries == 1)
+                {
+                    objTC.LoadVSeries(LUEVSeries.EditValue.ToString(), TransType);
+                    LUEVSeries.Visible = true;
+                    txtVSeries.Visible = false;
+                    txtVSeries.Enabled = true;
+                    txtVSeries.ReadOnly = false;
+                    LUEVSeries.Text = txtVSeries.Text;
+                }
+                objGeneralHeaderEntity = new GeneralHeaderEntity();
+                objGeneralHeaderEntity.Action = "102";
+                objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
+                objGeneralHeaderEntity.TransType = TransType;
+                objGeneralHeaderEntity.VSeries = VSeries;
+                // A blank or non-numeric voucher number throws here. The catch below swallows it
+                // and the form keeps its previous contents.
+                objGeneralHeaderEntity.VNumber = Convert.ToInt32(txtVNumber.Text);
+                objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
+                objGeneralHeaderEntity.UpdateCommment = "";
+                // When the voucher date is today, the current date and time is sent. Any other
+                // date is sent at midnight.
+                if (dateEdit.DateTime.Date == System.DateTime.Now.Date)
+                {
+                    objGeneralHeaderEntity.InDate = System.DateTime.Now;
+                }
+                else
+                {
+                    objGeneralHeaderEntity.InDate = dateEdit.DateTime.Date;
+                }
+                JObject objHeader = new JObject();
+                objHeader.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
+                // The result tables are read by fixed position. Table 0 holds the header, 1 the
+                // payment details, 2 the segments, 3 the comments, 4 the other info and 5 the bill
+                // details. Only the table count is checked, so a result with fewer tables throws
+                // part way through filling the form.
+                DataSet DsGetPVReceipt = objTC.GetGeneralReceiptsAndPayments(objHeader);
+                if (DsGetPVReceipt.Tables.Count > 0)
+                {
+                    // The TransId value is blank when the column holds null or DBNull, but this
+                    // expression also throws when table 0 has no rows, and the catch below then
+                    // swallows that, so the remaining fields are not loaded.
+                    TransId = (DsGetPVReceipt.Tables[0].Rows[0]["TransId"] != DBNull.Value || DsGetPVReceipt.Tables[0].Rows[0]["TransId"] != null) ? Convert.ToString(DsGetPVReceipt.Tables[0].Rows[0]["TransId"]) : "";
+                    // When feature flag 140001 exists and is on, the header is loaded into the
+                    // search lookup CSlueExecutive. When it is missing or off, it goes to
+                    // lueExecutive.
+                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 140001) != null)
+                    {
+                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 140001).Status)
+                        {
+                            objTC.RetriveTransactionGeneralInfoNewRecAndPay(DsGetPVReceipt.Tables[0], dateEdit, lueBranch, lueCurrency, txtExchangeRate, lueAc, CSlueExecutive, txtBillref, txtRemarks, IsUpdate);
+                        }
+                        else
+                        {
+                            objImp.RetriveTransactionGeneralInfo(TransId, DsGetPVReceipt.Tables[0], dateEdit, lueBranch, lueCurrency, txtExchangeRate, lueAc, lueExecutive, txtBillref, txtRemarks, IsUpdate);
+                        }
+                    }
+                    else
+                    {
+                        objImp.RetriveTransactionGeneralInfo(TransId, DsGetPVReceipt.Tables[0], dateEdit, lueBranch, lueCurrency, txtExchangeRate, lueAc, lueExecutive, txtBillref, txtRemarks, IsUpdate);
+                    }
+                    objTC.RetrivePDDetailsRecAndPaySP(DsGetPVReceipt.Tables[1], lueCashAccount, txtAmount, txtInstrumentName, dateEdit1, txtInstrumentDetails, lueTransferType);
+                    // Table 5 is bound twice, once as receipts and once with the BillsPayable key
+                    // into its own grid.
+                    objTC.RetriveTbaDetails(DsGetPVReceipt.Tables[5], TransType, gviewreceipt, gridreceipt);
+                    objTC.RetriveTbaDetails(DsGetPVReceipt.Tables[5], TransType+"BillsPayable", GVBillsPayable, GCBillsPayable);
+                    objImp.RetriveSegmentsDetails(TransId, DsGetPVReceipt.Tables[2], LUEDiv, LUEDep, LUEProject, LUEPC, LUECC);
+                    objImp.RetriveOtherInfoDetails(TransId, DsGetPVReceipt.Tables[4], txtEdOther1, txtEdOther2, txtEdOther3, txtEdOther4, txtEdOther5, txtEdOther6, txtEdOther7, txtEdOther8, txtEdOther9, txtEdOther10);
+                    // The comments are loaded into the same receipt grid that was filled with bill
+                    // details above.
+                    objTC.RetriveCommentssDetails(TransId, DsGetPVReceipt.Tables[3], gviewreceipt, gridreceipt);
+                    // The summary is recalculated after all the grids are filled, so the totals
+                    // reflect the loaded voucher.
+                    SummaryCal();
+                }
+            }           
+            catch (Exception)
+            {
+                
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// This method deletes every voucher in the list after the user confirms and enters a
+        /// reason. It returns false when the user declines or cancels the reason dialog, and in
+        /// that case nothing is sent.
+        /// </summary>
+        private bool DeleteInfoNew(List<DeleteVouchers> LstTransId)
+        {
+            if (XtraMessageBox.Show("Do you want to Delete ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                // This flag is set as soon as the user confirms, even if the reason dialog is then
+                // cancelled.
+                IsClearData = true;
+                string strComment = string.Empty;
+                FrmUpdateComment objFrmUpdateComment = new FrmUpdateComment();
+                objFrmUpdateComment.ShowDialog();
+                if (objFrmUpdateComment.Status)
+                {
+                    strComment = objFrmUpdateComment.Comment;
+                }
+                else
+                {
+                    return false;
+                }
+                // Each voucher gets its own request with action 104. An empty list sends nothing
+                // but still returns true.
+                for (int i = 0; i < LstTransId.Count; i++)
+                {
+                    objGeneralHeaderEntity = new GeneralHeaderEntity();
+                    objGeneralHeaderEntity.Action = "104";
+                    objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
+                    objGeneralHeaderEntity.TransType = TransType;
+                    objGeneralHeaderEntity.VSeries = LstTransId[i].VSeries;
+                    objGeneralHeaderEntity.VNumber = LstTransId[i].VNumber;
+                    objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
+                    // The reason is sent only while editing. Otherwise an empty comment goes with
+                    // the delete.
+                    objGeneralHeaderEntity.UpdateCommment = IsUpdate ? strComment : "";
+                    if (dateEdit.DateTime.Date == System.DateTime.Now.Date)
+                    {
+                        objGeneralHeaderEntity.InDate = System.DateTime.Now;
+                    }
+                    else
+                    {
+                        objGeneralHeaderEntity.InDate = dateEdit.DateTime.Date;
+                    }
+                    JObject objHeader = new JObject();
+                    objHeader.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
+                    objTC.GetSocReceiptsAndPayments(objHeader);
+                }
+                return true;
+
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Changing the series updates VSeries and shows that series' next number in lblMVno.
+        /// </summary>
+        private void LUEVSeries_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            this.txtVSeries.Text = LUEVSeries.Text;
+            VSeries = this.txtVSeries.Text;
+            lblMVno.Text = objCMC.GetMaxNumberDetails(TransType, VSeries).ToString();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// This TransId <paramref name="TransId"/> used for Store the TransId of Current transaction
+        /// </summary>
+        private string TransId;
+        private string TransType;
+        public TextEdit txtVNumber;
+        public TextEdit txtVSeries;
+        public ComboBoxEdit LUEVSeries;
+        private string VSeries;
+        private DevExpress.XtraEditors.LookUpEdit lueExecutive;
+        private DevExpress.XtraEditors.TextEdit txtBillref;
+        private DevExpress.XtraEditors.LookUpEdit lueCurrency;
+        private DevExpress.XtraEditors.LookUpEdit lueAc;
+        private DevExpress.XtraEditors.DateEdit dateEdit;
+        private DevExpress.XtraEditors.LookUpEdit lueBranch;
+        private DevExpress.XtraEditors.TextEdit txtExchangeRate;
+        private DevExpress.XtraEditors.TextEdit txtEdOther10;
+        private DevExpress.XtraEditors.TextEdit txtEdOther9;
+        private DevExpress.XtraEditors.TextEdit txtEdOther8;
+        private DevExpress.XtraEditors.TextEdit txtEdOther7;
+        private DevExpress.XtraEditors.TextEdit txtEdOther6;
+        private DevExpress.XtraEditors.TextEdit txtEdOther5;
+        private DevExpress.XtraEditors.TextEdit txtEdOther4;
+        private DevExpress.XtraEditors.TextEdit txtEdOther3;
+        private DevExpress.XtraEditors.TextEdit txtEdOther2;
+        private DevExpress.XtraEditors.TextEdit txtEdOther1;
+        private DevExpress.XtraEditors.LookUpEdit LUECC;
+        private DevExpress.XtraEditors.LookUpEdit LUEPC;
+        private DevExpress.XtraEditors.LookUpEdit LUEProject;
+        private DevExpress.XtraEditors.LookUpEdit LUEDep;
+        private DevExpress.XtraEditors.LookUpEdit LUEDiv;
+        private DevExpress.XtraEditors.LabelControl lblMVno;
+        private DevExpress.XtraEditors.MemoEdit txtRemarks;
+        private DevExpress.XtraEditors.LookUpEdit lueTransferType;
+        private DevExpress.XtraEditors.TextEdit txtAmount;
+        private DevExpress.XtraEditors.LookUpEdit lueCashAccount;
+        private DevExpress.XtraEditors.TextEdit txtInstrumentDetails;
+        private DevExpress.XtraEditors.DateEdit dateEdit1;
+        private DevExpress.XtraEditors.TextEdit txtInstrumentName;
+        private DevExpress.XtraGrid.GridControl GCBillsPayable;
+        private DevExpress.XtraGrid.Views.Grid.GridView GVBillsPayable;
+        private TransactionController objTC;
+        CustomSearchLookUpEditEdit CSlueExecutive;
+        GeneralHeaderEntity objGeneralHeaderEntity;
+        CommonController objCMC;
+        ImportController objImp;
+
+
+        /// <summary>
+        /// This IContainer <paramref name="components"/> used for Disposed the components
+        /// </summary>
+        private IContainer components = null;
+    }
+}

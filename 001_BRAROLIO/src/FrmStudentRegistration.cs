@@ -1,0 +1,583 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Repository;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraEditors.Controls;
+using BRAROLIO.Reports.StockReports;
+using DevExpress.XtraBars;
+using BRAROLIO.Properties;
+using System.Transactions;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
+
+namespace BRAROLIO
+{
+    public partial class FrmStudentRegistration : DevExpress.XtraEditors.XtraForm
+    {
+        #region Methods
+
+        private void tbtnDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (!objUC.GetDeleteStatusForms(TransType))
+            {
+                XtraMessageBox.Show("No Rights to Delete", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            // Runs before either delete path, using the date currently on the form, so a locked
+            // form date blocks range deletes too.
+            if (!objTC.GetDateLock(dateEdit.DateTime.Date, FrmLogin.LogInRoleId, TransType))
+            {
+                return;
+            }
+
+            // An empty number or series means no single entry is loaded, so the delete switches to
+            // range mode and asks for a series and a From/To range.
+            if (string.IsNullOrEmpty(txtVNumber.Text) || string.IsNullOrEmpty(txtVSeries.Text) || txtVNumber.Text.ToString().Trim().ToString() == string.Empty)
+            {
+                FrmDeleteVouchers frmDeleteVouchers = new FrmDeleteVouchers(TransType, this.VSeries);
+                frmDeleteVouchers.ShowDialog();
+                if (frmDeleteVouchers.Status)
+                {
+                    List<DeleteVouchers> LstTransId = new List<DeleteVouchers>();
+                    string strVNumber = string.Empty;
+                    string strVNumberexs = string.Empty;
+                    string strVNumberNF = string.Empty;
+                    string strVNumberDL = string.Empty;
+                   
+                    // Inclusive range: From 5 To 7 checks 5, 6 and 7. If From is greater than To
+                    // the loop never runs and DeleteInfo gets an empty list.
+                    for (int VNumber = frmDeleteVouchers.VNumber; VNumber <= frmDeleteVouchers.ToVNumber; VNumber++)
+                    {
+                        // An empty id means no entry carries this number in the series; it falls
+                        // through to the not-found list below.
+                        string strTransId = objTC.GetTransId(VNumber, frmDeleteVouchers.VSeries);
+                        if (!string.IsNullOrEmpty(strTransId))
+                        {
+                            // Every number lands in exactly one of four lists: deleted, not found,
+                            // pending adjusted or date locked. Each is joined with trailing spaces
+                            // for the summary message.
+                            if (!CheckAgstPendings(strTransId))
+                            {
+                                strVNumberexs = strVNumberexs + VNumber.ToString() + " ";
+                                continue;
+                            }
+                            else
+                            {
+                                // The date lock is checked per entry in range mode, while the
+                                // single-entry path relies only on the form-date check above.
+                                if (!objTC.CheckDateLock(strTransId))
+                                {
+                                    strVNumberDL = strVNumberDL + VNumber.ToString() + " ";
+                                    continue;
+                                }
+                                LstTransId.Add(new DeleteVouchers
+                                {
+                                    TransId = strTransId,
+                                    VSeries = frmDeleteVouchers.VSeries,
+                                    VNumber = VNumber
+                                });
+                                strVNumber = strVNumber + VNumber.ToString() + " ";
+                                continue;
+                            }
+                        }
+
+                        strVNumberNF = strVNumberNF + VNumber.ToString() + " ";
+
+                    }
+
+                    // DeleteInfo still asks for confirmation and a comment even when no number
+                    // qualified.
+                    if (DeleteInfo(LstTransId))
+                    {
+                        string strResult = string.Empty;
+                        if (strVNumber != string.Empty)
+                        {
+                            strResult = strResult + strVNumber + " is  deleted \n ";
+                        }
+                        if (strVNumberNF != string.Empty)
+                        {
+                            strResult = strResult + strVNumberNF + " is  Records Not Found\n";
+                        }
+                        if (strVNumberexs != string.Empty)
+                        {
+                            strResult = strResult + strVNumberexs + " is  Already Pending Adjusted\n";
+                        }
+                        if (strVNumberDL != string.Empty)
+                        {
+                            strResult = strResult + strVNumberDL + " is  Date Locked can not Delete\n";
+                        }
+                        XtraMessageBox.Show(strResult, this.Text);
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("  Data " + frmDeleteVouchers.VSeries + " " + frmDeleteVouchers.VNumber.ToString() + " is not deleted", this.Text);
+                        // After a failed or cancelled range delete the highest number for the
+                        // series is read again, so the label matches the stored data.
+                        this.lblMVno.Text = objTC.GetMaxNumberDetails(TransType, VSeries).ToString();
+                    }
+                }
+                return;
+            }
+
+            // The single-entry path only runs when CheckView returns true; its result is also
+            // stored in check, which other handlers read.
+            check = CheckView();
+            if (check)
+            {
+                CheckTab = false;
+
+                List<DeleteVouchers> LstTransId = new List<DeleteVouchers>();
+                LstTransId.Add(new DeleteVouchers
+                {
+                    TransId = TransId,
+                    VSeries = this.txtVSeries.Text,
+                    VNumber = Convert.ToInt32(this.txtVNumber.Text)
+                });
+                if (DeleteInfo(LstTransId))
+                {
+                    XtraMessageBox.Show("  Data " + this.txtVSeries.Text + " " + this.txtVNumber.Text + " is  deleted", this.Text);
+                }
+                else
+                {
+                    XtraMessageBox.Show("  Data " + this.txtVSeries.Text + " " + this.txtVNumber.Text + " is not deleted", this.Text);
+                }
+
+                if (IsClearData)
+                {
+                    Clear();
+                }
+            }
+            return;
+        }        
+        /// <summary>
+        /// Always returns true, so no number is sorted into the pending-adjusted list.
+        /// </summary>
+        private bool CheckAgstPendings(string TransId)
+        {
+            return true;
+        }
+        private bool DeleteInfo(List<DeleteVouchers> LstTransId)
+        {
+            if (XtraMessageBox.Show("Do you want to Delete ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                // Set as soon as the user confirms, before the comment dialog or the result, so
+                // the form is cleared after any confirmed attempt, even a failed or cancelled one.
+                IsClearData = true;
+                string Comment = string.Empty;
+
+                // The scope is opened before the comment dialog, so cancelling it leaves the scope
+                // without Complete and nothing commits.
+                using (TransactionScope transaction = new TransactionScope())
+                {
+                    FrmUpdateComment frmUpdateComment = new FrmUpdateComment();
+                    frmUpdateComment.ShowDialog();
+                    if (frmUpdateComment.Status)
+                    {
+                        Comment = frmUpdateComment.Comment;
+                    }
+                    else
+                    {
+                        transaction.Dispose();
+                        return false;
+                    }
+
+                    bool res = false;
+
+                    for (int i = 0; i < LstTransId.Count; i++)
+                    {
+                        objTC.DeleteTransIdDetails(LstTransId[i].TransId);
+                        // Only the last entry's DeleteGeneralInfoDetails result is kept, so the
+                        // whole batch commits or rolls back on that one call; for an empty list
+                        // res stays false and nothing commits.
+                        res = objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId);
+                        objTC.DeleteTransUserDetails(LstTransId[i].TransId);
+                        objTC.DeleteAssignAccountToCustomer(LstTransId[i].TransId);
+                        // History and comment rows are written inside the same scope as the
+                        // deletes, so they are kept or discarded together with them.
+                        objTC.InsertHistoryDetails(FrmLogin.CompanyId, TransType, FrmLogin.LogInUserId, LstTransId[i].TransId, DateTime.Now, "Delete", 2, LstTransId[i].VSeries, LstTransId[i].VNumber);
+                        objTC.Insertupdatecomment(LstTransId[i].TransId, Comment, DateTime.Now, TransType);
+                    }
+
+                    // Complete must be the last call inside the scope; leaving the using block
+                    // without it rolls back every delete, history row and comment written above.
+                    if (res)
+                    {
+                        transaction.Complete();
+                        return true;
+                    }
+                    else
+                    {
+                        transaction.Dispose();
+                        return false;
+                    }
+                }
+            }
+            return false;
+        }
+
+        private void Preview_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }
+
+        private void tbtnReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+        }   
+
+        private void LUEBranch_EditValueChanged(object sender, EventArgs e)
+        {
+            checkMaster = objTC.CheckMasterCombo(sender as LookUpEdit);
+
+            if (!checkMaster)
+            {
+                return;
+            }
+
+            // The series is chosen only when check is false; otherwise the current VSeries is just
+            // copied back to both fields.
+            if (!check)
+            {
+                // A branch value of "-1" keeps the series already held in VSeries.
+                if ((LUEBranch.EditValue).ToString() == "-1")
+                {
+                    txtVSeries.Text = this.VSeries;
+                }
+                else
+                {
+                    // The series is looked up by branch, date, role and user; an empty or null
+                    // result falls back to "STR".
+                    string strVSeries = this.objCMC.RetriveVoucherSeriesDetailsByTableDate(this.dsDbData.Tables[20], this.dateEdit.DateTime.Date.ToString("MM-dd-yyy"), (this.LUEBranch.EditValue).ToString(), FrmLogin.LogInRoleId, FrmLogin.LogInUserId, this.TransType);
+
+                    if (strVSeries != null && strVSeries != string.Empty)
+                        this.VSeries = strVSeries;
+                    else
+                        this.VSeries = "STR";
+                }
+            }
+
+            txtVSeries.Text = this.VSeries;
+            LUEVSeries.Text = this.VSeries;
+        }
+
+        private void memoRemarks_Leave(object sender, EventArgs e)
+        {          
+
+        }
+
+        private void LUEBranch_KeyDown(object sender, KeyEventArgs e)
+        {
+            // Ctrl+N opens the new-master form for the list named by the editor's Tag, then
+            // reloads the lists so the new item shows up.
+            if (e.KeyData == (Keys.Control | Keys.N))
+            {
+                FrmNewMaster frmNewMaster = new FrmNewMaster(Convert.ToString((sender as LookUpEdit).Tag));
+                frmNewMaster.ShowDialog();
+                RefreshInfo();
+            }
+        }
+
+        private void LUECurrency_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.N))
+            {
+                FrmNewMaster frmNewMaster = new FrmNewMaster(Convert.ToString((sender as LookUpEdit).Tag));
+                frmNewMaster.ShowDialog();
+                RefreshInfo();
+            }
+        }
+
+        private void LUEExecutive_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.N))
+            {
+                FrmNewMaster frmNewMaster = new FrmNewMaster(Convert.ToString((sender as LookUpEdit).Tag));
+                frmNewMaster.ShowDialog();
+                RefreshInfo();
+            }
+        }
+
+        private void FrmJournal_Shown(object sender, EventArgs e)
+        {
+            // Focus goes to the first control in lstC that is both enabled and visible, in list
+            // order.
+            foreach (Control item in lstC)
+            {
+                if (item.Enabled && item.Visible)
+                {
+                    item.Focus();
+                    return;
+                }
+            }
+        }       
+
+        private void LUEDiv_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.N))
+            {
+                FrmNewMaster frmNewMaster = new FrmNewMaster(Convert.ToString((sender as LookUpEdit).Tag));
+                frmNewMaster.ShowDialog();
+                RefreshInfo();
+            }
+        }
+
+        private void LUEDep_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.N))
+            {
+                FrmNewMaster frmNewMaster = new FrmNewMaster(Convert.ToString((sender as LookUpEdit).Tag));
+                frmNewMaster.ShowDialog();
+                RefreshInfo();
+            }
+        }
+
+        private void LUEProject_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.N))
+            {
+                FrmNewMaster frmNewMaster = new FrmNewMaster(Convert.ToString((sender as LookUpEdit).Tag));
+                frmNewMaster.ShowDialog();
+                RefreshInfo();
+            }
+        }
+
+        private void LUEPC_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.N))
+            {
+                FrmNewMaster frmNewMaster = new FrmNewMaster(Convert.ToString((sender as LookUpEdit).Tag));
+                frmNewMaster.ShowDialog();
+                RefreshInfo();
+            }
+        }
+
+        private void LUECC_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.N))
+            {
+                FrmNewMaster frmNewMaster = new FrmNewMaster(Convert.ToString((sender as LookUpEdit).Tag));
+                frmNewMaster.ShowDialog();
+                RefreshInfo();
+            }
+        }    
+
+        /// <summary>
+        /// Only marks the date as changed; validation waits for Leave so typing is not interrupted
+        /// on every keystroke.
+        /// </summary>
+        private void dateEdit_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!check)
+                IsDateChange = true;
+        }
+
+        private void dateEdit_Leave(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!check)
+                {
+                    if (IsDateChange)
+                    {
+                        // The date must lie within the logged-in financial year, from StartDate to
+                        // EndDate inclusive; on failure focus returns to the date field and
+                        // IsDateChange stays set, so the check runs again on the next Leave.
+                        if (dateEdit.DateTime.Date < FrmLogin.StartDate.Date)
+                        {
+                            XtraMessageBox.Show("Please Enter Valid Date", this.TransType);
+                            objFC.FinancialYearDateValidation(dateEdit);
+                            dateEdit.Focus();
+                            return;
+                        }
+
+                        if (dateEdit.DateTime.Date > FrmLogin.EndDate.Date)
+                        {
+                            XtraMessageBox.Show("Please Enter Valid Date", this.TransType);
+                            objFC.FinancialYearDateValidation(dateEdit);
+                            dateEdit.Focus();
+                            return;
+                        }
+
+                        if (!objTC.GetDateLock(dateEdit.DateTime.Date, FrmLogin.LogInRoleId, TransType))
+                        {
+                            objFC.FinancialYearDateValidation(dateEdit);
+                            dateEdit.Focus();
+                            return;
+                        }
+
+                        // Cleared only after all three checks pass.
+                        IsDateChange = false;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                ex.Message.ToString();
+            }
+        }     
+
+        private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)
+        {
+        }
+
+        private void pedBackward_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                int Item = 0;
+
+                // In edit mode the step is from the shown number; otherwise from the highest
+                // number in lblMVno, so the first Back goes to the latest entry less one.
+                if (IsUpdate)
+                {
+                    if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && Convert.ToInt64(txtVNumber.Text) != 0)
+                    {
+                        Item = Convert.ToInt32(txtVNumber.Text) - 1;
+
+                        // Numbers start at 1; stepping back from 1 gives 0, which is refused.
+                        if (Item > 0)
+                        {
+                           
+                            txtVNumber.Text = Item.ToString("0");
+                            lblDisplayVNO.Visible = true;
+                            lblDisplayVNO.Text = Item.ToString("0");
+
+                            // Calling the Leave handler directly loads the entry for the new
+                            // number just as if the user had typed it.
+                            txtVNumber_Leave(txtVNumber, e);
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show("This is frist Record");
+                            return;
+                        }
+                    }
+                    return;
+                }
+
+                if (lblMVno.Text != null && lblMVno.Text != string.Empty && Convert.ToInt64(lblMVno.Text) != 0)
+                {
+                    Item = Convert.ToInt32(lblMVno.Text) - 1;
+
+                    if (Item > 0)
+                    {
+                        txtVNumber.Text = Item.ToString("0");
+                        lblDisplayVNO.Visible = true;
+                        lblDisplayVNO.Text = Item.ToString("0");
+
+                        txtVNumber_Leave(txtVNumber, e);
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("This is frist Record");
+                        return;
+                    }
+                }
+
+            }
+            catch (Exception ex)
+            {
+
+            }
+        }
+
+        public int GetMaxVnumber()
+        {
+            try
+            {
+                // Any failure yields 0, which makes every Forward step look past the last record.
+                return objTC.GetMaxNumberDetails(TransType, VSeries);
+            }
+            catch (Exception ex)
+            {
+                return 0;
+            }
+        }
+
+        private void pedForward_Click(object sender, EventArgs e)
+        {
+            // Forward works only in edit mode; otherwise the click does nothing.
+            if (IsUpdate)
+            {
+                int Item = 0, maxvno = 0;
+
+                maxvno = GetMaxVnumber();
+
+                if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && Convert.ToInt64(txtVNumber.Text) != 0)
+                {
+                    Item = Convert.ToInt32(txtVNumber.Text) + 1;
+
+                    // The upper bound is the highest stored number for the current series, fetched
+                    // on every click so new entries are included.
+                    if (Item <= maxvno)
+                    {
+                        txtVNumber.Text = Item.ToString("0");
+                        lblDisplayVNO.Visible = true;
+                        lblDisplayVNO.Text = Item.ToString("0");
+
+                        txtVNumber_Leave(txtVNumber, e);
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("This is Last Record");
+                        return;
+                    }
+                }
+                return;
+            }
+        }
+
+        private void lueAccountType_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!check)
+                ISAccountTypeChange = true;
+
+        }
+
+        private void lueAccountType_Leave(object sender, EventArgs e)
+        {
+            if (!check && ISAccountTypeChange)
+            {
+                // The change flag is cleared only when a section is selected; otherwise it stays
+                // set for the next Leave.
+                if (lueSection.EditValue != DBNull.Value && lueSection.EditValue != null)
+                {                    
+                    ISAccountTypeChange = false;
+                }
+            }
+        }
+
+        private void AddCellValueChangedEvents()
+        {
+            // Add and Remove are meant to be paired; two adds without a remove would make the
+            // handler run twice for each cell change.
+            this.gviewJournal.CellValueChanged += new CellValueChangedEventHandler(gviewJournal_CellValueChanged);
+        }
+
+        private void RemoveCellValueChangedEvents()
+        {
+            this.gviewJournal.CellValueChanged -=
+                new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gviewJournal_CellValueChanged);
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace BRAROLIO.Transactions.Societies
+{
+    public partial class FormRDReceipt : Form
+    {
+        public FormRDReceipt()
+        {
+            // Designer setup only; the window gets no controls or event handlers.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace DataModel
+{
+    /// <summary>
+    /// Holds one bank account row for a master record, keyed by MasterName and MasterType;
+    /// BodySerialNo may be null.
+    /// </summary>
+    public class C10001_AccountBankDetails
+    {
+        public long ID { get; set; }
+        public string MasterName { get; set; }
+        public string MasterType { get; set; }
+        public string BankName { get; set; }
+        public string BankType { get; set; }
+        public string BankA_CNo { get; set; }
+        public string IFSCCode { get; set; }
+        public string BankBranch { get; set; }
+        public string BankPhoneNo { get; set; }
+        public Nullable<int> BodySerialNo { get; set; }
+
+    }
+}

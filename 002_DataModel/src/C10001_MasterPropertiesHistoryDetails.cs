@@ -1,0 +1,21 @@
+using System;
+
+namespace DataModel
+{
+    /// <summary>
+    /// One change record for a master's properties.
+    /// </summary>
+    public class C10001_MasterPropertiesHistoryDetails
+    {
+        public long Id { get; set; }
+        public string CompanyId { get; set; }
+        public string MasterType { get; set; }
+        public string UserId { get; set; }
+        public string MasterId { get; set; }
+        /// <summary>
+        /// ModifiedDate is a non-nullable DateTime, so it is never null.
+        /// </summary>
+        public System.DateTime ModifiedDate { get; set; }
+        public string Type { get; set; }
+    }
+}

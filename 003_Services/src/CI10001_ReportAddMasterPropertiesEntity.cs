@@ -1,0 +1,13 @@
+namespace Services
+{
+ /// <summary>
+ /// This class has no members.
+ /// </summary>
+ public   class CI10001_ReportAddMasterPropertiesEntity
+    {
+        public CI10001_ReportAddMasterPropertiesEntity()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace Entities
+{
+    /// <summary>
+    /// Interest receivable provision for one loan account in a financial year and branch.
+    /// </summary>
+    public class C13001_InterestReceivableProvisionEntity
+    {
+        public string FinancialYear { get; set; }
+        public string Branch { get; set; }
+        public string LoanType { get; set; }
+        public string AccountNo { get; set; }
+        public DateTime LoanDate { get; set; }
+        public decimal PrincipalBalance { get; set; }
+        public DateTime LastIntCalDate { get; set; }
+        /// <summary>
+        /// IntReceivable and OverDueinterest are current figures; the Opening fields hold the
+        /// values at the start.
+        /// </summary>
+        public decimal IntReceivable { get; set; }
+        public decimal OverDueinterest { get; set; }
+        public decimal OpeningBalance { get; set; }
+        public decimal OpeningOverDue { get; set; }
+        public string RowId { get; set; }
+        public int BodySerialNo { get; set; }
+    }
+}

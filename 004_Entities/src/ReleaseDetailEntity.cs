@@ -1,0 +1,7 @@
+namespace Entities
+{
+    public class ReleaseDetailEntity
+    {
+        public string ReleaseNumber { get; set; }
+    }
+}

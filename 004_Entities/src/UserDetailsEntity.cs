@@ -1,0 +1,15 @@
+using System;
+
+namespace Entities
+{
+    public class UserDetailsEntity
+    {
+        public string Action { get; set; }
+        public string UserId { get; set; }
+        public string UserName { get; set; }
+        public string Password { get; set; }
+        public string CompanyId { get; set; }
+
+
+    }
+}

@@ -1,0 +1,11 @@
+namespace Entities
+{
+    public class UserRoleEntity
+    {
+        public string RoleId { get; set; }
+        public string RoleName { get; set; }
+
+        public string CompanyId { get; set; }
+
+    }
+}
