@@ -1,4 +1,3 @@
-using SMSCommon;
 using System;
 
 namespace Entities

@@ -1,4 +1,3 @@
-using SMSCommon;
 
 namespace Entities
 {

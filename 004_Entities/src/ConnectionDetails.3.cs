@@ -6,7 +6,7 @@ namespace Entities
     /// Static holder for the DDL that defines every user-defined table type the data layer passes
     /// to the database as a batch of rows.
     /// </summary>
-    public class ConnectionDetails
+    public partial class ConnectionDetails
     {
 
         /// <summary>

@@ -7,7 +7,7 @@ using System.Security.Cryptography;
 
 namespace Entities
 {
-    public class ConnectionDetails
+    public partial class ConnectionDetails
     {
 
         public static string CreateDefualtValues(string CompanyId, string CompanyName, string DBName, string ShortName, string FinacialYear, string DisplayName, DateTime dtFromDate, DateTime dtToDate)
