@@ -16,7 +16,7 @@ using DevExpress.XtraEditors.Repository;
 namespace BRAROLIO
 {
     #region Methods
-    public partial class CommonController
+    public partial class CommonController : TransactionController
     {
         /// <summary>
         /// Binds a master list to the lookup and preselects its placeholder row. When the feature

@@ -1,15 +1,6 @@
-using BLOGIC.JobSchedulerTaskService;
-using Common;
 using DevExpress.XtraEditors;
-using Deu.Components.BarcodeEncode;
 using Entities;
-using Entities.Helper;
-using FeatureRight;
-using ReportLibrary.MainModuleReports;
-using ReportsConfiguration.MainModuleReports;
 using System;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 namespace BRAROLIO
 {

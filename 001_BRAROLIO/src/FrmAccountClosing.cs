@@ -11,6 +11,18 @@ namespace BRAROLIO
 {
     public partial class FrmAccountClosing : DevExpress.XtraEditors.XtraForm
     {
+        TransactionController objTC = new TransactionController();
+        GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+        C13001_AccountTypeDetailsEntitty objC13001_AccountTypeDetailsEntitty = new C13001_AccountTypeDetailsEntitty();
+        DataSet dsDbData1 = new DataSet();
+        string TransType = "230016";
+        string TransId = string.Empty;
+        bool check = false, isInDateEdit = false, IsDateChange = false;
+
+        public FrmAccountClosing()
+        {
+            InitializeComponent();
+        }
         #region Events
        
         /// <summary>

@@ -11,10 +11,8 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
-using Microsoft.VisualBasic.PowerPacks;
 using DevExpress.XtraEditors;
 using Entities;
-using Enums;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data.Mask;
@@ -26,11 +24,9 @@ using DevExpress.XtraWaitForm;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraBars;
-using BARobotChitNew;
 using System.Net.NetworkInformation;
 using DevExpress.XtraEditors.Repository;
 using System.Security.Cryptography;
-using BReports;
 
 #endregion
 

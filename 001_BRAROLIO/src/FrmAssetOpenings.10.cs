@@ -1,6 +1,5 @@
 #region NameSpaces
 
-using BLL;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

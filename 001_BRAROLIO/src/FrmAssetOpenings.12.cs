@@ -6,9 +6,6 @@ using System.Drawing.Printing;
 using System.Net.Http;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
-using BRAROLIO.DB;
-using BusinessObjects;
-using DataAccessObjects.Reports;
 using DevExpress.LookAndFeel;
 using DevExpress.Tutorials;
 using DevExpress.Utils;
@@ -20,23 +17,15 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraTab;
-using Excel = Microsoft.Office.Interop.Excel;
-using BusinessLogicLayer;
-using BRAROLIO.UDATaskWold;
-using DataAccessObjects.SqlGenerators;
 using TestWebApi.Controllers;
 using System.Web.Script.Serialization;
 using Newtonsoft.Json;
 using DevExpress.XtraReports.UI;
-using DataAccessObjects.ReportsTableAdapters;
-using BRAROLIO.DailyCollectionProcess;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Drawing.Imaging;
-using EXPORT.GlobalSharedClasses.HttpUtils;
 using System.Runtime.Remoting.Messaging;
 using System.Linq.Expressions;
 using DevExpress.XtraGrid.Views.Layout;
-using DataAccessObjects;
 namespace BRAROLIO
 {
 	public partial class FrmAssetOpenings : DevExpress.XtraEditors.XtraForm

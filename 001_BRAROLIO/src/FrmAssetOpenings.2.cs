@@ -19,7 +19,6 @@ using System.Transactions;
 using Microsoft.VisualBasic;
 using System.Data.SqlClient;
 using Cn = System.Configuration.ConfigurationManager;
-using Entities.Contracts;
 using System.IO.Ports;
 using System.Windows.Forms.VisualStyles;
 using TestWebApi;

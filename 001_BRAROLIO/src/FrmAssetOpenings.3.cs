@@ -1,4 +1,3 @@
-using BEOTO;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;

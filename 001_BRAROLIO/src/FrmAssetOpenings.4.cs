@@ -15,12 +15,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Editors;
 using Entities;
-using static BRAROLIO.BLAssets;
-using static BRAROLIO.COACode;
-using static BRAROLIO.clsBLMaster;
-using static BRAROLIO.BLAssetTransactions;
-using static BRAROLIO.BLAssetConfiguration;
-using static BRAROLIO.Common;
 
 
 namespace BRAROLIO

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraWaitForm;
-using ENT;
 using Entities;
 using Newtonsoft.Json;
 using System;
@@ -19,8 +18,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Windows.Forms;
-using TESTWCF;
-using TestWebApi.Entities;
 
 namespace BRAROLIO {
     public partial class FrmAssetOpenings : DevExpress.XtraEditors.XtraForm {

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Entities;
-using BLOGIC.AMS__Business_Logic.Reports____Data_Layout;
 using DevExpress.Utils.Drawing;
 
 namespace BRAROLIO

@@ -1,4 +1,3 @@
-using BRAROLIO.APICalling;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Collections;
 using DevExpress.XtraNavBar;
-using Utilities;
 
 namespace BRAROLIO
 {

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
-using Entities.Masters;
 using DevExpress.XtraGrid;
 using TestWebApi.Controllers;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

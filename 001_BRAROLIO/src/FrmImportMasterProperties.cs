@@ -3,19 +3,15 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Application.ExportType;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Application.BusinessLayer;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Web;
-using Application.DataAcessLayer;
-using Application.AdditionalItems;
 using Entities;
 namespace BRAROLIO
 {

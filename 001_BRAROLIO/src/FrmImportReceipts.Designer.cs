@@ -16,10 +16,7 @@ using System.Web;
 using System.Web.Routing;
 using System.Web.SessionState;
 
-using BASE;
-using TransControllers;
 using System.Transactions;
-using Entities.CrystalReports;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Entities;
-using BLImplementation;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;

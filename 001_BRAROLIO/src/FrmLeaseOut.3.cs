@@ -7,7 +7,6 @@ using Entities;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Transactions;
-using BRAROLIO.Assets.Billing;
 using DevExpress.XtraSplashScreen;
 
 namespace BRAROLIO

@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using BLOGIC.RPTNEW;
 using TestWebApi;
 using Entities;
-using MASTERSLOGIC;
-using SETTINGS.BLOGIC;
-using Entities.MasterTableEntities;
 namespace BRAROLIO
 {
     public partial class FrmLoanApproval : DevExpress.XtraEditors.XtraForm

@@ -1,4 +1,3 @@
-using BLOGIC.BLServices;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -9,7 +8,6 @@ using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
 using Entities;
-using Entities.FilterCriteria;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;

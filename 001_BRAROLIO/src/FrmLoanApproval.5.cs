@@ -3,14 +3,10 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BRAROLIO.RPT.LOAN;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Entities;
-using TO;
 
 #endregion
 

@@ -16,7 +16,6 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Mask;
-using BRAROLIO.DataService;
 using DevExpress.XtraTreeList;
 using System.Transactions;
 using Newtonsoft.Json;

@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraEditors.ViewInfo;
 using Entities;
-using Models;
 using TestWebApi;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,19 +1,9 @@
 using System.Windows.Forms;
-using Presentation;
-using BLL.TransactionLog;
-using DAL;
-using BLL;
 using DevExpress.XtraSplashScreen;
 using System.Drawing.Imaging;
-using CrystalDecisions.CrystalReports.Engine;
-using BLL.ConfigurationManager;
-using BLL.PropertyValidator;
-using BusinessLogicLayer.Helper.Logging;
-using BLL.Helper;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using BLL.CommonLogic;
 
 namespace BRAROLIO
 {

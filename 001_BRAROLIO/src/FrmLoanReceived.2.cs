@@ -13,15 +13,12 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
 
-using BE_BANKING;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 
-using DAL;
 using System.Drawing.Drawing2D;
-using Bus_MultiDimensionComponents;
 
 using DevExpress.XtraSpellChecker;
 using System.Windows;

@@ -18,13 +18,9 @@ using DevExpress.XtraSpellChecker.Forms;
 using DevExpress.XtraEditors.Repository;
 using System.Transactions;
 using System.Net.Http;
-using TestWebApi.Entities.History;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
-using TestWebApi.Entities;
-using TestWebApi.Entities.UserCreation;
 using DevExpress.XtraNavBar;
-using TestWebApi.Entities.GeneralInfo;
 
 namespace BRAROLIO
 {

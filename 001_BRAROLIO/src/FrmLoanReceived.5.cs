@@ -1,19 +1,12 @@
 using DevExpress.XtraEditors;
 using System;
-using BLL;
 using Entities;
 using System.Windows.Forms;
-using DBOperations;
-using CommonLogic;
 using DevExpress.XtraReports.UI;
 using DevExpress.DataAccess.Sql;
 using DevExpress.Printing;
-using XtraReports;
 using DevExpress.XtraEditors.Controls;
-using Constants = Entities.Constants;
 using DevExpress.XtraReports.Parameters;
-using BLOGIC.Popup;
-using BLOGIC.Common;
 namespace BRAROLIO
 {
     public partial class FrmLoanReceived : DevExpress.XtraEditors.XtraForm

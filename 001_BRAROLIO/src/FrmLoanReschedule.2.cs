@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Entities;
-using BOAL;
 using Newtonsoft.Json;
 using System.Net.Http;
 using DevExpress.XtraGrid.Views.Base; 

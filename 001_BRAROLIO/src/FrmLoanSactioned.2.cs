@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Entities;
 using System.Data.SqlClient;
-using BLImplementation;
 using System.Transactions;
 using DevExpress.XtraReports.UI;
 using DevExpress.UserSkins;
@@ -15,16 +14,12 @@ using DevExpress.XtraPrinting;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using DataAccess;
 using System.Data.SqlClient;
 using Entities;
-using DataAccess.ConfigurationManager;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Repository;
-using BLImplementation;
 using DevExpress.XtraTreeList.Columns;
-using BuisnessLayer;
 
 namespace BRAROLIO
 {

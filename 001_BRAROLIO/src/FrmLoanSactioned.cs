@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Entities;
-using Utilities;
 using DevExpress.XtraBars;
-using MasterDataController;
 
 namespace BRAROLIO
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Web.Script.Serialization;
 using System.Windows.Forms;
-using BRAROLIO.SBModule;
 using Entities;
 using Newtonsoft.Json;
 using System.Net.Http;

@@ -1,10 +1,8 @@
 using DevExpress.XtraEditors;
-using DataManager;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using ExportHelpers;
 using Entities;
 using System;
 using System.Collections.Generic;

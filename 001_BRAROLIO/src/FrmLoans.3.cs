@@ -8,7 +8,6 @@ using System.ComponentModel;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using BOWeb;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Linq;

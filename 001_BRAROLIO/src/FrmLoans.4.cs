@@ -16,12 +16,10 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
-using DataAccessLayer;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks;
 using System.Windows.Forms;
 
 

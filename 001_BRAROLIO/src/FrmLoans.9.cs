@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports;
-using BDO;
 namespace BRAROLIO
 {
     public partial class FrmLoans : DevExpress.XtraEditors.XtraForm

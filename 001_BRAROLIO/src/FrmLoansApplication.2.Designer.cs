@@ -1,4 +1,3 @@
-using BLLogic;
 using DevExpress.XtraEditors;
 using System;
 namespace BRAROLIO

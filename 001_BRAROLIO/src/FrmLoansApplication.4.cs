@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using BRAROLIO.Common;
-using BRAROLIO.Entity;
 using DevExpress.XtraSpellChecker;
 
 namespace BRAROLIO
 {
     public partial class FrmLoansApplication : DevExpress.XtraEditors.XtraForm
     {
-        ImportController ObjImp = new ImportController();
         /// <summary>
         /// Saves the loan application as one JSON bundle and returns true only when the store call
         /// does not return "Failed". It returns false, with nothing saved, when validation fails,

@@ -1,4 +1,3 @@
-using CrystalDecisions.CrystalReports.Engine;
 using DevExpress.DataAccess.Sql;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
@@ -10,8 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using Entities;
-using DALHelper;
-using DocumentValidator;
 using Newtonsoft.Json;
 using System;
 using System.CodeDom.Compiler;

@@ -6,16 +6,11 @@ using System.Data;
 using System.Drawing;
 using DevExpress.XtraEditors;
 using Entities;
-using static Entities.Enumerations;
-using BRAROLIO.CommanMethods;
 using Newtonsoft.Json;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using System.Net.Http.Headers;
-using BusinessObjects;
 using DevExpress.XtraReports.UI;
-using Entities.Master;
-using Entities.Language;
 
 namespace BRAROLIO
 {

@@ -3,11 +3,7 @@ using System;
 using System.Data;
 using Entities;
 using System.Windows.Forms;
-using static DAL.DBHandeling;
-using static BLogic.PublicFunctions;
 using DevExpress.XtraEditors.DXErrorProvider;
-using static DAL.DBHandeling.dbCommonOperations;
-using BLogic;
 
 namespace BRAROLIO
 {

@@ -11,8 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing;
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 using DevExpress.CodeParser;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

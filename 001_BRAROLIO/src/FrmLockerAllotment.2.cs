@@ -1,4 +1,3 @@
-using BaseUtilDtl;
 using DevExpress.XtraEditors.Controls;
 using Entities;
 using Newtonsoft.Json;
@@ -7,8 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Transactions;
 using System.Windows.Forms;
-using TransactionsLib;
-using static PBKDF2_For_Simple_Password_Hashing.GenerateHashSalt;
 using DevExpress.XtraReports.UI;
 
 namespace BRAROLIO

@@ -5,9 +5,9 @@ using System.Data;
 using System.Windows.Forms;
 using BRAROLIO;
 using DevExpress.XtraGrid;
-using BRAROLIO.Mail;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Entities;
@@ -17,6 +17,152 @@ namespace BRAROLIO
 {
     public partial class FrmLockerAllotment : DevExpress.XtraEditors.XtraForm
     {
+        string TransId = string.Empty, TransType = string.Empty, VSeries = "LCAL";
+        int VNumber, NodeId, AllowMVSeries = 0;
+        bool IsUpdate = false, IsDelete = false, IsClearData = false, check = false, CheckTab = false;
+        TransactionController objTC = new TransactionController();
+        CommonController objCMC = new CommonController();
+        MastersController objMC = new MastersController();
+        UsersController objUC = new UsersController();
+        FeatureController objFC = new FeatureController();
+        ImportController objImp = new ImportController();
+        ImportController ObjImp = new ImportController();
+        PrintDetailsController objPD = new PrintDetailsController();
+        GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+        C10001_GeneralInfoDetailsEntity LstSaveGeneralInfoDetails = new C10001_GeneralInfoDetailsEntity();
+        C13001_LockerAllotmentDetailsEntity LstSaveLockerAllotmentDetails = new C13001_LockerAllotmentDetailsEntity();
+        List<C13001_LockerAllotmentAccessRightsEntity> LstSaveLockerAllotmentAccessRights = new List<C13001_LockerAllotmentAccessRightsEntity>();
+        MasterDetailEntity SPobjMasterDetails = new MasterDetailEntity();
+        C13001_AccountStatusDetailsEntity SPobjAccountStatusDetails = new C13001_AccountStatusDetailsEntity();
+        C13001_AccountTypeDetailsEntitty objC13001_AccountTypeDetailsEntitty = new C13001_AccountTypeDetailsEntitty();
+        DataSet dsDbData = new DataSet();
+        List<LabelControl> lstL = new List<LabelControl>();
+        List<Control> lstC = new List<Control>();
+        List<LabelControl> lstDetails = new List<LabelControl>();
+        List<LabelControl> lstMemL = new List<LabelControl>();
+        List<LabelControl> lstNomineeL = new List<LabelControl>();
+        List<LabelControl> exLst1 = new List<LabelControl>();
+        List<XtraTabPage> tabLst = new List<XtraTabPage>();
+        List<ComponentRenameDetailEntity> lstComponentRenameEntity = new List<ComponentRenameDetailEntity>();
+        List<ComponentHideStatusDetailEntity> lstTransactionHideColumnsEntity = new List<ComponentHideStatusDetailEntity>();
+        List<ComponentReadOnlyStatusDetailsEntity> lstReadOnly = new List<ComponentReadOnlyStatusDetailsEntity>();
+        List<ComponentRequiredFieldStatusDetailsEntity> lstRequired = new List<ComponentRequiredFieldStatusDetailsEntity>();
+
+        public FrmLockerAllotment()
+        {
+            InitializeComponent();
+            lstL = new List<LabelControl>() { lblVN, lblMemberNo, lblMemberName };
+            lstC = new List<Control>() { txtVNumber, lueMemberNo, lueMemberName };
+            lstMemL = MemberLables();
+            lstNomineeL = NomineeLables();
+            tabLst = new List<XtraTabPage>() { xtpAllotment, tpNomineeDetails };
+            objGeneralHeaderEntity = new GeneralHeaderEntity();
+            objGeneralHeaderEntity.Action = FrmLogin.LogInRoleId;
+            objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
+            objGeneralHeaderEntity.TransType = TransType;
+            objGeneralHeaderEntity.VSeries = "";
+            objGeneralHeaderEntity.VNumber = FrmLogin.SubModuleId;
+            objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
+            objGeneralHeaderEntity.UpdateCommment = DateTime.Today.Date.ToString("MM-dd-yyyy");
+            JObject jReq = new JObject();
+            jReq.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
+            dsDbData = objTC.GetFormLoadLockerAllotment(jReq);
+            objTC.GetUserDateFormat(deDate);
+            objTC.GetUserDateFormat(deLockerDate);
+            objTC.GetUserDateFormat(deStartDate);
+            objTC.GetUserDateFormat(deLastCalDate);
+            RefreshInfo();
+            GetRenames();
+            Clear();
+        }
+
+        private void RefreshInfo()
+        {
+            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130013).Status)
+            {
+                objTC.LoadAccountBranchMaster(lueBranch, true, Convert.ToString(lueBranch.EditValue));
+                objTC.HideIdColumns(lueBranch);
+            }
+            else
+            {
+                objCMC.loadMasterLookUpEdits(dsDbData.Tables[9], 1002, lueBranch, TransType, Convert.ToString(lueBranch.EditValue));
+                objTC.HideMasterLookUpEditColumns(lueBranch);
+            }
+            objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1319, lueLockerType, TransType, Convert.ToString(lueLockerType.EditValue));
+            objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1302, lueMemberName, TransType, Convert.ToString(lueMemberName.EditValue));
+            objTC.HideMasterLookUpEditColumns(lueLockerType);
+            objTC.HideMasterLookUpEditColumns(lueMemberName);
+        }
+
+        private void Clear()
+        {
+            IsUpdate = false;
+            IsDelete = false;
+            check = false;
+            TransId = string.Empty;
+            GetVnumber();
+            txtVSeries.Text = VSeries;
+            LUEVSeries.Text = VSeries;
+            txtVNumber.Text = string.Empty;
+            deDate.DateTime = DateTime.Today;
+            deLockerDate.DateTime = DateTime.Today;
+            deStartDate.DateTime = DateTime.Today;
+            deLastCalDate.DateTime = DateTime.Today;
+            txtAccountNo.Text = string.Empty;
+            txtAccountNo.Tag = null;
+            txtRentPerDay.Text = string.Empty;
+            txtKeyNo1.Text = string.Empty;
+            txtKeyNo2.Text = string.Empty;
+            txtPendingAmt.Text = string.Empty;
+            txtRemarks.Text = string.Empty;
+            txtNomineeName.Text = string.Empty;
+            txtRelation.Text = string.Empty;
+            penomineePhoto.EditValue = null;
+            peNomineeSign.EditValue = null;
+            lueMemberNo.EditValue = "-1";
+            lueMemberName.EditValue = "-1";
+            lueLockerType.EditValue = "-1";
+            lueLockerNo.EditValue = "-1";
+            lueRentType.EditValue = "-1";
+            EditMode();
+            IsUpdate = false;
+        }
+
+        private bool GIValidation()
+        {
+            for (int icount = 0; icount < lstL.Count && icount < lstC.Count; icount++)
+            {
+                if (lstL[icount].Text.Contains("*") && (lstC[icount].Text == null || lstC[icount].Text == string.Empty || Convert.ToString(lstC[icount] is LookUpEdit ? ((LookUpEdit)lstC[icount]).EditValue : "") == "-1"))
+                {
+                    XtraMessageBox.Show("Please Enter " + lstL[icount].Text, this.Text);
+                    lstC[icount].Focus();
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        private void GetRenames()
+        {
+            lstComponentRenameEntity = new List<ComponentRenameDetailEntity>();
+            lstComponentRenameEntity = objCMC.GetComponentRename(dsDbData.Tables[3]);
+            if (lstComponentRenameEntity.Count > 0)
+            {
+                objCMC.GetUserDeineName(lstL, ("GI"), lstComponentRenameEntity);
+                objCMC.GetUserDeineName(xtraTabControl1, TransType, lstComponentRenameEntity);
+            }
+        }
+
+        private void GetTransalateText()
+        {
+            List<TranslateTextDetailsEntity> lstTranslateTextDetails = objCMC.getTranslateTextDetails(dsDbData.Tables[8]);
+            if (lstTranslateTextDetails.Count > 0)
+            {
+                objCMC.GetTranslateText(lstL, ("GI"), lstTranslateTextDetails);
+                objCMC.GetTranslateText(xtraTabControl1, TransType, lstTranslateTextDetails);
+            }
+        }
+
         private bool SaveInfo()
         {
             if (GIValidation())

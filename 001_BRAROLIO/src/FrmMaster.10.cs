@@ -8,10 +8,6 @@ using System.Runtime;
 using DevExpress.XtraCharts;
 using DevExpress.Utils;
 using Newtonsoft.Json;
-using BRAROLIO.MasterData;
-using BRAROLIO.HelperClasses;
-using BRAROLIO.Printing;
-using Attendance;
 
 namespace BRAROLIO
 {

@@ -1,6 +1,3 @@
-using BL;
-using BL.ConsumerService;
-using BL.ControlPanel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

@@ -21,7 +21,6 @@ using System.Net.Http;
 using TestWebApi.models;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraCharts;
-using BRAROLIO.CommonForms;
 
 
 namespace BRAROLIO

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Nodes;
 using Entities;
-using Entities.HelperModels;
 using Newtonsoft.Json;
 using DevExpress.Printing;
 using DevExpress.XtraPrinting;

@@ -15,8 +15,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Layout;
-using BRAROLIO.CommonValidations;
-using BRAROLIO.XtraReports.Forms;
 using TestWebApi;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Mask;
@@ -27,6 +25,45 @@ namespace BRAROLIO
 {
     public partial class FrmMeetingMinutes : DevExpress.XtraEditors.XtraForm
     {
+        string TransType = string.Empty, VSeries = string.Empty;
+        bool check = false, IsDelete = false, IsUpdate = false, IsDateChange;
+        TransactionController objTC = new TransactionController();
+        UsersController objUC = new UsersController();
+        FeatureController objFC = new FeatureController();
+        FrmNewMaster newMst = new FrmNewMaster();
+        DataTable dtEmployee;
+        DataTable dtDirector;
+        List<GridColumn> objEmployeeCol;
+        List<GridColumn> objDirectorCol;
+
+        public FrmMeetingMinutes()
+        {
+            InitializeComponent();
+            objTC.GetUserDateFormat(dateEdit);
+            dateEdit.DateTime = DateTime.Today;
+            CreateEmployeeGrid();
+            CreateDirectorGrid();
+            lblMVno.Text = GetMaxVnumber().ToString();
+        }
+
+        public void txtVNumber_Leave(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(txtVNumber.Text))
+            {
+                return;
+            }
+            if (!objTC.VerifyDataExistOrNot(Convert.ToInt32(txtVNumber.Text), VSeries))
+            {
+                XtraMessageBox.Show("Record Not Found", TransType);
+                txtVNumber.Text = "";
+                txtVNumber.Focus();
+                return;
+            }
+            IsUpdate = true;
+            lblDisplayVNO.Visible = true;
+            lblDisplayVNO.Text = txtVNumber.Text;
+        }
+
         void dateEdit_EditValueChanged(object sender, EventArgs e)
         {
             // Marks the date as changed by the user; Leave then validates it once.
@@ -694,6 +731,113 @@ namespace BRAROLIO
             GCBoardOfDirectorAttendance.DataSource = dtDirector;
         }
 
+
+        void GVBoardOfDirectorAttendance_ShownEditor(object sender, EventArgs e)
+        {
+            GridView view = sender as GridView;
+
+            if (view.FocusedColumn.FieldName == "Dir" && view.ActiveEditor is DevExpress.XtraEditors.LookUpEdit)
+            {
+                string RowID = view.GetFocusedRowCellValue("Dir") != null && view.GetFocusedRowCellValue("Dir") != DBNull.Value ? (string)view.GetFocusedRowCellValue("Dir") : "-1";
+                if (view.ActiveEditor.EditValue != null)
+                {
+                    objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1303, (DevExpress.XtraEditors.LookUpEdit)view.ActiveEditor, TransType, RowID);
+                }
+                else
+                {
+                    objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1303, (DevExpress.XtraEditors.LookUpEdit)view.ActiveEditor, TransType, "-1");
+                }
+                objTC.HideMasterLookUpEditColumns((DevExpress.XtraEditors.LookUpEdit)view.ActiveEditor);
+            }
+            if (view.FocusedColumn.FieldName == "D" && view.ActiveEditor is DevExpress.XtraEditors.LookUpEdit)
+            {
+                string RowID = view.GetFocusedRowCellValue("D") != null && view.GetFocusedRowCellValue("D") != DBNull.Value ? (string)view.GetFocusedRowCellValue("D") : "-1";
+                if (view.ActiveEditor.EditValue != null)
+                {
+                    objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1014, (DevExpress.XtraEditors.LookUpEdit)view.ActiveEditor, TransType, RowID);
+                }
+                else
+                {
+                    objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1014, (DevExpress.XtraEditors.LookUpEdit)view.ActiveEditor, TransType, "-1");
+                }
+                objTC.HideMasterLookUpEditColumns((DevExpress.XtraEditors.LookUpEdit)view.ActiveEditor);
+            }
+        }
+
+        void GVBoardOfDirectorAttendance_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            try
+            {
+                if (e.Column.FieldName == "Dir" && check == false)
+                {
+                    this.GVBoardOfDirectorAttendance.CellValueChanged -= new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(GVBoardOfDirectorAttendance_CellValueChanged);
+                    objTC.GetMeetingEmployeeDesignation(Convert.ToString(GVBoardOfDirectorAttendance.GetRowCellValue(e.RowHandle, "Dir")), e.RowHandle, GCBoardOfDirectorAttendance, GVBoardOfDirectorAttendance);
+                    this.GVBoardOfDirectorAttendance.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(GVBoardOfDirectorAttendance_CellValueChanged);
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        void GVBoardOfDirectorAttendance_ShowingEditor(object sender, CancelEventArgs e)
+        {
+            if (GVBoardOfDirectorAttendance.FocusedColumn.FieldName == "Dir" || GVBoardOfDirectorAttendance.FocusedColumn.FieldName == "D" || GVBoardOfDirectorAttendance.FocusedColumn.FieldName == "P")
+            {
+                GVBoardOfDirectorAttendance.UpdateCurrentRow();
+            }
+        }
+
+        void GVBoardOfDirectorAttendance_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
+        {
+            if (e.RowHandle >= 0)
+            {
+                e.Info.DisplayText = (e.RowHandle + 1).ToString();
+            }
+        }
+
+        void GVBoardOfDirectorAttendance_InitNewRow(object sender, InitNewRowEventArgs e)
+        {
+            GridView view = sender as GridView;
+            view.SetRowCellValue(e.RowHandle, view.Columns["RowId"], (object)System.Guid.NewGuid().ToString());
+        }
+
+        void GCBoardOfDirectorAttendance_ProcessGridKey(object sender, KeyEventArgs e)
+        {
+            if (IsDelete == false)
+            {
+                GridView view = (sender as GridControl).FocusedView as GridView;
+                if (e.KeyData == Keys.Delete)
+                {
+                    view.DeleteSelectedRows();
+                    e.Handled = true;
+                }
+                if (e.KeyData == (Keys.Control | Keys.N) && view.FocusedColumn.Tag != null && !string.IsNullOrEmpty(view.FocusedColumn.Tag.ToString()))
+                {
+                    GCBoardOfDirectorAttendance.ProcessGridKey -= GCBoardOfDirectorAttendance_ProcessGridKey;
+                    newMst = new FrmNewMaster(view.FocusedColumn.Tag.ToString());
+                    newMst.ShowDialog();
+                    try
+                    {
+                        DataSet mstDS = objUC.GetMainMenuDetails(FrmLogin.LogInRoleId);
+                        FrmMainForm.lstMDEnt = objUC.GetAllMasterDetails(mstDS.Tables[0]);
+                    }
+                    catch
+                    {
+                    }
+                    if (Convert.ToString(view.FocusedColumn.Tag) == "140003")
+                    {
+                        objTC.loadMasterRepositoryItemLookUpEdit(FrmMainForm.lstMDEnt, 1303, this.RepDirectorCol, "Executives");
+                    }
+                    if (Convert.ToString(view.FocusedColumn.Tag) == "110013")
+                    {
+                        objTC.loadMasterRepositoryItemLookUpEdit(FrmMainForm.lstMDEnt, 1014, this.RepDDesignationCol, "Designation");
+                    }
+                    e.Handled = true;
+                    GCBoardOfDirectorAttendance.ProcessGridKey += GCBoardOfDirectorAttendance_ProcessGridKey;
+                }
+            }
+        }
 
         private void GVBoardOfDirectorAttendance_InvalidRowException(object sender, InvalidRowExceptionEventArgs e)
         {

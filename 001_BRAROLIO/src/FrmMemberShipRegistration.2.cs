@@ -13,13 +13,11 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Linq;
 using Entities;
-using Service;
 using BRAROLIO;
 using DevExpress.XtraEditors.Repository;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Data.SqlClient;
-using CODEVALIDATION;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
 

@@ -15,7 +15,6 @@ using System.Transactions;
 using System.Drawing.Imaging;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraSpellChecker.Parts;
-using TestMilkWebAPIHost;
 
 namespace BRAROLIO
 {

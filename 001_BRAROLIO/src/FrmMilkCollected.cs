@@ -354,6 +354,83 @@ namespace BRAROLIO
         private DevExpress.XtraBars.BarButtonItem brDownloadImport;
         #endregion
 
+        #region Grid Creation
+
+        private void createGridMilkcollectedDetails()
+        {
+            AccountNo.Caption = "Account No";
+            AccountNo.Name = "AccountNo";
+            AccountNo.FieldName = "AccountNo";
+            AccountNo.ColumnEdit = repAccNoCol;
+            AccountNo.Visible = true;
+
+            CustomerName.Caption = "Customer Name";
+            CustomerName.Name = "CustomerName";
+            CustomerName.FieldName = "CustomerName";
+            CustomerName.ColumnEdit = repCustName;
+            CustomerName.Visible = true;
+
+            QuantityReceived.Caption = "Quantity Received";
+            QuantityReceived.Name = "QuantityReceived";
+            QuantityReceived.FieldName = "QuantityReceived";
+            QuantityReceived.ColumnEdit = repQtyReceived;
+            QuantityReceived.Visible = true;
+
+            Amount1.Caption = "Amount1";
+            Amount1.Name = "Amount1";
+            Amount1.FieldName = "Amount1";
+            Amount1.ColumnEdit = repAmt1;
+            Amount1.Visible = true;
+
+            Amount2.Caption = "Amount2";
+            Amount2.Name = "Amount2";
+            Amount2.FieldName = "Amount2";
+            Amount2.ColumnEdit = repAmt2;
+            Amount2.Visible = true;
+
+            Amount3.Caption = "Amount3";
+            Amount3.Name = "Amount3";
+            Amount3.FieldName = "Amount3";
+            Amount3.ColumnEdit = repAmt3;
+            Amount3.Visible = true;
+
+            Total.Caption = "Total";
+            Total.Name = "Total";
+            Total.FieldName = "Total";
+            Total.ColumnEdit = repTotal;
+            Total.Visible = true;
+            repTotal.ReadOnly = true;
+
+            Village.Caption = "Village";
+            Village.Name = "Village";
+            Village.FieldName = "City";
+            Village.ColumnEdit = repVillage;
+            Village.Visible = true;
+
+            rowidcol.Caption = "RowID";
+            rowidcol.Name = "RowID";
+            rowidcol.FieldName = "RowId";
+            rowidcol.Visible = false;
+            rowidcol.ToolTip = "1";
+
+            objCol = new List<GridColumn>() { AccountNo, CustomerName, QuantityReceived, Amount1, Amount2, Amount3, Total, Village, rowidcol };
+            gdvMilkCollected.Columns.AddRange(objCol.ToArray());
+            gdvMilkCollected.OptionsView.ShowGroupPanel = false;
+            gdvMilkCollected.OptionsView.ShowFooter = true;
+            gdvMilkCollected.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
+
+            DtMainTable = new DataTable();
+            foreach (GridColumn col in objCol)
+            {
+                DtMainTable.Columns.Add(col.FieldName);
+            }
+            GridMilkCollected.DataSource = DtMainTable;
+            objTC.loadMasterRepositoryItemLookUpEdit(dsMilkData.Tables[11], 1010, repVillage, TransType);
+            objTC.loadMasterRepositoryItemLookUpEdit(dsMilkData.Tables[10], 1302, repCustName, TransType);
+        }
+
+        #endregion
+
         #region constructor
 
         public FrmMilkCollected()

@@ -25,7 +25,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
 using DevExpress.XtraPrinting.Export;
-using CrystalDecisions.Windows.Forms;
 
 namespace BRAROLIO
 {

@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Views.Grid;
-using BRAROLIO.DSRCTableAdapters;
 using System.ComponentModel;
 using DevExpress.Data.Utils;
 using System.Linq;

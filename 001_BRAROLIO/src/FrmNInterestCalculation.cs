@@ -15,17 +15,14 @@ using DevExpress.XtraReports.UI;
 using System.Linq;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.Repository;
-using TableConnections;
 using Entities;
 using DevExpress.XtraBars;
-using ReportLabels;
 using DevExpress.XtraDataLayout;
 using System.Data.Entity.Core.EntityClient;
 using Newtonsoft.Json;
 using System.Net.Http;
 using DevExpress.XtraTreeList.Nodes;
 using System.Transactions;
-using Reports;
 
 namespace BRAROLIO
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Entity;
-using Entity.StaticData;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;

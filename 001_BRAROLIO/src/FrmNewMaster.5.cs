@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Entities;
 using DevExpress.XtraGrid.Columns;
-using DAL;
 using System.Transactions;
 
 namespace BRAROLIO

@@ -1,4 +1,3 @@
-using BLLogicLayer;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;

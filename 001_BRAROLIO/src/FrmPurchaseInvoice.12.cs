@@ -1,7 +1,6 @@
 namespace BRAROLIO
 {
     #region NameSpaces
-    using BLiYP;
     using DevExpress.Utils.Menu;
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;

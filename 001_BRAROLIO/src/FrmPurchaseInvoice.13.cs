@@ -8,7 +8,6 @@ using Entities;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using BRAROLIO.Properties;
-using BRAROLIO.Popup_Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;

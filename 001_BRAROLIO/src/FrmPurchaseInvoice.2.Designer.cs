@@ -1,4 +1,3 @@
-using BRAROLIO.Classes;
 using DevExpress.XtraEditors;
 
 namespace BRAROLIO

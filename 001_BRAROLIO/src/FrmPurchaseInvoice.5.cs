@@ -1,4 +1,3 @@
-using BLTOOLS;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Commands;
 using DevExpress.XtraEditors;

@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Entities;
-using BLOGIC.Util;
 using Newtonsoft.Json;
 using System.Transactions;
 using DevExpress.XtraGrid.Columns;
@@ -22,10 +21,6 @@ using BRAROLIO.Properties;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using Entities.POSEntities;
-using Entities.AccountingEntities;
-using Entities.ReportingEntities;
-using BLOGIC.Reports;
 using DevExpress.XtraReports.UI;
 namespace BRAROLIO
 {

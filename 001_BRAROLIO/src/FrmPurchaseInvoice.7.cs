@@ -13,13 +13,9 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using DevExpress.XtraEditors;
 using Entities;
-using BLL;
 using System.Data.Entity;
-using Entities.Enums;
 using System.Drawing.Printing;
-using TransactionsGeneralFunctions;
 using DevExpress.XtraGrid.Columns;
-using Utilities;
 
 #endregion
 

@@ -10,10 +10,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.Linq;
-using BRAROLIO.Data;
 using DevExpress.Utils;
 using Newtonsoft.Json;
-using BRAROLIO.VModel;
 using Entities;
 using KeyEventArgs = System.Windows.Forms.KeyEventArgs;
 

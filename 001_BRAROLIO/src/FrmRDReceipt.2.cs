@@ -19,8 +19,6 @@ using DevExpress.XtraEditors;
 using System.Linq;
 using System.Transactions;
 using DevExpress.Utils;
-using Entities.IRemotable_ImportDetails; 
-using BLOGIC.ImportingDetails;
 using DevExpress.XtraReports.UserDesigner.Native;
 using System.Drawing.Drawing2D;
 using System.Drawing;

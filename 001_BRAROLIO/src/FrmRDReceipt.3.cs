@@ -5,16 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using BLOGIC.UITILITY;
 using System.Web.Script.Serialization;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Transactions;
-using DataAccessLayer;
-using DB;
-using MODEL;
 using Entities;
 using DevExpress.XtraReports.UI;
 

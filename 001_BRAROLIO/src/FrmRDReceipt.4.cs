@@ -1,15 +1,12 @@
 using System;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using Entities.ExceptionEntities;
 using System.Data;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Entities;
 using System.Data.SqlClient;
-using Entities.MasterEntities;
-using Entities.ComplexEntilties;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
@@ -18,7 +15,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using System.Globalization;
-using Entities.MasterEntities.SHARESMASTER;
 
 namespace BRAROLIO
 {

@@ -10,8 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Entities;
-using Entities.BussinessEntities;
-using BRAROLIO.Printing;
 using DevExpress.XtraEditors.Repository;
 
 namespace BRAROLIO

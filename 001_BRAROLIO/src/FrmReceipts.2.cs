@@ -16,19 +16,6 @@ namespace BRAROLIO
     /// </summary>
     public partial class FrmReceipts : DevExpress.XtraEditors.XtraForm
     {
-        bool IsClearData;
-        int VNumber;
-        bool IsUpdate;
-        /// <summary>
-        /// GridControl <paramref name="gridreceipt">used for Showing Receipts</paramref>
-        /// </summary>
-        private DevExpress.XtraGrid.GridControl gridreceipt;
-        /// <summary>
-        /// GridView <paramref name="gviewreceipt">used for Showing Receipts</paramref>
-        /// </summary>
-        private DevExpress.XtraGrid.Views.Grid.GridView gviewreceipt;
-        int AllowMVSeries;
-
         /// <summary>
         /// This method loads the voucher named by TransType, VSeries and the number in txtVNumber
         /// into the form. It always returns true, even when loading fails, so callers cannot use
@@ -197,58 +184,5 @@ namespace BRAROLIO
             }
             base.Dispose(disposing);
         }
-
-        /// <summary>
-        /// This TransId <paramref name="TransId"/> used for Store the TransId of Current transaction
-        /// </summary>
-        private string TransId;
-        private string TransType;
-        public TextEdit txtVNumber;
-        public TextEdit txtVSeries;
-        public ComboBoxEdit LUEVSeries;
-        private string VSeries;
-        private DevExpress.XtraEditors.LookUpEdit lueExecutive;
-        private DevExpress.XtraEditors.TextEdit txtBillref;
-        private DevExpress.XtraEditors.LookUpEdit lueCurrency;
-        private DevExpress.XtraEditors.LookUpEdit lueAc;
-        private DevExpress.XtraEditors.DateEdit dateEdit;
-        private DevExpress.XtraEditors.LookUpEdit lueBranch;
-        private DevExpress.XtraEditors.TextEdit txtExchangeRate;
-        private DevExpress.XtraEditors.TextEdit txtEdOther10;
-        private DevExpress.XtraEditors.TextEdit txtEdOther9;
-        private DevExpress.XtraEditors.TextEdit txtEdOther8;
-        private DevExpress.XtraEditors.TextEdit txtEdOther7;
-        private DevExpress.XtraEditors.TextEdit txtEdOther6;
-        private DevExpress.XtraEditors.TextEdit txtEdOther5;
-        private DevExpress.XtraEditors.TextEdit txtEdOther4;
-        private DevExpress.XtraEditors.TextEdit txtEdOther3;
-        private DevExpress.XtraEditors.TextEdit txtEdOther2;
-        private DevExpress.XtraEditors.TextEdit txtEdOther1;
-        private DevExpress.XtraEditors.LookUpEdit LUECC;
-        private DevExpress.XtraEditors.LookUpEdit LUEPC;
-        private DevExpress.XtraEditors.LookUpEdit LUEProject;
-        private DevExpress.XtraEditors.LookUpEdit LUEDep;
-        private DevExpress.XtraEditors.LookUpEdit LUEDiv;
-        private DevExpress.XtraEditors.LabelControl lblMVno;
-        private DevExpress.XtraEditors.MemoEdit txtRemarks;
-        private DevExpress.XtraEditors.LookUpEdit lueTransferType;
-        private DevExpress.XtraEditors.TextEdit txtAmount;
-        private DevExpress.XtraEditors.LookUpEdit lueCashAccount;
-        private DevExpress.XtraEditors.TextEdit txtInstrumentDetails;
-        private DevExpress.XtraEditors.DateEdit dateEdit1;
-        private DevExpress.XtraEditors.TextEdit txtInstrumentName;
-        private DevExpress.XtraGrid.GridControl GCBillsPayable;
-        private DevExpress.XtraGrid.Views.Grid.GridView GVBillsPayable;
-        private TransactionController objTC;
-        CustomSearchLookUpEditEdit CSlueExecutive;
-        GeneralHeaderEntity objGeneralHeaderEntity;
-        CommonController objCMC;
-        ImportController objImp;
-
-
-        /// <summary>
-        /// This IContainer <paramref name="components"/> used for Disposed the components
-        /// </summary>
-        private IContainer components = null;
     }
 }

@@ -9,7 +9,6 @@
     using DevExpress.Utils;
     using DevExpress.XtraPrinting.Localization;
     
-    using BRAROLIO.Helpers;
     using BRAROLIO.Properties;
 
 #endregion

@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.ComponentModel.Design;
-using CrystalDecisions.Windows.Forms;
 namespace BRAROLIO
 {
     public partial class FrmReleaseProperties : DevExpress.XtraEditors.XtraForm

@@ -1,4 +1,3 @@
-using BLAccessLayer;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using Entities;

@@ -9,8 +9,6 @@ using TestWebApi;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraReports.UI;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using DevExpress.XtraTab;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;

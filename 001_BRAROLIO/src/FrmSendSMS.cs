@@ -4,7 +4,6 @@ using System.Resources;
 using DevExpress.XtraEditors;
 using System.Net;
 using Entities;
-using BRAROLIO.Reports;
 using System.Data;
 using System.Transactions;
 using DevExpress.XtraBars.Docking2010;

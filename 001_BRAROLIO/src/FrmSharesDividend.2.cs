@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TalvaVan;
 using System.Data;
 using Newtonsoft.Json.Serialization;
 using Newtonsoft.Json.Linq;
@@ -93,15 +92,6 @@ namespace BRAROLIO
             VSeries = txtVSeries.Text;
             lblMVno.Text = objCMC.GetMaxNumberDetails(TransType, VSeries).ToString();
 
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
         }
     }

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Controls;
-using BRAROLIO.Reports.StockReports;
 using DevExpress.XtraBars;
 using BRAROLIO.Properties;
 using System.Transactions;

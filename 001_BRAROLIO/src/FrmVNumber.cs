@@ -1,6 +1,3 @@
-using BRAROLIO.PL.SP;
-using BRAROLIO.PL.SP.BLSP_Production;
-using BRAROLIO.PL.SP.BLSP_TransferOut;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Mask;
 using System;

@@ -12,7 +12,7 @@ using DevExpress.XtraEditors;
 
 namespace BRAROLIO
 {
-    public class ImportController
+    public class ImportController : TransactionController
     {
         #region "SPMSRTransactionInsertImagesDetails"
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data;
-using BLOGIC.FormManagment;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.Net.Http;
@@ -27,7 +26,7 @@ using DevExpress.XtraGrid;
 
 namespace BRAROLIO
 {
-    public partial class MastersController
+    public partial class MastersController : TransactionController
     {
         TestWebApi.Controllers.MasterController objMC = new TestWebApi.Controllers.MasterController();
         TestWebApi.TransController objTC = new TestWebApi.TransController();
@@ -292,8 +291,8 @@ namespace BRAROLIO
             // CompanyId is sent empty, while the user and role are taken from the static login
             // state. This means FrmLogin must already hold a logged-in user before this is called.
             objGen.CompanyId = "";
-            objGen.UserId = FormManagment.FrmLogin.LogInUserId;
-            objGen.RoleId = FormManagment.FrmLogin.SubModuleId.ToString();
+            objGen.UserId = FrmLogin.LogInUserId;
+            objGen.RoleId = FrmLogin.SubModuleId.ToString();
             JObject data = new JObject();
             data.Add("Header", JsonConvert.SerializeObject(objGen));
             return objMC.GetMasterLoadData(data);

@@ -9,9 +9,8 @@ using TestWebApi;
 
 namespace BRAROLIO
 {
-    public class ReportController
+    public partial class ReportController
     {
-        TransController objTC;
 
         #region sales return Report
         public DataSet RetriveSalesReturnsReport(DateTime FromDate, DateTime Todate, string Branch, bool SBranchs, string Account, bool sAccount, string Products, bool sproducts)
@@ -49,18 +48,6 @@ namespace BRAROLIO
             return ds;
         }
 
-        /// <summary>
-        /// Builds an IN list: entries are trimmed of spaces and single quotes and parsed as long,
-        /// so only digits reach the SQL. For example, " '12', 7 ,," gives "12,7". Non-numeric
-        /// entries throw, and null or empty input gives an empty string.
-        /// </summary>
-        private static string ToIdList(string ids)
-        {
-            return string.Join(",", (ids ?? string.Empty)
-                .Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries)
-                .Select(s => long.Parse(s.Trim().Trim('\'').Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture)
-                    .ToString(CultureInfo.InvariantCulture)));
-        }
         #endregion
     }
 }

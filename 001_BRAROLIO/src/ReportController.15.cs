@@ -4,8 +4,6 @@ using System.Text;
 using Entities;
 using System.Transactions;
 using System.Data;
-using BLOGIC.RPT;
-using BLOGIC.BL;
 
 namespace BRAROLIO
 {

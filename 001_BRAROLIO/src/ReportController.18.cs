@@ -784,18 +784,5 @@ namespace BRAROLIO
 
         }
 
-        /// <summary>
-        /// Splits on commas, trims spaces and any surrounding single quotes from each item, doubles
-        /// embedded quotes, and wraps each item in quotes. For example, " B1,'B2' " becomes
-        /// "'B1','B2'".
-        /// </summary>
-        private static string QuoteBranchList(string branchList)
-        {
-            // A null list returns an empty string rather than throwing.
-            if (branchList == null) return string.Empty;
-            return string.Join(",", branchList.Split(',')
-                .Select(item => item.Trim().Trim('\''))
-                .Select(item => "'" + item.Replace("'", "''") + "'"));
-        }
     }
 }

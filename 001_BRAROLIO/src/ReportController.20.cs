@@ -18,11 +18,8 @@ namespace BRAROLIO
     /// Builds the activity log query and saves or applies per-user report settings: renames,
     /// translations, hidden columns and tabs, print options and column order.
     /// </summary>
-    public class ReportController
+    public partial class ReportController
     {
-        UserController objWAPIUC;
-        TestWebApi.TransController objTC;
-        Translator objTranslator;
 
         public DataSet RetriveLogBookReport(DateTime FromDate, DateTime Todate, string USer, Boolean SUSer, string TransType, Boolean STransType, Boolean IsMaster, string Type)
         {
@@ -123,19 +120,6 @@ namespace BRAROLIO
             DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());
             ds.Tables.Add(dt);
             return ds;
-        }
-
-        private static string ToSqlInList(string values)
-        {
-            List<string> lstValues = new List<string>();
-            foreach (string value in (values ?? "").Split(','))
-            {
-                // Each item is trimmed, its outer quotes stripped and inner quotes doubled, then
-                // requoted. Example: "1, '2',o'k" becomes '1','2','o''k'. Null or empty input
-                // yields a single empty literal ''.
-                lstValues.Add("'" + value.Trim().Trim('\'').Replace("'", "''") + "'");
-            }
-            return string.Join(",", lstValues);
         }
 
         public List<ComponentHideStatusDetailEntity> GetColumnsHide(string reportType, string reportName)

@@ -51,28 +51,6 @@ namespace BRAROLIO
             return (value ?? string.Empty).Replace("'", "''");
         }
         /// <summary>
-        /// Formats a comma separated list of values as quoted SQL literals for an IN clause
-        /// </summary>
-        private static string ToSqlInList(string values)
-        {
-            // Null or empty input yields one empty literal, "''". A value that itself contains a
-            // comma is split into two items.
-            string[] items = (values ?? string.Empty).Split(',');
-            for (int i = 0; i < items.Length; i++)
-            {
-                string item = items[i].Trim();
-                // An item that already has one pair of surrounding quotes is unwrapped and its
-                // doubled quotes are restored first, so it is not quoted twice. For example, "a,
-                // 'b'" and "a,b" both give "'a','b'", and "O'Neil" gives "'O''Neil'".
-                if (item.Length >= 2 && item[0] == '\'' && item[item.Length - 1] == '\'')
-                {
-                    item = item.Substring(1, item.Length - 2).Replace("''", "'");
-                }
-                items[i] = "'" + EscapeSqlText(item) + "'";
-            }
-            return string.Join(",", items);
-        }
-        /// <summary>
         /// Get the Share Transfer Report Data
         /// </summary>
         public System.Data.DataSet RetriveShareTransferReport(System.DateTime FromDate, System.DateTime Todate, string CateGory)

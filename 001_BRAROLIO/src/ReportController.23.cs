@@ -5,9 +5,8 @@ using System.Text;
 
 namespace BRAROLIO
 {
-    public class ReportController
+    public partial class ReportController
     {
-        TestWebApi.TransController objTC;
 
         /// <summary>
         /// A true IsVillage or IsAccount means no filter on that field, as does an empty value or
@@ -388,29 +387,5 @@ namespace BRAROLIO
             return ds;
         }
 
-        private static string ToSqlInList(string values)
-        {
-            // Null passes through as null; only the callers' guards decide whether a list is used
-            // at all.
-            if (values == null)
-            {
-                return null;
-            }
-            return string.Join(",", values.Split(',').Select(v =>
-            {
-                string item = v.Trim();
-                // A value wrapped in one pair of single quotes is unwrapped and its doubled quotes
-                // are undone first, so input that is already quoted is not quoted twice. For
-                // example "12, 'a''b'" becomes "'12','a''b'".
-                if (item.Length >= 2 && item.StartsWith("'") && item.EndsWith("'"))
-                {
-                    item = item.Substring(1, item.Length - 2).Replace("''", "'");
-                }
-                // Every item leaves with its quotes doubled and wrapped, so the result can go
-                // straight inside an SQL in (...) list. An empty item becomes ''. A comma always
-                // splits, even inside quotes.
-                return "'" + item.Replace("'", "''") + "'";
-            }));
-        }
     }
 }

@@ -10,9 +10,8 @@ namespace BRAROLIO
    /// <summary>
    /// Builds GSTR-1 outward-supply report tables by running SQL batches through objTC.
    /// </summary>
-   public class ReportController
+   public partial class ReportController
    {
-        TransController objTC;
         /// <summary>
         /// Returns a DataSet holding one table for the matching GSTRType ("3", "b2ba", "4", "5",
         /// "6" or "7"); any other value returns an empty DataSet. Branch is a comma-separated list

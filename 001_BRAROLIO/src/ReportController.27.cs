@@ -11,9 +11,8 @@ namespace BRAROLIO
     /// <summary>
     /// Builds and runs the sub-ledger report queries as one SQL text per call.
     /// </summary>
-    public class ReportController
+    public partial class ReportController
     {
-        TransController objTC = new TransController();
 
         /// <summary>
         /// Doubles single quotes so the value can sit inside a T-SQL string literal. Null is passed

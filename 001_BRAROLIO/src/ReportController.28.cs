@@ -16,9 +16,8 @@ using System.Net.Http.Headers;
 
 namespace BRAROLIO
 {
-    public class ReportController
+    public partial class ReportController
     {
-        TestWebApi.TransController objTC = new TransController();
 
         public List<MasterDetailEntity> GetBarchData()
         {
@@ -137,11 +136,6 @@ namespace BRAROLIO
 
             }
             #endregion
-        }
-
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
         }
 
         private static string SqlIdList(string value)

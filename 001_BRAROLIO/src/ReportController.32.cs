@@ -1,4 +1,3 @@
-using BLOGIC.DBOperations;
 using Entities;
 using System;
 using System.Collections.Generic;

@@ -4,18 +4,14 @@ using System.Text;
 using System.Data;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using BE;
-using BEReport;
-using EntityReport;
 using TestWebApi;
 using Newtonsoft.Json;
 using Entities;
 
 namespace BRAROLIO
 {
-   public class ReportController
+   public partial class ReportController
     {
-       TransController objTC;
 
 
 

@@ -11,8 +11,6 @@ using TestWebApi.Controllers;
 using System.Web;
 using System.Drawing.Drawing2D;
 using System.IO.Compression;
-using BLOGIC.ReportsBLL.SocietyReports.ProcessReports;
-using BLOGIC.BLL.Reports;
 using System.Security;
 using Microsoft.Win32;
 using DevExpress.XtraEditors;

@@ -353,18 +353,5 @@ namespace BRAROLIO
             return dataSet;
         }
 
-        /// <summary>
-        /// Each comma-separated item is trimmed, one surrounding pair of quotes is removed with its
-        /// doubled quotes undone, and the item is then quoted again. This means already-quoted
-        /// input is not quoted twice. Example: "A, 'B', O'C" becomes 'A','B','O''C'. Null or empty
-        /// input gives one '' item, and an item that contains a comma is split.
-        /// </summary>
-        private static string ToSqlInList(string values)
-        {
-            return string.Join(",", (values ?? "").Split(',')
-                .Select(v => v.Trim())
-                .Select(v => v.Length >= 2 && v.StartsWith("'") && v.EndsWith("'") ? v.Substring(1, v.Length - 2).Replace("''", "'") : v)
-                .Select(v => "'" + v.Replace("'", "''") + "'"));
-        }
     }
 }

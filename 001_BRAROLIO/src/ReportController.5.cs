@@ -7,7 +7,6 @@ using TestWebApi;
 using System.Data.SqlClient;
 using System.Data.Entity; 
 using System.Net.Http.Headers;
-using BLOGIC.JSONData;
 using Newtonsoft.Json;
 using System.Net.Http;
 
@@ -18,18 +17,8 @@ namespace BRAROLIO
    /// Each public method assembles one report's SQL as text, runs it, and returns the single result
    /// table inside a new DataSet.
    /// </summary>
-   public class ReportController
+   public partial class ReportController
     {
-        TransController objTC;
-        /// <summary>
-        /// Turns a comma-separated list into a quoted SQL IN list. Each item is trimmed, stripped
-        /// of surrounding single quotes and has inner quotes doubled, so "12, 'O'Neil'" becomes
-        /// "'12','O''Neil'". An empty string yields one empty item ''.
-        /// </summary>
-        private static string ToSqlInList(string values)
-        {
-            return string.Join(",", values.Split(',').Select(v => "'" + v.Trim().Trim('\'').Replace("'", "''") + "'"));
-        }
         public DataSet RetriveMembershipReport(DateTime FromDate, DateTime Todate, string Branch, bool SBranchs, string CustomerType, bool sCustomerType, string ReportType)
         {
             DataSet DS = new DataSet();

@@ -9,10 +9,6 @@ namespace BRAROLIO
 {
    public partial class ReportController
     {
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         private static string SqlInList(string values)
         {

@@ -7,14 +7,8 @@ namespace BRAROLIO
     using System.Linq;
     using System.Text;
 
-    public class ReportController
+    public partial class ReportController
     {
-        TransController objTC;
-
-        private static string SqlText(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         public DataSet RetriveMemberBalancesReport(DateTime FromDate, DateTime Todate,string Branch,bool SBranchs,string Account, bool SAccount,string Status, bool SStatus,string MemberNo,string Memname)
         {

@@ -9,11 +9,8 @@ using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TestWebApi.Controllers;
-using Entities.Lib;
-using Entities.ValuationEntities;
 using System.Linq;
 using TestWebApi;
-using BLOGIC.ViewModels.ProjectViewModels;
 using Newtonsoft.Json.Linq;
 
 namespace BRAROLIO

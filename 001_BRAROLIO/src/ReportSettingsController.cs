@@ -5,7 +5,7 @@ using Entities;
 
 namespace BRAROLIO
 {
-    public partial class ReportSettingsController
+    public partial class ReportSettingsController : TransactionController
     {
         #region  Variables
         /// <summary>

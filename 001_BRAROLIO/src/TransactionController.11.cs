@@ -9,9 +9,8 @@ namespace BRAROLIO
     /// Works out tax for one grid line from the rates stored in the database and writes the results
     /// back into that row.
     /// </summary>
-    public class TransactionController
+    public partial class TransactionController
     {
-        TransController objTC;
         /// <summary>
         /// Writes rates, amounts and accounts into row RIndex of gvView and returns tax plus cess
         /// on Amount. Account is the key both lookups filter on, and IsIn chooses In or Out posting

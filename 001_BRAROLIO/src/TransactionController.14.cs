@@ -8,12 +8,8 @@ namespace BRAROLIO
     using Entities;
     using TestWebApi;
 
-    public class TransactionController
+    public partial class TransactionController
     {
-        /// <summary>
-        /// Service through which every insert, delete and fetch in this class is made.
-        /// </summary>
-        TransController objTC;
 
         #region Nominee Detail
         /// <summary>

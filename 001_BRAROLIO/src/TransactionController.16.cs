@@ -8,8 +8,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 using BRAROLIO;
-using Entities.ReportEntities;
-using Entities.Helpers;
 using DateTime = System.DateTime;
 using System.Data.SqlClient;
 using System.ComponentModel;

@@ -9,10 +9,6 @@ namespace BRAROLIO
 {
     public partial class TransactionController
     {
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         public DataSet GetDepositDetailsForIC(bool Individual, string AccountNo, DateTime dtFromDate, DateTime dtToDate, string VSeries, string VNumber)
         {

@@ -13,14 +13,6 @@ namespace BRAROLIO
 {
     public partial class TransactionController
     {
-        /// <summary>
-        /// Doubles single quotes so a value fits inside a quoted T-SQL literal. Null is returned as
-        /// null.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Fills each grid row's monthly balance and interest columns from the ledger between

@@ -6,7 +6,6 @@ namespace BRAROLIO
     using System.Linq;
     using System.Text;
     using System.Windows.Forms;
-    using DTO;
     using TestWebApi;
     using DevExpress.Pdf;  
     using DevExpress.XtraPrinting;
@@ -19,14 +18,6 @@ namespace BRAROLIO
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     public partial class TransactionController
     {
-                 /// <summary>
-                 /// Doubles single quotes so the value can sit inside a T-SQL string literal. A
-                 /// null input is returned as null.
-                 /// </summary>
-                 private static string EscapeSqlValue(string value)
-                 {
-                     return value == null ? null : value.Replace("'", "''");
-                 }
 
                  /// <summary>
                  /// Builds one detail row per balance period for a single deposit between DtSDate

@@ -4,7 +4,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using Entities;
-using Entities.DataModels;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,24 +1,12 @@
-using BLOGIC.BL;
 using System;
 using System.Data;
 using System.Text;
 using TestWebApi;
-using static BRAROLIO.BL.cActiveUser;
 
 namespace BRAROLIO
 {
-    public class TransactionController
+    public partial class TransactionController
     {
-        TransController objTC;
-
-        /// <summary>
-        /// Doubles single quotes so the value can sit inside a T-SQL string literal. A null input
-        /// returns null, which concatenates as nothing.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value?.Replace("'", "''");
-        }
 
         /// <summary>
         /// Adds one interest row to dtDetails for a single account over DtSDate to dtDate. That

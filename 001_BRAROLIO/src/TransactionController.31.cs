@@ -2,7 +2,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Entities;
-using Entities.BusinessEntities;
 using System;
 using System.Data;
 using System.Linq;
@@ -13,14 +12,6 @@ namespace BRAROLIO
 {
     public partial class TransactionController
     {
-        /// <summary>
-        /// Doubles single quotes so the value can sit inside a '...' SQL literal. A null input
-        /// stays null, and string concatenation turns it into an empty literal.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         /// <summary>
         /// Appends one DtDetails row per balance span between DtSDate and dtDate, filling Amount,

@@ -8,15 +8,13 @@ using TestWebApi;
 using System.Data;
 using Newtonsoft.Json;
 using System.Net.Http;
-using BusinessLogics;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
 namespace BRAROLIO
 {
-   public class TransactionController
+   public partial class TransactionController
     {
-        TransController objTC;
         public void CalInterestforICRD(DevExpress.XtraGrid.Views.Grid.GridView dgvIC,string Branch,DateTime dtDate,DateTime DtSDate,int i)
         {
             DateTime sdt = Convert.ToDateTime(dgvIC.GetRowCellValue(i, "LICD"));

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BLOGIC.Services;
 using System.Data;
 using System.Linq;
 using TestWebApi;

@@ -16,8 +16,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using DevExpress.XtraPrinting;
 using System.Net.Http.Headers;
-using BLOGIC.AccountingSystem.Transaction;
-using Entities.POCOs;
 using System.Data.SqlClient;
 using System.Data.Entity;
 using TestWebApi.Controllers;

@@ -33,15 +33,6 @@ namespace BRAROLIO
             return objTC.GetDataTableUsingQry(qry.ToString()).Rows.Count > 0 ? true : false;
         }
 
-        /// <summary>
-        /// Doubles every single quote for use inside a '...' SQL literal, e.g. "A'B" becomes
-        /// "A''B". Null is returned as null, which adds nothing when concatenated.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
 
         #region Date
 

@@ -1,4 +1,3 @@
-using Entities.BeanEntity;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -6,9 +5,8 @@ using System.Text;
 using System.Windows.Forms;
 namespace BRAROLIO
 {
-    public class TransactionController
+    public partial class TransactionController
     {
-        TestWebApi.TransController objTC;
 
         /// <summary>
         /// Writes EMIBalance to the text box and returns the rows. EMIBalance is the amount due up

@@ -13,10 +13,10 @@ namespace BRAROLIO
     /// Moves data fetched through TransController into DevExpress editors and builds the account
     /// lists for lookups and autocomplete.
     /// </summary>
-    public class TransactionController
+    public partial class TransactionController
     {
         /// <summary>
-        /// One TransController serves every call made on this controller instance.
+        /// One TransController serves every call made on this controller instance: every insert, delete and fetch in this class goes through it.
         /// </summary>
         TransController objTC = new TransController();
 

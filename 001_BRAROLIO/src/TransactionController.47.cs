@@ -20,12 +20,6 @@ namespace BRAROLIO
 {
     public partial class TransactionController
     {
-        private static string EscapeSqlLiteral(string value)
-        {
-            // Doubling single quotes keeps the value inside one T-SQL string literal. A null comes
-            // back as null, which the concatenation turns into an empty literal ''.
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         public void LoadAllAccountNoDetailsGrid(RepositoryItemSearchLookUpEdit cmb, string TransId, bool IsUpdate)
         {

@@ -8,14 +8,8 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace BRAROLIO
 {
-    public class TransactionController
+    public partial class TransactionController
     {
-        TestWebApi.TransController objTC = new TestWebApi.TransController();
-
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         public void loadMasterLookUpEditsSP(List<Entities.MasterDetailEntity> lstMDEnt, int MasterType, DevExpress.XtraEditors.LookUpEdit lueMaster,string transType)
         {

@@ -558,15 +558,6 @@ namespace BRAROLIO
             return true;
         }
 
-        /// <summary>
-        /// Doubles single quotes so the value stays inside a '...' literal: it's becomes it''s.
-        /// Null becomes "".
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return (value ?? string.Empty).Replace("'", "''");
-        }
-
         private static string SqlName(string value)
         {
             // Removes everything but letters, digits, underscore and dot, so "b.IsCash" passes

@@ -25,14 +25,6 @@ namespace BRAROLIO
 {
     public partial class TransactionController
     {
-        /// <summary>
-        /// Doubles single quotes so the value can sit inside a '...' SQL literal: a'b becomes a''b.
-        /// Null is returned as null, and concatenating it yields an empty literal.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
         public bool RetrivAccountTransferDetailsNew(string transId, GridControl gridDeposit, GridView gviewDeposit)
         {
             List<C13001_AccountTransferDetailsEntity> lstDeposit = new List<C13001_AccountTransferDetailsEntity>();

@@ -30,15 +30,6 @@ namespace BRAROLIO
     {
 
         /// <summary>
-        /// Doubles each single quote so the value stays inside a '...' literal; O'Brien becomes
-        /// O''Brien. Null is returned as null.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Fills the customer-sheet editors from the first row returned for the account, deposit or
         /// loan. It returns 0 in every case. With no rows the editors are left as they were. An
         /// exception is caught, and editors already set keep their new values.

@@ -20,10 +20,6 @@ namespace BRAROLIO
 {
     public partial class TransactionController
     {
-        private static string SqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
         public void GetBillPendingDetailsNew(DevExpress.XtraGrid.GridControl gridGC, GridView gview, string Branch, string Account, DateTime BillDate, string BillType)
         {
             StringBuilder dqry = new StringBuilder();

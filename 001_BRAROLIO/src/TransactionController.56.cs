@@ -12,11 +12,7 @@ using Entities;
 using DevExpress.XtraEditors.Controls;
 using System.Data;
 using System.Drawing;
-using BLOGIC.BLAdministrator;
-using BLOGIC.BLTransactions.BLDeposits;
-using BLOGIC.BLTransactions.BLdashboard;
 using System.Transactions;
-using BLOGIC.BLTransactions.BLLoan;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -732,15 +728,6 @@ namespace BRAROLIO
             cmb.Properties.View.OptionsFind.FindFilterColumns = "*";
             // Starts on the placeholder row, which has Id "-1".
             cmb.EditValue = "-1";
-        }
-        /// <summary>
-        /// Doubles each single quote so the value stays inside the quoted SQL literal, for example
-        /// a'b becomes a''b. A null input returns null, and concatenating null yields an empty
-        /// string, so the query then compares against ''.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
         }
     }
 }

@@ -22,16 +22,6 @@ namespace BRAROLIO
     {
 
         /// <summary>
-        /// Doubles single quotes so the value can sit inside a T-SQL '...' literal, so O'Neil
-        /// becomes O''Neil. Null becomes an empty string, so a null filter matches empty column
-        /// values.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
-
-        /// <summary>
         /// Forwards to objTC and returns true whatever that call does.
         /// </summary>
         public bool DeleteStockLedgerByProductBatchMRPDetails(string Product, string BatchId, string TransId, decimal MRP)

@@ -129,15 +129,6 @@ namespace BRAROLIO
             return lstVSeries;
         }
 
-        /// <summary>
-        /// Doubles each single quote so the value stays inside one quoted SQL literal, e.g. ab'c
-        /// becomes ab''c. Null becomes an empty string.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? string.Empty : value.Replace("'", "''");
-        }
-        
         public bool CheckMasterCombo(DevExpress.XtraEditors.LookUpEdit cmb)
         {
             // Null, DBNull and empty text all count as no selection.

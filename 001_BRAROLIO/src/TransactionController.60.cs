@@ -22,14 +22,6 @@ namespace BRAROLIO
 {
     public partial class TransactionController
     {
-        /// <summary>
-        /// Doubles single quotes so the value can sit inside a '...' SQL literal, e.g. O'Brien
-        /// becomes O''Brien. Null is returned as null and adds no characters when concatenated.
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         public void GetBOMData(DateTime dtDate, string Product, string UOM, DevExpress.XtraGrid.GridControl gcgrid, DevExpress.XtraGrid.Views.Grid.GridView gvgrid)
         {

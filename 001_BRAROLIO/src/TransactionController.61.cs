@@ -13,15 +13,6 @@ namespace BRAROLIO
 {
     public partial class TransactionController
     {
-        /// <summary>
-        /// Doubles each single quote so the value can sit inside a '...' SQL literal, so O'Neil
-        /// becomes O''Neil. Null becomes an empty string. Every value concatenated into a quoted
-        /// literal in this class goes through here.
-        /// </summary>
-        private static string EscapeSqlValue(string value)
-        {
-            return (value ?? string.Empty).Replace("'", "''");
-        }
 
         public void GetUpdatestock(string GroupId, GridControl gcgrid, GridView gvgrid)
         {

@@ -1,7 +1,6 @@
 namespace BRAROLIO
 {
     using Entities;
-    using FinnacialWebApp;
     using System;
     using System.Collections.Generic;
     using System.Data;

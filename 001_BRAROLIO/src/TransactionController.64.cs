@@ -22,15 +22,6 @@ namespace BRAROLIO
     public partial class TransactionController
     {
 
-        /// <summary>
-        /// Doubles each single quote so the value can sit inside a single-quoted SQL literal, e.g.
-        /// O'Neil becomes O''Neil. Null is returned as null.
-        /// </summary>
-        private static string EscapeSqlValue(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         #region Get Locker Access Details
         /// <summary>
         /// Type "2" shows the nominee's name, photo and signature; any other value shows the

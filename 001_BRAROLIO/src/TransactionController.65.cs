@@ -20,9 +20,8 @@ namespace BRAROLIO
     /// Bridges the WinForms screens and the data layer. It runs ad-hoc SQL through objTC and hands
     /// share and commission records to the API controllers.
     /// </summary>
-    public class TransactionController
+    public partial class TransactionController
     {
-        TransController objTC;
         /// <summary>
         /// Fills a lookup with active leaf masters of one MasterType, excluding NodeID 106000001. A
         /// "Select" row with NodeID -1 is placed first so there is always a no-choice entry.

@@ -19,7 +19,7 @@ using Newtonsoft.Json;
 namespace BRAROLIO
 {
 
-    public class TransactionController
+    public partial class TransactionController
     {
         /// <summary>
         /// Written only by VerifyCreditLimit, which resets both at the start of each call with a
@@ -27,8 +27,6 @@ namespace BRAROLIO
         /// </summary>
         private decimal CrLoanAmount;
         private decimal CrCreditlimit;
-        TransController objTC = new TransController();
-        APIDepositDetails objAPIDepositDetails = new APIDepositDetails();
 
         /// <summary>
         /// Doubles single quotes so the value can sit inside a '...' literal. For example, AB'1

@@ -17,9 +17,8 @@ using System;
 
 namespace BRAROLIO
 {
-    public class TransactionController
+    public partial class TransactionController
     {
-        TestWebApi.TransController objTC = new TestWebApi.TransController();
         TestWebApi.Controllers.UserController objUC = new TestWebApi.Controllers.UserController();
 
         UsersController objUCC = new UsersController();
@@ -41,11 +40,6 @@ namespace BRAROLIO
         TestWebApi.APIMemberShipRegistrationController objAPIMemberShipRegistration = new TestWebApi.APIMemberShipRegistrationController();
         TestWebApi.APICreditApprovalDetailsController objAPICAC = new TestWebApi.APICreditApprovalDetailsController();
         TestWebApi.APILoanApplicationController objAPILAPPC = new TestWebApi.APILoanApplicationController();
-
-        private static string EscapeSql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 
         #region Transaction
         #region Student Registration

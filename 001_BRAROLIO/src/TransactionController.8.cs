@@ -7,7 +7,6 @@ using Entities;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using static Formbase;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;

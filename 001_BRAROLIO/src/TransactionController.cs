@@ -6,7 +6,6 @@ using TestWebApi;
 using TestWebApi.Controllers;
 using Entities;
 using DevExpress.XtraEditors.Repository;
-using Entities.ConfigEntities;
 
 namespace BRAROLIO
 {

@@ -158,5 +158,42 @@ return true;
             }
             return isUpdated;
         }
+
+        public C10001_AssignAUOMEntity GetAssignAUOMDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_AssignAUOMRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_AssignAUOM, C10001_AssignAUOMEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_AssignAUOM, C10001_AssignAUOMEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateAssignAUOMDetails(string MasterId, C10001_AssignAUOMEntity AssignHSNCodeDetailsEntity)
+        {
+            bool result = false;
+            if (AssignHSNCodeDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_AssignAUOMRepository.GetByID(MasterId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_AssignAUOMEntity, DataModel.C10001_AssignAUOM>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AssignHSNCodeDetailsEntity, objDetails);
+                    _unitOfWork.C10001_AssignAUOMRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -146,5 +146,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_AssignHSNCodeEntity GetAssignHSNCodeDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_AssignHSNCodeRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_AssignHSNCode, C10001_AssignHSNCodeEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_AssignHSNCode, C10001_AssignHSNCodeEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateAssignHSNCodeDetails(string MasterId, C10001_AssignHSNCodeEntity AssignHSNCodeDetailsEntity)
+        {
+            bool result = false;
+            if (AssignHSNCodeDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_AssignHSNCodeRepository.GetByID(MasterId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_AssignHSNCodeEntity, DataModel.C10001_AssignHSNCode>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AssignHSNCodeDetailsEntity, objDetails);
+                    _unitOfWork.C10001_AssignHSNCodeRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

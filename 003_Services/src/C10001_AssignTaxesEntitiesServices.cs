@@ -10,7 +10,7 @@ namespace Services
     /// <summary>
     /// Service contract for tax rates assigned to a master, each with a WEF value and a MasterType.
     /// </summary>
-    public interface IAssignTaxesServices
+    public partial interface IAssignTaxesServices
     {
 
         /// <summary>
@@ -22,6 +22,9 @@ namespace Services
         bool CreateAssignTaxes
        (List<C10001_AssignTaxesEntities> lstAssignTaxesEntity);
 
+        /// <summary>
+        /// The batch delete takes entities, and the overload below takes a MasterId.
+        /// </summary>
         bool DeleteTAssignTaxes
         (List<C10001_AssignTaxesEntities> lstAssignTaxesEntity);
 
@@ -154,5 +157,41 @@ namespace Services
             return null;
         }
 
+        public C10001_AssignTaxesEntities GetAssignTaxesById(string MasterId)
+        {
+            var objDetails = _unitOfWork.C10001_AssignTaxesRepository.GetByID(MasterId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_AssignTaxes, C10001_AssignTaxesEntities>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_AssignTaxes, C10001_AssignTaxesEntities>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateAssignTaxes(string CompanyId, C10001_AssignTaxesEntities AssignTaxesEntity)
+        {
+            bool result = false;
+            if (AssignTaxesEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_AssignTaxesRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_AssignTaxesEntities, DataModel.C10001_AssignTaxes>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AssignTaxesEntity, objDetails);
+                    _unitOfWork.C10001_AssignTaxesRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -166,5 +166,20 @@ namespace Services
             }
             return IsUpdated;
         }
+
+        public C10001_AuditStatusDetailsEntity GetAuditStatusDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C10001_AuditStatusDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_AuditStatusDetails, C10001_AuditStatusDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_AuditStatusDetails, C10001_AuditStatusDetailsEntity>(objDetails);
+            }
+            return null;
+        }
     }
 }

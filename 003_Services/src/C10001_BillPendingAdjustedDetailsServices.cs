@@ -10,7 +10,7 @@ namespace Services
     /// <summary>
     /// Service contract for links that record how much of one bill is adjusted against another row.
     /// </summary>
-    public interface IBillPendingAdjustedDetailsServices
+    public partial interface IBillPendingAdjustedDetailsServices
     {
         /// <summary>
         /// Returns TRowId from the new row, which is copied from the input.
@@ -18,7 +18,9 @@ namespace Services
         string CreatePendingAdjustedDetails
         (C10001_BillPendingAdjustedDetailsEntity PendingAdjustedDetailsEntity);
 
-
+        /// <summary>
+        /// Batch create returns bool, and the single create returns a string.
+        /// </summary>
         bool CreatePendingAdjustedDetails
        (List<C10001_BillPendingAdjustedDetailsEntity> lstPendingAdjustedDetailsEntity);
 
@@ -98,6 +100,43 @@ namespace Services
                 if (objBillPendingAdjustedDetails != null)
                 {
                     _unitOfWork.C10001_BillPendingAdjustedDetailsRepository.Deletemuliple(objBillPendingAdjustedDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
+
+        public C10001_BillPendingAdjustedDetailsEntity GetPendingAdjustedDetailssById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_BillPendingAdjustedDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_BillPendingAdjustedDetails, C10001_BillPendingAdjustedDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_BillPendingAdjustedDetails, C10001_BillPendingAdjustedDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updatePendingAdjustedDetails(string CompanyId, C10001_BillPendingAdjustedDetailsEntity PendingAdjustedDetailsentity)
+        {
+            bool result = false;
+            if (PendingAdjustedDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C10001_BillPendingAdjustedDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_BillPendingAdjustedDetailsEntity, DataModel.C10001_BillPendingAdjustedDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(PendingAdjustedDetailsentity, objDetails);
+                    _unitOfWork.C10001_BillPendingAdjustedDetailsRepository.Update(objDetails);
                     _unitOfWork.Save();
                     result = true;
                 }

@@ -141,5 +141,27 @@ namespace Services
             }
             return null;
         }
+
+        public bool UpdateCategoryAccoDetails(string MasterId, C10001_CategoryAcctDetailsEntity CategoryAccDetailsEntity)
+        {
+            bool result = false;
+            if (CategoryAccDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_CategoryAcctDetailsRepository.GetByID(MasterId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_CategoryAcctDetailsEntity, DataModel.C10001_CategoryAcctDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(CategoryAccDetailsEntity, objDetails);
+                    _unitOfWork.C10001_CategoryAcctDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -112,5 +112,42 @@ namespace Services
             return null;
         }
         #endregion
+
+        public C10001_Comments_DetailsEntity GetCommentDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_Comments_Details_TableDetailRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_CommentsDetails, C10001_Comments_DetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_CommentsDetails, C10001_Comments_DetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateCommentDetails(string CompanyId, C10001_Comments_DetailsEntity commentsDetailsEntity)
+        {
+            bool result = false;
+            if (commentsDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_Comments_Details_TableDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_Comments_DetailsEntity, DataModel.C10001_CommentsDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(commentsDetailsEntity, objDetails);
+                    _unitOfWork.C10001_Comments_Details_TableDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

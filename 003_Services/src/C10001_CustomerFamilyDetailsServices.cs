@@ -107,5 +107,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_CustomerFamilyDetailsEntity GetCustomerFamilyDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_CustomerFamilyDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_CustomerFamilyDetails, C10001_CustomerFamilyDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_CustomerFamilyDetails, C10001_CustomerFamilyDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateCustomerFamilyDetails(string CompanyId, C10001_CustomerFamilyDetailsEntity CustomerFamilyDetailsEntity)
+        {
+            bool result = false;
+            if (CustomerFamilyDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_CustomerFamilyDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_CustomerFamilyDetailsEntity, DataModel.C10001_CustomerFamilyDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(CustomerFamilyDetailsEntity, objDetails);
+                    _unitOfWork.C10001_CustomerFamilyDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -185,5 +185,27 @@ namespace Services
                 return null;
             }
         }
+
+        public bool UpdateDivisionAccountDetails(string CompanyId, C10001_DivisionAccountDetailsEntity DivisionAccountDetailsEntity)
+        {
+            bool result = false;
+            if (DivisionAccountDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_DivisionAccountDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_DivisionAccountDetailsEntity, DataModel.C10001_DivisionAccountDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(DivisionAccountDetailsEntity, objDetails);
+                    _unitOfWork.C10001_DivisionAccountDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -129,5 +129,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_ExchangeRateDetailsEntity GetExchangeRateDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_ExchangeRateDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_ExchangeRateDetails, C10001_ExchangeRateDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_ExchangeRateDetails, C10001_ExchangeRateDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateExchangeRateDetails(string MasterId, C10001_ExchangeRateDetailsEntity ExchangeRateDetailsEntity)
+        {
+            bool result = false;
+            if (ExchangeRateDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_ExchangeRateDetailsRepository.GetByID(MasterId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_ExchangeRateDetailsEntity, DataModel.C10001_ExchangeRateDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(ExchangeRateDetailsEntity, objDetails);
+                    _unitOfWork.C10001_ExchangeRateDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -96,5 +96,41 @@ namespace Services
         }
         #endregion
 
+        public C10001_FinanceNoteDetailsEntity GetFinanceNoteDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C10001_FinanceNoteDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_FinanceNoteDetails, C10001_FinanceNoteDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_FinanceNoteDetails, C10001_FinanceNoteDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateFinanceNoteDetails(string CompanyId, C10001_FinanceNoteDetailsEntity financeNoteDetailsentity)
+        {
+            bool result = false;
+            if (financeNoteDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C10001_FinanceNoteDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_FinanceNoteDetailsEntity, DataModel.C10001_FinanceNoteDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(financeNoteDetailsentity, objDetails);
+                    _unitOfWork.C10001_FinanceNoteDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -135,5 +135,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_HSNTaxDetailsEntities GetHSNTaxDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_HSNTaxDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_HSNTaxDetails, C10001_HSNTaxDetailsEntities>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_HSNTaxDetails, C10001_HSNTaxDetailsEntities>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateHSNTaxDetails(string CompanyId, C10001_HSNTaxDetailsEntities HSNTaxDetailsEntity)
+        {
+            bool result = false;
+            if (HSNTaxDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_HSNTaxDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_HSNTaxDetailsEntities, DataModel.C10001_HSNTaxDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(HSNTaxDetailsEntity, objDetails);
+                    _unitOfWork.C10001_HSNTaxDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -121,5 +121,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_ImagesEntity GetImagesById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_ImagesDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_Images, C10001_ImagesEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_Images, C10001_ImagesEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateImageDetails(string CompanyId, C10001_ImagesEntity ImageDetailsEntity)
+        {
+            bool result = false;
+            if (ImageDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_ImagesDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_ImagesEntity, DataModel.C10001_Images>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(ImageDetailsEntity, objDetails);
+                    _unitOfWork.C10001_ImagesDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

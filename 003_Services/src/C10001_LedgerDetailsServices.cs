@@ -210,5 +210,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_LedgerDetailsEntity GetLedgerDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_LedgerDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_LedgerDetails, C10001_LedgerDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_LedgerDetails, C10001_LedgerDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateLedgerDetails(string CompanyId, C10001_LedgerDetailsEntity LedgerDetailsEntity)
+        {
+            bool result = false;
+            if (LedgerDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_LedgerDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_LedgerDetailsEntity, DataModel.C10001_LedgerDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LedgerDetailsEntity, objDetails);
+                    _unitOfWork.C10001_LedgerDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -160,5 +160,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_MasterOtherInfoDetailsEntity GetMasterOtherInfoDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_MasterOtherInfoDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_MasterOtherInfoDetails, C10001_MasterOtherInfoDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_MasterOtherInfoDetails, C10001_MasterOtherInfoDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateMasterOtherInfoDetails(string CompanyId, C10001_MasterOtherInfoDetailsEntity MasterOtherInfoDetailsEntity)
+        {
+            bool result = false;
+            if (MasterOtherInfoDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_MasterOtherInfoDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_MasterOtherInfoDetailsEntity, DataModel.C10001_MasterOtherInfoDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(MasterOtherInfoDetailsEntity, objDetails);
+                    _unitOfWork.C10001_MasterOtherInfoDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -76,5 +76,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_MemberDetailsEntity GetMemberDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_MemberDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_MemberDetails, C10001_MemberDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_MemberDetails, C10001_MemberDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateMemberDetails(string MasterId, C10001_MemberDetailsEntity MemberDetailsEntity)
+        {
+            bool result = false;
+            if (MemberDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_MemberDetailsRepository.GetByID(MasterId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_MemberDetailsEntity, DataModel.C10001_MemberDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(MemberDetailsEntity, objDetails);
+                    _unitOfWork.C10001_MemberDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -90,5 +90,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_MilkOpeningLitersEntity GetMilkOpeningLitersDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_MilkOpeningLitersRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_MilkOpeningLiters, C10001_MilkOpeningLitersEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_MilkOpeningLiters, C10001_MilkOpeningLitersEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateMilkOpeningLitersDetails(string CompanyId, C10001_MilkOpeningLitersEntity PercentageDetailsEntity)
+        {
+            bool result = false;
+            if (PercentageDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_MilkOpeningLitersRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_MilkOpeningLitersEntity, DataModel.C10001_MilkOpeningLiters>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(PercentageDetailsEntity, objDetails);
+                    _unitOfWork.C10001_MilkOpeningLitersRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -128,5 +128,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_OpeningBalanceDetailsEntity GetOpeningBalanceDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_OpeningBalanceDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_OpeningBalanceDetails, C10001_OpeningBalanceDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_OpeningBalanceDetails, C10001_OpeningBalanceDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateOpeningBalanceDetails(string CompanyId, C10001_OpeningBalanceDetailsEntity OpeningBalanceDetailsEntity)
+        {
+            bool result = false;
+            if (OpeningBalanceDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_OpeningBalanceDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_OpeningBalanceDetailsEntity, DataModel.C10001_OpeningBalanceDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(OpeningBalanceDetailsEntity, objDetails);
+                    _unitOfWork.C10001_OpeningBalanceDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

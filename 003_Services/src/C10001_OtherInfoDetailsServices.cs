@@ -11,7 +11,7 @@ namespace Services
     /// Service contract for extra free-text details (OtherInfo1 to OtherInfo10) attached to a
     /// transaction by TransId.
     /// </summary>
-    public interface IOtherInfoDetailsServices
+    public partial interface IOtherInfoDetailsServices
     {
         /// <summary>
         /// Returns the TransId that was passed in, which the caller supplied.
@@ -23,6 +23,9 @@ namespace Services
         bool CreateOtherInfoDetails
         (List<C10001_OtherInfoDetailsEntity> lstOtherInfoDetailsEntity);
 
+        /// <summary>
+        /// Batch delete by entity list, alongside the delete by TransId.
+        /// </summary>
         bool DeleteOtherInfoDetails
         (List<C10001_OtherInfoDetailsEntity> lstOtherInfoDetailsEntity);
 
@@ -33,11 +36,14 @@ namespace Services
        (string TransId);
 
 
-
+        /// <summary>
+        /// Takes no argument and returns all rows.
+        /// </summary>
         IEnumerable<C10001_OtherInfoDetailsEntity> GetOtherInfoDetails();
 
         /// <summary>
-        /// Looks up by primary key, so TransId must be that key for this to find a row.
+        /// Looks up by primary key, so TransId must be that key for this to find a row. This read
+        /// takes TransId, although its name says ById.
         /// </summary>
         C10001_OtherInfoDetailsEntity GetOtherInfoDetailsById(string TransId);
     }
@@ -182,6 +188,28 @@ namespace Services
                                                     (objOtherInfoDetails); ;
             }
             return null;
+        }
+
+        public bool UpdateOtherInfoDetails(string TransId, C10001_OtherInfoDetailsEntity OtherInfoDetailsEntity)
+        {
+            bool result = false;
+            if (OtherInfoDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_OtherInfoDetailsRepository.GetByID(TransId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_OtherInfoDetailsEntity, DataModel.C10001_OtherInfoDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(OtherInfoDetailsEntity, objDetails);
+                    _unitOfWork.C10001_OtherInfoDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
         }
     }
 }

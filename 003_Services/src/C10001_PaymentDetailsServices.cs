@@ -127,5 +127,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_PaymentDetailsEntity GetPaymentDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_PaymentDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_PaymentDetails, C10001_PaymentDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_PaymentDetails, C10001_PaymentDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdatePaymentDetails(string CompanyId, C10001_PaymentDetailsEntity PaymentDetailsEntity)
+        {
+            bool result = false;
+            if (PaymentDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_PaymentDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_PaymentDetailsEntity, DataModel.C10001_PaymentDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(PaymentDetailsEntity, objDetails);
+                    _unitOfWork.C10001_PaymentDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

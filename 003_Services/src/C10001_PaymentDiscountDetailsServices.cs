@@ -134,5 +134,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_PaymentDiscountDetailsEntity GetPaymentDiscountDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_PaymentDiscountDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_PaymentDiscountDetails, C10001_PaymentDiscountDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_PaymentDiscountDetails, C10001_PaymentDiscountDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdatePaymentDiscountDetails(string CompanyId, C10001_PaymentDiscountDetailsEntity PaymentDiscountDetailsEntity)
+        {
+            bool result = false;
+            if (PaymentDiscountDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_PaymentDiscountDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_PaymentDiscountDetailsEntity, DataModel.C10001_PaymentDiscountDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(PaymentDiscountDetailsEntity, objDetails);
+                    _unitOfWork.C10001_PaymentDiscountDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -125,5 +125,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_PendingAdjustedDetailsEntity GetPendingAdjustedDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_PendingAdjustedDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_PendingAdjustedDetails, C10001_PendingAdjustedDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_PendingAdjustedDetails, C10001_PendingAdjustedDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdatePendingAdjustedDetails(string CompanyId, C10001_PendingAdjustedDetailsEntity PendingAdjustedDetailsEntity)
+        {
+            bool result = false;
+            if (PendingAdjustedDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_PendingAdjustedDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_PendingAdjustedDetailsEntity, DataModel.C10001_PendingAdjustedDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(PendingAdjustedDetailsEntity, objDetails);
+                    _unitOfWork.C10001_PendingAdjustedDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

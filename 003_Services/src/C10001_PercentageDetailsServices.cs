@@ -121,5 +121,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_PercentageDetailsEntities GetPercentageDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_PercentageDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_PercentageDetails, C10001_PercentageDetailsEntities>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_PercentageDetails, C10001_PercentageDetailsEntities>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdatePercentageDetails(string CompanyId, C10001_PercentageDetailsEntities PercentageDetailsEntity)
+        {
+            bool result = false;
+            if (PercentageDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_PercentageDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_PercentageDetailsEntities, DataModel.C10001_PercentageDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(PercentageDetailsEntity, objDetails);
+                    _unitOfWork.C10001_PercentageDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -2,7 +2,6 @@ using DataModel;
 using DataModel.UnitOfWork;
 using Entities;
 using AutoMapper;
-using Services.Resolver;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
@@ -189,5 +188,42 @@ namespace Services
         }
 
         #endregion
+
+        public C10001_PersonalInfoDetailsEntity GetPersonalInfoDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_PersonalInfoDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_PersonalInfoDetails, C10001_PersonalInfoDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_PersonalInfoDetails, C10001_PersonalInfoDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdatePersonalInfoDetails(string CompanyId, C10001_PersonalInfoDetailsEntity PersonalInfoDetailsEntity)
+        {
+            bool result = false;
+            if (PersonalInfoDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_PersonalInfoDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_PersonalInfoDetailsEntity, DataModel.C10001_PersonalInfoDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(PersonalInfoDetailsEntity, objDetails);
+                    _unitOfWork.C10001_PersonalInfoDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -73,5 +73,19 @@ namespace Services
             
         }
 
+        public C10001_SMSStatusTableEntity GetSMSStatusTableDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_SMSStatusTableRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_SMSStatusTable, C10001_SMSStatusTableEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_SMSStatusTable, C10001_SMSStatusTableEntity>(objDetails);
+            }
+            return null;
+        }
     }
 }

@@ -127,5 +127,42 @@ namespace Services
             }
             return null;
         }
+
+        public C10001_Segments_DetailsEntity GetSegmentDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_Segments_Details_TableRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_SegmentsDetails, C10001_Segments_DetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_SegmentsDetails, C10001_Segments_DetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateSegmentDetails(string CompanyId, C10001_Segments_DetailsEntity segmentDetailsEntity)
+        {
+            bool result = false;
+            if (segmentDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_Segments_Details_TableRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_Segments_DetailsEntity, DataModel.C10001_SegmentsDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(segmentDetailsEntity, objDetails);
+                    _unitOfWork.C10001_Segments_Details_TableRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -114,5 +114,42 @@ namespace Services
             else
                 return null;
         }
+
+        public C10001_TaxPostAccountsEntities GetTaxPostAccountsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_TaxPostAccountsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_TaxPostAccounts, C10001_TaxPostAccountsEntities>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_TaxPostAccounts, C10001_TaxPostAccountsEntities>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateTaxPostAccounts(string CompanyId, C10001_TaxPostAccountsEntities TaxPostAccountsEntity)
+        {
+            bool result = false;
+            if (TaxPostAccountsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_TaxPostAccountsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_TaxPostAccountsEntities, DataModel.C10001_TaxPostAccounts>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(TaxPostAccountsEntity, objDetails);
+                    _unitOfWork.C10001_TaxPostAccountsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

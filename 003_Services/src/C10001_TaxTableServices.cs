@@ -103,5 +103,42 @@ namespace Services
             else
                 return null;
         }
+
+        public C10001_TaxTableEntity GetTaxTableById(string TransId)
+        {
+            var objDetails = _unitOfWork.C10001_TaxTableRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_TaxTable, C10001_TaxTableEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_TaxTable, C10001_TaxTableEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateTaxTable(string CompanyId, C10001_TaxTableEntity TaxTableEntity)
+        {
+            bool result = false;
+            if (TaxTableEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_TaxTableRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_TaxTableEntity, DataModel.C10001_TaxTable>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(TaxTableEntity, objDetails);
+                    _unitOfWork.C10001_TaxTableRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -137,5 +137,42 @@ namespace Services
             else
                 return null;
         }
+
+        public C10001_TowardsBillAdjustedDetailsEntity GetTBADetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_TowardsBillAdjustedDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_TowardsBillAdjustedDetails, C10001_TowardsBillAdjustedDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_TowardsBillAdjustedDetails, C10001_TowardsBillAdjustedDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateTBADetails(string CompanyId, C10001_TowardsBillAdjustedDetailsEntity TBADetailsEntity)
+        {
+            bool result = false;
+            if (TBADetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_TowardsBillAdjustedDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_TowardsBillAdjustedDetailsEntity, DataModel.C10001_TowardsBillAdjustedDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(TBADetailsEntity, objDetails);
+                    _unitOfWork.C10001_TowardsBillAdjustedDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -213,5 +213,27 @@ namespace Services
                 return null;
             }
         }
+
+        public bool UpdateTransIDDetails(string CompanyId, C10001_TransIDDetailsEntity TransIDDetailsEntity)
+        {
+            bool result = false;
+            if (TransIDDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_TransIDDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_TransIDDetailsEntity, DataModel.C10001_TransIDDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(TransIDDetailsEntity, objDetails);
+                    _unitOfWork.C10001_TransIDDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -114,5 +114,27 @@ namespace Services
             }
             return null;
         }
+
+        public bool UpdateTransUserDetails(string TransId, C10001_TransUserDetailsEntity TransUserDetailsEntity)
+        {
+            bool result = false;
+            if (TransUserDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C10001_TransUserDetailsRepository.GetByID(TransId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C10001_TransUserDetailsEntity, DataModel.C10001_TransUserDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(TransUserDetailsEntity, objDetails);
+                    _unitOfWork.C10001_TransUserDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }    
 }

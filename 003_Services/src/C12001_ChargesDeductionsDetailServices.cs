@@ -140,5 +140,42 @@ namespace Services
             // returned.
             return null;
         }
+
+        public C12001_ChargesDeductionsDetailsEntity GetChargesDeductionDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C12001_ChargesDeductionsDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C12001_ChargesDeductionsDetails, C12001_ChargesDeductionsDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C12001_ChargesDeductionsDetails, C12001_ChargesDeductionsDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateChargesDeductionDetails(string CompanyId, C12001_ChargesDeductionsDetailsEntity chargesDeductionsDetailsEntity)
+        {
+            bool result = false;
+            if (chargesDeductionsDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C12001_ChargesDeductionsDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C12001_ChargesDeductionsDetailsEntity, DataModel.C12001_ChargesDeductionsDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(chargesDeductionsDetailsEntity, objDetails);
+                    _unitOfWork.C12001_ChargesDeductionsDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

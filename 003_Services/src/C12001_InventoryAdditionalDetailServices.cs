@@ -138,5 +138,42 @@ namespace Services
             // enumerating.
             return null;
         }
+
+        public C12001_InventoryAdditionalDetailsEntity GetInvetoryAdditionalDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C12001_InventoryAdditionalDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C12001_InventoryAdditionalDetails, C12001_InventoryAdditionalDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C12001_InventoryAdditionalDetails, C12001_InventoryAdditionalDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateInvetoryAdditionalDetails(string CompanyId, C12001_InventoryAdditionalDetailsEntity invetoryAdditionalDetailsEntity)
+        {
+            bool result = false;
+            if (invetoryAdditionalDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C12001_InventoryAdditionalDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C12001_InventoryAdditionalDetailsEntity, DataModel.C12001_InventoryAdditionalDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(invetoryAdditionalDetailsEntity, objDetails);
+                    _unitOfWork.C12001_InventoryAdditionalDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

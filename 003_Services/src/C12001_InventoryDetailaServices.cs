@@ -245,5 +245,42 @@ namespace Services
             }
             return Status;
         }
+
+        public C12001_InventoryDetailsEntity GetInventoryDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C12001_InventoryDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C12001_InventoryDetails, C12001_InventoryDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C12001_InventoryDetails, C12001_InventoryDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateInventoryDetails(string companyId, C12001_InventoryDetailsEntity inventoryDetailsEntity)
+        {
+            bool result = false;
+            if (inventoryDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C12001_InventoryDetailsRepository.GetByID(companyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C12001_InventoryDetailsEntity, DataModel.C12001_InventoryDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(inventoryDetailsEntity, objDetails);
+                    _unitOfWork.C12001_InventoryDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -121,5 +121,42 @@ namespace Services
             }
             return null;
         }
+
+        public C12001_NOCDetailsEntity GetNOCDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C12001_NOCDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C12001_NOCDetails, C12001_NOCDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C12001_NOCDetails, C12001_NOCDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateNOCDetails(string CompanyId, C12001_NOCDetailsEntity chargesDeductionsDetailsEntity)
+        {
+            bool result = false;
+            if (chargesDeductionsDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C12001_NOCDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C12001_NOCDetailsEntity, DataModel.C12001_NOCDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(chargesDeductionsDetailsEntity, objDetails);
+                    _unitOfWork.C12001_NOCDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

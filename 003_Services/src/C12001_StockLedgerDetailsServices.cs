@@ -215,5 +215,42 @@ namespace Services
 
             return result;
         }
+
+        public C12001_StockLedgerDetailsEntity GetStockLedgerDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C12001_StockLedgerDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C12001_StockLedgerDetails, C12001_StockLedgerDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C12001_StockLedgerDetails, C12001_StockLedgerDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateStockLedgerDetails(string CompanyId, C12001_StockLedgerDetailsEntity StockLedgerDetailsEntity)
+        {
+            bool result = false;
+            if (StockLedgerDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C12001_StockLedgerDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C12001_StockLedgerDetailsEntity, DataModel.C12001_StockLedgerDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(StockLedgerDetailsEntity, objDetails);
+                    _unitOfWork.C12001_StockLedgerDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

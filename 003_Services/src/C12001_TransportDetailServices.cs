@@ -116,5 +116,27 @@ namespace Services
             }
             return true;
         }
+
+        public bool UpdateTransportDetails(string companyId, C12001_TransportDetailsEntity transportDetailsEntity)
+        {
+            bool result = false;
+            if (transportDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C12001_TransportDetailsRepository.GetByID(companyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C12001_TransportDetailsEntity, DataModel.C12001_TransportDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(transportDetailsEntity, objDetails);
+                    _unitOfWork.C12001_TransportDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

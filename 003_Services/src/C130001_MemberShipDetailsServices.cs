@@ -232,5 +232,42 @@ namespace Services
 
             return result;
         }
+
+        public C130001_MemberShipDetailsEntity GetMemberShipDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C130001_MemberShipDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C130001_MemberShipDetails, C130001_MemberShipDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C130001_MemberShipDetails, C130001_MemberShipDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateMemberShipDetails(string CompanyId, C130001_MemberShipDetailsEntity MemberShipDetailsEntity)
+        {
+            bool result = false;
+            if (MemberShipDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C130001_MemberShipDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C130001_MemberShipDetailsEntity, DataModel.C130001_MemberShipDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(MemberShipDetailsEntity, objDetails);
+                    _unitOfWork.C130001_MemberShipDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -127,5 +127,42 @@ namespace Services
                 return null;
             }
         }
+
+        public C130001_ShareDividendTableDetailsEntity GetShareDividendDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C130001_ShareDividendTableDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C130001_ShareDividendTableDetails, C130001_ShareDividendTableDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C130001_ShareDividendTableDetails, C130001_ShareDividendTableDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateShareDividendDetails(string CompanyId, C130001_ShareDividendTableDetailsEntity ShareDividendDetailsEntity)
+        {
+            bool result = false;
+            if (ShareDividendDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C130001_ShareDividendTableDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C130001_ShareDividendTableDetailsEntity, DataModel.C130001_ShareDividendTableDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(ShareDividendDetailsEntity, objDetails);
+                    _unitOfWork.C130001_ShareDividendTableDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -138,5 +138,42 @@ namespace Services
             }
             return IsSuccess;
         }
+
+        public C13001_AccountLedgerDetailsEntity GetAccountLedgerDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_AccountLedgerDetailsRepopsitory.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_AccountLedgerDetails, C13001_AccountLedgerDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_AccountLedgerDetails, C13001_AccountLedgerDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateAccountLedgerDetails(string CompanyId, C13001_AccountLedgerDetailsEntity AccountLedgerDetailsentity)
+        {
+            bool result = false;
+            if (AccountLedgerDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_AccountLedgerDetailsRepopsitory.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_AccountLedgerDetailsEntity, DataModel.C13001_AccountLedgerDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AccountLedgerDetailsentity, objDetails);
+                    _unitOfWork.C13001_AccountLedgerDetailsRepopsitory.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -111,5 +111,42 @@ namespace Services
                 return null;
             }
         }
+
+        public C13001_AccountPaymentDetailsEntity GetAccountPaymentDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_AccountPaymentDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_AccountPaymentDetails, C13001_AccountPaymentDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_AccountPaymentDetails, C13001_AccountPaymentDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateAccountPaymentDetails(string CompanyId, C13001_AccountPaymentDetailsEntity AccountPaymentDetailsentity)
+        {
+            bool result = false;
+            if (AccountPaymentDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_AccountPaymentDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_AccountPaymentDetailsEntity, DataModel.C13001_AccountPaymentDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AccountPaymentDetailsentity, objDetails);
+                    _unitOfWork.C13001_AccountPaymentDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

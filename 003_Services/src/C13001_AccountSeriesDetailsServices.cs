@@ -169,5 +169,42 @@ namespace Services
             }
             return isreturn;
         }
+
+        public C13001_AccountSeriesDetailsEntity GetAccountSeriesDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_AccountSeriesDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_AccountSeriesDetails, C13001_AccountSeriesDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_AccountSeriesDetails, C13001_AccountSeriesDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateAccountSeriesDetails(string CompanyId, C13001_AccountSeriesDetailsEntity AccountSeriesDetailsEntity)
+        {
+            bool result = false;
+            if (AccountSeriesDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_AccountSeriesDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_AccountSeriesDetailsEntity, DataModel.C13001_AccountSeriesDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AccountSeriesDetailsEntity, objDetails);
+                    _unitOfWork.C13001_AccountSeriesDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

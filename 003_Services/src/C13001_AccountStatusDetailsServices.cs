@@ -207,5 +207,42 @@ namespace Services
                 return null;
             }
         }
+
+        public C13001_AccountStatusDetailsEntity GetAccountStatusDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_AccountStatusDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_AccountStatusDetails, C13001_AccountStatusDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_AccountStatusDetails, C13001_AccountStatusDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateAccountStatusDetails(string CompanyId, C13001_AccountStatusDetailsEntity AccountStatusEntity)
+        {
+            bool result = false;
+            if (AccountStatusEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_AccountStatusDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_AccountStatusDetailsEntity, DataModel.C13001_AccountStatusDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AccountStatusEntity, objDetails);
+                    _unitOfWork.C13001_AccountStatusDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

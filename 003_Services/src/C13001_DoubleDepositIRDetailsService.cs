@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using Entities;
 using DataModel.UnitOfWork;
-using DataModel.Interface;
 using DataModel;
 using AutoMapper;
 

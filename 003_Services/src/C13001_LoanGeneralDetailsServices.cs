@@ -4,7 +4,6 @@ using Entities;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using RepositoryPattern.Repositories;
 using DataModel;
 
 namespace Services

@@ -2,7 +2,6 @@ using AutoMapper;
 using DataModel.UnitOfWork;
 using Entities;
 using System;
-using RepositoryPattern.Repositories;
 using System.Collections.Generic;
 using System.Linq;
 using DataModel;

@@ -3,7 +3,6 @@ using Entities;
 
 using AutoMapper;
 
-using Services.Resolver;
 using DataModel.UnitOfWork;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DataModel.generic;
 using DataModel.UnitOfWork;
 using Entities;
 using AutoMapper;
 using DataModel;
-using BusinessService;
-using EntityFramework.Extensions;
 
 
 namespace Services

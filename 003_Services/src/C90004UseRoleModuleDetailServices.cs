@@ -11,25 +11,31 @@ namespace Services
     /// Service contract for role-to-module rows; each call works through the shared unit of work
     /// that the constructor takes.
     /// </summary>
-    public interface IUseRoleModuleDetailServices
+    public partial interface IUseRoleModuleDetailServices
     {
         /// <summary>
         /// Returns the Id of the new row, which is read only after Save has run.
+        /// Create UseRoleModuleDetail.
         /// </summary>
         int CreateUseRoleModuleDetail
         (UseRoleModuleDetailEntity _UseRoleModuleDetailEntity);
 
+        /// <summary>
+        /// Delete UseRoleModuleDetail.
+        /// </summary>
         bool DeleteUseRoleModuleDetail
         (int ModuleId);
 
         /// <summary>
         /// Returns null, not an empty list, when no rows exist, so callers must check for null
         /// before iterating.
+        /// Get all UseRoleModuleDetail.
         /// </summary>
         IEnumerable<UseRoleModuleDetailEntity> GetAllUseRoleModuleDetail();
 
         /// <summary>
         /// Matches RoleId by exact string equality and returns null when the role has no rows.
+        /// Get UseRoleModuleDetail based on RoleId.
         /// </summary>
         IEnumerable<UseRoleModuleDetailEntity> GetUseRoleModuleDetail
         (string RoleId);

@@ -11,22 +11,30 @@ namespace Services
     /// Service contract for role rights on forms, mirroring the module-detail service with
     /// per-action flags.
     /// </summary>
-    public interface IUseRoleRightDetailServices
+    public partial interface IUseRoleRightDetailServices
     {
+        /// <summary>
+        /// Create UseRoleRightDetail.
+        /// </summary>
         int CreateUseRoleRightDetail
         (UseRoleRightDetailEntity _UseRoleRightDetailEntity);
 
         /// <summary>
         /// Returns true only when a row was found by key and deleted.
+        /// Delete UseRoleRightDetail.
         /// </summary>
         bool DeleteUseRoleRightDetail
         (int ModuleId);
 
         /// <summary>
         /// Returns null when the table is empty.
+        /// Get all UseRoleRightDetail.
         /// </summary>
         IEnumerable<UseRoleRightDetailEntity> GetAllUseRoleRightDetail();
 
+        /// <summary>
+        /// Get UseRoleRightDetail based on RoleId.
+        /// </summary>
         IEnumerable<UseRoleRightDetailEntity> GetUseRoleRightDetail
         (string RoleId);
     }

@@ -10,10 +10,11 @@ namespace Services
     /// <summary>
     /// Service contract for who may edit dates, keyed by role rather than by a generated number.
     /// </summary>
-    public interface IUserRoleDateConfigureDetailServices
+    public partial interface IUserRoleDateConfigureDetailServices
     {
         /// <summary>
         /// Returns the RoleId that was passed in, not a generated key.
+        /// Create UserRoleDateConfigureDetail.
         /// </summary>
         string CreateUserRoleDateConfigureDetail
         (UserRoleDateConfigureDetailEntity _UserRoleDateConfigureDetailEntity);
@@ -21,10 +22,14 @@ namespace Services
         /// <summary>
         /// The parameter is passed to GetByID as the key, so it must hold the row's primary key
         /// value.
+        /// Delete UserRoleDateConfigureDetail.
         /// </summary>
         bool DeleteUserRoleDateConfigureDetail
         (string ModuleId);
 
+        /// <summary>
+        /// Get all UserRoleDateConfigureDetail.
+        /// </summary>
         IEnumerable<UserRoleDateConfigureDetailEntity> GetAllUserRoleDateConfigureDetail();
 
         IEnumerable<UserRoleDateConfigureDetailEntity> GetUserRoleDateConfigureDetail

@@ -14,7 +14,7 @@ namespace Services
     /// Adds a master-details query on top of TransactionServiceDetails, using the shared unit of
     /// work.
     /// </summary>
-    public class CTransactionServiceDetails : Services.TransactionServiceDetails
+    public class CTransactionServiceDetails : TransactionServiceDetails
     {
         private readonly UnitOfWork _unitOfWork;
 

@@ -9,25 +9,17 @@ namespace Services
     /// <summary>
     /// Contract for tax assignments, whose entity type name ends in the plural Entities.
     /// </summary>
-    public interface IAssignTaxesServices
+    public partial interface IAssignTaxesServices
     {
      /// <summary>
      /// Despite the ById name, it takes MasterId and returns a single entity.
      /// </summary>
      C10001_AssignTaxesEntities GetAssignTaxesById(string MasterId);
-   IEnumerable<C10001_AssignTaxesEntities> GetAssignTaxes(string MasterId);
    IEnumerable<C10001_AssignTaxesEntities> GetAllAssignTaxes();
-   string CreateAssignTaxes(C10001_AssignTaxesEntities AssignTaxesEntity);
    /// <summary>
    /// The key parameter is named CompanyId, which differs from the MasterId used by the reads and
    /// deletes.
    /// </summary>
    bool UpdateAssignTaxes(string CompanyId, C10001_AssignTaxesEntities AssignTaxesEntity);
-   bool DeleteTAssignTaxes(string MasterId);
-   /// <summary>
-   /// The batch delete takes entities, and the overload above takes a MasterId.
-   /// </summary>
-   bool DeleteTAssignTaxes(List<C10001_AssignTaxesEntities> lstAssignTaxesEntity);
-   bool CreateAssignTaxes(List<C10001_AssignTaxesEntities> lstAssignTaxesEntity);
     }
 }

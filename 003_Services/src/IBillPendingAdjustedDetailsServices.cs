@@ -9,7 +9,7 @@ namespace Services
     /// <summary>
     /// Contract for bill pending adjustment rows, read by Id or TransId.
     /// </summary>
-    public  interface  IBillPendingAdjustedDetailsServices
+    public  partial interface  IBillPendingAdjustedDetailsServices
     {
      /// <summary>
      /// The doubled s in the name is part of the contract; implementations must match it exactly.
@@ -17,15 +17,9 @@ namespace Services
      C10001_BillPendingAdjustedDetailsEntity GetPendingAdjustedDetailssById(string Id);
     IEnumerable<C10001_BillPendingAdjustedDetailsEntity> GetPendingAdjustedDetails(string TransId);
    IEnumerable<C10001_BillPendingAdjustedDetailsEntity> GetAllPendingAdjustedDetails();
-    string CreatePendingAdjustedDetails(C10001_BillPendingAdjustedDetailsEntity PendingAdjustedDetailsEntity);
      /// <summary>
      /// Lowercase update name with a CompanyId key; the deletes use TransId instead.
      /// </summary>
      bool updatePendingAdjustedDetails(string CompanyId, C10001_BillPendingAdjustedDetailsEntity PendingAdjustedDetailsentity);
-   bool DeletePendingAdjustedDetails(string TransId);
-    /// <summary>
-    /// Batch create returns bool, and the single create returns a string.
-    /// </summary>
-    bool CreatePendingAdjustedDetails(List<C10001_BillPendingAdjustedDetailsEntity> lstPendingAdjustedDetailsEntity);
     }
 }

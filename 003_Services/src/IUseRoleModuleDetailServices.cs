@@ -6,7 +6,7 @@ namespace Services
     /// <summary>
     /// Contract for role module details.
     /// </summary>
-    public interface IUseRoleModuleDetailServices
+    public partial interface IUseRoleModuleDetailServices
     {
         /// <summary>
         /// Get UseRoleModuleDetail based on ModuleId
@@ -14,29 +14,8 @@ namespace Services
         UseRoleModuleDetailEntity GetUseRoleModuleDetailById(string ModuleId);
 
         /// <summary>
-        /// Get UseRoleModuleDetail based on RoleId
-        /// </summary>
-        IEnumerable<UseRoleModuleDetailEntity> GetUseRoleModuleDetail(string RoleId);
-
-
-        /// <summary>
-        /// Get all UseRoleModuleDetail
-        /// </summary>
-        IEnumerable<UseRoleModuleDetailEntity> GetAllUseRoleModuleDetail();
-
-        /// <summary>
-        /// Create UseRoleModuleDetail
-        /// </summary>
-        int CreateUseRoleModuleDetail(UseRoleModuleDetailEntity _UseRoleModuleDetailEntity);
-
-        /// <summary>
         /// Update UseRoleModuleDetail
         /// </summary>
         bool UpdateUseRoleModuleDetail(string CompanyId, UseRoleModuleDetailEntity _UseRoleModuleDetailEntity);
-
-        /// <summary>
-        ///Delete UseRoleModuleDetail
-        /// </summary>
-        bool DeleteUseRoleModuleDetail(int ModuleId);
     }
 }

@@ -6,7 +6,7 @@ namespace Services
     /// <summary>
     /// Contract for role rights.
     /// </summary>
-    public interface IUseRoleRightDetailServices
+    public partial interface IUseRoleRightDetailServices
     {
         /// <summary>
         /// Get UseRoleRightDetail based on ModuleId
@@ -14,29 +14,8 @@ namespace Services
         UseRoleRightDetailEntity GetUseRoleRightDetailById(string ModuleId);
 
         /// <summary>
-        /// Get UseRoleRightDetail based on RoleId
-        /// </summary>
-        IEnumerable<UseRoleRightDetailEntity> GetUseRoleRightDetail(string RoleId);
-
-
-        /// <summary>
-        /// Get all UseRoleRightDetail
-        /// </summary>
-        IEnumerable<UseRoleRightDetailEntity> GetAllUseRoleRightDetail();
-
-        /// <summary>
-        /// Create UseRoleRightDetail
-        /// </summary>
-        int CreateUseRoleRightDetail(UseRoleRightDetailEntity _UseRoleRightDetailEntity);
-
-        /// <summary>
         /// Update UseRoleRightDetail
         /// </summary>
         bool UpdateUseRoleRightDetail(string CompanyId, UseRoleRightDetailEntity _UseRoleRightDetailEntity);
-
-        /// <summary>
-        ///Delete UseRoleRightDetail
-        /// </summary>
-        bool DeleteUseRoleRightDetail(int ModuleId);
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Entities;
 using DataModel.UnitOfWork;
-using DataModel.Registration;
 using System.Data;
 using System.Data.SqlClient;
 namespace Services

@@ -1,4 +1,3 @@
-using DataModel.Registration;
 using DataModel.UnitOfWork;
 using Entities;
 using System;

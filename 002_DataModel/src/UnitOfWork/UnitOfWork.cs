@@ -2795,7 +2795,7 @@ namespace DataModel.UnitOfWork
             return result;
         }
 
-        public DataSet ExecWithStoreProcedure(string query, params object[] parameters)
+        public DataSet ExecWithStoreProcedure(string query, params object[] ProcParamData)
         {
             var factory = DbProviderFactories.GetFactory(_context.Database.Connection);
             using (var cmd = factory.CreateCommand())
@@ -2804,7 +2804,7 @@ namespace DataModel.UnitOfWork
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.CommandTimeout = 1500;
                 cmd.Connection = _context.Database.Connection;
-                cmd.Parameters.AddRange(parameters);
+                cmd.Parameters.AddRange(ProcParamData);
                 using (var adapter = factory.CreateDataAdapter())
                 {
                     adapter.SelectCommand = cmd;
@@ -2923,6 +2923,22 @@ namespace DataModel.UnitOfWork
             }
             dataTable.Rows.Add(values);
             return dataTable;
+        }
+    }
+
+    /// <summary>
+    /// The same ToDataTable, called as an extension (list.ToDataTable&lt;T&gt;()).
+    /// </summary>
+    public static class UnitOfWorkExtensions
+    {
+        public static DataTable ToDataTable<T>(this List<T> items)
+        {
+            return UnitOfWork.ToDataTable<T>(items);
+        }
+
+        public static DataTable ToDataTable<T>(this T items)
+        {
+            return UnitOfWork.ToDataTable<T>(items);
         }
     }
   }

@@ -1,4 +1,4 @@
-namespace BRAROLIO.Transactions.Societies
+namespace BRAROLIO.Societies
 {
     partial class FormRDReceipt
     {

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace BRAROLIO.Transactions.Societies
+namespace BRAROLIO.Societies
 {
     public partial class FormRDReceipt : Form
     {

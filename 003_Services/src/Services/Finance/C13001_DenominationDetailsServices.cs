@@ -2,7 +2,6 @@ using AutoMapper;
 using DataModel.UnitOfWork;
 using DataModel;
 using Resolver;
-using Services.IServices.Finance;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,7 +2,6 @@ using AutoMapper;
 using DataModel.UnitOfWork;
 using Entities;
 using Resolver;
-using Services.IServices.Finance;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,0 +1,7 @@
+namespace BRAROLIO
+{
+    public partial class LoansController
+    {
+        TestWebApi.TransController objAPIComC = new TestWebApi.TransController();
+    }
+}

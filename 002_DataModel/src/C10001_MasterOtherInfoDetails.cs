@@ -1,0 +1,23 @@
+namespace DataModel
+{
+    /// <summary>
+    /// Ten free other-info values of a master record.
+    /// </summary>
+    public class C10001_MasterOtherInfoDetails
+    {
+        public string MasterName { get; set; }
+        public string MasterType { get; set; }
+        public string OI1 { get; set; }
+        public string OI2 { get; set; }
+        public string OI3 { get; set; }
+        public string OI4 { get; set; }
+        public string OI5 { get; set; }
+        public string OI6 { get; set; }
+        public string OI7 { get; set; }
+        public string OI8 { get; set; }
+        public string OI9 { get; set; }
+        public string OI10 { get; set; }
+        public string RowId { get; set; }
+        public string CompanyId { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace TestWebApi
+{
+    /// <summary>
+    /// Held by the UI as a field; no member of it is called.
+    /// </summary>
+    public class APILoanBowworingController
+    {
+    }
+}

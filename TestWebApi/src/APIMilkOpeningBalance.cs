@@ -1,0 +1,32 @@
+using Entities;
+using Newtonsoft.Json.Linq;
+using Services;
+using Services.Services.Finance;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace TestWebApi
+{
+    public class APIMilkOpeningBalance
+    {
+        public string insertData(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CMilkOpeningBalanceServiceDetails>().InsertData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber, Header.CompanyId, Header.UpdateCommment, Header.UserId, JsonData.Get<C10001_GeneralInfoDetailsEntity>(data, "GeneralInfoDetails"), JsonData.Get<List<C10001_OpeningBalanceDetailsEntity>>(data, "OpeningBalanceDetails"), JsonData.Get<List<C13001_AccountPaymentDetailsEntity>>(data, "AccountPaymentDetails"), JsonData.Get<List<C10001_BillsPendingDetailsEntity>>(data, "BillsPendingDetails"), JsonData.Get<List<C10001_LedgerDetailsEntity>>(data, "LedgerDetails"), JsonData.Get<List<C13001_AccountLedgerDetailsEntity>>(data, "AccountLedgerDetails"));
+        }
+
+        public DataSet RetriveData(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CMilkOpeningBalanceServiceDetails>().RetriveData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber);
+        }
+
+        public DataSet GetFormLoadMilkOpeningBalance(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CMilkOpeningBalanceServiceDetails>().GetFormLoadMilkOpeningBalance(Header.VNumber, Header.Action, Header.UserId, Header.TransType, Header.UpdateCommment);
+        }
+    }
+}

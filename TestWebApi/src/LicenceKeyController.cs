@@ -1,0 +1,39 @@
+using System;
+using System.Collections;
+using System.IO;
+
+namespace BRAROLIO
+{
+    public class LicenceKeyController
+    {
+        /// <summary>
+        /// Lists the module entries of Module.ini that match this system's code, read as the rights
+        /// screen reads them; with no readable licence the list is empty.
+        /// </summary>
+        public ArrayList VerifyRights()
+        {
+            ArrayList Al = new ArrayList();
+            string sysPath = AppDomain.CurrentDomain.BaseDirectory;
+            if (!File.Exists(sysPath + "SystemCode.ini") || !File.Exists(sysPath + "Module.ini"))
+                return Al;
+            string strSystemCode = File.ReadAllLines(sysPath + "SystemCode.ini")[0];
+            string DataString = File.ReadAllLines(sysPath + "Module.ini")[0];
+            if (strSystemCode.Length < 6)
+                return Al;
+            int Val = Rint(Convert.ToChar(strSystemCode.Substring(5, 1).ToLower()));
+            foreach (string Word in DataString.Split(','))
+            {
+                if (Val != 0 && (Word == (Val * 123).ToString() || Word == (Val * 321).ToString()))
+                    Al.Add(Word);
+            }
+            return Al;
+        }
+
+        int Rint(char ab)
+        {
+            string Chars = "abcdefghijklmn56789";
+            int[] Values = { 53, 54, 55, 56, 57, 58, 59, 61, 62, 63, 64, 65, 66, 67, 36, 37, 38, 39, 41 };
+            return Chars.IndexOf(ab) < 0 ? 0 : Values[Chars.IndexOf(ab)];
+        }
+    }
+}

@@ -1,0 +1,587 @@
+// Stand-in for DevExpress.XtraBars (bar manager, bars, bar items and their links): each bar is shown as a
+// WinForms ToolStrip (the main menu as a MenuStrip) in the bar dock control on its side of the form; a
+// click on an item, or its shortcut pressed on the form, raises the item's ItemClick.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+
+namespace DevExpress.XtraBars
+{
+    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
+    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
+    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarLinkUserDefines { None, Caption, Glyph, PaintStyle, Width }
+    public enum ToolTipAnchor { Default, BarItemLink, Cursor, Object }
+
+    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
+
+    public class ItemClickEventArgs : EventArgs
+    {
+        internal ItemClickEventArgs(BarItem item, BarItemLink link)
+        {
+            Item = item;
+            Link = link;
+        }
+
+        public BarItem Item { get; }
+        public BarItemLink Link { get; }
+    }
+
+    public class DisplayFilterEventArgs : EventArgs
+    {
+        public string FilterText { get; set; }
+    }
+
+    public class BarShortcut
+    {
+        public BarShortcut(Keys key)
+        {
+            Key = key;
+        }
+
+        public Keys Key { get; }
+    }
+
+    public class BarAppearances
+    {
+        public AppearanceObject Normal { get; } = new AppearanceObject();
+    }
+
+    public class BarItemAppearances
+    {
+        public AppearanceObject Normal { get; } = new AppearanceObject();
+        public AppearanceObject Hovered { get; } = new AppearanceObject();
+        public AppearanceObject Pressed { get; } = new AppearanceObject();
+        public AppearanceObject Disabled { get; } = new AppearanceObject();
+    }
+
+    public class BarItemImageOptions
+    {
+        private readonly BarItem item;
+        private Image image;
+
+        internal BarItemImageOptions(BarItem item)
+        {
+            this.item = item;
+        }
+
+        public Image Image
+        {
+            get { return image; }
+            set { image = value; item.Update(); }
+        }
+
+        public Image LargeImage { get; set; }
+        public Bitmap DisabledImage { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
+    }
+
+    public class BarItem : Component
+    {
+        private string caption = "";
+        private bool enabled = true;
+        private BarItemVisibility visibility;
+        // The tool strip items that show this item.
+        internal readonly List<ToolStripItem> Views = new List<ToolStripItem>();
+
+        public BarItem()
+        {
+            ImageOptions = new BarItemImageOptions(this);
+            Links = new BarItemLinkCollection(null);
+        }
+
+        internal BarManager Manager { get; set; }
+
+        public string Name { get; set; } = "";
+        public int Id { get; set; }
+        public object Tag { get; set; }
+        public string Description { get; set; }
+        public BarItemImageOptions ImageOptions { get; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
+        public BarItemAppearances ItemInMenuAppearance { get; } = new BarItemAppearances();
+        public BarShortcut ItemShortcut { get; set; }
+        public BarItemPaintStyle PaintStyle { get; set; }
+        public DefaultBoolean ShowItemShortcut { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+
+        // The links that show this item in bars and menus.
+        public BarItemLinkCollection Links { get; }
+
+        public string Caption
+        {
+            get { return caption; }
+            set { caption = value ?? ""; Update(); }
+        }
+
+        public bool Enabled
+        {
+            get { return enabled; }
+            set { enabled = value; Update(); }
+        }
+
+        public BarItemVisibility Visibility
+        {
+            get { return visibility; }
+            set { visibility = value; Update(); }
+        }
+
+        public event ItemClickEventHandler ItemClick;
+
+        internal void PerformClick(BarItemLink link)
+        {
+            if (!enabled)
+                return;
+            var e = new ItemClickEventArgs(this, link);
+            ItemClick?.Invoke(this, e);
+        }
+
+        // Brings the tool strip items in step with the item.
+        internal void Update()
+        {
+            foreach (ToolStripItem view in Views)
+            {
+                view.Text = caption;
+                view.Enabled = enabled;
+                view.Visible = visibility != BarItemVisibility.Never;
+                view.Image = ImageOptions.Image;
+                view.ToolTipText = SuperTip?.Items.FirstOrDefault()?.Text ?? caption;
+            }
+        }
+
+        // A tool strip item that shows this item, in a menu or on a bar.
+        internal virtual ToolStripItem CreateView(BarItemLink link, bool inMenu)
+        {
+            ToolStripItem view;
+            if (inMenu)
+            {
+                var menuItem = new ToolStripMenuItem();
+                if (ItemShortcut != null && ShowItemShortcut != DefaultBoolean.False && ToolStripManager.IsValidShortcut(ItemShortcut.Key))
+                    menuItem.ShortcutKeyDisplayString = new KeysConverter().ConvertToString(ItemShortcut.Key);
+                view = menuItem;
+            }
+            else
+                view = new ToolStripButton
+                {
+                    DisplayStyle = PaintStyle == BarItemPaintStyle.CaptionGlyph || PaintStyle == BarItemPaintStyle.Caption || ImageOptions.Image == null
+                        ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Image,
+                    TextImageRelation = TextImageRelation.ImageBeforeText,
+                };
+            view.Click += (s, e) => PerformClick(link);
+            Views.Add(view);
+            return view;
+        }
+    }
+
+    public class BarButtonItem : BarItem
+    {
+        public BarButtonItem()
+        {
+        }
+
+        public BarButtonItem(BarManager manager, string caption)
+        {
+            Caption = caption;
+            manager?.Items.Add(this);
+        }
+    }
+
+    public class BarLargeButtonItem : BarButtonItem
+    {
+    }
+
+    public class BarStaticItem : BarItem
+    {
+        internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
+        {
+            var view = new ToolStripLabel();
+            Views.Add(view);
+            return view;
+        }
+    }
+
+    public class BarLinkContainerItem : BarItem
+    {
+        public BarLinkContainerItem()
+        {
+            ItemLinks = new BarItemLinkCollection(this);
+            LinksPersistInfo = new LinksInfo(ItemLinks);
+        }
+
+        public BarItemLinkCollection ItemLinks { get; }
+        public LinksInfo LinksPersistInfo { get; }
+
+        // A drop-down of the item's own links.
+        internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
+        {
+            ToolStripDropDownItem view = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            foreach (BarItemLink child in ItemLinks.Where(l => l.Visible))
+            {
+                if (child.BeginGroup && view.DropDownItems.Count > 0)
+                    view.DropDownItems.Add(new ToolStripSeparator());
+                view.DropDownItems.Add(child.Item.CreateView(child, true));
+            }
+            view.Click += (s, e) => PerformClick(link);
+            Views.Add(view);
+            return view;
+        }
+    }
+
+    public class BarSubItem : BarLinkContainerItem
+    {
+        public BarSubItem()
+        {
+        }
+
+        public BarSubItem(BarManager manager, string caption)
+        {
+            Caption = caption;
+            manager?.Items.Add(this);
+        }
+    }
+
+    public class SkinBarSubItem : BarSubItem
+    {
+    }
+
+    public class BarDockingMenuItem : BarLinkContainerItem
+    {
+    }
+
+    public class BarItemLink
+    {
+        internal BarItemLink(BarItem item, bool beginGroup)
+        {
+            Item = item;
+            BeginGroup = beginGroup;
+            item.Links.Add(this);
+        }
+
+        public BarItem Item { get; }
+        internal bool BeginGroup { get; }
+        internal bool Visible { get; set; } = true;
+
+        public void Focus()
+        {
+            ToolStripItem view = Item.Views.FirstOrDefault(v => v.Owner != null && v.Visible);
+            if (view == null)
+                return;
+            view.Owner.Focus();
+            view.Select();
+        }
+    }
+
+    public class BarButtonItemLink : BarItemLink
+    {
+        internal BarButtonItemLink(BarItem item, bool beginGroup) : base(item, beginGroup)
+        {
+        }
+    }
+
+    public class BarItemLinkCollection : Collection<BarItemLink>
+    {
+        private readonly BarItem owner;
+
+        internal BarItemLinkCollection(BarItem owner)
+        {
+            this.owner = owner;
+        }
+
+        public BarItemLink Add(BarItem item)
+        {
+            BarItemLink link = item is BarButtonItem ? new BarButtonItemLink(item, false) : new BarItemLink(item, false);
+            Add(link);
+            return link;
+        }
+    }
+
+    public class LinkPersistInfo
+    {
+        public LinkPersistInfo(BarItem item) : this(item, false)
+        {
+        }
+
+        public LinkPersistInfo(BarItem item, bool beginGroup)
+        {
+            Item = item;
+            BeginGroup = beginGroup;
+        }
+
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) : this(item, false)
+        {
+            PaintStyle = paintStyle;
+        }
+
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool userVisible, int width)
+            : this(item, beginGroup)
+        {
+            Visible = visible;
+        }
+
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool userVisible, int width, SuperToolTip superTip, BarItemPaintStyle paintStyle)
+            : this(userDefine, item, caption, beginGroup, visible, userVisible, width)
+        {
+            PaintStyle = paintStyle;
+        }
+
+        internal BarItem Item { get; }
+        internal bool BeginGroup { get; }
+        internal bool Visible { get; } = true;
+        internal BarItemPaintStyle PaintStyle { get; }
+    }
+
+    public class LinksInfo
+    {
+        private readonly BarItemLinkCollection links;
+
+        internal LinksInfo(BarItemLinkCollection links)
+        {
+            this.links = links;
+        }
+
+        public void AddRange(LinkPersistInfo[] infos)
+        {
+            foreach (LinkPersistInfo info in infos)
+            {
+                if (info.PaintStyle != BarItemPaintStyle.Standard)
+                    info.Item.PaintStyle = info.PaintStyle;
+                BarItemLink link = info.Item is BarButtonItem ? new BarButtonItemLink(info.Item, info.BeginGroup) : new BarItemLink(info.Item, info.BeginGroup);
+                link.Visible = info.Visible;
+                links.Add(link);
+            }
+        }
+    }
+
+    public class OptionsBar
+    {
+        public bool DrawSizeGrip { get; set; }
+        public bool MultiLine { get; set; }
+        public bool RotateWhenVertical { get; set; } = true;
+        public bool UseWholeRow { get; set; }
+    }
+
+    public class Bar
+    {
+        private bool visible = true;
+        // The tool strip that shows this bar once the manager has built it.
+        internal ToolStrip Strip;
+
+        public Bar()
+        {
+            ItemLinks = new BarItemLinkCollection(null);
+            LinksPersistInfo = new LinksInfo(ItemLinks);
+        }
+
+        internal BarManager Manager { get; set; }
+
+        public string BarName { get; set; } = "";
+        public string Text { get; set; } = "";
+        public int DockCol { get; set; }
+        public int DockRow { get; set; }
+        public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
+        public Point FloatLocation { get; set; }
+        public DefaultBoolean HideWhenMerging { get; set; }
+        public int Offset { get; set; }
+        public BarAppearances BarAppearance { get; } = new BarAppearances();
+        public OptionsBar OptionsBar { get; } = new OptionsBar();
+        public BarItemLinkCollection ItemLinks { get; }
+        public LinksInfo LinksPersistInfo { get; }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set
+            {
+                visible = value;
+                if (Strip != null)
+                    Strip.Visible = value;
+            }
+        }
+
+        internal ToolStrip Build(bool mainMenu)
+        {
+            Strip = mainMenu ? new MenuStrip() : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
+            Strip.Text = Text;
+            Strip.Dock = System.Windows.Forms.DockStyle.Fill;
+            Strip.Visible = visible;
+            foreach (BarItemLink link in ItemLinks.Where(l => l.Visible))
+            {
+                if (link.BeginGroup && Strip.Items.Count > 0)
+                    Strip.Items.Add(new ToolStripSeparator());
+                Strip.Items.Add(link.Item.CreateView(link, mainMenu));
+            }
+            foreach (BarItemLink link in ItemLinks)
+                link.Item.Update();
+            return Strip;
+        }
+    }
+
+    public class Bars : List<Bar>
+    {
+    }
+
+    public class BarItems : Collection<BarItem>
+    {
+        private readonly BarManager manager;
+
+        internal BarItems(BarManager manager)
+        {
+            this.manager = manager;
+        }
+
+        public void AddRange(BarItem[] items)
+        {
+            foreach (BarItem item in items)
+                Add(item);
+        }
+
+        protected override void InsertItem(int index, BarItem item)
+        {
+            item.Manager = manager;
+            base.InsertItem(index, item);
+        }
+    }
+
+    public class BarDockControls : List<BarDockControl>
+    {
+    }
+
+    public class BarManager : Component, IDXMenuManager
+    {
+        private Control form;
+        private bool built;
+
+        public BarManager(IContainer container)
+        {
+            container?.Add(this);
+            Items = new BarItems(this);
+        }
+
+        public Bars Bars { get; } = new Bars();
+        public BarItems Items { get; }
+        public BarDockControls DockControls { get; } = new BarDockControls();
+        public Bar MainMenu { get; set; }
+        public int MaxItemId { get; set; }
+        public bool AllowQuickCustomization { get; set; } = true;
+        public ToolTipAnchor ToolTipAnchor { get; set; }
+
+        public Control Form
+        {
+            get { return form; }
+            set
+            {
+                form = value;
+                if (form is Form f)
+                {
+                    f.KeyPreview = true;
+                    f.KeyDown += FormKeyDown;
+                    f.Load += (s, e) => ForceInitialize();
+                }
+                else if (form != null)
+                    form.HandleCreated += (s, e) => ForceInitialize();
+            }
+        }
+
+        // Shortcut keys pressed on the form click their items.
+        private void FormKeyDown(object sender, KeyEventArgs e)
+        {
+            BarItem item = Items.FirstOrDefault(i => i.ItemShortcut != null && i.ItemShortcut.Key == e.KeyData && i.Enabled && i.Visibility != BarItemVisibility.Never);
+            if (item == null)
+                return;
+            item.PerformClick(item.Links.FirstOrDefault());
+            e.Handled = true;
+            e.SuppressKeyPress = true;
+        }
+
+        // Puts each bar's tool strip into the dock control on its side.
+        public void ForceInitialize()
+        {
+            if (built)
+                return;
+            built = true;
+            foreach (Bar bar in Bars.OrderBy(b => b.DockRow).ThenBy(b => b.DockCol))
+            {
+                bar.Manager = this;
+                BarDockControl dock = DockControls.FirstOrDefault(d => d.Dock == ToDock(bar.DockStyle));
+                if (dock == null)
+                    continue;
+                ToolStrip strip = bar.Build(bar == MainMenu);
+                dock.AddStrip(strip);
+            }
+        }
+
+        private static DockStyle ToDock(BarDockStyle style) =>
+            style == BarDockStyle.Left ? DockStyle.Left : style == BarDockStyle.Right ? DockStyle.Right : style == BarDockStyle.Bottom ? DockStyle.Bottom : DockStyle.Top;
+    }
+
+    public class BarDockControl : Panel
+    {
+        public BarManager Manager { get; set; }
+
+        public BarDockControl()
+        {
+            Height = 0;
+        }
+
+        internal void AddStrip(ToolStrip strip)
+        {
+            bool vertical = Dock == DockStyle.Left || Dock == DockStyle.Right;
+            strip.Dock = vertical ? DockStyle.Left : DockStyle.Top;
+            if (vertical)
+                strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
+            Controls.Add(strip);
+            if (vertical)
+                Width = Controls.Cast<Control>().Sum(c => c.Width);
+            else
+                Height = Controls.Cast<Control>().Sum(c => c.Height);
+        }
+    }
+
+    public class StandaloneBarDockControl : BarDockControl
+    {
+    }
+}
+
+namespace DevExpress.XtraBars.Docking
+{
+    public class DockManager : Component
+    {
+    }
+}
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    public class RibbonControl : Control
+    {
+    }
+
+    public class RibbonPage
+    {
+    }
+
+    public class RibbonPageGroup
+    {
+    }
+
+    public class GalleryItem
+    {
+        public string Caption { get; set; }
+        public object Tag { get; set; }
+    }
+
+    public class GalleryItemClickEventArgs : EventArgs
+    {
+        internal GalleryItemClickEventArgs(GalleryItem item)
+        {
+            Item = item;
+        }
+
+        public GalleryItem Item { get; }
+    }
+}

@@ -1,0 +1,630 @@
+// Stand-in for the DevExpress.XtraEditors controls (editors, labels, buttons, panels, forms, message box).
+// Every editor derives from BaseEdit, a Control that hosts one plain WinForms control (TextBox, ComboBox,
+// DateTimePicker, CheckBox or PictureBox) and keeps EditValue, Text and the repository item in step with it.
+// Appearance and look-and-feel objects are kept and not drawn.
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.Utils.Menu;
+using DevExpress.XtraEditors.Calendar;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Registrator;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, MiddleLeft, TopLeft, MiddleCenter, MiddleRight }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LabelLineOrientation { Default, Horizontal, Vertical }
+
+    internal static class ToolTips
+    {
+        private static readonly ToolTip tip = new ToolTip();
+
+        internal static void Set(Control control, string text)
+        {
+            tip.SetToolTip(control, text);
+            foreach (Control child in control.Controls)
+                tip.SetToolTip(child, text);
+        }
+    }
+
+    public class BaseControl : Control
+    {
+        private string toolTip;
+
+        public string ToolTip
+        {
+            get { return toolTip; }
+            set { toolTip = value; ToolTips.Set(this, value); }
+        }
+    }
+
+    public class BaseEdit : BaseControl
+    {
+        private RepositoryItem properties;
+        private object editValue;
+        private bool syncing;
+
+        internal bool Syncing => syncing;
+        internal readonly Control Inner;
+
+        internal BaseEdit(Control inner)
+        {
+            Inner = inner;
+            inner.Dock = DockStyle.Fill;
+            Controls.Add(inner);
+            Size = new Size(100, 20);
+            inner.TextChanged += (s, e) => { if (!syncing) InnerChanged(); OnTextChanged(e); };
+            inner.KeyDown += (s, e) => { OnKeyDown(e); Properties.RaiseKeyDown(this, e); if (!e.Handled && e.KeyCode == Keys.Enter && EnterMoveNextControl) { Parent?.SelectNextControl(this, true, true, true, true); e.Handled = true; } };
+            inner.KeyPress += (s, e) => { OnKeyPress(e); Properties.RaiseKeyPress(this, e); };
+            inner.KeyUp += (s, e) => OnKeyUp(e);
+            inner.Click += (s, e) => { OnClick(e); (Properties as RepositoryItemButtonEdit)?.RaiseClick(this); };
+            inner.DoubleClick += (s, e) => { OnDoubleClick(e); (Properties as RepositoryItemPictureEdit)?.RaiseDoubleClick(this); };
+            inner.MouseDown += (s, e) => OnMouseDown(e);
+            inner.MouseUp += (s, e) => OnMouseUp(e);
+            inner.MouseMove += (s, e) => OnMouseMove(e);
+        }
+
+        public virtual string EditorTypeName => GetType().Name;
+
+        // A popup of the editor has the focus.
+        internal virtual bool IsPopupOpen => false;
+
+        // The repository item of this editor: the one registered for its EditorTypeName, else its own kind.
+        public RepositoryItem Properties
+        {
+            get
+            {
+                if (properties == null)
+                {
+                    Type type = EditorRegistrationInfo.Default.Editors[EditorTypeName]?.PropertiesType;
+                    properties = type != null ? (RepositoryItem)Activator.CreateInstance(type) : CreateProperties();
+                    properties.OwnerEdit = this;
+                    properties.Changed += (s, e) => PropertiesChanged();
+                    PropertiesChanged();
+                }
+                return properties;
+            }
+        }
+
+        internal virtual RepositoryItem CreateProperties() => new RepositoryItemTextEdit();
+
+        // Applies a repository item's settings (a grid column's editor) to this editor.
+        internal void Assign(RepositoryItem item)
+        {
+            properties = null;
+            properties = item;
+            properties.OwnerEdit = this;
+            properties.Changed += (s, e) => PropertiesChanged();
+            PropertiesChanged();
+        }
+
+        internal virtual void PropertiesChanged()
+        {
+            if (Inner is TextBoxBase box)
+                box.ReadOnly = properties.ReadOnly;
+            ShowValue();
+        }
+
+        public virtual object EditValue
+        {
+            get { return editValue; }
+            set
+            {
+                if (Equals(editValue, value))
+                    return;
+                editValue = value;
+                ShowValue();
+                OnEditValueChanged();
+            }
+        }
+
+        public event EventHandler EditValueChanged;
+
+        internal void OnEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            Properties.RaiseEditValueChanged(this);
+        }
+
+        // Writes the edit value into the hosted control.
+        internal void ShowValue()
+        {
+            syncing = true;
+            try { ShowValueCore(editValue); }
+            finally { syncing = false; }
+        }
+
+        internal virtual void ShowValueCore(object value)
+        {
+            Inner.Text = Properties.DisplayFormat.Format(value);
+        }
+
+        // The user changed the hosted control: read the new edit value from it.
+        internal virtual void InnerChanged()
+        {
+            SetValueFromInner(Inner.Text);
+        }
+
+        internal void SetValueFromInner(object value)
+        {
+            if (Properties.ReadOnly)
+            {
+                ShowValue();
+                return;
+            }
+            if (Equals(editValue, value))
+                return;
+            editValue = value;
+            OnEditValueChanged();
+        }
+
+        public override string Text
+        {
+            get { return Inner.Text; }
+            set { Inner.Text = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return Properties.ReadOnly; }
+            set { Properties.ReadOnly = value; }
+        }
+
+        public bool EnterMoveNextControl { get; set; }
+        public IDXMenuManager MenuManager { get; set; }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            Inner.Focus();
+        }
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            Inner.Enabled = Enabled;
+        }
+
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            Inner.Font = Font;
+        }
+    }
+
+    public class TextEdit : BaseEdit
+    {
+        public TextEdit() : this(new TextBoxMaskBox())
+        {
+        }
+
+        internal TextEdit(TextBoxMaskBox box) : base(box)
+        {
+        }
+
+        internal override RepositoryItem CreateProperties() => new RepositoryItemTextEdit();
+
+        public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
+
+        public TextBoxMaskBox MaskBox => (TextBoxMaskBox)Inner;
+
+        internal override void PropertiesChanged()
+        {
+            base.PropertiesChanged();
+            var box = (TextBox)Inner;
+            box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
+            box.CharacterCasing = Properties.CharacterCasing;
+        }
+
+        // A number or date mask gives the typed text back as a number or date.
+        internal override void InnerChanged()
+        {
+            string text = Inner.Text;
+            object value = text;
+            if (Properties.Mask.MaskType == MaskType.Numeric)
+                value = decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal d) ? (object)d : text.Length == 0 ? null : text;
+            SetValueFromInner(value);
+        }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() : base(new TextBoxMaskBox { Multiline = true, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true })
+        {
+        }
+
+        internal override RepositoryItem CreateProperties() => new RepositoryItemMemoEdit();
+
+        public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
+    }
+
+    public class DateEdit : BaseEdit
+    {
+        public DateEdit() : base(new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy", ShowCheckBox = false })
+        {
+            Picker.ValueChanged += (s, e) => { if (!Syncing) SetValueFromInner(Picker.Value); };
+        }
+
+        private DateTimePicker Picker => (DateTimePicker)Inner;
+
+        internal override RepositoryItem CreateProperties() => new RepositoryItemDateEdit();
+
+        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
+
+        public DateTime DateTime
+        {
+            get { return EditValue is DateTime d ? d : DateTime.MinValue; }
+            set { EditValue = value; }
+        }
+
+        public override object EditValue
+        {
+            get { return base.EditValue; }
+            set { base.EditValue = value is string s ? (DateTime.TryParse(s, out DateTime d) ? (object)d : null) : value; }
+        }
+
+        public override string Text
+        {
+            get { return EditValue is DateTime d ? d.ToString(Picker.CustomFormat) : ""; }
+            set { EditValue = value; }
+        }
+
+        internal override void PropertiesChanged()
+        {
+            string format = Properties.Mask.EditMask;
+            if (string.IsNullOrEmpty(format))
+                format = Properties.DisplayFormat.FormatString;
+            if (!string.IsNullOrEmpty(format) && !format.Contains("{"))
+                Picker.CustomFormat = format;
+            base.PropertiesChanged();
+        }
+
+        internal override void ShowValueCore(object value)
+        {
+            if (value is DateTime d && d >= Picker.MinDate && d <= Picker.MaxDate)
+                Picker.Value = d;
+        }
+
+        internal override void InnerChanged()
+        {
+        }
+
+        public event CustomDrawDayNumberCellEventHandler DrawItem;
+    }
+
+    public class ComboBoxEdit : BaseEdit
+    {
+        public ComboBoxEdit() : base(new ComboBox { DropDownStyle = ComboBoxStyle.DropDown })
+        {
+            Box.SelectedIndexChanged += (s, e) =>
+            {
+                if (Box.SelectedIndex >= 0)
+                    SetValueFromInner(Box.SelectedItem);
+                SelectedIndexChanged?.Invoke(this, e);
+            };
+        }
+
+        private ComboBox Box => (ComboBox)Inner;
+
+        internal override RepositoryItem CreateProperties() => new RepositoryItemComboBox();
+
+        public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
+
+        public event EventHandler SelectedIndexChanged;
+
+        internal override void PropertiesChanged()
+        {
+            Box.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            Box.Items.Clear();
+            foreach (object item in Properties.Items)
+                Box.Items.Add(item);
+            base.PropertiesChanged();
+        }
+
+        internal override void ShowValueCore(object value)
+        {
+            int index = value == null ? -1 : Box.Items.IndexOf(value);
+            if (index < 0 && value != null)
+                for (int i = 0; i < Box.Items.Count && index < 0; i++)
+                    if (Equals(Box.Items[i]?.ToString(), value.ToString()))
+                        index = i;
+            Box.SelectedIndex = index;
+            if (index < 0 && Box.DropDownStyle == ComboBoxStyle.DropDown)
+                Box.Text = value?.ToString() ?? "";
+        }
+    }
+
+    public class LookUpEdit : BaseEdit
+    {
+        private IList rows;
+
+        public LookUpEdit() : base(new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList })
+        {
+            Box.SelectionChangeCommitted += (s, e) =>
+                SetValueFromInner(Box.SelectedIndex >= 0 ? Properties.GetValue(rows[Box.SelectedIndex], Properties.ValueMember) : null);
+        }
+
+        internal ComboBox Box => (ComboBox)Inner;
+
+        internal override RepositoryItem CreateProperties() => new RepositoryItemLookUpEdit();
+
+        public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
+
+        public event ButtonPressedEventHandler ButtonClick;
+
+        // Lists the data source's display texts in the hosted combo box.
+        internal override void PropertiesChanged()
+        {
+            rows = Properties.Rows;
+            Box.BeginUpdate();
+            Box.Items.Clear();
+            foreach (object row in rows)
+                Box.Items.Add(Convert.ToString(Properties.GetValue(row, Properties.DisplayMember)));
+            Box.EndUpdate();
+            Box.Enabled = Enabled && !Properties.ReadOnly;
+            base.PropertiesChanged();
+        }
+
+        internal override void ShowValueCore(object value)
+        {
+            int index = value == null ? -1 : Properties.IndexOfValue(value);
+            Box.SelectedIndex = index < Box.Items.Count ? index : -1;
+        }
+
+        internal override void InnerChanged()
+        {
+        }
+
+        public override string Text
+        {
+            get { return EditValue == null ? "" : Properties.GetDisplayText(EditValue); }
+            set { EditValue = Properties.GetKeyValueByDisplayText(value); }
+        }
+
+        // The value of a field of the row that the edit value selects.
+        public object GetColumnValue(string fieldName)
+        {
+            int index = EditValue == null ? -1 : Properties.IndexOfValue(EditValue);
+            return index < 0 ? null : Properties.GetValue(Properties.Rows[index], fieldName);
+        }
+
+        public string GetDisplayText(object editValue) => Properties.GetDisplayText(editValue);
+    }
+
+    public class CheckEdit : BaseEdit
+    {
+        public CheckEdit() : base(new CheckBox())
+        {
+            Box.CheckedChanged += (s, e) => { SetValueFromInner(Box.Checked); CheckedChanged?.Invoke(this, e); };
+            EditValue = false;
+        }
+
+        private CheckBox Box => (CheckBox)Inner;
+
+        internal override RepositoryItem CreateProperties() => new RepositoryItemCheckEdit();
+
+        public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
+
+        public bool Checked
+        {
+            get { return EditValue is bool b && b; }
+            set { EditValue = value; }
+        }
+
+        public event EventHandler CheckedChanged;
+
+        internal override void PropertiesChanged()
+        {
+            Box.Text = Properties.Caption;
+            Box.AutoCheck = !Properties.ReadOnly;
+            base.PropertiesChanged();
+        }
+
+        internal override void ShowValueCore(object value)
+        {
+            Box.Checked = value is bool b && b;
+        }
+
+        internal override void InnerChanged()
+        {
+        }
+
+        public override string Text
+        {
+            get { return Properties.Caption; }
+            set { Properties.Caption = value; }
+        }
+    }
+
+    public class ToggleSwitch : CheckEdit
+    {
+    }
+
+    public class PictureEdit : BaseEdit
+    {
+        public PictureEdit() : base(new PictureBox())
+        {
+        }
+
+        private PictureBox Box => (PictureBox)Inner;
+
+        internal override RepositoryItem CreateProperties() => new RepositoryItemPictureEdit();
+
+        public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)base.Properties;
+
+        public Image Image
+        {
+            get { return Box.Image; }
+            set { EditValue = value; }
+        }
+
+        internal override void PropertiesChanged()
+        {
+            Box.SizeMode = Properties.SizeMode == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage
+                : Properties.SizeMode == PictureSizeMode.Zoom ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.Normal;
+            base.PropertiesChanged();
+        }
+
+        // The edit value is an image or the bytes of one.
+        internal override void ShowValueCore(object value)
+        {
+            Image image = value as Image;
+            if (value is byte[] bytes && bytes.Length > 0)
+            {
+                try { image = Image.FromStream(new System.IO.MemoryStream(bytes)); }
+                catch (ArgumentException) { image = null; }
+            }
+            if (Box.Image != image)
+            {
+                Box.Image = image;
+                Properties.RaiseImageChanged(this);
+            }
+        }
+
+        internal override void InnerChanged()
+        {
+        }
+    }
+
+    public class LabelControl : Label
+    {
+        private string toolTip;
+
+        public LabelControl()
+        {
+            AutoSize = true;
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public LabelAutoSizeMode AutoSizeMode { get; set; }
+        public new BorderStyles BorderStyle { get; set; }
+        public LabelLineOrientation LineOrientation { get; set; }
+        public bool LineVisible { get; set; }
+
+        public string ToolTip
+        {
+            get { return toolTip; }
+            set { toolTip = value; ToolTips.Set(this, value); }
+        }
+    }
+
+    public class HyperlinkLabelControl : LabelControl
+    {
+    }
+
+    public class SimpleButton : Button
+    {
+        private string toolTip;
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public BorderStyles ButtonStyle { get; set; }
+        public SimpleButtonImageOptions ImageOptions { get; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        public SimpleButton()
+        {
+            ImageOptions = new SimpleButtonImageOptions(this);
+        }
+
+        public string ToolTip
+        {
+            get { return toolTip; }
+            set { toolTip = value; ToolTips.Set(this, value); }
+        }
+    }
+
+    public class SimpleButtonImageOptions
+    {
+        private readonly Button button;
+        private ImageLocation location;
+
+        internal SimpleButtonImageOptions(Button button)
+        {
+            this.button = button;
+        }
+
+        public Image Image
+        {
+            get { return button.Image; }
+            set { button.Image = value; }
+        }
+
+        public ImageLocation Location
+        {
+            get { return location; }
+            set
+            {
+                location = value;
+                button.ImageAlign = value == ImageLocation.TopLeft ? ContentAlignment.TopLeft
+                    : value == ImageLocation.MiddleLeft ? ContentAlignment.MiddleLeft : ContentAlignment.MiddleCenter;
+            }
+        }
+    }
+
+    public class PanelControl : Panel
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public new BorderStyles BorderStyle
+        {
+            get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Default; }
+            set { base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+    }
+
+    public class GroupControl : GroupBox
+    {
+        private bool showCaption = true;
+        private string caption = "";
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+
+        public bool ShowCaption
+        {
+            get { return showCaption; }
+            set { showCaption = value; base.Text = value ? caption : ""; }
+        }
+
+        public override string Text
+        {
+            get { return caption; }
+            set { caption = value ?? ""; base.Text = showCaption ? caption : ""; }
+        }
+    }
+
+    public class XtraScrollableControl : ScrollableControl
+    {
+        public XtraScrollableControl()
+        {
+            AutoScroll = true;
+        }
+    }
+
+    public class XtraForm : Form
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+    }
+
+    public class XtraUserControl : UserControl
+    {
+    }
+
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text) => MessageBox.Show(text);
+
+        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
+
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
+    }
+}

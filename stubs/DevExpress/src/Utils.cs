@@ -1,0 +1,192 @@
+// Stand-in for DevExpress.Utils, DevExpress.Utils.Menu, DevExpress.Utils.Svg, DevExpress.Utils.Behaviors,
+// DevExpress.LookAndFeel and DevExpress.Export (appearance, format, tooltip and menu objects): plain
+// objects that keep what they are given; nothing is drawn from them.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { True, False, Default }
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+
+    public class AppearanceOptions
+    {
+        public bool UseBackColor { get; set; }
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseTextOptions { get; set; }
+    }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+        public WordWrap WordWrap { get; set; }
+    }
+
+    public class AppearanceObject
+    {
+        private Font font;
+        public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
+        public Color ForeColor { get; set; }
+        public Font Font
+        {
+            get { return font ?? Control.DefaultFont; }
+            set { font = value; }
+        }
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+        public TextOptions TextOptions { get; } = new TextOptions();
+    }
+
+    public class FormatInfo
+    {
+        public string FormatString { get; set; } = "";
+        public FormatType FormatType { get; set; }
+
+        // The text a value shows under this format.
+        internal string Format(object value)
+        {
+            if (value == null || value == DBNull.Value)
+                return "";
+            if (FormatType != FormatType.None && !string.IsNullOrEmpty(FormatString) && value is IFormattable f)
+                return FormatString.Contains("{") ? string.Format(FormatString, value) : f.ToString(FormatString, null);
+            return value.ToString();
+        }
+    }
+
+    public class ToolTipTitleItem
+    {
+        public string Text { get; set; }
+    }
+
+    public class ToolTipItemCollection : List<ToolTipTitleItem>
+    {
+    }
+
+    public class SuperToolTip
+    {
+        public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
+    }
+
+    public class ImageCollection : Component
+    {
+    }
+}
+
+namespace DevExpress.Utils.Behaviors
+{
+    public class BehaviorManager : Component
+    {
+        public BehaviorManager(IContainer container)
+        {
+            container?.Add(this);
+        }
+    }
+}
+
+namespace DevExpress.Utils.Svg
+{
+    public class SvgImage
+    {
+    }
+}
+
+namespace DevExpress.Utils.Menu
+{
+    public interface IDXMenuManager
+    {
+    }
+
+    public class DXMenuItem
+    {
+        public DXMenuItem()
+        {
+        }
+
+        public DXMenuItem(string caption, EventHandler click)
+        {
+            Caption = caption;
+            Click += click;
+        }
+
+        public string Caption { get; set; }
+        public object Tag { get; set; }
+        public event EventHandler Click;
+
+        internal virtual ToolStripItem ToToolStripItem()
+        {
+            var item = new ToolStripMenuItem(Caption);
+            item.Click += (s, e) => Click?.Invoke(this, e);
+            return item;
+        }
+    }
+
+    public class DXMenuCheckItem : DXMenuItem
+    {
+        public DXMenuCheckItem(string caption, bool check, Image image, EventHandler checkedChanged)
+        {
+            Caption = caption;
+            Checked = check;
+            CheckedChanged += checkedChanged;
+        }
+
+        public bool Checked { get; set; }
+        public event EventHandler CheckedChanged;
+
+        internal override ToolStripItem ToToolStripItem()
+        {
+            var item = new ToolStripMenuItem(Caption) { Checked = Checked };
+            item.Click += (s, e) => { Checked = !Checked; CheckedChanged?.Invoke(this, e); };
+            return item;
+        }
+    }
+
+    public class DXMenuItemCollection : List<DXMenuItem>
+    {
+    }
+
+    public class DXSubMenuItem : DXMenuItem
+    {
+        public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
+    }
+
+    public class DXPopupMenu : DXSubMenuItem
+    {
+        // Opens the items as a context menu at a point of a control.
+        internal void ShowPopup(Control control, Point location)
+        {
+            var menu = new ContextMenuStrip();
+            foreach (DXMenuItem item in Items)
+                menu.Items.Add(item.ToToolStripItem());
+            if (menu.Items.Count > 0)
+                menu.Show(control, location);
+        }
+    }
+}
+
+namespace DevExpress.LookAndFeel
+{
+    public class UserLookAndFeel
+    {
+        public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
+        public Color SkinMaskColor { get; set; }
+        public Color SkinMaskColor2 { get; set; }
+        public string SkinName { get; set; }
+        public bool UseDefaultLookAndFeel { get; set; } = true;
+    }
+}
+
+namespace DevExpress.Export
+{
+    public enum ExportType { Default, DataAware, WYSIWYG }
+    public enum LayoutMode { Standard, Table }
+}
