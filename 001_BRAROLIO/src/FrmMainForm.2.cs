@@ -16,7 +16,6 @@ using DevExpress.XtraSplashScreen;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using BLReports;
 using BRAROLIO.Properties;
 using DevExpress.XtraCharts;
 using DevExpress.XtraSpellChecker;

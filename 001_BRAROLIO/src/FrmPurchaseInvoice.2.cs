@@ -298,9 +298,10 @@ namespace BRAROLIO
         #endregion
 
         GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
-        public FrmPurchaseInvoice()
+        public FrmPurchaseInvoice(string _TransType)
         {
             InitializeComponent();
+            TransType = _TransType;
             try
             {
                 // The menu and master details are reloaded here so the pick-lists below see the

@@ -419,9 +419,10 @@ namespace BRAROLIO
         /// fills every lookup and applies the user's date and decimal formats before the form is
         /// shown.
         /// </summary>
-        public FrmReceipts()
+        public FrmReceipts(string _TransType)
         {
             InitializeComponent();
+            TransType = _TransType;
             try
             {
                 // The main menu for the logged-in role is fetched first because the shared master

@@ -20,6 +20,59 @@ namespace BRAROLIO
 {
     public partial class FrmReleaseProperties : DevExpress.XtraEditors.XtraForm
     {
+        string TransType = "230029";
+        TransactionController objTC = new TransactionController();
+        MastersController objMC = new MastersController();
+        FrmNewMaster newMst = new FrmNewMaster();
+        List<GridColumn> objRecCol = new List<GridColumn>();
+        System.Data.DataTable dt;
+        RepositoryItemCustomSearchLookUpEditEdit repaccountno = new RepositoryItemCustomSearchLookUpEditEdit();
+
+        public FrmReleaseProperties()
+        {
+            InitializeComponent();
+            CreateLoanReceiptsGrid();
+        }
+
+        private void RetriveLoanReceiptsGridColumns()
+        {
+            dt = new System.Data.DataTable("Receipts");
+            for (int i = 0; i < objRecCol.Count; i++)
+            {
+                System.Data.DataColumn dc = new System.Data.DataColumn();
+                dc.ColumnName = objRecCol[i].FieldName;
+                if (objRecCol[i].FieldName == "IND")
+                {
+                    dc.DataType = typeof(DateTime);
+                }
+                dt.Columns.Add(dc);
+            }
+            GCReceipts.DataSource = dt;
+            gViewReceipts.Columns["Amt"].Summary.Add(DevExpress.Data.SummaryItemType.Sum, "Amt", "{0:n2}");
+        }
+
+        private void GridReceipts_ProcessGridKey(object sender, KeyEventArgs e)
+        {
+            if (!IsDelete)
+            {
+                GridView view = (sender as GridControl).FocusedView as GridView;
+                if (e.KeyData == Keys.Delete)
+                {
+                    view.DeleteSelectedRows();
+                    e.Handled = true;
+                }
+                if (e.KeyData == (Keys.N | Keys.Control) && view.FocusedColumn.Tag != null && !String.IsNullOrEmpty(view.FocusedColumn.Tag.ToString()))
+                {
+                    GCReceipts.ProcessGridKey -= GridReceipts_ProcessGridKey;
+                    newMst = new FrmNewMaster(view.FocusedColumn.Tag.ToString());
+                    newMst.ShowDialog();
+                    objTC.loadMasterRepositoryItemLookUpEdit(FrmMainForm.lstMDEnt, 1001, repPaccount, "Accounts");
+                    e.Handled = true;
+                    GCReceipts.ProcessGridKey += GridReceipts_ProcessGridKey;
+                }
+            }
+        }
+
         #region Variable
         bool IsClearData = false;
         bool IsDelete = false;

@@ -1020,5 +1020,71 @@ namespace BRAROLIO
         }
 
         #endregion
+
+        private DevExpress.XtraBars.Bar bar2;
+        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
+        private DevExpress.XtraTab.XtraTabPage tbDividend;
+        private System.Windows.Forms.Panel panel2;
+        private DevExpress.XtraEditors.LookUpEdit lueToAcc;
+        private DevExpress.XtraEditors.LabelControl lblToAct;
+        private DevExpress.XtraEditors.LabelControl lblBranch;
+        private DevExpress.XtraEditors.LookUpEdit lueBranch;
+        private DevExpress.XtraEditors.LookUpEdit lueDA;
+        private DevExpress.XtraEditors.LabelControl lblDivAcc;
+        private DevExpress.XtraEditors.LabelControl lblDiv;
+        private DevExpress.XtraEditors.TextEdit txtDividend;
+        private DevExpress.XtraEditors.LookUpEdit lueRFT;
+        private DevExpress.XtraEditors.LookUpEdit lueFy;
+        private DevExpress.XtraEditors.DateEdit deDate;
+        private DevExpress.XtraEditors.LookUpEdit lueCategory;
+        private DevExpress.XtraEditors.LabelControl lblRFT;
+        private DevExpress.XtraEditors.LabelControl lblFy;
+        private DevExpress.XtraEditors.LabelControl lblCategory;
+        private DevExpress.XtraEditors.LabelControl lblDate;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private System.Windows.Forms.Panel panel4;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private System.Windows.Forms.Panel panel5;
+        private DevExpress.XtraEditors.PictureEdit pedForward;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraBars.Bar bar5;
+        private DevExpress.XtraBars.BarButtonItem tbtnEdit;
+        private DevExpress.XtraBars.BarButtonItem tbtnSave;
+        private DevExpress.XtraBars.BarSubItem brPrint;
+        private DevExpress.XtraBars.BarSubItem brmSMS;
+        private DevExpress.XtraBars.BarButtonItem tbtnMail;
+        private DevExpress.XtraBars.BarButtonItem tbtnDraft;
+        private DevExpress.XtraBars.BarButtonItem tbtnRefresh;
+        private DevExpress.XtraBars.BarSubItem barSubItem1;
+        private DevExpress.XtraBars.BarSubItem tbtnConfig;
+        private DevExpress.XtraBars.BarButtonItem ConfigureSettings;
+        private DevExpress.XtraBars.BarButtonItem CreateOrModifyMsgs;
+        private DevExpress.XtraBars.BarButtonItem FixSizeAllColumns;
+        private DevExpress.XtraBars.BarButtonItem tbtnPreview;
+        private DevExpress.XtraBars.BarButtonItem tbtnClear;
+        private DevExpress.XtraBars.BarButtonItem btbnReport;
+        private DevExpress.XtraBars.BarSubItem btnHelp;
+        private DevExpress.XtraBars.BarButtonItem GeneralInfo;
+        private DevExpress.XtraBars.BarButtonItem VoucherNo;
+        private DevExpress.XtraBars.BarButtonItem Dividend;
+        private DevExpress.XtraBars.BarButtonItem btnAccountDetails;
+        private DevExpress.XtraBars.BarButtonItem tbtnDelete;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarButtonItem tbtnPrint;
+        private DevExpress.XtraBars.BarButtonItem tbtnHelp;
+        private DevExpress.XtraBars.BarDockingMenuItem barDockingMenuItem1;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem1;
+        private DevExpress.XtraEditors.PictureEdit pedBackward;
+        private DevExpress.XtraEditors.LabelControl lblMVno;
+        private DevExpress.XtraEditors.TextEdit txtVNumber;
+        private DevExpress.XtraEditors.LabelControl lblVNumber;
+        private DevExpress.XtraEditors.TextEdit txtVSeries;
+        private DevExpress.XtraEditors.ComboBoxEdit LUEVSeries;
+        private DevExpress.XtraBars.Bar bar4;
+        private DevExpress.XtraBars.Bar bar3;
+        private DevExpress.XtraBars.Bar bar1;
     }
 }

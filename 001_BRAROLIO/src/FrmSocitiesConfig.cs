@@ -23,6 +23,85 @@ namespace BRAROLIO
 {
     public partial class FrmSocitiesConfig : DevExpress.XtraEditors.XtraForm
     {
+        string TransType = string.Empty;
+        bool _Status;
+        bool IsFromTransaction;
+        TransactionController objTC = new TransactionController();
+        UsersController objUC = new UsersController();
+        FrmNewMaster newMst = new FrmNewMaster();
+        FolderBrowserDialog ofd;
+        DataTable dt;
+        DataTable dt1;
+        List<GridColumn> objCol = new List<GridColumn>();
+        List<GridColumn> objAllotmentCol = new List<GridColumn>();
+
+        public FrmSocitiesConfig()
+        {
+            InitializeComponent();
+            createGridcategory();
+            createGridAllotmentseries();
+            Refresh();
+        }
+
+        /// <summary>
+        /// Opened from a transaction screen to set up a missing series: the screen closes itself
+        /// once the settings are saved.
+        /// </summary>
+        public FrmSocitiesConfig(bool _IsFromTransaction) : this()
+        {
+            IsFromTransaction = _IsFromTransaction;
+        }
+
+        private void createGridcategory()
+        {
+            objCol = new List<GridColumn>();
+            AddCategoryColumn("Category", "CT", repCategory, 130001);
+            AddCategoryColumn("Share Account", "SA", repshareAc, 100001);
+            AddCategoryColumn("Share Amount", "SAM", null, null);
+            AddCategoryColumn("Entrance Account", "EACC", repEntranceAcc, 100001);
+            AddCategoryColumn("Entrance Amount", "EA", null, null);
+            AddCategoryColumn("Account1", "A1", repacct1, 100001);
+            AddCategoryColumn("Amount1", "Am1", null, null);
+            AddCategoryColumn("Account2", "Act2", repAcc2, 100001);
+            AddCategoryColumn("Amount2", "Am2", null, null);
+            AddCategoryColumn("Dividend Account", "DA", repDividendAccnt, 100001);
+            AddCategoryColumn("WEF", "We", null, null);
+            gvcategory.Columns.AddRange(objCol.ToArray());
+            gvcategory.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
+            RetriveGridcategory();
+        }
+
+        private void AddCategoryColumn(string caption, string fieldName, DevExpress.XtraEditors.Repository.RepositoryItem edit, object tag)
+        {
+            GridColumn col = new GridColumn();
+            col.Caption = caption;
+            col.Name = caption;
+            col.FieldName = fieldName;
+            col.Visible = true;
+            col.Tag = tag;
+            if (edit != null)
+            {
+                col.ColumnEdit = edit;
+                edit.Tag = tag;
+            }
+            objCol.Add(col);
+        }
+
+        private void windowsUIButtonPanel1_ButtonClick(object sender, ButtonEventArgs e)
+        {
+            gvcategory.CloseEditor();
+            gvcategory.UpdateCurrentRow();
+            GVLockerType.CloseEditor();
+            GVLockerType.UpdateCurrentRow();
+            gridViewSeries.CloseEditor();
+            gridViewSeries.UpdateCurrentRow();
+            Status = true;
+            if (IsFromTransaction)
+            {
+                this.Close();
+            }
+        }
+
         private void gdCategory_ProcessGridKey(object sender, KeyEventArgs e)
         {
             GridView view = (sender as GridControl).FocusedView as GridView;

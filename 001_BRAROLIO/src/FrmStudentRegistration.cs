@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using System.Data;
+using Entities;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
@@ -20,6 +24,136 @@ namespace BRAROLIO
 {
     public partial class FrmStudentRegistration : DevExpress.XtraEditors.XtraForm
     {
+        string TransId = string.Empty, TransType = string.Empty, VSeries = "STR";
+        bool IsUpdate = false, IsClearData = false, check = false, CheckTab = false, checkMaster, IsDateChange, ISAccountTypeChange = false;
+        TransactionController objTC = new TransactionController();
+        CommonController objCMC = new CommonController();
+        UsersController objUC = new UsersController();
+        FeatureController objFC = new FeatureController();
+        GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+        DataSet dsDbData = new DataSet();
+        List<Control> lstC = new List<Control>();
+
+        public FrmStudentRegistration()
+        {
+            InitializeComponent();
+            lstC = new List<Control>() { dateEdit, LUEBranch, lueSection, memoRemarks };
+            objGeneralHeaderEntity = new GeneralHeaderEntity();
+            objGeneralHeaderEntity.Action = FrmLogin.LogInRoleId;
+            objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
+            objGeneralHeaderEntity.TransType = TransType;
+            objGeneralHeaderEntity.VSeries = "";
+            objGeneralHeaderEntity.VNumber = FrmLogin.SubModuleId;
+            objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
+            objGeneralHeaderEntity.UpdateCommment = DateTime.Today.Date.ToString("MM-dd-yyyy");
+            JObject jReq = new JObject();
+            jReq.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
+            dsDbData = objTC.GetFormLoadStudentRegistration(jReq);
+            DataTable dtFees = new DataTable();
+            dtFees.Columns.Add("FT");
+            dtFees.Columns.Add("Amt");
+            dtFees.Columns.Add("RowId");
+            gridJournal.DataSource = dtFees;
+            objTC.GetUserDateFormat(dateEdit);
+            RefreshInfo();
+            Clear();
+        }
+
+        private void RefreshInfo()
+        {
+            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130013).Status)
+            {
+                objTC.LoadAccountBranchMaster(LUEBranch, true, Convert.ToString(LUEBranch.EditValue));
+                objTC.HideIdColumns(LUEBranch);
+            }
+            else
+            {
+                objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1002, LUEBranch, TransType, Convert.ToString(LUEBranch.EditValue));
+                objTC.HideMasterLookUpEditColumns(LUEBranch);
+            }
+        }
+
+        private void Clear()
+        {
+            check = true;
+            IsUpdate = false;
+            IsClearData = false;
+            TransId = string.Empty;
+            txtVNumber.Text = string.Empty;
+            txtVSeries.Text = VSeries;
+            LUEVSeries.Text = VSeries;
+            lblDisplayVNO.Visible = false;
+            lblMVno.Text = objTC.GetMaxNumberDetails(TransType, VSeries).ToString();
+            dateEdit.DateTime = DateTime.Today;
+            memoRemarks.Text = string.Empty;
+            ((DataTable)gridJournal.DataSource).Rows.Clear();
+            check = false;
+        }
+
+        private bool CheckView()
+        {
+            if (string.IsNullOrEmpty(txtVNumber.Text) || string.IsNullOrEmpty(txtVSeries.Text) || txtVNumber.Text.Trim() == string.Empty)
+            {
+                XtraMessageBox.Show("Please Enter Voucher Number", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
+            }
+            bool exists = objTC.VerifyDataExistOrNot(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text);
+            if (!exists)
+            {
+                XtraMessageBox.Show("Record Not Found", TransType);
+                txtVNumber.Text = "";
+                txtVNumber.Focus();
+                return false;
+            }
+            bool branchCheck = objTC.VerifyBranchDataExistOrNot(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text);
+            if (!branchCheck)
+            {
+                XtraMessageBox.Show("Branch not Assigned to this User ", TransType);
+                txtVNumber.Text = "";
+                txtVNumber.Focus();
+            }
+            return branchCheck;
+        }
+
+        public void txtVNumber_Leave(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(txtVNumber.Text) || !CheckView())
+            {
+                return;
+            }
+            check = true;
+            objGeneralHeaderEntity = new GeneralHeaderEntity();
+            objGeneralHeaderEntity.Action = "102";
+            objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
+            objGeneralHeaderEntity.TransType = TransType;
+            objGeneralHeaderEntity.VSeries = txtVSeries.Text;
+            objGeneralHeaderEntity.VNumber = Convert.ToInt32(txtVNumber.Text);
+            objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
+            objGeneralHeaderEntity.UpdateCommment = "";
+            JObject jObject = new JObject();
+            jObject.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
+            DataSet data = objTC.GetStudentRegistrationFees(jObject);
+            if (data.Tables.Count > 0 && data.Tables[0].Rows.Count > 0)
+            {
+                TransId = Convert.ToString(data.Tables[0].Rows[0]["TransId"]);
+                RemoveCellValueChangedEvents();
+                objTC.RetriveStudentRegistrationFeesInfo(data.Tables[data.Tables.Count - 1], gviewJournal, gridJournal);
+                AddCellValueChangedEvents();
+                IsUpdate = true;
+            }
+            check = false;
+        }
+
+        private void gviewJournal_CellValueChanged(object sender, CellValueChangedEventArgs e)
+        {
+            if (!check && Convert.ToString(gviewJournal.GetRowCellValue(e.RowHandle, "RowId")) == string.Empty)
+            {
+                RemoveCellValueChangedEvents();
+                gviewJournal.SetRowCellValue(e.RowHandle, "RowId", System.Guid.NewGuid().ToString());
+                AddCellValueChangedEvents();
+            }
+        }
+
         #region Methods
 
         private void tbtnDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

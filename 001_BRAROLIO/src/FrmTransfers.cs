@@ -14,10 +14,178 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraEditors.ViewInfo;
 using Entities;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 namespace BRAROLIO
 {
     public partial class FrmTransfers : DevExpress.XtraEditors.XtraForm
     {
+        string TransId = string.Empty, TransType = "230012", VSeries = "TN", LogInUserId = string.Empty;
+        int VNumber, ScrollNumber, AllowMVSeries = 0;
+        bool IsUpdate = false, IsDelete = false, IsClearData = false, check = false, IsScrollEntry = false;
+        TransactionController objTC = new TransactionController();
+        CommonController objCMC = new CommonController();
+        MastersController objMC = new MastersController();
+        UsersController objUC = new UsersController();
+        FeatureController objFC = new FeatureController();
+        ImportController ObjImp = new ImportController();
+        GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+        C10001_GeneralInfoDetailsEntity LstSaveGeneralInfoDetails = new C10001_GeneralInfoDetailsEntity();
+        List<C13001_TransferDetailsEntity> LstSaveTransferDetails = new List<C13001_TransferDetailsEntity>();
+        FrmNewMaster newMst = new FrmNewMaster();
+        DataSet dsDbData = new DataSet();
+        DataTable dt;
+        List<Control> lstC = new List<Control>();
+        List<GridColumn> objCol = new List<GridColumn>();
+        GridColumn AccountCol = new GridColumn();
+        GridColumn FromAccountNoCol = new GridColumn();
+        GridColumn FromMemberCol = new GridColumn();
+        GridColumn FromCustomerCol = new GridColumn();
+        GridColumn ContraAccountCol = new GridColumn();
+        GridColumn ToAccountNoCol = new GridColumn();
+        GridColumn ToMemberCol = new GridColumn();
+        GridColumn ToCustomerCol = new GridColumn();
+        GridColumn DrCol = new GridColumn();
+        GridColumn CrCol = new GridColumn();
+        GridColumn AccountBranchCol = new GridColumn();
+        GridColumn RowIdCol = new GridColumn();
+
+        public FrmTransfers()
+        {
+            InitializeComponent();
+            lstC = new List<Control>() { deDate, lueBranch, txtScrollNo, txtRemarks };
+            objGeneralHeaderEntity = new GeneralHeaderEntity();
+            objGeneralHeaderEntity.Action = FrmLogin.LogInRoleId;
+            objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
+            objGeneralHeaderEntity.TransType = TransType;
+            objGeneralHeaderEntity.VSeries = "";
+            objGeneralHeaderEntity.VNumber = FrmLogin.SubModuleId;
+            objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
+            objGeneralHeaderEntity.UpdateCommment = DateTime.Today.Date.ToString("MM-dd-yyyy");
+            JObject jReq = new JObject();
+            jReq.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
+            dsDbData = objTC.GetFormLoadTransferDetails(jReq);
+            CreateTransferGridCols();
+            objTC.GetUserDateFormat(deDate);
+            objTC.GetUserDateFormat(deLedgerDate);
+            RefreshInfo();
+            Clear();
+        }
+
+        private void CreateTransferGridCols()
+        {
+            objCol = new List<GridColumn>();
+            SetTransferColumn(AccountCol, "Account*", "AI", true);
+            AccountCol.ColumnEdit = repaccountname;
+            AccountCol.Tag = 100001;
+            repaccountname.Tag = 100001;
+            SetTransferColumn(FromAccountNoCol, "From Account No", "FANo", true);
+            SetTransferColumn(FromMemberCol, "From Member", "FM", true);
+            SetTransferColumn(FromCustomerCol, "From Customer", "FC", true);
+            SetTransferColumn(ContraAccountCol, "Contra Account", "CA", true);
+            SetTransferColumn(ToAccountNoCol, "To Account No", "TANo", true);
+            SetTransferColumn(ToMemberCol, "To Member", "TM", true);
+            SetTransferColumn(ToCustomerCol, "To Customer", "TC", true);
+            SetTransferColumn(DrCol, "Debit", "Dr", true);
+            SetTransferColumn(CrCol, "Credit", "Cr", true);
+            SetTransferColumn(AccountBranchCol, "Account Branch", "AB", false);
+            SetTransferColumn(RowIdCol, "RowID", "RowId", false);
+            RowIdCol.ToolTip = "1";
+            gviewTransfer.Columns.AddRange(objCol.ToArray());
+            gviewTransfer.OptionsView.ShowFooter = true;
+            gviewTransfer.OptionsView.ShowGroupPanel = false;
+            gviewTransfer.OptionsView.NewItemRowPosition = NewItemRowPosition.Bottom;
+            gviewTransfer.IndicatorWidth = 40;
+            gviewTransfer.CustomDrawRowIndicator += GviewTransfer_CustomDrawRowIndicator;
+            gviewTransfer.InitNewRow += GviewTransfer_InitNewRow;
+            gridTransfer.ProcessGridKey += new KeyEventHandler(GridTransfer_ProcessGridKey);
+            objTC.loadMasterRepositoryItemLookUpEdit(FrmMainForm.lstMDEnt, 1001, repaccountname, "Accounts");
+            RetriveTransferGridColumns();
+        }
+
+        private void SetTransferColumn(GridColumn col, string caption, string fieldName, bool visible)
+        {
+            col.Caption = caption;
+            col.Name = caption;
+            col.FieldName = fieldName;
+            col.Visible = visible;
+            objCol.Add(col);
+        }
+
+        private void GviewTransfer_InitNewRow(object sender, InitNewRowEventArgs e)
+        {
+            GridView view = sender as GridView;
+            view.SetRowCellValue(e.RowHandle, view.Columns["RowId"], System.Guid.NewGuid().ToString());
+        }
+
+        private void RefreshInfo()
+        {
+            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130013).Status)
+            {
+                objTC.LoadAccountBranchMaster(lueBranch, true, Convert.ToString(lueBranch.EditValue));
+                objTC.HideIdColumns(lueBranch);
+            }
+            else
+            {
+                objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1002, lueBranch, TransType, Convert.ToString(lueBranch.EditValue));
+                objTC.HideMasterLookUpEditColumns(lueBranch);
+            }
+            objTC.loadMasterRepositoryItemLookUpEdit(FrmMainForm.lstMDEnt, 1001, repaccountname, "Accounts");
+        }
+
+        private bool SaveInfo()
+        {
+            if (gviewTransfer.DataRowCount == 0)
+            {
+                XtraMessageBox.Show("Please Enter Transfer Details", this.Text);
+                return false;
+            }
+            if (XtraMessageBox.Show("Do you want to save ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return false;
+            }
+            IsClearData = true;
+            string Comment = string.Empty;
+            if (IsUpdate)
+            {
+                FrmUpdateComment FrmUpdate = new FrmUpdateComment();
+                FrmUpdate.ShowDialog();
+                if (!FrmUpdate.Status)
+                {
+                    return false;
+                }
+                Comment = FrmUpdate.Comment;
+            }
+            else
+            {
+                TransId = System.Guid.NewGuid().ToString();
+                VNumber = objTC.GetMaxNumberDetails(TransType, VSeries) + 1;
+            }
+            gviewTransfer.CloseEditor();
+            gviewTransfer.UpdateCurrentRow();
+            objGeneralHeaderEntity = new GeneralHeaderEntity();
+            objGeneralHeaderEntity.Action = IsUpdate ? "103" : "101";
+            objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
+            objGeneralHeaderEntity.TransType = TransType;
+            objGeneralHeaderEntity.VSeries = VSeries;
+            objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : 0;
+            objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
+            objGeneralHeaderEntity.UpdateCommment = IsUpdate ? Comment : "";
+            LstSaveGeneralInfoDetails = ObjImp.InsertGeneralInfoDetail(TransId, deDate.DateTime.Date, Convert.ToString(lueBranch.EditValue), FrmLogin.ComCurrency, 1, "", "", txtScrollNo.Text, txtRemarks.Text, IsUpdate);
+            LstSaveTransferDetails = objTC.InsertTransferDaetails(TransId, gviewTransfer);
+            JObject pObj = new JObject();
+            pObj.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
+            pObj.Add("GeneralInfoDetails", JsonConvert.SerializeObject(LstSaveGeneralInfoDetails));
+            pObj.Add("TransferDetails", JsonConvert.SerializeObject(LstSaveTransferDetails));
+            if (objTC.InsertTransfers(pObj) == "Success")
+            {
+                XtraMessageBox.Show((IsUpdate ? "Updated" : "Saved") + " with Voucher Number " + txtVSeries.Text + " " + (IsUpdate ? txtVNumber.Text : VNumber.ToString()), this.Text);
+                return true;
+            }
+            XtraMessageBox.Show("Data not Saved", this.Text);
+            return false;
+        }
+
         private void GviewTransfer_CustomDrawRowIndicator(object sender, RowIndicatorCustomDrawEventArgs e)
         {
             // Negative handles are non-data rows such as the new-item row, so they keep their

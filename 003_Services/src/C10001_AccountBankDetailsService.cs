@@ -146,5 +146,18 @@ namespace Services
 			}
 			return null;
 		}
+
+	    public bool DeleteBankAccountDetails()
+	    {
+	        bool isDeleted = false;
+	        var lstDetails = _unitOfWork.C10001_AccountBankDetailsRepository.GetAll();
+	        if (lstDetails != null)
+	        {
+	            _unitOfWork.C10001_AccountBankDetailsRepository.Deletemuliple(lstDetails);
+	            _unitOfWork.Save();
+	            isDeleted = true;
+	        }
+	        return isDeleted;
+	    }
 	}
 }

@@ -117,5 +117,10 @@ return true;
             }
             return null;
         }
+
+        public IEnumerable<C10001_AccountTypeScheduleDetailsEntity> GetAccountTypeScheduleDetails()
+        {
+            return GetAllAccountTypeScheduleDetails();
+        }
     }
 }

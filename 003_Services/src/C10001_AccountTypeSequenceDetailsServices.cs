@@ -118,6 +118,11 @@ namespace Services
             else
                 return null;
         }
+
+        public IEnumerable<C10001_AccountTypeSequenceDetailsEntity> GetAccountTypeSequenceDetails()
+        {
+            return GetAllAccountTypeSequenceDetails();
+        }
     }
     
 }

@@ -230,42 +230,5 @@ namespace Services
             }
             return result;
         }
-
-        public C10001_AddressInfoDetailsEntity GetAddressInfoDetailsById(string Id)
-        {
-            var objDetails = _unitOfWork.C10001_AddressInfoDetailsRepository.GetByID(Id);
-            if (objDetails != null)
-            {
-                var config = new MapperConfiguration(cfg =>
-                {
-                    cfg.CreateMap<DataModel.C10001_AddressInfoDetails, C10001_AddressInfoDetailsEntity>().ReverseMap();
-                });
-                IMapper mapper = config.CreateMapper();
-                return mapper.Map<DataModel.C10001_AddressInfoDetails, C10001_AddressInfoDetailsEntity>(objDetails);
-            }
-            return null;
-        }
-
-        public bool UpdateAddressInfoDetails(string CompanyId, C10001_AddressInfoDetailsEntity AddressInfoDetailsEntity)
-        {
-            bool result = false;
-            if (AddressInfoDetailsEntity != null)
-            {
-                var objDetails = _unitOfWork.C10001_AddressInfoDetailsRepository.GetByID(CompanyId);
-                if (objDetails != null)
-                {
-                    var config = new MapperConfiguration(cfg =>
-                    {
-                        cfg.CreateMap<C10001_AddressInfoDetailsEntity, DataModel.C10001_AddressInfoDetails>();
-                    });
-                    IMapper mapper = config.CreateMapper();
-                    mapper.Map(AddressInfoDetailsEntity, objDetails);
-                    _unitOfWork.C10001_AddressInfoDetailsRepository.Update(objDetails);
-                    _unitOfWork.Save();
-                    result = true;
-                }
-            }
-            return result;
-        }
     }
 }

@@ -193,5 +193,20 @@ namespace Services
             }
             return result;
         }
+
+        public IEnumerable<C10001_AssignTaxesEntities> GetAllAssignTaxes()
+        {
+            var lstDetails = _unitOfWork.C10001_AssignTaxesRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_AssignTaxes, C10001_AssignTaxesEntities>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C10001_AssignTaxes>, List<C10001_AssignTaxesEntities>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

@@ -143,5 +143,35 @@ namespace Services
             }
             return result;
         }
+
+        public IEnumerable<C10001_BillPendingAdjustedDetailsEntity> GetAllPendingAdjustedDetails()
+        {
+            var lstDetails = _unitOfWork.C10001_BillPendingAdjustedDetailsRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_BillPendingAdjustedDetails, C10001_BillPendingAdjustedDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C10001_BillPendingAdjustedDetails>, List<C10001_BillPendingAdjustedDetailsEntity>>(lstDetails);
+            }
+            return null;
+        }
+
+        public IEnumerable<C10001_BillPendingAdjustedDetailsEntity> GetPendingAdjustedDetails(string TransId)
+        {
+            var lstDetails = _unitOfWork.C10001_BillPendingAdjustedDetailsRepository.GetMany(p => p.TransId == TransId).ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_BillPendingAdjustedDetails, C10001_BillPendingAdjustedDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C10001_BillPendingAdjustedDetails>, List<C10001_BillPendingAdjustedDetailsEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

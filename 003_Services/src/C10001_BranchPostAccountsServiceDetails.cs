@@ -144,5 +144,18 @@ namespace Services
             }
             return null;
         }
+
+        public bool DeleteBranchPostAccountsDetails()
+        {
+            bool isDeleted = false;
+            var lstDetails = _unitOfWork.C10001_BranchPostAccountsRepository.GetAll();
+            if (lstDetails != null)
+            {
+                _unitOfWork.C10001_BranchPostAccountsRepository.Deletemuliple(lstDetails);
+                _unitOfWork.Save();
+                isDeleted = true;
+            }
+            return isDeleted;
+        }
     }
 }

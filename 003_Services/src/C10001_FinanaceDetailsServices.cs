@@ -94,5 +94,20 @@ namespace Services
             return null;
         }
         #endregion
+
+        public IEnumerable<C10001_FinanaceDetailsEntities> GetFinanceDetails()
+        {
+            var lstDetails = _unitOfWork.C10001_FinanaceDetailsRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_FinanaceDetails, C10001_FinanaceDetailsEntities>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C10001_FinanaceDetails>, List<C10001_FinanaceDetailsEntities>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

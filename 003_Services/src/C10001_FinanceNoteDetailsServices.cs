@@ -132,5 +132,20 @@ namespace Services
             }
             return result;
         }
+
+        public IEnumerable<C10001_FinanceNoteDetailsEntity> GetAllFinanceNoteDetails()
+        {
+            var lstDetails = _unitOfWork.C10001_FinanceNoteDetailsRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_FinanceNoteDetails, C10001_FinanceNoteDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C10001_FinanceNoteDetails>, List<C10001_FinanceNoteDetailsEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

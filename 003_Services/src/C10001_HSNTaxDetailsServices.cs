@@ -172,5 +172,20 @@ namespace Services
             }
             return result;
         }
+
+        public IEnumerable<C10001_HSNTaxDetailsEntities> GetTHSNTaxDetails()
+        {
+            var lstDetails = _unitOfWork.C10001_HSNTaxDetailsRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_HSNTaxDetails, C10001_HSNTaxDetailsEntities>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C10001_HSNTaxDetails>, List<C10001_HSNTaxDetailsEntities>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

@@ -127,5 +127,20 @@ namespace Services
             }
             return result;
         }
+
+        public IEnumerable<C10001_MilkOpeningLitersEntity> GetAllMilkOpeningLitersDetails()
+        {
+            var lstDetails = _unitOfWork.C10001_MilkOpeningLitersRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_MilkOpeningLiters, C10001_MilkOpeningLitersEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C10001_MilkOpeningLiters>, List<C10001_MilkOpeningLitersEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

@@ -158,5 +158,20 @@ namespace Services
             }
             return result;
         }
+
+        public IEnumerable<C10001_PercentageDetailsEntities> GetAllPercentageDetails()
+        {
+            var lstDetails = _unitOfWork.C10001_PercentageDetailsRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_PercentageDetails, C10001_PercentageDetailsEntities>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C10001_PercentageDetails>, List<C10001_PercentageDetailsEntities>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

@@ -130,5 +130,20 @@ namespace Services
 
             return result;
         }
+
+        public IEnumerable<C10001_PrintFormatDetailsEntity> GetAlPrintFormatDetails()
+        {
+            var lstDetails = _unitOfWork.C10001_PrintFormatDetailsRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_PrintFormatDetails, C10001_PrintFormatDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C10001_PrintFormatDetails>, List<C10001_PrintFormatDetailsEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

@@ -151,5 +151,20 @@ namespace Services
             }
             return result;
         }
+
+        public IEnumerable<C10001_TaxPostAccountsEntities> GetTaxPostAccountsDetails()
+        {
+            var lstDetails = _unitOfWork.C10001_TaxPostAccountsRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_TaxPostAccounts, C10001_TaxPostAccountsEntities>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C10001_TaxPostAccounts>, List<C10001_TaxPostAccountsEntities>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

@@ -140,5 +140,20 @@ namespace Services
             }
             return result;
         }
+
+        public IEnumerable<C10001_TaxTableEntity> GetAllTaxTable()
+        {
+            var lstDetails = _unitOfWork.C10001_TaxTableRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_TaxTable, C10001_TaxTableEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C10001_TaxTable>, List<C10001_TaxTableEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

@@ -83,5 +83,10 @@ namespace Services
             }
             return null;
         }
+
+        public IEnumerable<C1001_AccountGroupScheduleDetailsEntity> GetAccountGroupScheduleDetails()
+        {
+            return GetAllAccountGroupScheduleDetails();
+        }
     }
 }

@@ -116,6 +116,11 @@ namespace Services
             else
                 return null;
         }
+
+        public IEnumerable<C1001_AccountGroupSequenceDetailsEntity> GetAccountGroupSequenceDetails()
+        {
+            return GetAllAccountGroupSequenceDetails();
+        }
     }
     
 }

@@ -175,5 +175,20 @@ namespace Services
             }
             return result;
         }
+
+        public IEnumerable<C13001_AccountLedgerDetailsEntity> GetAllAccountLedgerDetails()
+        {
+            var lstDetails = _unitOfWork.C13001_AccountLedgerDetailsRepopsitory.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_AccountLedgerDetails, C13001_AccountLedgerDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C13001_AccountLedgerDetails>, List<C13001_AccountLedgerDetailsEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

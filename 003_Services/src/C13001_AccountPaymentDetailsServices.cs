@@ -148,5 +148,20 @@ namespace Services
             }
             return result;
         }
+
+        public IEnumerable<C13001_AccountPaymentDetailsEntity> GetAllAccountPaymentDetails()
+        {
+            var lstDetails = _unitOfWork.C13001_AccountPaymentDetailsRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_AccountPaymentDetails, C13001_AccountPaymentDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C13001_AccountPaymentDetails>, List<C13001_AccountPaymentDetailsEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

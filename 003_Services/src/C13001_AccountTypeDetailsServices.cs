@@ -202,5 +202,42 @@ namespace Services
             return null;
         }
         #endregion
+
+        public C13001_AccountTypeDetailsEntitty GetAccountTypeDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_AccountTypeDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_AccountTypeDetails, C13001_AccountTypeDetailsEntitty>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_AccountTypeDetails, C13001_AccountTypeDetailsEntitty>(objDetails);
+            }
+            return null;
+        }
+
+        public Boolean UpdateAccountTypeDetails(String MasterId, C13001_AccountTypeDetailsEntitty AccountTypeDetailsEntity)
+        {
+            bool result = false;
+            if (AccountTypeDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_AccountTypeDetailsRepository.GetByID(MasterId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_AccountTypeDetailsEntitty, DataModel.C13001_AccountTypeDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AccountTypeDetailsEntity, objDetails);
+                    _unitOfWork.C13001_AccountTypeDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -136,5 +136,42 @@ namespace Services
             }
             return null;
         }
+
+        public C13001_AdditionalLoanDetailsEntity GetAdditionalLoanDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_AdditionalLoanDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_AdditionalLoanDetails, C13001_AdditionalLoanDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_AdditionalLoanDetails, C13001_AdditionalLoanDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateAdditionalLoanDetails(string CompanyId, C13001_AdditionalLoanDetailsEntity AdditionalLoanDetailsentity)
+        {
+            bool result = false;
+            if (AdditionalLoanDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_AdditionalLoanDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_AdditionalLoanDetailsEntity, DataModel.C13001_AdditionalLoanDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AdditionalLoanDetailsentity, objDetails);
+                    _unitOfWork.C13001_AdditionalLoanDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -126,5 +126,42 @@ namespace Services
             }
             return result;
         }
+
+        public C13001_AssignAccountToCustomerEntity GetAssignAccountToCustomerById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_AssignAccountToCustomerRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_AssignAccountToCustomer, C13001_AssignAccountToCustomerEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_AssignAccountToCustomer, C13001_AssignAccountToCustomerEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateAssignAccountToCustomer(string CompanyId, C13001_AssignAccountToCustomerEntity SharesDividendGeneralDetailsEntity)
+        {
+            bool result = false;
+            if (SharesDividendGeneralDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_AssignAccountToCustomerRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_AssignAccountToCustomerEntity, DataModel.C13001_AssignAccountToCustomer>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(SharesDividendGeneralDetailsEntity, objDetails);
+                    _unitOfWork.C13001_AssignAccountToCustomerRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

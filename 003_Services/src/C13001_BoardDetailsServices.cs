@@ -97,5 +97,42 @@ namespace Services
             // Null when no record has this TransId.
             return null;
         }
+
+        public C13001_BoardDetailsEntity GetBoardDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_BoardDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_BoardDetails, C13001_BoardDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_BoardDetails, C13001_BoardDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateBoardDetails(string CompanyId, C13001_BoardDetailsEntity BoardDetailsEntity)
+        {
+            bool result = false;
+            if (BoardDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_BoardDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_BoardDetailsEntity, DataModel.C13001_BoardDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(BoardDetailsEntity, objDetails);
+                    _unitOfWork.C13001_BoardDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

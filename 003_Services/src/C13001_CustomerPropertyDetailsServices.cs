@@ -157,5 +157,42 @@ namespace Services
             }
             return null;
         }
+
+        public C13001_CustomerPropertyDetailsEntity GetCustomerPropertyDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_CustomerPropertyDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_CustomerPropertyDetails, C13001_CustomerPropertyDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_CustomerPropertyDetails, C13001_CustomerPropertyDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateCustomerPropertyDetails(string CompanyId, C13001_CustomerPropertyDetailsEntity CustomerPropertyDetailsEntity)
+        {
+            bool result = false;
+            if (CustomerPropertyDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_CustomerPropertyDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_CustomerPropertyDetailsEntity, DataModel.C13001_CustomerPropertyDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(CustomerPropertyDetailsEntity, objDetails);
+                    _unitOfWork.C13001_CustomerPropertyDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

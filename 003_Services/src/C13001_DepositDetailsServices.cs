@@ -121,5 +121,42 @@ namespace Services
             }
             return null;
         }
+
+        public C13001_DepositDetailsEntity GetDepositDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_DepositDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_DepositDetails, C13001_DepositDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_DepositDetails, C13001_DepositDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateDepositDetails(string CompanyId, C13001_DepositDetailsEntity DepositDetailsentity)
+        {
+            bool result = false;
+            if (DepositDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_DepositDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_DepositDetailsEntity, DataModel.C13001_DepositDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(DepositDetailsentity, objDetails);
+                    _unitOfWork.C13001_DepositDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

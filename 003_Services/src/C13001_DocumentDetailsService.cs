@@ -121,5 +121,27 @@ namespace Services
             }
             return bResult;
         }
+
+        public bool UpdateDocumentDetails(string TransId, C13001_DocumentDetailsEntity DocumentDetailsEntity)
+        {
+            bool result = false;
+            if (DocumentDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_DocumentDetailsRepository.GetByID(TransId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_DocumentDetailsEntity, DataModel.C13001_DocumentDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(DocumentDetailsEntity, objDetails);
+                    _unitOfWork.C13001_DocumentDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -115,5 +115,27 @@ namespace Services
             }
             return null;
         }
+
+        public bool UpdateGurantorsDetails(string TransId, C13001_GurantorsDetailsEntity GurantorsDetailsEntity)
+        {
+            bool result = false;
+            if (GurantorsDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_GurantorsDetailsRepository.GetByID(TransId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_GurantorsDetailsEntity, DataModel.C13001_GurantorsDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(GurantorsDetailsEntity, objDetails);
+                    _unitOfWork.C13001_GurantorsDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -128,5 +128,42 @@ namespace Services
             }
             return default(IEnumerable<C13001_IRRDEtailsEntity>);
         }
+
+        public C13001_IRRDEtailsEntity GetIRRDEtailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_IRRDEtailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_IRRDEtails, C13001_IRRDEtailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_IRRDEtails, C13001_IRRDEtailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateIRRDEtails(string CompanyId, C13001_IRRDEtailsEntity IRRDEtailsEntity)
+        {
+            bool result = false;
+            if (IRRDEtailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_IRRDEtailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_IRRDEtailsEntity, DataModel.C13001_IRRDEtails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(IRRDEtailsEntity, objDetails);
+                    _unitOfWork.C13001_IRRDEtailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -144,5 +144,42 @@ namespace Services
             return default(IEnumerable<C13001_InsuranceDetailsEntity>);
 
         }
+
+        public C13001_InsuranceDetailsEntity GetInsuranceDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_InsuranceDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_InsuranceDetails, C13001_InsuranceDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_InsuranceDetails, C13001_InsuranceDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateInsuranceDetails(string CompanyId, C13001_InsuranceDetailsEntity InsuranceDetailsEntity)
+        {
+            bool result = false;
+            if (InsuranceDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_InsuranceDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_InsuranceDetailsEntity, DataModel.C13001_InsuranceDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(InsuranceDetailsEntity, objDetails);
+                    _unitOfWork.C13001_InsuranceDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -142,5 +142,20 @@ namespace Services
             // Null when no line has this TransId.
             return null;
         }
+
+        public C13001_InterestCalculationDetailsEntity GetInterestCalculationDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_InterestCalculationDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_InterestCalculationDetails, C13001_InterestCalculationDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_InterestCalculationDetails, C13001_InterestCalculationDetailsEntity>(objDetails);
+            }
+            return null;
+        }
     }
 }

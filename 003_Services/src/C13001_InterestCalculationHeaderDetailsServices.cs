@@ -104,5 +104,20 @@ namespace Services
             // Null when no header matches, so callers must check before iterating.
             return null;
         }
+
+        public C13001_InterestCalculationHeaderDetailsEntity GetInterestCalculationHeaderDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_InterestCalculationHeaderDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_InterestCalculationHeaderDetails, C13001_InterestCalculationHeaderDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_InterestCalculationHeaderDetails, C13001_InterestCalculationHeaderDetailsEntity>(objDetails);
+            }
+            return null;
+        }
     }
 }

@@ -138,5 +138,42 @@ namespace Services
             return default(IEnumerable<C13001_LedgerDateEntity>);
 
         }
+
+        public C13001_LedgerDateEntity GetLedgerDateDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_LedgerDateRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LedgerDate, C13001_LedgerDateEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LedgerDate, C13001_LedgerDateEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateLedgerDateDetails(string CompanyId, C13001_LedgerDateEntity LoanOpeningDetailsentity)
+        {
+            bool result = false;
+            if (LoanOpeningDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LedgerDateRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LedgerDateEntity, DataModel.C13001_LedgerDate>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOpeningDetailsentity, objDetails);
+                    _unitOfWork.C13001_LedgerDateRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

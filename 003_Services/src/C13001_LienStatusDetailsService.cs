@@ -238,6 +238,43 @@ namespace Services
             else
                 return null;
         }
+
+        public C13001_LienStatusDetailsEntity GetLienStatusDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_LienStatusDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LienStatusDetails, C13001_LienStatusDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LienStatusDetails, C13001_LienStatusDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateLienStatusDetails(string CompanyId, C13001_LienStatusDetailsEntity AccountStatusEntity)
+        {
+            bool result = false;
+            if (AccountStatusEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LienStatusDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LienStatusDetailsEntity, DataModel.C13001_LienStatusDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AccountStatusEntity, objDetails);
+                    _unitOfWork.C13001_LienStatusDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
     
 }

@@ -115,5 +115,42 @@ namespace Services
             return null;
 
         }
+
+        public C13001_LoanAddLoanDetailsEntity GetLoanOtherDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_LoanAddLoanDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanAddLoanDetails, C13001_LoanAddLoanDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanAddLoanDetails, C13001_LoanAddLoanDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateLoanOtherDetails(string CompanyId, C13001_LoanAddLoanDetailsEntity LoanOtherDetailsEntity)
+        {
+            bool result = false;
+            if (LoanOtherDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanAddLoanDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanAddLoanDetailsEntity, DataModel.C13001_LoanAddLoanDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOtherDetailsEntity, objDetails);
+                    _unitOfWork.C13001_LoanAddLoanDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -106,5 +106,42 @@ namespace Services
             return null;
 
         }
+
+        public C13001_LoanAdditionalAccountsEntity GetLoansLoanAdditionalAccountsDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_LoanAdditionalAccountsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanAdditionalAccounts, C13001_LoanAdditionalAccountsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanAdditionalAccounts, C13001_LoanAdditionalAccountsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateLoanAdditionalAccountsDetails(string CompanyId, C13001_LoanAdditionalAccountsEntity PaymentDetailsEntity)
+        {
+            bool result = false;
+            if (PaymentDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanAdditionalAccountsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanAdditionalAccountsEntity, DataModel.C13001_LoanAdditionalAccounts>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(PaymentDetailsEntity, objDetails);
+                    _unitOfWork.C13001_LoanAdditionalAccountsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -107,5 +107,20 @@ namespace Services
             // Null when the transaction has no pledged deposits.
             return null;
         }
+
+        public C13001_LoanDepositDetailsEntity GetLoanDepositeDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_LoanDepositDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanDepositDetails, C13001_LoanDepositDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanDepositDetails, C13001_LoanDepositDetailsEntity>(objDetails);
+            }
+            return null;
+        }
     }
 }

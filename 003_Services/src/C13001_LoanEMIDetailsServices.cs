@@ -109,5 +109,42 @@ namespace Services
             return null;
 
         }
+
+        public Entities.C13001_LoanEMIDetailsEntity GetLoanEMIDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_LoanEMIDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanEMIDetails, Entities.C13001_LoanEMIDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanEMIDetails, Entities.C13001_LoanEMIDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateLoanEMIDetails(string CompanyId, C13001_LoanEMIDetailsEntity LoanOtherDetailsEntity)
+        {
+            bool result = false;
+            if (LoanOtherDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanEMIDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanEMIDetailsEntity, DataModel.C13001_LoanEMIDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOtherDetailsEntity, objDetails);
+                    _unitOfWork.C13001_LoanEMIDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

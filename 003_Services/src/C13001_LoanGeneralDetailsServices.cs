@@ -143,5 +143,42 @@ namespace Services
             }
             return null;
         }
+
+        public C13001_LoanGeneralDetailsEntity GetLoanGeneralDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_LoanGeneralDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanGeneralDetails, C13001_LoanGeneralDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanGeneralDetails, C13001_LoanGeneralDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateLoanGeneralDetails(string CompanyId, C13001_LoanGeneralDetailsEntity LoanGeneralDetailsentity)
+        {
+            bool result = false;
+            if (LoanGeneralDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanGeneralDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanGeneralDetailsEntity, DataModel.C13001_LoanGeneralDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanGeneralDetailsentity, objDetails);
+                    _unitOfWork.C13001_LoanGeneralDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -115,5 +115,42 @@ namespace Services
             return null;
 
         }
+
+        public C13001_LoanInsuranceInfoEntity GetLoanInsuranceInfoById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_LoanInsuranceInfoRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanInsuranceInfo, C13001_LoanInsuranceInfoEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanInsuranceInfo, C13001_LoanInsuranceInfoEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateLoanInsuranceInfo(string CompanyId, C13001_LoanInsuranceInfoEntity LoanInsuranceInfoEntity)
+        {
+            bool result = false;
+            if (LoanInsuranceInfoEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanInsuranceInfoRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanInsuranceInfoEntity, DataModel.C13001_LoanInsuranceInfo>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanInsuranceInfoEntity, objDetails);
+                    _unitOfWork.C13001_LoanInsuranceInfoRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

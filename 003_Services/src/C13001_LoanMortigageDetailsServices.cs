@@ -108,5 +108,42 @@ namespace Services
             }
             return null;
         }
+
+        public C13001_Loan_MortigageDetailsEntity GetLoanMortigageDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_LoanMortigageDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_Loan_MortigageDetails, C13001_Loan_MortigageDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_Loan_MortigageDetails, C13001_Loan_MortigageDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateLoanMortigageDetails(string CompanyId, C13001_Loan_MortigageDetailsEntity LoanMortigageDetailsentity)
+        {
+            bool result = false;
+            if (LoanMortigageDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanMortigageDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_Loan_MortigageDetailsEntity, DataModel.C13001_Loan_MortigageDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanMortigageDetailsentity, objDetails);
+                    _unitOfWork.C13001_LoanMortigageDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

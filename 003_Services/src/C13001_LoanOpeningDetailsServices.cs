@@ -114,5 +114,42 @@ namespace Services
             }
             return null;
         }
+
+        public C13001_LoanOpeningDetailsEntity GetLoanOpeningDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_LoanOpeningDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanOpeningDetails, C13001_LoanOpeningDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanOpeningDetails, C13001_LoanOpeningDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateLoanOpeningDetails(string CompanyId, C13001_LoanOpeningDetailsEntity LoanOpeningDetailsentity)
+        {
+            bool result = false;
+            if (LoanOpeningDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanOpeningDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanOpeningDetailsEntity, DataModel.C13001_LoanOpeningDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOpeningDetailsentity, objDetails);
+                    _unitOfWork.C13001_LoanOpeningDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

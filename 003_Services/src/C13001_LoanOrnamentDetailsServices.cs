@@ -110,5 +110,42 @@ namespace Services
             }
             return null;
         }
+
+        public C13001_LoanOrnamentDetailsEntity GetLoanOrnamentById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_LoanOrnamentDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanOrnamentDetails, C13001_LoanOrnamentDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanOrnamentDetails, C13001_LoanOrnamentDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateLoanOrnamentDetails(string CompanyId, C13001_LoanOrnamentDetailsEntity LoanOrnamentDetailsentity)
+        {
+            bool result = false;
+            if (LoanOrnamentDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanOrnamentDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanOrnamentDetailsEntity, DataModel.C13001_LoanOrnamentDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOrnamentDetailsentity, objDetails);
+                    _unitOfWork.C13001_LoanOrnamentDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

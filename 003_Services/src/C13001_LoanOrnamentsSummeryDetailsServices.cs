@@ -110,5 +110,41 @@ namespace Services
             return null;
         }
 
+        public C13001_LoanOrnamentsSummeryDetailsEntity GetOrnamentsSummeryById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_LoanOrnamentsSummeryDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanOrnamentsSummeryDetails, C13001_LoanOrnamentsSummeryDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanOrnamentsSummeryDetails, C13001_LoanOrnamentsSummeryDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateOrnamentsSummeryDetails(string CompanyId, C13001_LoanOrnamentsSummeryDetailsEntity OrnamentsSummeryDetailsentity)
+        {
+            bool result = false;
+            if (OrnamentsSummeryDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanOrnamentsSummeryDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanOrnamentsSummeryDetailsEntity, DataModel.C13001_LoanOrnamentsSummeryDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(OrnamentsSummeryDetailsentity, objDetails);
+                    _unitOfWork.C13001_LoanOrnamentsSummeryDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -132,5 +132,42 @@ namespace Services
                 return null;
             }
         }
+
+        public C13001_LoanOtherDetailsEntity GetLoanOtherDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_LoanOtherDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanOtherDetails, C13001_LoanOtherDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanOtherDetails, C13001_LoanOtherDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateLoanOtherDetails(string CompanyId, C13001_LoanOtherDetailsEntity LoanOtherDetailsEntity)
+        {
+            bool result = false;
+            if (LoanOtherDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanOtherDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanOtherDetailsEntity, DataModel.C13001_LoanOtherDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOtherDetailsEntity, objDetails);
+                    _unitOfWork.C13001_LoanOtherDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

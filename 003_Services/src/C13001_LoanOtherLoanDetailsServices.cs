@@ -130,5 +130,42 @@ namespace Services
                 return null;
             }
         }
+
+        public C13001_LoanOtherLoanDetailsEntity GetLoanOtherLoanDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_LoanOtherLoanDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanOtherLoanDetails, C13001_LoanOtherLoanDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanOtherLoanDetails, C13001_LoanOtherLoanDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateLoanOtherLoanDetails(string CompanyId, C13001_LoanOtherLoanDetailsEntity LoanOtherLoanDetailsEntity)
+        {
+            bool result = false;
+            if (LoanOtherLoanDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanOtherLoanDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanOtherLoanDetailsEntity, DataModel.C13001_LoanOtherLoanDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOtherLoanDetailsEntity, objDetails);
+                    _unitOfWork.C13001_LoanOtherLoanDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -143,5 +143,41 @@ namespace Services
             return null;
         }
 
+        public C13001_LoanReceiptDetailsEntity GetLoanReceiptDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_LoanReceiptDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanReceiptDetails, C13001_LoanReceiptDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanReceiptDetails, C13001_LoanReceiptDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateLoanReceiptDetails(string CompanyId, C13001_LoanReceiptDetailsEntity LoanReceiptDetailsentity)
+        {
+            bool result = false;
+            if (LoanReceiptDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanReceiptDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanReceiptDetailsEntity, DataModel.C13001_LoanReceiptDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanReceiptDetailsentity, objDetails);
+                    _unitOfWork.C13001_LoanReceiptDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

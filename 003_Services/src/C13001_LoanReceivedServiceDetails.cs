@@ -156,5 +156,26 @@ namespace Services
 
         }
 
+        public bool UpdateLoanReceivedDetails(string CompanyId, C13001_LoanReceivedDetailsEntity LoanOtherDetailsEntity)
+        {
+            bool result = false;
+            if (LoanOtherDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanReceivedDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanReceivedDetailsEntity, DataModel.C13001_LoanReceivedDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOtherDetailsEntity, objDetails);
+                    _unitOfWork.C13001_LoanReceivedDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -138,5 +138,42 @@ namespace Services
                 return null;
             }
         }
+
+        public C13001_LoanRescheduleDetailsEntity GetLoanRescheduleDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_LoanRescheduleDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanRescheduleDetails, C13001_LoanRescheduleDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanRescheduleDetails, C13001_LoanRescheduleDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateLoanRescheduleDetails(string CompanyId, C13001_LoanRescheduleDetailsEntity LoanGeneralDetailsentity)
+        {
+            bool result = false;
+            if (LoanGeneralDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanRescheduleDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanRescheduleDetailsEntity, DataModel.C13001_LoanRescheduleDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanGeneralDetailsentity, objDetails);
+                    _unitOfWork.C13001_LoanRescheduleDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

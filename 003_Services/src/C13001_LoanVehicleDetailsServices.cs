@@ -131,5 +131,42 @@ namespace Services
             // Null is returned when no vehicle rows have this TransId.
             return null;
         }
+
+        public C13001_LoanVehicleDetailsEntity GetLoanVehicleDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_LoanVehicleDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoanVehicleDetails, C13001_LoanVehicleDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoanVehicleDetails, C13001_LoanVehicleDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateLoanVehicleDetails(string CompanyId, C13001_LoanVehicleDetailsEntity LoanVehicleDetailsEntity)
+        {
+            bool result = false;
+            if (LoanVehicleDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoanVehicleDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoanVehicleDetailsEntity, DataModel.C13001_LoanVehicleDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanVehicleDetailsEntity, objDetails);
+                    _unitOfWork.C13001_LoanVehicleDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -128,5 +128,42 @@ namespace Services
             // Null also means that no rows have this TransId.
             return null;
         }
+
+        public C13001_LoansPaidDetailsEntity GetLoansPaidDetailsDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_LoansPaidDetailsEntityRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_LoansPaidDetails, C13001_LoansPaidDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_LoansPaidDetails, C13001_LoansPaidDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateLoansPaidDetailsDetails(string CompanyId, C13001_LoansPaidDetailsEntity PaymentDetailsEntity)
+        {
+            bool result = false;
+            if (PaymentDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_LoansPaidDetailsEntityRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_LoansPaidDetailsEntity, DataModel.C13001_LoansPaidDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(PaymentDetailsEntity, objDetails);
+                    _unitOfWork.C13001_LoansPaidDetailsEntityRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

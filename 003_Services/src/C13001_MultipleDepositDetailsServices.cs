@@ -123,5 +123,42 @@ namespace Services
             // Null here means that no line has this TransId.
             return null;
         }
+
+        public C13001_MultipleDepositDetailsEntity GetMultipleDepositDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_MultipleDepositDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_MultipleDepositDetails, C13001_MultipleDepositDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_MultipleDepositDetails, C13001_MultipleDepositDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateMultipleDepositDetails(string CompanyId, C13001_MultipleDepositDetailsEntity PaymentDetailsEntity)
+        {
+            bool result = false;
+            if (PaymentDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_MultipleDepositDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_MultipleDepositDetailsEntity, DataModel.C13001_MultipleDepositDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(PaymentDetailsEntity, objDetails);
+                    _unitOfWork.C13001_MultipleDepositDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

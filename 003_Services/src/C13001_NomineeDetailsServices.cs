@@ -140,5 +140,42 @@ namespace Services
 
             return null;
         }
+
+        public C13001_NomineeDetailsEntity GetNomineeDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_NomineeDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_NomineeDetails, C13001_NomineeDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_NomineeDetails, C13001_NomineeDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateNomineeDetails(string CompanyId, C13001_NomineeDetailsEntity NomineeDetailsEntity)
+        {
+            bool result = false;
+            if (NomineeDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_NomineeDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_NomineeDetailsEntity, DataModel.C13001_NomineeDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(NomineeDetailsEntity, objDetails);
+                    _unitOfWork.C13001_NomineeDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -119,5 +119,42 @@ namespace Services
             // Null is returned when no hire payments have this TransId.
             return null;
         }
+
+        public C13001_PaidHireDetailsEntity GetPaidHireDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_PaidHireDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_PaidHireDetails, C13001_PaidHireDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_PaidHireDetails, C13001_PaidHireDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdatePaidHireDetails(string CompanyId, C13001_PaidHireDetailsEntity PaymentDetailsEntity)
+        {
+            bool result = false;
+            if (PaymentDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_PaidHireDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_PaidHireDetailsEntity, DataModel.C13001_PaidHireDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(PaymentDetailsEntity, objDetails);
+                    _unitOfWork.C13001_PaidHireDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

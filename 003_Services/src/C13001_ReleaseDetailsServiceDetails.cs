@@ -125,5 +125,42 @@ namespace Services
             // Returns null when nothing matches TransId.
             return null;
         }
+
+        public C13001_ReleaseDetailsEntity GetReleaseDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_ReleaseDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_ReleaseDetails, C13001_ReleaseDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_ReleaseDetails, C13001_ReleaseDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateReleaseDetails(string CompanyId, C13001_ReleaseDetailsEntity LoanOpeningDetailsentity)
+        {
+            bool result = false;
+            if (LoanOpeningDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_ReleaseDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_ReleaseDetailsEntity, DataModel.C13001_ReleaseDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOpeningDetailsentity, objDetails);
+                    _unitOfWork.C13001_ReleaseDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

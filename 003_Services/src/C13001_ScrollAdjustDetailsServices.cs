@@ -115,5 +115,41 @@ namespace Services
             return null;
         }
 
+        public bool updateScrollAdjustDetails(string CompanyId, C13001_ScrollAdjustDetailsEntity ScrollAdjustDetailsentity)
+        {
+            bool result = false;
+            if (ScrollAdjustDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_ScrollAdjustDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_ScrollAdjustDetailsEntity, DataModel.C13001_ScrollAdjustDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(ScrollAdjustDetailsentity, objDetails);
+                    _unitOfWork.C13001_ScrollAdjustDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
+
+        public IEnumerable<C13001_ScrollAdjustDetailsEntity> GetAllScrollAdjustDetails()
+        {
+            var lstDetails = _unitOfWork.C13001_ScrollAdjustDetailsRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_ScrollAdjustDetails, C13001_ScrollAdjustDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C13001_ScrollAdjustDetails>, List<C13001_ScrollAdjustDetailsEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

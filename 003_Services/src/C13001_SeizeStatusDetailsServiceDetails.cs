@@ -200,5 +200,42 @@ namespace Services
             }
             return null;
         }
+
+        public C13001_SeizeStatusDetailsEntity GetSeizeStatusDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_SeizeStatusDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_SeizeStatusDetails, C13001_SeizeStatusDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_SeizeStatusDetails, C13001_SeizeStatusDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateSeizeStatusDetails(string CompanyId, C13001_SeizeStatusDetailsEntity AccountStatusEntity)
+        {
+            bool result = false;
+            if (AccountStatusEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_SeizeStatusDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_SeizeStatusDetailsEntity, DataModel.C13001_SeizeStatusDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AccountStatusEntity, objDetails);
+                    _unitOfWork.C13001_SeizeStatusDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -119,5 +119,42 @@ namespace Services
             // Returns null when no record has this TransId.
             return null;
         }
+
+        public C13001_SeizedDetailsEntity GetSeizedDetailsDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_SeizedDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_SeizedDetails, C13001_SeizedDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_SeizedDetails, C13001_SeizedDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateSeizedDetailsDetails(string CompanyId, C13001_SeizedDetailsEntity LoanOpeningDetailsentity)
+        {
+            bool result = false;
+            if (LoanOpeningDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_SeizedDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_SeizedDetailsEntity, DataModel.C13001_SeizedDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOpeningDetailsentity, objDetails);
+                    _unitOfWork.C13001_SeizedDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -113,5 +113,56 @@ namespace Services
             }
         }
 
+        public C13001_SharesLedgerDetailsEntity GetSharesLedgerDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_SharesLedgerDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_SharesLedgerDetails, C13001_SharesLedgerDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_SharesLedgerDetails, C13001_SharesLedgerDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateSharesLedgerDetails(string CompanyId, C13001_SharesLedgerDetailsEntity SharesLedgerDetailsentity)
+        {
+            bool result = false;
+            if (SharesLedgerDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_SharesLedgerDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_SharesLedgerDetailsEntity, DataModel.C13001_SharesLedgerDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(SharesLedgerDetailsentity, objDetails);
+                    _unitOfWork.C13001_SharesLedgerDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
+
+        public IEnumerable<C13001_SharesLedgerDetailsEntity> GetAllSharesLedgerDetails()
+        {
+            var lstDetails = _unitOfWork.C13001_SharesLedgerDetailsRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_SharesLedgerDetails, C13001_SharesLedgerDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.C13001_SharesLedgerDetails>, List<C13001_SharesLedgerDetailsEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

@@ -117,5 +117,42 @@ namespace Services
             }
             return null;
         }
+
+        public C13001_SoldDetailsEntity GetSoldDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_SoldDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_SoldDetails, C13001_SoldDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_SoldDetails, C13001_SoldDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateSoldDetails(string CompanyId, C13001_SoldDetailsEntity LoanOpeningDetailsentity)
+        {
+            bool result = false;
+            if (LoanOpeningDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_SoldDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_SoldDetailsEntity, DataModel.C13001_SoldDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOpeningDetailsentity, objDetails);
+                    _unitOfWork.C13001_SoldDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -113,5 +113,42 @@ namespace Services
             }
             return null;
         }
+
+        public C13001_SupplierHireDetailsEntity GetSupplierHireDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_SupplierHireDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_SupplierHireDetails, C13001_SupplierHireDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_SupplierHireDetails, C13001_SupplierHireDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateSupplierHireDetails(string CompanyId, C13001_SupplierHireDetailsEntity LoanOpeningDetailsentity)
+        {
+            bool result = false;
+            if (LoanOpeningDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_SupplierHireDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_SupplierHireDetailsEntity, DataModel.C13001_SupplierHireDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOpeningDetailsentity, objDetails);
+                    _unitOfWork.C13001_SupplierHireDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

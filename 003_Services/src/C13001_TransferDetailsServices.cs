@@ -138,5 +138,20 @@ namespace Services
                 return null;
             }
         }
+
+        public C13001_TransferDetailsEntity GetTransferDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_TransferDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_TransferDetails, C13001_TransferDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_TransferDetails, C13001_TransferDetailsEntity>(objDetails);
+            }
+            return null;
+        }
     }
 }

@@ -204,5 +204,42 @@ namespace Services
             }
             return null;
         }
+
+        public C13001_UpdateLiensEntity GetUpdateLienDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_UpdateLiensRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_UpdateLiens, C13001_UpdateLiensEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_UpdateLiens, C13001_UpdateLiensEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateUpdateLienDetails(string CompanyId, C13001_UpdateLiensEntity LoanOtherDetailsEntity)
+        {
+            bool result = false;
+            if (LoanOtherDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_UpdateLiensRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_UpdateLiensEntity, DataModel.C13001_UpdateLiens>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOtherDetailsEntity, objDetails);
+                    _unitOfWork.C13001_UpdateLiensRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -149,5 +149,42 @@ namespace Services
             return default(IEnumerable<C13001_importReceiptDetailsEntity>);
 
         }
+
+        public C13001_importReceiptDetailsEntity GetimportReceiptDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_importReceiptDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_importReceiptDetails, C13001_importReceiptDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_importReceiptDetails, C13001_importReceiptDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateimportReceiptDetails(string CompanyId, C13001_importReceiptDetailsEntity SharesDividendGeneralDetailsEntity)
+        {
+            bool result = false;
+            if (SharesDividendGeneralDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_importReceiptDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_importReceiptDetailsEntity, DataModel.C13001_importReceiptDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(SharesDividendGeneralDetailsEntity, objDetails);
+                    _unitOfWork.C13001_importReceiptDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -167,5 +167,42 @@ namespace Services
         }
 
         #endregion Select
+
+        public C14001_InterestCalculationDetailsEntity GetInterestCalculationDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C14001_InterestCalculationDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C14001_InterestCalculationDetails, C14001_InterestCalculationDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C14001_InterestCalculationDetails, C14001_InterestCalculationDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateInterestCalculationDetails(string CompanyId, C14001_InterestCalculationDetailsEntity AddressInfoDetailsEntity)
+        {
+            bool result = false;
+            if (AddressInfoDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C14001_InterestCalculationDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C14001_InterestCalculationDetailsEntity, DataModel.C14001_InterestCalculationDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(AddressInfoDetailsEntity, objDetails);
+                    _unitOfWork.C14001_InterestCalculationDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -140,5 +140,42 @@ namespace Services
             }
             return null;
         }
+
+        public UseRoleModuleDetailEntity GetUseRoleModuleDetailById(string ModuleId)
+        {
+            var objDetails = _unitOfWork.UseRoleModuleDetailRepository.GetByID(ModuleId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.UseRoleModuleDetail, UseRoleModuleDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.UseRoleModuleDetail, UseRoleModuleDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateUseRoleModuleDetail(string CompanyId, UseRoleModuleDetailEntity _UseRoleModuleDetailEntity)
+        {
+            bool result = false;
+            if (_UseRoleModuleDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.UseRoleModuleDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<UseRoleModuleDetailEntity, DataModel.UseRoleModuleDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(_UseRoleModuleDetailEntity, objDetails);
+                    _unitOfWork.UseRoleModuleDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -140,5 +140,42 @@ namespace Services
             }
             return null;
         }
+
+        public UseRoleRightDetailEntity GetUseRoleRightDetailById(string ModuleId)
+        {
+            var objDetails = _unitOfWork.UseRoleRightDetailRepository.GetByID(ModuleId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.UseRoleRightDetail, UseRoleRightDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.UseRoleRightDetail, UseRoleRightDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateUseRoleRightDetail(string CompanyId, UseRoleRightDetailEntity _UseRoleRightDetailEntity)
+        {
+            bool result = false;
+            if (_UseRoleRightDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.UseRoleRightDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<UseRoleRightDetailEntity, DataModel.UseRoleRightDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(_UseRoleRightDetailEntity, objDetails);
+                    _unitOfWork.UseRoleRightDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

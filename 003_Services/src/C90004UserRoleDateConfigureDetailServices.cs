@@ -138,5 +138,42 @@ namespace Services
             }
             return null;
         }
+
+        public UserRoleDateConfigureDetailEntity GetUserRoleDateConfigureDetailById(string ModuleId)
+        {
+            var objDetails = _unitOfWork.UserRoleDateConfigureDetailRepository.GetByID(ModuleId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.UserRoleDateConfigureDetail, UserRoleDateConfigureDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.UserRoleDateConfigureDetail, UserRoleDateConfigureDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateUserRoleDateConfigureDetail(string CompanyId, UserRoleDateConfigureDetailEntity _UserRoleDateConfigureDetailEntity)
+        {
+            bool result = false;
+            if (_UserRoleDateConfigureDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.UserRoleDateConfigureDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<UserRoleDateConfigureDetailEntity, DataModel.UserRoleDateConfigureDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(_UserRoleDateConfigureDetailEntity, objDetails);
+                    _unitOfWork.UserRoleDateConfigureDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

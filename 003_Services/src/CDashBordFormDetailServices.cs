@@ -126,5 +126,57 @@ namespace Services
             }
             return null;
         }
+
+        public DashBordFormDetailEntity GetDashBordFormDetailsById(string userId)
+        {
+            var objDetails = _unitOfWork.DashBordFormDetailRepository.GetByID(userId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.DashBordFormDetail, DashBordFormDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.DashBordFormDetail, DashBordFormDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdatDashBordFormDetails(string CompanyId, DashBordFormDetailEntity DashBordFormDetailsEntity)
+        {
+            bool result = false;
+            if (DashBordFormDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.DashBordFormDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<DashBordFormDetailEntity, DataModel.DashBordFormDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(DashBordFormDetailsEntity, objDetails);
+                    _unitOfWork.DashBordFormDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
+
+        public IEnumerable<DashBordFormDetailEntity> GetAllDashBordFormDetails()
+        {
+            var lstDetails = _unitOfWork.DashBordFormDetailRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.DashBordFormDetail, DashBordFormDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.DashBordFormDetail>, List<DashBordFormDetailEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

@@ -126,6 +126,56 @@ namespace Services
             }
         }
 
-      
+        public bool UpdateTransSummeryDetails(string CompanyId, TransSummeryDetailEntity TransSummeryDetailsEntity)
+        {
+            bool result = false;
+            if (TransSummeryDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.TransSummeryDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<TransSummeryDetailEntity, DataModel.TransSummeryDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(TransSummeryDetailsEntity, objDetails);
+                    _unitOfWork.TransSummeryDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
+
+        public TransSummeryDetailEntity GeTransSummeryId(string TransId)
+        {
+            var objDetails = _unitOfWork.TransSummeryDetailRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.TransSummeryDetail, TransSummeryDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.TransSummeryDetail, TransSummeryDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public IEnumerable<TransSummeryDetailEntity> GetAllTransSummeryDetails()
+        {
+            var lstDetails = _unitOfWork.TransSummeryDetailRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.TransSummeryDetail, TransSummeryDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.TransSummeryDetail>, List<TransSummeryDetailEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

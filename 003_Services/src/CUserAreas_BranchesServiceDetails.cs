@@ -105,5 +105,42 @@ namespace Services
                
             
         }
+
+        public UserAreas_BranchesEntity GetUserAreas_BranchesDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.UserAreas_BranchesRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.UserAreas_Branches, UserAreas_BranchesEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.UserAreas_Branches, UserAreas_BranchesEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateUserAreas_BranchesDetail(string CompanyId, UserAreas_BranchesEntity _USerAssignRoleDetailEntity)
+        {
+            bool result = false;
+            if (_USerAssignRoleDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.UserAreas_BranchesRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<UserAreas_BranchesEntity, DataModel.UserAreas_Branches>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(_USerAssignRoleDetailEntity, objDetails);
+                    _unitOfWork.UserAreas_BranchesRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -139,5 +139,42 @@ namespace Services
             // Null, not an empty list, means no row carries this UserId.
             return null;
         }
+
+        public UserAssignNumberEntity GetUserAssignNumberById(string UserId)
+        {
+            var objDetails = _unitOfWork.UserAssignNumberRepository.GetByID(UserId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.UserAssignNumber, UserAssignNumberEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.UserAssignNumber, UserAssignNumberEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateUserAssignNumber(string CompanyId, UserAssignNumberEntity UserAssignNumberEntity)
+        {
+            bool result = false;
+            if (UserAssignNumberEntity != null)
+            {
+                var objDetails = _unitOfWork.UserAssignNumberRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<UserAssignNumberEntity, DataModel.UserAssignNumber>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(UserAssignNumberEntity, objDetails);
+                    _unitOfWork.UserAssignNumberRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

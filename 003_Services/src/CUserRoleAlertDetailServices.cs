@@ -121,5 +121,57 @@ namespace Services
             // An alert assigned to no role yields null; callers must check for it.
             return null;
         }
+
+        public UserRoleAlertDetailEntity UserRoleAlertDetailsById(string UserRole)
+        {
+            var objDetails = _unitOfWork.UserRoleAlertDetailRepository.GetByID(UserRole);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.UserRoleAlertDetail, UserRoleAlertDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.UserRoleAlertDetail, UserRoleAlertDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateUserRoleAlertDetails(string companyId, UserRoleAlertDetailEntity UserRoleAlertEntity)
+        {
+            bool result = false;
+            if (UserRoleAlertEntity != null)
+            {
+                var objDetails = _unitOfWork.UserRoleAlertDetailRepository.GetByID(companyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<UserRoleAlertDetailEntity, DataModel.UserRoleAlertDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(UserRoleAlertEntity, objDetails);
+                    _unitOfWork.UserRoleAlertDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
+
+        public IEnumerable<UserRoleAlertDetailEntity> UserRoleAlertAllDetails()
+        {
+            var lstDetails = _unitOfWork.UserRoleAlertDetailRepository.GetAll().ToList();
+            if (lstDetails.Any())
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.UserRoleAlertDetail, UserRoleAlertDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<List<DataModel.UserRoleAlertDetail>, List<UserRoleAlertDetailEntity>>(lstDetails);
+            }
+            return null;
+        }
     }
 }

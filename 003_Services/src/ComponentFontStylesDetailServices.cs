@@ -110,5 +110,42 @@ namespace Services
 
             return null;
         }
+
+        public ComponentFontStylesDetailsEntity GetComponentFontStylesDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.ComponentFontStylesDetailRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.ComponentFontStylesDetail, ComponentFontStylesDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.ComponentFontStylesDetail, ComponentFontStylesDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateComponentFontStylesDetail(string CompanyId, ComponentFontStylesDetailsEntity componentFontStylesDetailEntity)
+        {
+            bool result = false;
+            if (componentFontStylesDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.ComponentFontStylesDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<ComponentFontStylesDetailsEntity, DataModel.ComponentFontStylesDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(componentFontStylesDetailEntity, objDetails);
+                    _unitOfWork.ComponentFontStylesDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

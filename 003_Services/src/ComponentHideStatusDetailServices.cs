@@ -153,5 +153,42 @@ namespace Services
             }
             return null;
         }
+
+        public ComponentHideStatusDetailEntity GetComponentHideStatusDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.ComponentHideStatusDetailRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.ComponentHideStatusDetail, ComponentHideStatusDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.ComponentHideStatusDetail, ComponentHideStatusDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateComponentHideStatusDetail(string CompanyId, ComponentHideStatusDetailEntity componentHideStatusDetailEntity)
+        {
+            bool result = false;
+            if (componentHideStatusDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.ComponentHideStatusDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<ComponentHideStatusDetailEntity, DataModel.ComponentHideStatusDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(componentHideStatusDetailEntity, objDetails);
+                    _unitOfWork.ComponentHideStatusDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -101,5 +101,42 @@ namespace Services
             }
             return null;
         }
+
+        public ComponentReadOnlyStatusDetailsEntity GetComponentReadOnlyDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.ComponentReadOnlyStatusDetailRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.ComponentReadOnlyStatusDetail, ComponentReadOnlyStatusDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.ComponentReadOnlyStatusDetail, ComponentReadOnlyStatusDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateComponentReadOnlyDetail(string CompanyId, ComponentReadOnlyStatusDetailsEntity componentReadOnlyDetailEntity)
+        {
+            bool result = false;
+            if (componentReadOnlyDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.ComponentReadOnlyStatusDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<ComponentReadOnlyStatusDetailsEntity, DataModel.ComponentReadOnlyStatusDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(componentReadOnlyDetailEntity, objDetails);
+                    _unitOfWork.ComponentReadOnlyStatusDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -187,5 +187,42 @@ namespace Services
             }
             return null;
         }
+
+        public ComponentRenameDetailEntity GetComponentRenameDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.ComponentRenameDetailRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.ComponentRenameDetail, ComponentRenameDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.ComponentRenameDetail, ComponentRenameDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateComponentRenameDetail(string Id, ComponentRenameDetailEntity componentRenameDetailEntity)
+        {
+            bool result = false;
+            if (componentRenameDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.ComponentRenameDetailRepository.GetByID(Id);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<ComponentRenameDetailEntity, DataModel.ComponentRenameDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(componentRenameDetailEntity, objDetails);
+                    _unitOfWork.ComponentRenameDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

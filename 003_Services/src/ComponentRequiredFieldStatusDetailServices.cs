@@ -118,5 +118,42 @@ namespace Services
             // False means the Id was empty or no row was found.
             return _result;
         }
+
+        public ComponentRequiredFieldStatusDetailsEntity GetComponentRequiredFieldStatusDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.ComponentRequiredFieldStatusDetailRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.ComponentRequiredFieldStatusDetail, ComponentRequiredFieldStatusDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.ComponentRequiredFieldStatusDetail, ComponentRequiredFieldStatusDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateComponentRequiredFieldStatusDetail(string CompanyId, ComponentRequiredFieldStatusDetailsEntity componentRequiredFieldStatusDetailEntity)
+        {
+            bool result = false;
+            if (componentRequiredFieldStatusDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.ComponentRequiredFieldStatusDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<ComponentRequiredFieldStatusDetailsEntity, DataModel.ComponentRequiredFieldStatusDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(componentRequiredFieldStatusDetailEntity, objDetails);
+                    _unitOfWork.ComponentRequiredFieldStatusDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

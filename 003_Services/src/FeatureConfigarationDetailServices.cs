@@ -120,5 +120,18 @@ namespace Services
             // False means the entity was null or no row had that Id.
             return res;
         }
+
+        public bool DeleteFeatureConfigarationDetail(string Id)
+        {
+            bool isDeleted = false;
+            var objDetails = _unitOfWork.FeatureConfigarationDetailRepository.GetByID(System.Convert.ToInt32(Id));
+            if (objDetails != null)
+            {
+                _unitOfWork.FeatureConfigarationDetailRepository.Delete(objDetails);
+                _unitOfWork.Save();
+                isDeleted = true;
+            }
+            return isDeleted;
+        }
     }
 }

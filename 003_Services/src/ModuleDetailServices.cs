@@ -103,5 +103,42 @@ namespace Services
             // False means no module had that ModuleId.
             return _result;
         }
+
+        public ModuleDetailEntity GetModuleDetailById(string ModuleId)
+        {
+            var objDetails = _unitOfWork.ModuleDetailRepository.GetByID(ModuleId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.ModuleDetail, ModuleDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.ModuleDetail, ModuleDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateModuleDetail(string CompanyId, ModuleDetailEntity _ModuleDetailEntity)
+        {
+            bool result = false;
+            if (_ModuleDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.ModuleDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<ModuleDetailEntity, DataModel.ModuleDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(_ModuleDetailEntity, objDetails);
+                    _unitOfWork.ModuleDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -145,5 +145,42 @@ namespace Services
             }
             return null;
         }
+
+        public ReportPrintOptionDetailEntity GetReportPrintOptionDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.ReportPrintOptionDetailRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.ReportPrintOptionDetail, ReportPrintOptionDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.ReportPrintOptionDetail, ReportPrintOptionDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateReportPrintOptionDetails(string CompanyId, ReportPrintOptionDetailEntity componentHideStatusDetailEntity)
+        {
+            bool result = false;
+            if (componentHideStatusDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.ReportPrintOptionDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<ReportPrintOptionDetailEntity, DataModel.ReportPrintOptionDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(componentHideStatusDetailEntity, objDetails);
+                    _unitOfWork.ReportPrintOptionDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

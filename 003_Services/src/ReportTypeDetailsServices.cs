@@ -74,5 +74,20 @@ namespace Services
             return null;
             
         }
+
+        public C10001_ReportTypeDetailsEntity GetReportTypeDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C10001_ReportTypeDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C10001_ReportTypeDetails, C10001_ReportTypeDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C10001_ReportTypeDetails, C10001_ReportTypeDetailsEntity>(objDetails);
+            }
+            return null;
+        }
     }
 }

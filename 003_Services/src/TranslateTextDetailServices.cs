@@ -110,5 +110,27 @@ namespace Services
             }
             return _result;
         }
+
+        public bool UpdateTranslateTextDetails(string Id, TranslateTextDetailsEntity translateTextDetailsEntity)
+        {
+            bool result = false;
+            if (translateTextDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.TranslateTextDetailRepository.GetByID(Id);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<TranslateTextDetailsEntity, DataModel.TranslateTextDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(translateTextDetailsEntity, objDetails);
+                    _unitOfWork.TranslateTextDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

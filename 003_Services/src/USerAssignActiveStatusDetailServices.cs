@@ -132,5 +132,42 @@ namespace Services
             }
             return _result;
         }
+
+        public USerAssignActiveStatusDetailEntity GetUSerAssignActiveStatusDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.USerAssignActiveStatusDetailRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.USerAssignActiveStatusDetail, USerAssignActiveStatusDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.USerAssignActiveStatusDetail, USerAssignActiveStatusDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateUSerAssignActiveStatusDetail(string UserId, USerAssignActiveStatusDetailEntity USerAssignActiveStatusDetailEntity)
+        {
+            bool result = false;
+            if (USerAssignActiveStatusDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.USerAssignActiveStatusDetailRepository.GetByID(UserId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<USerAssignActiveStatusDetailEntity, DataModel.USerAssignActiveStatusDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(USerAssignActiveStatusDetailEntity, objDetails);
+                    _unitOfWork.USerAssignActiveStatusDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

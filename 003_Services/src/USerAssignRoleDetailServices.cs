@@ -135,5 +135,42 @@ namespace Services
             }
             return _result;
         }
+
+        public USerAssignRoleDetailEntity GetUSerAssignRoleDetailById(string Id)
+        {
+            var objDetails = _unitOfWork.USerAssignRoleDetailRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.USerAssignRoleDetail, USerAssignRoleDetailEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.USerAssignRoleDetail, USerAssignRoleDetailEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateUSerAssignRoleDetail(string CompanyId, USerAssignRoleDetailEntity _USerAssignRoleDetailEntity)
+        {
+            bool result = false;
+            if (_USerAssignRoleDetailEntity != null)
+            {
+                var objDetails = _unitOfWork.USerAssignRoleDetailRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<USerAssignRoleDetailEntity, DataModel.USerAssignRoleDetail>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(_USerAssignRoleDetailEntity, objDetails);
+                    _unitOfWork.USerAssignRoleDetailRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

@@ -1,7 +1,8 @@
 namespace Entities
 {
     /// <summary>
-    /// Address of a master; the last five members are read by the screens that look addresses up by owner or account.
+    /// Address of a master; the five fields at the end are read by the screens that look addresses up
+    /// by owner or account.
     /// </summary>
     public class C10001_AddressInfoDetailsEntity
     {
@@ -27,10 +28,12 @@ namespace Entities
         public string AddressType { get; set; }
         public string CompanyId { get; set; }
         public string RowId { get; set; }
-        public string MemberCode { get; set; }
-        public string OwnerId { get; set; }
-        public string CategoryType { get; set; }
-        public string AccountType { get; set; }
-        public string AccountOrDocNumber { get; set; }
+        // Fields, not properties: ToDataTable sends only the properties above, in the column order
+        // of the address table type.
+        public string MemberCode;
+        public string OwnerId;
+        public string CategoryType;
+        public string AccountType;
+        public string AccountOrDocNumber;
     }
 }

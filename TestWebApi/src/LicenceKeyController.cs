@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Linq;
 
 namespace BRAROLIO
 {
@@ -16,9 +17,9 @@ namespace BRAROLIO
             string sysPath = AppDomain.CurrentDomain.BaseDirectory;
             if (!File.Exists(sysPath + "SystemCode.ini") || !File.Exists(sysPath + "Module.ini"))
                 return Al;
-            string strSystemCode = File.ReadAllLines(sysPath + "SystemCode.ini")[0];
-            string DataString = File.ReadAllLines(sysPath + "Module.ini")[0];
-            if (strSystemCode.Length < 6)
+            string strSystemCode = File.ReadLines(sysPath + "SystemCode.ini").FirstOrDefault();
+            string DataString = File.ReadLines(sysPath + "Module.ini").FirstOrDefault();
+            if (strSystemCode == null || strSystemCode.Length < 6 || string.IsNullOrEmpty(DataString))
                 return Al;
             int Val = Rint(Convert.ToChar(strSystemCode.Substring(5, 1).ToLower()));
             foreach (string Word in DataString.Split(','))

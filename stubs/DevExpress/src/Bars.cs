@@ -13,24 +13,22 @@ using DevExpress.Utils.Menu;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarDockStyle { None, Left, Top, Right, Bottom, Standalone }
-    public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-    public enum BarLinkUserDefines { None, Caption, Glyph, PaintStyle, Width }
-    public enum ToolTipAnchor { Default, BarItemLink, Cursor, Object }
+    public enum BarDockStyle { None, Left, Top, Right, Bottom }
+    public enum BarItemPaintStyle { Standard, CaptionInMenu, CaptionGlyph }
+    public enum BarItemVisibility { Always, Never }
+    public enum BarLinkUserDefines { None, PaintStyle }
+    public enum ToolTipAnchor { Default, BarItemLink }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     public class ItemClickEventArgs : EventArgs
     {
-        internal ItemClickEventArgs(BarItem item, BarItemLink link)
+        internal ItemClickEventArgs(BarItem item)
         {
             Item = item;
-            Link = link;
         }
 
         public BarItem Item { get; }
-        public BarItemLink Link { get; }
     }
 
     public class DisplayFilterEventArgs : EventArgs
@@ -45,7 +43,7 @@ namespace DevExpress.XtraBars
             Key = key;
         }
 
-        public Keys Key { get; }
+        internal Keys Key { get; }
     }
 
     public class BarAppearances
@@ -138,7 +136,7 @@ namespace DevExpress.XtraBars
         {
             if (!enabled)
                 return;
-            var e = new ItemClickEventArgs(this, link);
+            var e = new ItemClickEventArgs(this);
             ItemClick?.Invoke(this, e);
         }
 
@@ -169,7 +167,7 @@ namespace DevExpress.XtraBars
             else
                 view = new ToolStripButton
                 {
-                    DisplayStyle = PaintStyle == BarItemPaintStyle.CaptionGlyph || PaintStyle == BarItemPaintStyle.Caption || ImageOptions.Image == null
+                    DisplayStyle = PaintStyle == BarItemPaintStyle.CaptionGlyph || ImageOptions.Image == null
                         ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Image,
                     TextImageRelation = TextImageRelation.ImageBeforeText,
                 };
@@ -452,8 +450,16 @@ namespace DevExpress.XtraBars
     {
     }
 
-    public class BarManager : Component, IDXMenuManager
+    public class BarManager : Component, IDXMenuManager, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit()
+        {
+            built = false;
+        }
+
+        // The designer has set every bar and item: the bars can be built.
+        void ISupportInitialize.EndInit() => ForceInitialize();
+
         private Control form;
         private bool built;
 

@@ -10,29 +10,25 @@ using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
+    public enum SummaryItemType { Sum, Custom, None }
+    public enum UnboundColumnType { Bound, Integer }
 
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 
-    public enum CustomSummaryProcess { Start, Calculate, Finalize }
-    public enum SynchronizationMode { None, Full, CurrentRow }
+    public enum CustomSummaryProcess { Finalize }
+    public enum SynchronizationMode { None }
 
     public class CustomSummaryEventArgs : EventArgs
     {
-        internal CustomSummaryEventArgs(object item, CustomSummaryProcess process, int rowHandle, object fieldValue)
+        internal CustomSummaryEventArgs(object item, CustomSummaryProcess process)
         {
             Item = item;
             SummaryProcess = process;
-            RowHandle = rowHandle;
-            FieldValue = fieldValue;
         }
 
         public bool IsTotalSummary => true;
         public object Item { get; }
         public CustomSummaryProcess SummaryProcess { get; }
-        public int RowHandle { get; }
-        public object FieldValue { get; }
         public object TotalValue { get; set; }
     }
 
@@ -99,11 +95,8 @@ namespace DevExpress.Data
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical }
-
     public class ErrorInfo
     {
         public string ErrorText { get; set; } = "";
-        public ErrorType ErrorType { get; set; }
     }
 }

@@ -19,9 +19,9 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, MiddleLeft, TopLeft, MiddleCenter, MiddleRight }
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum LabelLineOrientation { Default, Horizontal, Vertical }
+    public enum ImageLocation { Default, MiddleLeft, TopLeft }
+    public enum LabelAutoSizeMode { Default, None }
+    public enum LabelLineOrientation { Default, Horizontal }
 
     internal static class ToolTips
     {
@@ -155,11 +155,6 @@ namespace DevExpress.XtraEditors
 
         internal void SetValueFromInner(object value)
         {
-            if (Properties.ReadOnly)
-            {
-                ShowValue();
-                return;
-            }
             if (Equals(editValue, value))
                 return;
             editValue = value;
@@ -191,6 +186,8 @@ namespace DevExpress.XtraEditors
         {
             base.OnEnabledChanged(e);
             Inner.Enabled = Enabled;
+            if (properties != null)
+                PropertiesChanged();
         }
 
         protected override void OnFontChanged(EventArgs e)
@@ -208,6 +205,13 @@ namespace DevExpress.XtraEditors
 
         internal TextEdit(TextBoxMaskBox box) : base(box)
         {
+            // A number mask takes digits, the decimal separator and the sign only.
+            box.KeyPress += (s, e) =>
+            {
+                if (Properties.Mask.MaskType == MaskType.Numeric && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar)
+                    && e.KeyChar.ToString() != CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator && e.KeyChar != '-')
+                    e.Handled = true;
+            };
         }
 
         internal override RepositoryItem CreateProperties() => new RepositoryItemTextEdit();
@@ -224,7 +228,26 @@ namespace DevExpress.XtraEditors
             box.CharacterCasing = Properties.CharacterCasing;
         }
 
-        // A number or date mask gives the typed text back as a number or date.
+        // A number mask shows the value in the mask's format when it is also the display format.
+        internal override void ShowValueCore(object value)
+        {
+            MaskProperties mask = Properties.Mask;
+            if (mask.MaskType == MaskType.Numeric && mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(mask.EditMask) && value is IFormattable number)
+            {
+                try
+                {
+                    Inner.Text = number.ToString(mask.EditMask, CultureInfo.CurrentCulture);
+                }
+                catch (FormatException)
+                {
+                    base.ShowValueCore(value);
+                }
+            }
+            else
+                base.ShowValueCore(value);
+        }
+
+        // A number mask gives the typed text back as a number.
         internal override void InnerChanged()
         {
             string text = Inner.Text;
@@ -248,9 +271,27 @@ namespace DevExpress.XtraEditors
 
     public class DateEdit : BaseEdit
     {
-        public DateEdit() : base(new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "dd/MM/yyyy", ShowCheckBox = false })
+        public DateEdit() : base(new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = " ", ShowCheckBox = false })
         {
-            Picker.ValueChanged += (s, e) => { if (!Syncing) SetValueFromInner(Picker.Value); };
+            Picker.ValueChanged += (s, e) =>
+            {
+                if (Syncing)
+                    return;
+                Picker.CustomFormat = DateFormat;
+                SetValueFromInner(Picker.Value);
+            };
+        }
+
+        // The mask, else the display format, else day/month/year.
+        private string DateFormat
+        {
+            get
+            {
+                string format = Properties.Mask.EditMask;
+                if (string.IsNullOrEmpty(format) || format.Contains("{"))
+                    format = Properties.DisplayFormat.FormatString;
+                return string.IsNullOrEmpty(format) || format.Contains("{") ? "dd/MM/yyyy" : format;
+            }
         }
 
         private DateTimePicker Picker => (DateTimePicker)Inner;
@@ -273,24 +314,20 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return EditValue is DateTime d ? d.ToString(Picker.CustomFormat) : ""; }
+            get { return EditValue is DateTime d ? d.ToString(DateFormat) : ""; }
             set { EditValue = value; }
         }
 
-        internal override void PropertiesChanged()
-        {
-            string format = Properties.Mask.EditMask;
-            if (string.IsNullOrEmpty(format))
-                format = Properties.DisplayFormat.FormatString;
-            if (!string.IsNullOrEmpty(format) && !format.Contains("{"))
-                Picker.CustomFormat = format;
-            base.PropertiesChanged();
-        }
-
+        // A date edit with no date shows nothing.
         internal override void ShowValueCore(object value)
         {
             if (value is DateTime d && d >= Picker.MinDate && d <= Picker.MaxDate)
+            {
+                Picker.CustomFormat = DateFormat;
                 Picker.Value = d;
+            }
+            else
+                Picker.CustomFormat = " ";
         }
 
         internal override void InnerChanged()
@@ -306,7 +343,7 @@ namespace DevExpress.XtraEditors
         {
             Box.SelectedIndexChanged += (s, e) =>
             {
-                if (Box.SelectedIndex >= 0)
+                if (!Syncing && Box.SelectedIndex >= 0)
                     SetValueFromInner(Box.SelectedItem);
                 SelectedIndexChanged?.Invoke(this, e);
             };
@@ -350,6 +387,7 @@ namespace DevExpress.XtraEditors
         {
             Box.SelectionChangeCommitted += (s, e) =>
                 SetValueFromInner(Box.SelectedIndex >= 0 ? Properties.GetValue(rows[Box.SelectedIndex], Properties.ValueMember) : null);
+            Box.DropDown += (s, e) => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(Properties.Buttons.Count > 0 ? Properties.Buttons[0] : new EditorButton(ButtonPredefines.Combo)));
         }
 
         internal ComboBox Box => (ComboBox)Inner;
@@ -504,7 +542,13 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LabelAutoSizeMode AutoSizeMode { get; set; }
+        private LabelAutoSizeMode autoSizeMode;
+
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return autoSizeMode; }
+            set { autoSizeMode = value; AutoSize = value != LabelAutoSizeMode.None; }
+        }
         public new BorderStyles BorderStyle { get; set; }
         public LabelLineOrientation LineOrientation { get; set; }
         public bool LineVisible { get; set; }
@@ -569,8 +613,12 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() => SuspendLayout();
+
+        void ISupportInitialize.EndInit() => ResumeLayout();
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         public new BorderStyles BorderStyle
@@ -580,8 +628,12 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() => SuspendLayout();
+
+        void ISupportInitialize.EndInit() => ResumeLayout();
+
         private bool showCaption = true;
         private string caption = "";
 
@@ -613,10 +665,6 @@ namespace DevExpress.XtraEditors
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-    }
-
-    public class XtraUserControl : UserControl
-    {
     }
 
     public static class XtraMessageBox

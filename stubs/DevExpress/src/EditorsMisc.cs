@@ -10,13 +10,13 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, Plus, Minus, Redo, Undo, Delete, Search, Clear, OK }
-    public enum CameraMenuItemVisibility { Auto, Always, Never }
-    public enum ExceptionMode { DisplayError, ThrowException, NoAction, Ignore }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
-    public enum PictureStoreMode { Default, Image, ByteArray }
-    public enum ShowDropDown { SingleClick, DoubleClick, Never }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, Style3D }
+    public enum ButtonPredefines { Glyph, Down, Combo, Delete }
+    public enum CameraMenuItemVisibility { Auto }
+    public enum ExceptionMode { DisplayError, NoAction, Ignore }
+    public enum PictureSizeMode { Stretch, Zoom }
+    public enum PictureStoreMode { Default, Image }
+    public enum ShowDropDown { SingleClick }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
     public class EditorButton
@@ -117,21 +117,19 @@ namespace DevExpress.XtraEditors.Controls
             Button = button;
         }
 
-        public EditorButton Button { get; }
+        internal EditorButton Button { get; }
     }
 
     public delegate void InvalidValueExceptionEventHandler(object sender, InvalidValueExceptionEventArgs e);
 
     public class InvalidValueExceptionEventArgs : EventArgs
     {
-        internal InvalidValueExceptionEventArgs(string errorText, object value)
+        internal InvalidValueExceptionEventArgs(string errorText)
         {
             ErrorText = errorText;
-            Value = value;
         }
 
         public string ErrorText { get; set; }
-        public object Value { get; }
         public ExceptionMode ExceptionMode { get; set; }
         public string WindowCaption { get; set; } = "Error";
     }
@@ -139,7 +137,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
+    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric }
 
     public class MaskProperties
     {

@@ -26,7 +26,7 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : Control
+    public class GridControl : Control, ISupportInitialize
     {
         private BaseView mainView;
         private object dataSource;
@@ -64,6 +64,10 @@ namespace DevExpress.XtraGrid
                 Table.BindingContext = new BindingContext();
         }
 
+        void ISupportInitialize.BeginInit() => SuspendLayout();
+
+        void ISupportInitialize.EndInit() => ResumeLayout();
+
         protected virtual void RegisterAvailableViewsCore(InfoCollection collection)
         {
             collection.Add(new GridInfoRegistrator());
@@ -82,16 +86,15 @@ namespace DevExpress.XtraGrid
             {
                 if (mainView == value)
                     return;
-                if (mainView is ColumnView old)
-                    old.Detach();
+                mainView?.SetTable(null);
                 mainView = value;
                 if (value != null)
                 {
                     value.GridControl = this;
                     if (!ViewCollection.Contains(value))
                         ViewCollection.Add(value);
-                    if (value is ColumnView view)
-                        view.Attach(dataSource);
+                    (value as ColumnView)?.Attach(dataSource);
+                    value.SetTable(Table);
                 }
             }
         }
@@ -179,9 +182,9 @@ namespace DevExpress.XtraGrid
         }
 
         internal GridColumn Column { get; set; }
-        public SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
+        internal SummaryItemType SummaryType { get; }
+        internal string FieldName { get; set; }
+        internal string DisplayFormat { get; }
         public object Tag { get; set; }
 
         // The summary over the view's rows, worked out when it is read.
@@ -444,7 +447,7 @@ namespace DevExpress.XtraGrid.FilterEditor
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, Column, ColumnButton, RowIndicator, RowCell, Row, EmptyRow, Footer }
+    public enum GridHitTest { None, Column, RowIndicator, RowCell }
 
     public class GridHitInfo
     {
@@ -460,7 +463,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public GridRowInfo RowInfo { get; }
-        public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.Row;
+        public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator;
         public bool InRowCell => HitTest == GridHitTest.RowCell;
     }
 

@@ -24,28 +24,32 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ScrollVisibility { Auto, Always, Never }
+    public enum ScrollVisibility { Auto, Always }
 
-    public class BaseView : Component
+    public class BaseView : Component, ISupportInitialize
     {
-        private GridControl gridControl;
+        // Between BeginInit and EndInit the view does not rebuild its table.
+        internal bool Initializing { get; private set; }
+
+        void ISupportInitialize.BeginInit() => Initializing = true;
+
+        void ISupportInitialize.EndInit()
+        {
+            Initializing = false;
+            OnEndInit();
+        }
+
+        internal virtual void OnEndInit()
+        {
+        }
 
         public string Name { get; set; } = "";
         public object Tag { get; set; }
 
-        public GridControl GridControl
-        {
-            get { return gridControl; }
-            set
-            {
-                if (gridControl == value)
-                    return;
-                gridControl = value;
-                OnGridControlChanged();
-            }
-        }
+        public GridControl GridControl { get; set; }
 
-        internal virtual void OnGridControlChanged()
+        // The table that shows this view while it is its grid control's main view (null otherwise).
+        internal virtual void SetTable(DataGridView table)
         {
         }
 
@@ -115,11 +119,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // Binds the view to a data source.
         internal void Attach(object dataSource) => SetListSource(dataSource == null ? null : ListBindingHelper.GetList(dataSource) as IList);
-
-        internal void Detach()
-        {
-            SetListSource(null);
-        }
 
         internal void SetListSource(IList source)
         {
@@ -251,7 +250,7 @@ namespace DevExpress.XtraGrid.Views.Base
             string text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.Format(value);
             if (CustomColumnDisplayText != null)
             {
-                var e = new CustomColumnDisplayTextEventArgs(column, value, text, rowHandle);
+                var e = new CustomColumnDisplayTextEventArgs(column, text);
                 CustomColumnDisplayText(this, e);
                 text = e.DisplayText;
             }
@@ -268,7 +267,12 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (pd.IsReadOnly)
                     return;
-                pd.SetValue(row, ConvertTo(value, pd.PropertyType, row is DataRowView));
+                object converted = ConvertTo(value, pd.PropertyType, row is DataRowView);
+                // A DataRow takes the value at once, not as a pending edit of its row view.
+                if (row is DataRowView drv && drv.Row.Table.Columns.Contains(fieldName))
+                    drv.Row[fieldName] = converted;
+                else
+                    pd.SetValue(row, converted);
             }
             else
             {
@@ -279,7 +283,7 @@ namespace DevExpress.XtraGrid.Views.Base
             DirtyRow = row;
             RowsChanged();
             GridColumn column = Column(fieldName);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetRowCellValue(rowHandle, fieldName)));
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column));
         }
 
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
@@ -343,11 +347,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             object item;
             if (list is IBindingList bl && bl.AllowNew)
-            {
                 item = bl.AddNew();
-                if (item is IEditableObject edit)
-                    edit.EndEdit();
-            }
             else if (list != null && !list.IsFixedSize && !list.IsReadOnly)
             {
                 Type type = ListBindingHelper.GetListItemType(list);
@@ -368,7 +368,25 @@ namespace DevExpress.XtraGrid.Views.Base
             NewRowItem = item;
             DirtyRow = item;
             InitNewRow?.Invoke(this, new InitNewRowEventArgs(handle));
-            return handle;
+            EndNew(item);
+            return Rows.IndexOf(item);
+        }
+
+        // Commits a new row to its source; a row its source refuses yet (a required value still empty)
+        // stays pending until it is validated.
+        private static bool EndNew(object item)
+        {
+            if (!(item is IEditableObject edit))
+                return true;
+            try
+            {
+                edit.EndEdit();
+                return true;
+            }
+            catch (DataException)
+            {
+                return false;
+            }
         }
 
         public void DeleteRow(int rowHandle)
@@ -397,17 +415,19 @@ namespace DevExpress.XtraGrid.Views.Base
             object row = RowAt(handle);
             if (row == null || row != DirtyRow)
                 return true;
-            var e = new ValidateRowEventArgs(handle, row);
+            var e = new ValidateRowEventArgs(handle);
             ValidateRow?.Invoke(this, e);
             if (!e.Valid)
             {
-                var ex = new InvalidRowExceptionEventArgs(e.ErrorText, row);
+                var ex = new InvalidRowExceptionEventArgs(e.ErrorText);
                 InvalidRowException?.Invoke(this, ex);
                 if (ex.ExceptionMode == ExceptionMode.DisplayError)
                     MessageBox.Show(ex.ErrorText, ex.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 if (ex.ExceptionMode != ExceptionMode.Ignore)
                     return false;
             }
+            if (row == NewRowItem && !EndNew(row))
+                return false;
             DirtyRow = null;
             if (row == NewRowItem)
                 NewRowItem = null;
@@ -420,35 +440,13 @@ namespace DevExpress.XtraGrid.Views.Base
             string field = item.FieldName;
             if (item.SummaryType == SummaryItemType.Custom)
             {
-                var start = new CustomSummaryEventArgs(item, CustomSummaryProcess.Start, InvalidRowHandle, null);
-                (this as GridView)?.RaiseCustomSummary(start);
-                object total = start.TotalValue;
-                for (int i = 0; i < Rows.Count; i++)
-                {
-                    var calc = new CustomSummaryEventArgs(item, CustomSummaryProcess.Calculate, i, GetValue(Rows[i], field)) { TotalValue = total };
-                    (this as GridView)?.RaiseCustomSummary(calc);
-                    total = calc.TotalValue;
-                }
-                var end = new CustomSummaryEventArgs(item, CustomSummaryProcess.Finalize, InvalidRowHandle, null) { TotalValue = total };
-                (this as GridView)?.RaiseCustomSummary(end);
-                return end.TotalValue;
+                var e = new CustomSummaryEventArgs(item, CustomSummaryProcess.Finalize);
+                (this as GridView)?.RaiseCustomSummary(e);
+                return e.TotalValue;
             }
-            var values = Rows.Select(r => GetValue(r, field)).Where(v => v != null && v != DBNull.Value).ToList();
-            switch (item.SummaryType)
-            {
-                case SummaryItemType.Count:
-                    return Rows.Count;
-                case SummaryItemType.Sum:
-                    return values.Sum(v => Convert.ToDecimal(v));
-                case SummaryItemType.Average:
-                    return values.Count == 0 ? (object)null : values.Average(v => Convert.ToDecimal(v));
-                case SummaryItemType.Min:
-                    return values.Count == 0 ? null : values.Min();
-                case SummaryItemType.Max:
-                    return values.Count == 0 ? null : values.Max();
-                default:
-                    return null;
-            }
+            if (item.SummaryType != SummaryItemType.Sum)
+                return null;
+            return Rows.Select(r => GetValue(r, field)).Where(v => v != null && v != DBNull.Value).Sum(v => Convert.ToDecimal(v));
         }
 
         internal virtual void BestFit(GridColumn column)
@@ -460,47 +458,39 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CellValueChangedEventArgs : EventArgs
     {
-        internal CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
+        internal CellValueChangedEventArgs(int rowHandle, GridColumn column)
         {
             RowHandle = rowHandle;
             Column = column;
-            Value = value;
         }
 
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object Value { get; }
     }
 
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        internal CustomColumnDisplayTextEventArgs(GridColumn column, object value, string displayText, int rowHandle)
+        internal CustomColumnDisplayTextEventArgs(GridColumn column, string displayText)
         {
             Column = column;
-            Value = value;
             DisplayText = displayText;
-            ListSourceRowIndex = rowHandle;
         }
 
         public GridColumn Column { get; }
-        public object Value { get; }
         public string DisplayText { get; set; }
-        public int ListSourceRowIndex { get; }
     }
 
     public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
 
     public class FocusedColumnChangedEventArgs : EventArgs
     {
-        internal FocusedColumnChangedEventArgs(GridColumn prevFocusedColumn, GridColumn focusedColumn)
+        internal FocusedColumnChangedEventArgs(GridColumn focusedColumn)
         {
-            PrevFocusedColumn = prevFocusedColumn;
             FocusedColumn = focusedColumn;
         }
 
-        public GridColumn PrevFocusedColumn { get; }
         public GridColumn FocusedColumn { get; }
     }
 
@@ -508,15 +498,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class InvalidRowExceptionEventArgs : EventArgs
     {
-        internal InvalidRowExceptionEventArgs(string errorText, object row)
+        internal InvalidRowExceptionEventArgs(string errorText)
         {
             ErrorText = errorText;
-            Row = row;
         }
 
-        public string ErrorText { get; set; }
-        public object Row { get; }
-        public string WindowCaption { get; set; } = "Error";
+        internal string ErrorText { get; }
+        internal string WindowCaption { get; } = "Error";
         public ExceptionMode ExceptionMode { get; set; }
     }
 
@@ -524,14 +512,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class RowCellAlignmentEventArgs : EventArgs
     {
-        internal RowCellAlignmentEventArgs(int rowHandle, GridColumn column, HorzAlignment alignment)
+        internal RowCellAlignmentEventArgs(GridColumn column, HorzAlignment alignment)
         {
-            RowHandle = rowHandle;
             Column = column;
             HorzAlignment = alignment;
         }
 
-        public int RowHandle { get; }
         public GridColumn Column { get; }
         public HorzAlignment HorzAlignment { get; set; }
     }
@@ -570,15 +556,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ValidateRowEventArgs : EventArgs
     {
-        internal ValidateRowEventArgs(int rowHandle, object row)
+        internal ValidateRowEventArgs(int rowHandle)
         {
             RowHandle = rowHandle;
-            Row = row;
         }
 
         public int RowHandle { get; }
-        public object Row { get; }
         public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; } = "The row is not valid.";
+        internal string ErrorText { get; } = "The row is not valid.";
     }
 }

@@ -20,9 +20,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { Default, None, CellFocus, RowFocus, RowFullFocus }
+    public enum DrawFocusRectStyle { Default, RowFocus }
     public enum GridBestFitMode { Default, Fast, Full }
-    public enum GridMenuType { User, Summary, Column, Group, Row }
+    public enum GridMenuType { Column, Row }
     public enum NewItemRowPosition { None, Top, Bottom }
 
     public class GridOptionsBehavior
@@ -170,11 +170,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private bool ShowsNewItemRow => OptionsView.NewItemRowPosition != NewItemRowPosition.None && OptionsBehavior.AllowAddRows != DefaultBoolean.False && CanEdit;
 
-        internal override void OnGridControlChanged()
+        internal override void SetTable(DataGridView value)
         {
             if (table != null)
+            {
+                CloseEditor(false);
                 Unwire();
-            table = GridControl?.Table;
+            }
+            table = value;
             if (table != null)
             {
                 Wire();
@@ -242,9 +245,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void TableDoubleClick(object sender, EventArgs e) => DoubleClick?.Invoke(this, e);
 
         // One DataGridView column for each visible column, in visible order.
+        internal override void OnEndInit() => ColumnsChanged();
+
         internal override void ColumnsChanged()
         {
-            if (table == null || building || GridControl?.MainView != this)
+            if (table == null || building || Initializing)
                 return;
             building = true;
             try
@@ -280,7 +285,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override void RowsChanged()
         {
             viewInfo = null;
-            if (table == null || building || GridControl?.MainView != this)
+            if (table == null || building || Initializing)
                 return;
             int count = Rows.Count + (ShowsNewItemRow ? 1 : 0);
             if (table.RowCount != count)
@@ -328,7 +333,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return;
             Type type = FieldType(column.FieldName);
             bool number = type == typeof(decimal) || type == typeof(double) || type == typeof(float) || type == typeof(int) || type == typeof(long) || type == typeof(short);
-            var align = new RowCellAlignmentEventArgs(HandleAt(e.RowIndex), column, column.AppearanceCell.Options.UseTextOptions ? column.AppearanceCell.TextOptions.HAlignment
+            var align = new RowCellAlignmentEventArgs(column, column.AppearanceCell.Options.UseTextOptions ? column.AppearanceCell.TextOptions.HAlignment
                 : number ? HorzAlignment.Far : HorzAlignment.Near);
             RowCellDefaultAlignment?.Invoke(this, align);
             e.CellStyle.Alignment = align.HorzAlignment == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight
@@ -411,10 +416,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 return;
             var hit = table.HitTest(e.X, e.Y);
             GridViewMenu menu = hit.Type == DataGridViewHitTestType.ColumnHeader ? new GridViewColumnMenu(this, ColumnAt(hit.ColumnIndex)) : new GridViewMenu(this);
-            var args = new PopupMenuShowingEventArgs(menu, hit.Type == DataGridViewHitTestType.ColumnHeader ? GridMenuType.Column : GridMenuType.Row, HandleAt(hit.RowIndex));
+            var args = new PopupMenuShowingEventArgs(menu, hit.Type == DataGridViewHitTestType.ColumnHeader ? GridMenuType.Column : GridMenuType.Row);
             PopupMenuShowing?.Invoke(this, args);
-            if (args.Allow)
-                menu.ShowPopup(table, e.Location);
+            menu.ShowPopup(table, e.Location);
         }
 
         private int lastRow = -1;
@@ -430,7 +434,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 GridColumn prev = lastColumn;
                 lastColumn = column;
-                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(prev, column));
+                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(column));
             }
             int row = table.CurrentCell?.RowIndex ?? -1;
             // A row left with changes that RowValidating did not see is validated here, and focus goes
@@ -575,7 +579,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     ValidatingEditor?.Invoke(this, validating);
                     if (!validating.Valid)
                     {
-                        var ex = new InvalidValueExceptionEventArgs(validating.ErrorText ?? "Invalid value", value);
+                        var ex = new InvalidValueExceptionEventArgs(validating.ErrorText ?? "Invalid value");
                         InvalidValueException?.Invoke(this, ex);
                         if (ex.ExceptionMode == ExceptionMode.DisplayError)
                             MessageBox.Show(ex.ErrorText, ex.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -596,6 +600,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public bool UpdateCurrentRow() => CloseEditor(true) && ValidateFocusedRow();
+
+        // Writes the active editor's value to its cell and closes it.
+        public void CloseEditor() => CloseEditor(true);
 
         public void DeleteSelectedRows()
         {
@@ -721,17 +728,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class PopupMenuShowingEventArgs : EventArgs
     {
-        internal PopupMenuShowingEventArgs(GridViewMenu menu, GridMenuType menuType, int rowHandle)
+        internal PopupMenuShowingEventArgs(GridViewMenu menu, GridMenuType menuType)
         {
             Menu = menu;
             MenuType = menuType;
-            HitInfoRowHandle = rowHandle;
         }
 
         public GridViewMenu Menu { get; }
         public GridMenuType MenuType { get; }
-        public int HitInfoRowHandle { get; }
-        public bool Allow { get; set; } = true;
     }
 
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);

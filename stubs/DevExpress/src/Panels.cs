@@ -26,8 +26,12 @@ namespace DevExpress.XtraTab
         public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
-    public class XtraTabPage : TabPage
+    public class XtraTabPage : TabPage, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() => SuspendLayout();
+
+        void ISupportInitialize.EndInit() => ResumeLayout();
+
         private bool pageVisible = true;
         private XtraTabControl hiddenFrom;
         private int hiddenAt;
@@ -76,7 +80,7 @@ namespace DevExpress.XtraTab
         public void Add(XtraTabPage page) => pages.Add(page);
         public void AddRange(XtraTabPage[] newPages) => pages.AddRange(newPages);
         public bool Contains(XtraTabPage page) => pages.Contains(page);
-        public int IndexOf(XtraTabPage page) => pages.IndexOf(page);
+        internal int IndexOf(XtraTabPage page) => pages.IndexOf(page);
         public void Insert(int index, XtraTabPage page) => pages.Insert(index, page);
         public void Remove(XtraTabPage page) => pages.Remove(page);
         public void RemoveAt(int index) => pages.RemoveAt(index);
@@ -84,8 +88,12 @@ namespace DevExpress.XtraTab
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() => SuspendLayout();
+
+        void ISupportInitialize.EndInit() => ResumeLayout();
+
         public XtraTabControl()
         {
             TabPages = new XtraTabPageCollection(base.TabPages);
@@ -131,11 +139,11 @@ namespace DevExpress.XtraEditors.ButtonPanel
         // The WinForms button that shows this button in its panel.
         internal Button View;
 
-        public string Caption { get; set; }
+        internal string Caption { get; set; }
         public object Tag { get; set; }
-        public IButtonProperties Properties => this;
+        IButtonProperties IBaseButton.Properties => this;
 
-        public bool Enabled
+        internal bool Enabled
         {
             get { return enabled; }
             set
@@ -144,6 +152,12 @@ namespace DevExpress.XtraEditors.ButtonPanel
                 if (View != null)
                     View.Enabled = value;
             }
+        }
+
+        bool IButtonProperties.Enabled
+        {
+            get { return Enabled; }
+            set { Enabled = value; }
         }
     }
 
@@ -166,7 +180,7 @@ namespace DevExpress.XtraEditors.ButtonPanel
 
 namespace DevExpress.XtraBars.Docking2010
 {
-    public enum ButtonStyle { PushButton, CheckButton }
+    public enum ButtonStyle { PushButton }
 
     public delegate void ButtonEventHandler(object sender, ButtonEventArgs e);
 
@@ -288,7 +302,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 
 namespace DevExpress.XtraNavBar
 {
-    public enum NavPaneState { Expanded, Collapsed }
+    public enum NavPaneState { Collapsed }
 
     public class OptionsNavPane
     {

@@ -14,14 +14,27 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         private bool readOnly;
+        private bool initializing;
 
-        // Raised when a setting that the editor shows changes.
+        // Raised when a setting that the editor shows changes; held back between BeginInit and EndInit.
         internal event EventHandler Changed;
 
-        internal void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
+        internal void OnChanged()
+        {
+            if (!initializing)
+                Changed?.Invoke(this, EventArgs.Empty);
+        }
+
+        void ISupportInitialize.BeginInit() => initializing = true;
+
+        void ISupportInitialize.EndInit()
+        {
+            initializing = false;
+            OnChanged();
+        }
 
         // The editor that owns this item as its Properties, if any.
         internal BaseEdit OwnerEdit { get; set; }

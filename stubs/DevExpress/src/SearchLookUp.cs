@@ -140,8 +140,10 @@ namespace DevExpress.XtraEditors.Popup
             grid.DataSource = Properties.DataSource;
             Location = owner.PointToScreen(new Point(0, owner.Height));
             Show(owner.FindForm());
-            FindTextBox.Text = findText ?? "";
-            UpdateDisplayFilter(FindTextBox.Text);
+            if (FindTextBox.Text == (findText ?? ""))
+                UpdateDisplayFilter(FindTextBox.Text);
+            else
+                FindTextBox.Text = findText ?? "";
             FindTextBox.Focus();
             FindTextBox.SelectionStart = FindTextBox.Text.Length;
         }

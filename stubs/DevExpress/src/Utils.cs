@@ -11,11 +11,11 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum VertAlignment { Default, Center }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+    public enum FormatType { None, Numeric, DateTime }
+    public enum EditorShowMode { Default, Click }
+    public enum ToolTipIconType { None, Application, Information }
 
     public class AppearanceOptions
     {
@@ -84,8 +84,17 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Behaviors
 {
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, ISupportInitialize
     {
+        // No behaviours are attached, so there is nothing to hold back during initialisation.
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+
         public BehaviorManager(IContainer container)
         {
             container?.Add(this);
@@ -118,9 +127,9 @@ namespace DevExpress.Utils.Menu
             Click += click;
         }
 
-        public string Caption { get; set; }
+        internal string Caption { get; set; }
         public object Tag { get; set; }
-        public event EventHandler Click;
+        internal event EventHandler Click;
 
         internal virtual ToolStripItem ToToolStripItem()
         {
@@ -140,7 +149,7 @@ namespace DevExpress.Utils.Menu
         }
 
         public bool Checked { get; set; }
-        public event EventHandler CheckedChanged;
+        internal event EventHandler CheckedChanged;
 
         internal override ToolStripItem ToToolStripItem()
         {
@@ -187,6 +196,6 @@ namespace DevExpress.LookAndFeel
 
 namespace DevExpress.Export
 {
-    public enum ExportType { Default, DataAware, WYSIWYG }
-    public enum LayoutMode { Standard, Table }
+    public enum ExportType { Default }
+    public enum LayoutMode { Standard }
 }

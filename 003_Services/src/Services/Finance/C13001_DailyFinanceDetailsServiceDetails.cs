@@ -98,5 +98,42 @@ namespace Services.Services.Finance
             }
             return null;
         }
+
+        public C13001_DailyFinanceDetailsEntity GetDailyFinanceDetailsById(string TransId)
+        {
+            var objDetails = _unitOfWork.C13001_DailyFinanceDetailsRepository.GetByID(TransId);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_DailyFinanceDetails, C13001_DailyFinanceDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_DailyFinanceDetails, C13001_DailyFinanceDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool updateDailyFinanceDetails(string CompanyId, C13001_DailyFinanceDetailsEntity LoanOpeningDetailsentity)
+        {
+            bool result = false;
+            if (LoanOpeningDetailsentity != null)
+            {
+                var objDetails = _unitOfWork.C13001_DailyFinanceDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_DailyFinanceDetailsEntity, DataModel.C13001_DailyFinanceDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(LoanOpeningDetailsentity, objDetails);
+                    _unitOfWork.C13001_DailyFinanceDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

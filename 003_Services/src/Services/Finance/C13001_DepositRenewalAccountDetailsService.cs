@@ -124,5 +124,27 @@ namespace Services.Services.Finance
             }
             return null;
         }
+
+        public bool UpdateDivisionAccountDetails(string CompanyId, C13001_DepositRenewalAccountDetailsEntity DivisionAccountDetailsEntity)
+        {
+            bool result = false;
+            if (DivisionAccountDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_DepositRenewalAccountDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_DepositRenewalAccountDetailsEntity, DataModel.C13001_DepositRenewalAccountDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(DivisionAccountDetailsEntity, objDetails);
+                    _unitOfWork.C13001_DepositRenewalAccountDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

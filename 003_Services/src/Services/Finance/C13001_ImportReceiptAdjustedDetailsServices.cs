@@ -103,5 +103,42 @@ namespace Services.Services.Finance
             }
             return null;
         }
+
+        public C13001_ImportReceiptAdjustedDetailsEntity GetimportReceiptDetailsById(string Id)
+        {
+            var objDetails = _unitOfWork.C13001_ImportReceiptAdjustedDetailsRepository.GetByID(Id);
+            if (objDetails != null)
+            {
+                var config = new MapperConfiguration(cfg =>
+                {
+                    cfg.CreateMap<DataModel.C13001_ImportReceiptAdjustedDetails, C13001_ImportReceiptAdjustedDetailsEntity>().ReverseMap();
+                });
+                IMapper mapper = config.CreateMapper();
+                return mapper.Map<DataModel.C13001_ImportReceiptAdjustedDetails, C13001_ImportReceiptAdjustedDetailsEntity>(objDetails);
+            }
+            return null;
+        }
+
+        public bool UpdateimportReceiptDetails(string CompanyId, C13001_ImportReceiptAdjustedDetailsEntity SharesDividendGeneralDetailsEntity)
+        {
+            bool result = false;
+            if (SharesDividendGeneralDetailsEntity != null)
+            {
+                var objDetails = _unitOfWork.C13001_ImportReceiptAdjustedDetailsRepository.GetByID(CompanyId);
+                if (objDetails != null)
+                {
+                    var config = new MapperConfiguration(cfg =>
+                    {
+                        cfg.CreateMap<C13001_ImportReceiptAdjustedDetailsEntity, DataModel.C13001_ImportReceiptAdjustedDetails>();
+                    });
+                    IMapper mapper = config.CreateMapper();
+                    mapper.Map(SharesDividendGeneralDetailsEntity, objDetails);
+                    _unitOfWork.C13001_ImportReceiptAdjustedDetailsRepository.Update(objDetails);
+                    _unitOfWork.Save();
+                    result = true;
+                }
+            }
+            return result;
+        }
     }
 }

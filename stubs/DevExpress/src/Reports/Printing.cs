@@ -21,12 +21,12 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraPrinting
 {
-    public enum BorderSide { None, Left, Top, Right, Bottom, All }
-    public enum BrickAlignment { None, Near, Center, Far }
-    public enum PageInfo { None, Number, NumberOfTotal, DateTime, UserName }
-    public enum TextExportMode { Value, Text }
-    public enum VerticalContentSplitting { Exact, Smart }
-    public enum XlsxExportMode { SingleFile, SingleFilePageByPage, DifferentFiles }
+    public enum BorderSide { None }
+    public enum BrickAlignment { None, Far }
+    public enum PageInfo { None, NumberOfTotal, DateTime }
+    public enum TextExportMode { Text }
+    public enum VerticalContentSplitting { Smart }
+    public enum XlsxExportMode { SingleFile }
 
     public class BrickStringFormat
     {
@@ -138,15 +138,14 @@ namespace DevExpress.XtraPrinting
 
     public class PageHeaderFooter
     {
-        public PageFooterArea Header { get; } = new PageFooterArea();
         public PageFooterArea Footer { get; } = new PageFooterArea();
     }
 
     public class XtraPageSettings
     {
         public PaperKind PaperKind { get; set; } = PaperKind.A4;
-        public bool Landscape { get; set; }
-        public Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
+        internal bool Landscape { get; set; }
+        internal Margins Margins { get; set; } = new Margins(100, 100, 100, 100);
     }
 
     public class PrintingSystemBase : Component
@@ -257,8 +256,6 @@ namespace DevExpress.XtraPrinting
             var graph = new BrickGraphics(ps);
             CreateMarginalHeaderArea?.Invoke(this, new CreateAreaEventArgs(graph));
             var headerFooter = (PageHeaderFooter)PageHeaderFooter;
-            foreach (string line in headerFooter.Header.Content)
-                ps.Lines.Add(line);
             if (Component?.MainView is ColumnView view)
             {
                 var cols = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
