@@ -264,7 +264,7 @@ namespace BRAROLIO
         public const int LoanRepsSanctionByBranch = 130013;
         public const int DisableBranchCharges = 130026;
         public const int Config = 130018;
-        public const int OpenNoPostTran = 130014;
+        public const int OpenNoPostTran = 130018;
     }
 
     public static class FeatureConfigarationEnum

@@ -46,7 +46,7 @@ namespace BRAROLIO
                         reportviewer.ShowDialog();
                         if (reportviewer.Status)
                         {
-                            List<Entities.DeleteVouchers> LstTransId = new List<Entities.DeleteVouchers>();
+                            List<DeleteVouchers> LstTransId = new List<DeleteVouchers>();
                             string message = string.Empty;
                             string NotFoundMessage = string.Empty;
                             string AlreadyAdjustMessage = string.Empty;
@@ -146,7 +146,7 @@ namespace BRAROLIO
                         {
                             CheckTab = false;
 
-                            List<Entities.DeleteVouchers> LstTransId = new List<Entities.DeleteVouchers>();
+                            List<DeleteVouchers> LstTransId = new List<DeleteVouchers>();
                             // Convert.ToInt32 throws on a voucher number that is not numeric. The
                             // empty case was routed to the range branch above.
                             LstTransId.Add(new DeleteVouchers { TransId = TransId, VSeries = txtVSeries.Text, VNumber = Convert.ToInt32(txtVNumber.Text) });
@@ -181,7 +181,7 @@ namespace BRAROLIO
         /// required comment. Cancelling the comment disposes the scope and returns false, so
         /// nothing is committed.
         /// </summary>
-        private bool DeleteInfo(List<Entities.DeleteVouchers> LstTransId)
+        private bool DeleteInfo(List<DeleteVouchers> LstTransId)
         {
             if (DevExpress.XtraEditors.XtraMessageBox.Show("Do you want to Delete ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {

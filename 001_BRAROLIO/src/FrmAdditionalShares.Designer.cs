@@ -68,6 +68,7 @@ namespace BRAROLIO
             this.barButtonItem1 = new global::DevExpress.XtraBars.BarButtonItem();
             this.btnSMS = new global::DevExpress.XtraBars.BarButtonItem();
             this.lueCustomerCode = new global::DevExpress.XtraEditors.LookUpEdit();
+            this.lueMembershipNo = new global::DevExpress.XtraEditors.LookUpEdit();
             this.tcPaymentDetails = new global::DevExpress.XtraTab.XtraTabControl();
             this.xtpTransfers = new global::DevExpress.XtraTab.XtraTabPage();
             this.gcTransfers = new global::DevExpress.XtraGrid.GridControl();
@@ -199,6 +200,7 @@ namespace BRAROLIO
             this.panel2.Controls.Add(this.lueCategory);
             this.panel2.Controls.Add(this.txtCustomerName);
             this.panel2.Controls.Add(this.lblMembershipNo);
+            this.panel2.Controls.Add(this.lueMembershipNo);
             this.panel2.Controls.Add(this.lblTotalShares);
             this.panel2.Controls.Add(this.lblValue);
             this.panel2.Controls.Add(this.lblNoOfShares);
@@ -1034,6 +1036,14 @@ namespace BRAROLIO
             this.lblMembershipNo.Tag = "Customer No *";
             this.lblMembershipNo.Text = "Customer No *";
             // 
+            // lueMembershipNo
+            // 
+            this.lueMembershipNo.Location = new global::System.Drawing.Point(119, 101);
+            this.lueMembershipNo.Name = "lueMembershipNo";
+            this.lueMembershipNo.Size = new global::System.Drawing.Size(204, 26);
+            this.lueMembershipNo.TextChanged += new global::System.EventHandler(this.txtMembershipNo_TextChanged);
+            this.lueMembershipNo.Leave += new global::System.EventHandler(this.txtMembershipNo_Leave);
+            // 
             // lblTotalShares
             // 
             this.lblTotalShares.Appearance.Font = new global::System.Drawing.Font("Palatino Linotype", 11.25f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1355,5 +1365,115 @@ namespace BRAROLIO
             this.PerformLayout();
 
         }
+
+
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private global::System.Windows.Forms.Panel panel2;
+        private global::DevExpress.XtraTab.XtraTabControl tcReceiptDetails;
+        private global::DevExpress.XtraTab.XtraTabPage tbReceipts;
+        private global::DevExpress.XtraGrid.GridControl gridReceipts;
+        private global::DevExpress.XtraGrid.Views.Grid.GridView gViewReceipts;
+        private global::DevExpress.XtraBars.BarManager barManager1;
+        private global::DevExpress.XtraBars.Bar bar1;
+        private global::DevExpress.XtraBars.BarButtonItem btnEdit;
+        private global::DevExpress.XtraBars.BarButtonItem btnSave;
+        private global::DevExpress.XtraBars.BarSubItem btnPrint;
+        private global::DevExpress.XtraBars.BarSubItem btSMS;
+        private global::DevExpress.XtraBars.BarButtonItem btnMail;
+        private global::DevExpress.XtraBars.BarButtonItem btnDraft;
+        private global::DevExpress.XtraBars.BarButtonItem btnRefresh;
+        private global::DevExpress.XtraBars.BarSubItem btnConfig;
+        private global::DevExpress.XtraBars.BarButtonItem ConfigureSettings;
+        private global::DevExpress.XtraBars.BarButtonItem CreateModifySMSMessages;
+        private global::DevExpress.XtraBars.BarButtonItem FixSizeAllcolumns;
+        private global::DevExpress.XtraBars.BarButtonItem brAddPrintFormat;
+        private global::DevExpress.XtraBars.BarButtonItem brDeletePrintFormat;
+        private global::DevExpress.XtraBars.BarButtonItem btnPreview;
+        private global::DevExpress.XtraBars.BarSubItem btnHelp;
+        private global::DevExpress.XtraBars.BarButtonItem VoucherNo;
+        private global::DevExpress.XtraBars.BarButtonItem AdditionalShares;
+        private global::DevExpress.XtraBars.BarButtonItem btnAccountDetails;
+        private global::DevExpress.XtraBars.BarButtonItem btnClear;
+        private global::DevExpress.XtraBars.BarButtonItem btnReport;
+        private global::DevExpress.XtraBars.BarButtonItem btnDelete;
+        private global::DevExpress.XtraBars.BarButtonItem ShowScrollDetails;
+        private global::DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private global::DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private global::DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private global::DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private global::DevExpress.XtraBars.BarButtonItem barButtonItem1;
+        private global::DevExpress.XtraBars.BarButtonItem btnSMS;
+        private global::DevExpress.XtraEditors.LookUpEdit lueCustomerCode;
+        private global::DevExpress.XtraEditors.LookUpEdit lueMembershipNo;
+        private global::DevExpress.XtraTab.XtraTabControl tcPaymentDetails;
+        private global::DevExpress.XtraTab.XtraTabPage xtpTransfers;
+        private global::DevExpress.XtraGrid.GridControl gcTransfers;
+        private global::DevExpress.XtraGrid.Views.Grid.GridView gvTransfers;
+        private global::DevExpress.XtraEditors.LabelControl lblTCategory;
+        private global::DevExpress.XtraEditors.LabelControl lblTName;
+        private global::System.Windows.Forms.Panel pnlCC;
+        private global::DevExpress.XtraEditors.TextEdit txtCustomerCode;
+        private global::DevExpress.XtraEditors.LookUpEdit lueType;
+        private global::DevExpress.XtraEditors.LabelControl lblType;
+        private global::DevExpress.XtraEditors.LabelControl lblTotal;
+        private global::DevExpress.XtraEditors.TextEdit txtTotal;
+        private global::DevExpress.XtraEditors.TextEdit txtEntranceFee;
+        private global::DevExpress.XtraEditors.LabelControl lblEntranceFee;
+        private global::DevExpress.XtraEditors.LabelControl lblAmount1;
+        private global::DevExpress.XtraEditors.LabelControl lblAmount2;
+        private global::DevExpress.XtraEditors.TextEdit txtAmount1;
+        private global::DevExpress.XtraEditors.LabelControl lblDividentBalance;
+        private global::DevExpress.XtraEditors.TextEdit txtAmount2;
+        private global::DevExpress.XtraEditors.TextEdit txtDividentBalance;
+        private global::DevExpress.XtraEditors.PictureEdit Signature;
+        private global::DevExpress.XtraEditors.PictureEdit Customer;
+        private global::DevExpress.XtraEditors.TextEdit txtValue;
+        private global::DevExpress.XtraEditors.LabelControl lblCustomerCode;
+        private global::DevExpress.XtraEditors.DateEdit dePurchaseDate;
+        private global::DevExpress.XtraEditors.LabelControl lblPurchaseDate;
+        private global::DevExpress.XtraEditors.MemoEdit txtRemarks;
+        private global::DevExpress.XtraEditors.LabelControl lblRemarks;
+        private global::DevExpress.XtraEditors.TextEdit txtTotalShares;
+        private global::DevExpress.XtraEditors.TextEdit txtNoOfShares;
+        private global::DevExpress.XtraEditors.LookUpEdit lueCategory;
+        private global::DevExpress.XtraEditors.TextEdit txtCustomerName;
+        private global::DevExpress.XtraEditors.LabelControl lblMembershipNo;
+        private global::DevExpress.XtraEditors.LabelControl lblTotalShares;
+        private global::DevExpress.XtraEditors.LabelControl lblValue;
+        private global::DevExpress.XtraEditors.LabelControl lblNoOfShares;
+        private global::DevExpress.XtraEditors.LabelControl lblCategory;
+        private global::DevExpress.XtraEditors.LabelControl lblCustomerName;
+        private global::DevExpress.XtraEditors.LabelControl lblBranch;
+        private global::DevExpress.XtraEditors.DateEdit deDate;
+        private global::DevExpress.XtraEditors.LabelControl lblDate;
+        private global::DevExpress.XtraEditors.LookUpEdit lueBranch;
+        private global::System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private global::System.Windows.Forms.Panel panel1;
+        private global::System.Windows.Forms.Panel panel3;
+        private global::DevExpress.XtraEditors.PictureEdit pedForward;
+        private global::DevExpress.XtraEditors.PictureEdit pedBackward;
+        private global::DevExpress.XtraEditors.LabelControl lblMVno;
+        private global::DevExpress.XtraEditors.LabelControl lblVN;
+        private global::DevExpress.XtraEditors.TextEdit txtVNumber;
+        private global::DevExpress.XtraEditors.TextEdit txtVSeries;
+        private global::DevExpress.XtraEditors.ComboBoxEdit LUEVSeries;
+        private global::DevExpress.XtraEditors.LabelControl lblCaption;
     }
 }

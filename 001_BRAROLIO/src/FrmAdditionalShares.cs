@@ -5,6 +5,9 @@ using Entities;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
+using System.Collections.Generic;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraTab;
 using System.Data;
 using System.Windows.Forms;
 
@@ -12,6 +15,50 @@ namespace BRAROLIO
 {
     public partial class FrmAdditionalShares : DevExpress.XtraEditors.XtraForm
     {
+        int AllowMVSeries = 0;
+        bool check = false;
+        bool checkMaster;
+        bool CheckTab = false;
+        DataSet dsDbData = new DataSet();
+        List<LabelControl> exLst = new List<LabelControl>();
+        List<LabelControl> exLst1 = new List<LabelControl>();
+        bool IsClearData = false;
+        bool IsDateChange;
+        bool IsDelete = false;
+        bool IsUpdate = false;
+        string LogInUserId = string.Empty;
+        List<Control> lstC = new List<Control>();
+        List<ComponentRenameDetailEntity> lstComponentRenameEntity = new List<ComponentRenameDetailEntity>();
+        List<LabelControl> lstl = new List<LabelControl>();
+        List<ComponentReadOnlyStatusDetailsEntity> lstReadOnly = new List<ComponentReadOnlyStatusDetailsEntity>();
+        List<ComponentRequiredFieldStatusDetailsEntity> lstRequired = new List<ComponentRequiredFieldStatusDetailsEntity>();
+        List<ComponentHideStatusDetailEntity> lstTransactionHideColumnsEntity = new List<ComponentHideStatusDetailEntity>();
+        CommonController objCMC = new CommonController();
+        FeatureController objFC = new FeatureController();
+        GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+        TransactionController objTC = new TransactionController();
+        UsersController objUC = new UsersController();
+        List<Control> OIlstC = new List<Control>();
+        List<LabelControl> OIlstl = new List<LabelControl>();
+        RepositoryItemCustomSearchLookUpEditEdit RepTAccountNo = new RepositoryItemCustomSearchLookUpEditEdit();
+        RepositoryItemLookUpEdit RepTAccountType = new RepositoryItemLookUpEdit();
+        RepositoryItemLookUpEdit RepTCustomerCol = new RepositoryItemLookUpEdit();
+        int ScrollNumber;
+        List<Control> SegmentslstC = new List<Control>();
+        List<LabelControl> Segmentslstl = new List<LabelControl>();
+        List<XtraTabPage> tabLst = new List<XtraTabPage>();
+        string TransId = string.Empty;
+        Translator translator = new Translator();
+        string TransType = "230002";
+        int VNumber;
+        string VSeries = "AS";
+        bool IsVAlueChange = false;
+        bool TypeChange = false;
+
+        public FrmAdditionalShares()
+        {
+            InitializeComponent();
+        }
         #region Methods
         private void Clear()
         {

@@ -2600,5 +2600,216 @@ namespace BRAROLIO
             this.PerformLayout();
 
         }
+
+
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
+        private DevExpress.XtraTab.XtraTabPage tbAddressDetails;
+        private DevExpress.XtraEditors.LabelControl labelControl19;
+        private DevExpress.XtraEditors.LabelControl labelControl18;
+        private DevExpress.XtraEditors.LabelControl labelControl17;
+        private DevExpress.XtraEditors.LabelControl labelControl16;
+        private DevExpress.XtraEditors.TextEdit txtmail;
+        private DevExpress.XtraEditors.TextEdit txtM2;
+        private DevExpress.XtraEditors.TextEdit txtM1;
+        private DevExpress.XtraEditors.TextEdit txtTelPhone;
+        private DevExpress.XtraEditors.LabelControl labelControl15;
+        private DevExpress.XtraEditors.TextEdit txPin;
+        private DevExpress.XtraEditors.LabelControl labelControl9;
+        private DevExpress.XtraEditors.LabelControl labelControl8;
+        private DevExpress.XtraEditors.LabelControl labelControl7;
+        private DevExpress.XtraEditors.LabelControl labelControl5;
+        private DevExpress.XtraEditors.TextEdit txtCountry;
+        private DevExpress.XtraEditors.TextEdit txtState;
+        private DevExpress.XtraEditors.TextEdit txtDistrict;
+        private DevExpress.XtraEditors.TextEdit txtCity;
+        private DevExpress.XtraEditors.LabelControl labelControl6;
+        private DevExpress.XtraEditors.LabelControl labelControl4;
+        private DevExpress.XtraEditors.LabelControl labelControl3;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.TextEdit txtCtPerson;
+        private DevExpress.XtraEditors.TextEdit txtAdd3;
+        private DevExpress.XtraEditors.TextEdit txtAdd2;
+        private DevExpress.XtraEditors.TextEdit txtAdd1;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.TextEdit txtRName;
+        private DevExpress.XtraEditors.PanelControl pnlRelationName;
+        private DevExpress.XtraEditors.TextEdit txtSal1;
+        private DevExpress.XtraEditors.TextEdit txtRelationName;
+        private DevExpress.XtraEditors.TextEdit txtContactPerson;
+        private DevExpress.XtraEditors.TextEdit txtPIN;
+        private DevExpress.XtraEditors.TextEdit txtAddress1;
+        private DevExpress.XtraEditors.TextEdit txtAddress2;
+        private DevExpress.XtraEditors.TextEdit txtAddress3;
+        private DevExpress.XtraEditors.LabelControl lblMobile2;
+        private DevExpress.XtraEditors.TextEdit txtMobile2;
+        private DevExpress.XtraEditors.LookUpEdit lueCity;
+        private DevExpress.XtraEditors.LabelControl lblCountry;
+        private DevExpress.XtraEditors.LabelControl lblPIN;
+        private DevExpress.XtraEditors.LabelControl lblCity;
+        private DevExpress.XtraEditors.LabelControl lblDistrict;
+        private DevExpress.XtraEditors.LabelControl lblState;
+        private DevExpress.XtraEditors.LookUpEdit lueDistrict;
+        private DevExpress.XtraEditors.LookUpEdit lueState;
+        private DevExpress.XtraEditors.LabelControl lblTelephone;
+        private DevExpress.XtraEditors.LookUpEdit lueCountry;
+        private DevExpress.XtraEditors.LabelControl lblAddress3;
+        private DevExpress.XtraEditors.LabelControl lblMobile1;
+        private DevExpress.XtraEditors.LabelControl lblContactPerson;
+        private DevExpress.XtraEditors.LabelControl lblEmail;
+        private DevExpress.XtraEditors.LabelControl lblRelationName;
+        private DevExpress.XtraEditors.LabelControl lblAddress2;
+        private DevExpress.XtraEditors.TextEdit txtEmail;
+        private DevExpress.XtraEditors.TextEdit txtTelephone;
+        private DevExpress.XtraEditors.LabelControl lblAddress1;
+        private DevExpress.XtraEditors.TextEdit txtMobile1;
+        private DevExpress.XtraTab.XtraTabPage tbPersonalDetails;
+        private DevExpress.XtraEditors.TextEdit dateDOB;
+        private DevExpress.XtraEditors.LabelControl labelControl23;
+        private DevExpress.XtraEditors.TextEdit txtAadharNo;
+        private DevExpress.XtraEditors.LabelControl labelControl22;
+        private DevExpress.XtraEditors.LabelControl labelControl21;
+        private DevExpress.XtraEditors.LabelControl labelControl20;
+        private DevExpress.XtraEditors.TextEdit txPanNo;
+        private DevExpress.XtraEditors.TextEdit txAdharno;
+        private DevExpress.XtraEditors.TextEdit txAge;
+        private DevExpress.XtraEditors.LabelControl labelControl14;
+        private DevExpress.XtraEditors.LabelControl labelControl12;
+        private DevExpress.XtraEditors.LabelControl labelControl11;
+        private DevExpress.XtraEditors.LabelControl labelControl10;
+        private DevExpress.XtraEditors.TextEdit txtReligion;
+        private DevExpress.XtraEditors.TextEdit txtSubCaste;
+        private DevExpress.XtraEditors.TextEdit txtCaste;
+        private DevExpress.XtraEditors.TextEdit txtFarmerType;
+        private DevExpress.XtraEditors.TextEdit txtGender;
+        private DevExpress.XtraEditors.TextEdit txtPANNo;
+        private DevExpress.XtraEditors.LabelControl lblPANNo;
+        private DevExpress.XtraEditors.LabelControl lblAadharNo;
+        private DevExpress.XtraEditors.LookUpEdit lueSubCaste;
+        private DevExpress.XtraEditors.LabelControl lblSubCaste;
+        private DevExpress.XtraEditors.LabelControl lblDOB;
+        private DevExpress.XtraEditors.LookUpEdit lueReligion;
+        private DevExpress.XtraEditors.DateEdit deDOB;
+        private DevExpress.XtraEditors.LabelControl lblReligion;
+        private DevExpress.XtraEditors.LabelControl lblFarmerType;
+        private DevExpress.XtraEditors.LabelControl lblGender;
+        private DevExpress.XtraEditors.LabelControl lblAge;
+        private DevExpress.XtraEditors.LookUpEdit lueCaste;
+        private DevExpress.XtraEditors.TextEdit txtAge;
+        private DevExpress.XtraEditors.LabelControl lblCaste;
+        private DevExpress.XtraEditors.LookUpEdit lueFarmerType;
+        private DevExpress.XtraEditors.LookUpEdit lueGender;
+        private DevExpress.XtraTab.XtraTabPage tabNomineeDetails;
+        private DevExpress.XtraEditors.TextEdit deDOBirth;
+        private DevExpress.XtraEditors.LabelControl labelControl25;
+        private DevExpress.XtraEditors.LabelControl labelControl24;
+        private DevExpress.XtraEditors.TextEdit txAge1;
+        private DevExpress.XtraEditors.LabelControl lbO2;
+        private DevExpress.XtraEditors.LabelControl lbO1;
+        private DevExpress.XtraEditors.LabelControl lbRltn;
+        private DevExpress.XtraEditors.LabelControl lbNName;
+        private DevExpress.XtraEditors.TextEdit txtO2;
+        private DevExpress.XtraEditors.TextEdit txtO1;
+        private DevExpress.XtraEditors.TextEdit txtRltn;
+        private DevExpress.XtraEditors.TextEdit txtNName;
+        private DevExpress.XtraEditors.PanelControl pnlRlName;
+        private DevExpress.XtraEditors.TextEdit txtSal2;
+        private DevExpress.XtraEditors.TextEdit txtNomineeName;
+        private DevExpress.XtraEditors.TextEdit txtRelation;
+        private DevExpress.XtraEditors.LabelControl lblAge1;
+        private DevExpress.XtraEditors.TextEdit txtAge1;
+        private DevExpress.XtraEditors.TextEdit txtOthers1;
+        private DevExpress.XtraEditors.TextEdit txtOthers2;
+        private DevExpress.XtraEditors.LabelControl lblOthers2;
+        private DevExpress.XtraEditors.LabelControl lblOthers1;
+        private DevExpress.XtraEditors.LabelControl lblRelation;
+        private DevExpress.XtraEditors.LabelControl lblDateOfBirth;
+        private DevExpress.XtraEditors.LabelControl lblNomineeName;
+        private DevExpress.XtraEditors.DateEdit deDateOfBirth;
+        private DevExpress.XtraTab.XtraTabPage tbPropertyDetails;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel3;
+        private DevExpress.XtraEditors.LabelControl lblMVno;
+        private DevExpress.XtraEditors.LabelControl lblVN;
+        private DevExpress.XtraEditors.TextEdit txtVNumber;
+        private DevExpress.XtraEditors.TextEdit txtVSeries;
+        private DevExpress.XtraEditors.ComboBoxEdit LUEVSeries;
+        private DevExpress.XtraEditors.LabelControl lblCaption;
+        private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl1;
+        private DevExpress.XtraEditors.PictureEdit Signature;
+        private DevExpress.XtraEditors.PictureEdit Customer;
+        private DevExpress.XtraEditors.LabelControl labelControl27;
+        private DevExpress.XtraEditors.LabelControl labelControl26;
+        private DevExpress.XtraEditors.LabelControl lblCname;
+        private DevExpress.XtraEditors.TextEdit txtCustomer;
+        private DevExpress.XtraEditors.LabelControl lblCustomer;
+        private DevExpress.XtraEditors.PanelControl pnlName;
+        private DevExpress.XtraEditors.TextEdit txtSal;
+        private DevExpress.XtraEditors.TextEdit txtName;
+        private DevExpress.XtraEditors.LabelControl lblDate;
+        private DevExpress.XtraEditors.TextEdit txtCustomerCode;
+        private DevExpress.XtraEditors.TextEdit txtMemberShip;
+        private DevExpress.XtraEditors.LabelControl lblRemarks;
+        private DevExpress.XtraEditors.LookUpEdit lueBranch;
+        private DevExpress.XtraEditors.LabelControl lblMemberShipNo;
+        private DevExpress.XtraEditors.MemoEdit txtRemarks;
+        private DevExpress.XtraEditors.LabelControl lblBranch;
+        private DevExpress.XtraEditors.LookUpEdit lueDirector;
+        private DevExpress.XtraEditors.LabelControl lblDirector;
+        private DevExpress.XtraEditors.LabelControl lblCustomerCode;
+        private DevExpress.XtraEditors.DateEdit deDate;
+        private DevExpress.XtraEditors.LabelControl lblName;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraBars.Bar bar1;
+        private DevExpress.XtraBars.BarButtonItem tbtnEdit;
+        private DevExpress.XtraBars.BarButtonItem tbtnSave;
+        private DevExpress.XtraBars.BarSubItem tbtnPrint;
+        private DevExpress.XtraBars.BarSubItem brmSms;
+        private DevExpress.XtraBars.BarButtonItem tbtnmail;
+        private DevExpress.XtraBars.BarButtonItem tbtnDraft;
+        private DevExpress.XtraBars.BarButtonItem tbtnRefresh;
+        private DevExpress.XtraBars.BarSubItem tbtnConfig;
+        private DevExpress.XtraBars.BarButtonItem btnConfigSettings;
+        private DevExpress.XtraBars.BarButtonItem btmnCreateOrModifySMS;
+        private DevExpress.XtraBars.BarButtonItem brtnFixSizeAllCOlumns;
+        private DevExpress.XtraBars.BarButtonItem btnImport;
+        private DevExpress.XtraBars.BarButtonItem btnImportMember;
+        private DevExpress.XtraBars.BarButtonItem btnImportMemberAddress;
+        private DevExpress.XtraBars.BarButtonItem tbtnpreview;
+        private DevExpress.XtraBars.BarSubItem tbtnHelp;
+        private DevExpress.XtraBars.BarButtonItem btnGeneralInfo;
+        private DevExpress.XtraBars.BarButtonItem btnAddressDetails;
+        private DevExpress.XtraBars.BarButtonItem btnPersonalDetails;
+        private DevExpress.XtraBars.BarButtonItem btnNomineeDetails;
+        private DevExpress.XtraBars.BarButtonItem btnPropertyDetails;
+        private DevExpress.XtraBars.BarButtonItem btnVoucherNo;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
+        private DevExpress.XtraBars.BarButtonItem brclear;
+        private DevExpress.XtraBars.BarButtonItem tbtnReport;
+        private DevExpress.XtraBars.BarButtonItem tbtnDelete;
+        private DevExpress.XtraBars.BarButtonItem ShowScrolDetails;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarButtonItem tbtn;
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -11,6 +12,17 @@ namespace BRAROLIO
 {
     public partial class FrmImportAllDeposits : DevExpress.XtraEditors.XtraForm
     {
+        TransactionController objTC = new TransactionController();
+        DataTable dtRDDetails = new DataTable();
+        DataTable dtNomineeDetails = new DataTable();
+        DataTable dtIntAdjust = new DataTable();
+        List<C130001_MemberShipDetailsEntity> LstEnty = new List<C130001_MemberShipDetailsEntity>();
+        string ISDepositType = string.Empty;
+
+        public FrmImportAllDeposits()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// Fills one review grid from a chosen spreadsheet. The first checked option wins, in this
         /// order: paid details, nominee details, interest adjustment. If none is checked, the rows

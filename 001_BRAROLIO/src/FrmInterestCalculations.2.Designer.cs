@@ -1056,5 +1056,80 @@ namespace BRAROLIO
         }
 
         #endregion
+
+
+        private DevExpress.XtraGrid.GridControl gridIntCal;
+        private DevExpress.XtraGrid.Views.Grid.GridView gviewIntCal;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraBars.Bar bar1;
+        private DevExpress.XtraBars.BarButtonItem btnEdit;
+        private DevExpress.XtraBars.BarButtonItem tbtnSave;
+        private DevExpress.XtraBars.BarSubItem tbtnPrint;
+        private DevExpress.XtraBars.BarSubItem btSMS;
+        private DevExpress.XtraBars.BarButtonItem tbtnMail;
+        private DevExpress.XtraBars.BarButtonItem tbtnDraft;
+        private DevExpress.XtraBars.BarButtonItem tbtnRefresh;
+        private DevExpress.XtraBars.BarSubItem tbtnConfig;
+        private DevExpress.XtraBars.BarButtonItem brConfig;
+        private DevExpress.XtraBars.BarButtonItem brSMS;
+        private DevExpress.XtraBars.BarButtonItem brFixSizeColumns;
+        private DevExpress.XtraBars.BarButtonItem tbtnPrintPreview;
+        private DevExpress.XtraBars.BarSubItem tbtnHelp;
+        private DevExpress.XtraBars.BarButtonItem brGeneralInfo;
+        private DevExpress.XtraBars.BarButtonItem brVoucherNo;
+        private DevExpress.XtraBars.BarButtonItem Transfer;
+        private DevExpress.XtraBars.BarButtonItem btnAccountDetails;
+        private DevExpress.XtraBars.BarButtonItem tbtnClear;
+        private DevExpress.XtraBars.BarButtonItem tbtnReport;
+        private DevExpress.XtraBars.BarButtonItem btnDelete;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarButtonItem tbtnSMS;
+        private DevExpress.XtraBars.BarButtonItem brBills;
+        private DevExpress.XtraBars.BarButtonItem brOtherInfo;
+        private DevExpress.XtraBars.BarButtonItem brSegments;
+        private DevExpress.XtraBars.BarButtonItem brComments;
+        private DevExpress.XtraTab.XtraTabControl tcMemderDetails;
+        private DevExpress.XtraTab.XtraTabPage tbInterestCal;
+        private DevExpress.XtraEditors.LabelControl lblMVno;
+        private DevExpress.XtraEditors.LabelControl lblVN;
+        private DevExpress.XtraEditors.TextEdit txtVNumber;
+        private DevExpress.XtraEditors.TextEdit txtVSeries;
+        private DevExpress.XtraEditors.ComboBoxEdit LUEVSeries;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.Panel panel1;
+        private DevExpress.XtraEditors.LabelControl lblCaption;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl1;
+        private DevExpress.XtraEditors.CheckEdit chkIndividual;
+        private DevExpress.XtraEditors.LabelControl lblIndividual;
+        private DevExpress.XtraEditors.LabelControl lblRoundOffType;
+        private DevExpress.XtraEditors.LookUpEdit lueRoundOffType;
+        private DevExpress.XtraEditors.LabelControl lblPayableAccount;
+        private DevExpress.XtraEditors.LabelControl lblContraAccount;
+        private DevExpress.XtraEditors.LookUpEdit luePayableAccount;
+        private DevExpress.XtraEditors.LookUpEdit lueContraAccount;
+        private DevExpress.XtraEditors.TextEdit txtNoOfMonths;
+        private DevExpress.XtraEditors.LabelControl lblNoOfMonths;
+        private DevExpress.XtraEditors.TextEdit txtToAccountNo;
+        private DevExpress.XtraEditors.LabelControl lblToAccountNo;
+        private DevExpress.XtraEditors.LabelControl lblToDate;
+        private DevExpress.XtraEditors.DateEdit deToDate;
+        private DevExpress.XtraEditors.LabelControl lblFromDate;
+        private DevExpress.XtraEditors.DateEdit deFromDate;
+        private DevExpress.XtraEditors.TextEdit txtFromAccountNo;
+        private DevExpress.XtraEditors.LabelControl lblFromAccountNo;
+        private DevExpress.XtraEditors.LabelControl lblAccountType;
+        private DevExpress.XtraEditors.LookUpEdit lueAccountType;
+        private DevExpress.XtraEditors.LabelControl lblDate;
+        private DevExpress.XtraEditors.LabelControl lblBranch;
+        private DevExpress.XtraEditors.LookUpEdit lueBranch;
+        private DevExpress.XtraEditors.DateEdit deDate;
+        private DevExpress.XtraEditors.LabelControl lblRemarks;
+        private DevExpress.XtraEditors.MemoEdit txtRemarks;
+
+        private System.ComponentModel.IContainer components = null;
     }
 }

@@ -6,6 +6,9 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System;
+using System.Collections.Generic;
+using DevExpress.XtraEditors.Repository;
+using Entities;
 using System.Data;
 using System.Windows.Forms;
 
@@ -13,6 +16,42 @@ namespace BRAROLIO
 {
     public partial class FrmInterestCalculations : XtraForm
     {
+        #region Data Members
+        TransactionController objTC = new TransactionController();
+        CommonController objCMC = new CommonController();
+        MastersController objMC = new MastersController();
+        ImportController ObjImp = new ImportController();
+        GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+        C13001_AccountTypeDetailsEntitty objC13001_AccountTypeDetailsEntitty = new C13001_AccountTypeDetailsEntitty();
+        C10001_AccountLimitDetailsEntity objC10001_AccountLimitDetailsEntity = new C10001_AccountLimitDetailsEntity();
+        C10001_GeneralInfoDetailsEntity LstSaveGeneralInfoDetails = new C10001_GeneralInfoDetailsEntity();
+        C13001_InterestCalculationHeaderDetailsEntity LstSaveInterestCalculationHeaderDetails = new C13001_InterestCalculationHeaderDetailsEntity();
+        List<C13001_InterestCalculationDetailsEntity> LstSaveInterestCalculationDetails = new List<C13001_InterestCalculationDetailsEntity>();
+        List<C10001_LedgerDetailsEntity> lstLedgerEntity = new List<C10001_LedgerDetailsEntity>();
+        List<C13001_AccountLedgerDetailsEntity> lstAccLedger = new List<C13001_AccountLedgerDetailsEntity>();
+        List<C10001_AddressInfoDetailsEntity> lstGI = new List<C10001_AddressInfoDetailsEntity>();
+        List<LabelControl> lstl = new List<LabelControl>();
+        List<Control> lstC = new List<Control>();
+        DataSet dsDbData = new DataSet();
+        string TransId = string.Empty;
+        string TransType = "230013";
+        string VSeries = "IC";
+        int VNumber;
+        bool IsUpdate = false;
+        bool IsClearData = false;
+        decimal intRatevalue;
+        List<GridColumn> objCol = new List<GridColumn>();
+        GridColumn accountno = new GridColumn(), accounttype = new GridColumn(), Customer = new GridColumn(), ROI = new GridColumn(), I1 = new GridColumn(), I2 = new GridColumn(), I3 = new GridColumn(), I4 = new GridColumn(), I5 = new GridColumn(), I6 = new GridColumn(), I7 = new GridColumn(), I8 = new GridColumn(), I9 = new GridColumn(), I10 = new GridColumn(), I11 = new GridColumn(), I12 = new GridColumn(), A1 = new GridColumn(), A2 = new GridColumn(), A3 = new GridColumn(), A4 = new GridColumn(), A5 = new GridColumn(), A6 = new GridColumn(), A7 = new GridColumn(), A8 = new GridColumn(), A9 = new GridColumn(), A10 = new GridColumn(), A11 = new GridColumn(), A12 = new GridColumn(), Int = new GridColumn(), addint = new GridColumn(), roundoffamount = new GridColumn(), netinterest = new GridColumn(), account = new GridColumn(), contraaccount = new GridColumn(), toaccountNo = new GridColumn(), LICDCol = new GridColumn(), DayStatus = new GridColumn(), rowidcol = new GridColumn();
+        RepositoryItemLookUpEdit repaccounttype = new RepositoryItemLookUpEdit(), repCustomer = new RepositoryItemLookUpEdit(), repaccount = new RepositoryItemLookUpEdit(), repcontraaccount = new RepositoryItemLookUpEdit();
+        RepositoryItemCustomSearchLookUpEditEdit repAccNoCol = new RepositoryItemCustomSearchLookUpEditEdit();
+        RepositoryItemCustomSearchLookUpEditEdit reptoaccountno = new RepositoryItemCustomSearchLookUpEditEdit();
+        RepositoryItemTextEdit repROI = new RepositoryItemTextEdit(), repI1 = new RepositoryItemTextEdit(), repI2 = new RepositoryItemTextEdit(), repI3 = new RepositoryItemTextEdit(), repI4 = new RepositoryItemTextEdit(), repI5 = new RepositoryItemTextEdit(), repI6 = new RepositoryItemTextEdit(), repI7 = new RepositoryItemTextEdit(), repI8 = new RepositoryItemTextEdit(), repI9 = new RepositoryItemTextEdit(), repI10 = new RepositoryItemTextEdit(), repI11 = new RepositoryItemTextEdit(), repI12 = new RepositoryItemTextEdit(), repA1 = new RepositoryItemTextEdit(), repA2 = new RepositoryItemTextEdit(), repA3 = new RepositoryItemTextEdit(), repA4 = new RepositoryItemTextEdit(), repA5 = new RepositoryItemTextEdit(), repA6 = new RepositoryItemTextEdit(), repA7 = new RepositoryItemTextEdit(), repA8 = new RepositoryItemTextEdit(), repA9 = new RepositoryItemTextEdit(), repA10 = new RepositoryItemTextEdit(), repA11 = new RepositoryItemTextEdit(), repA12 = new RepositoryItemTextEdit(), repInt = new RepositoryItemTextEdit(), repaddint = new RepositoryItemTextEdit(), reproundoffamount = new RepositoryItemTextEdit(), repnetinterest = new RepositoryItemTextEdit(), repLICD = new RepositoryItemTextEdit(), repDayStatus = new RepositoryItemTextEdit();
+        #endregion
+
+        public FrmInterestCalculations()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// Runs each time a grid cell editor opens. The column blocks are separate ifs keyed on the
         /// focused field name, so at most one of them matches.

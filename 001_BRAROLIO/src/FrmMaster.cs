@@ -18,6 +18,42 @@ namespace BRAROLIO
 
     public partial class FrmMaster : DevExpress.XtraEditors.XtraForm
     {
+        int MasterType;
+        string MenuID = string.Empty;
+        string MasterIds = string.Empty;
+        string masterName = string.Empty;
+        DataSet dsMasterData = new DataSet();
+        TransactionController objTC = new TransactionController();
+        MastersController objMC = new MastersController();
+        FeatureController objFC = new FeatureController();
+        UsersController objUC = new UsersController();
+        TestWebApi.Controllers.MasterController objWAPIMC = new TestWebApi.Controllers.MasterController();
+        Translator translator = new Translator();
+        FrmRename ren = new FrmRename();
+        FrmNewMaster newMst = new FrmNewMaster();
+        ContextMenu renameContMenu = new ContextMenu();
+        ContextMenu HideTabContMenu = new ContextMenu();
+        ContextMenu TreeViewMainNode = new ContextMenu();
+        ContextMenu TreeViewG1ContMenu = new ContextMenu();
+        ContextMenu TreeViewG2ContMenu = new ContextMenu();
+        ContextMenu TreeViewM1ContMenu = new ContextMenu();
+        ContextMenu TreeViewM2ContMenu = new ContextMenu();
+        System.Collections.Generic.List<XtraTabPage> lstTabPages = new System.Collections.Generic.List<XtraTabPage>();
+        System.Collections.Generic.List<LabelControl> lstTypeL = new System.Collections.Generic.List<LabelControl>();
+        System.Collections.Generic.List<Control> lstTypeC = new System.Collections.Generic.List<Control>();
+        System.Collections.Generic.List<LabelControl> OIlstl = new System.Collections.Generic.List<LabelControl>();
+        System.Collections.Generic.List<LabelControl> lstGI = new System.Collections.Generic.List<LabelControl>();
+        System.Collections.Generic.List<DevExpress.XtraGrid.Columns.GridColumn> objCol = new System.Collections.Generic.List<DevExpress.XtraGrid.Columns.GridColumn>();
+        System.Collections.Generic.List<ComponentRenameDetailEntity> lstComponentRenameEntity = new System.Collections.Generic.List<ComponentRenameDetailEntity>();
+        System.Collections.Generic.List<ComponentHideStatusDetailEntity> lstComponentHideStatusDetailEntity = new System.Collections.Generic.List<ComponentHideStatusDetailEntity>();
+
+        public FrmMaster(string MenuId)
+        {
+            InitializeComponent();
+            MenuID = MenuId;
+            MasterType = FrmNewMaster.GetMasterTypeByMenu(MenuId);
+        }
+
         /// <summary>
         /// Typed as object rather than string, so any value can be stored here; code that reads it
         /// has to cast or convert it first.

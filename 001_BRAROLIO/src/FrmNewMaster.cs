@@ -14,6 +14,93 @@ namespace BRAROLIO
 {
     public partial class FrmNewMaster : DevExpress.XtraEditors.XtraForm
     {
+        int MasterType;
+        string _MenuId = string.Empty;
+        string MenuID = string.Empty;
+        string MasterMenuId = string.Empty;
+        string MasterIds = string.Empty;
+        string NODEID = string.Empty;
+        string CreateMaster = string.Empty;
+        string masterName = string.Empty;
+        string strColumnName = string.Empty;
+        DataSet dsMasterData = new DataSet();
+        TransactionController objTC = new TransactionController();
+        MastersController objMC = new MastersController();
+        FeatureController objFC = new FeatureController();
+        UsersController objUC = new UsersController();
+        FrmRename ren = new FrmRename();
+        LookUpEdit objLUE = new LookUpEdit();
+        ContextMenu cmCreateMasters = new ContextMenu();
+        System.Collections.Generic.List<LabelControl> lstl = new System.Collections.Generic.List<LabelControl>();
+        System.Collections.Generic.List<Control> lstC = new System.Collections.Generic.List<Control>();
+        System.Collections.Generic.List<LabelControl> lstTypeL = new System.Collections.Generic.List<LabelControl>();
+        System.Collections.Generic.List<Control> lstTypeC = new System.Collections.Generic.List<Control>();
+        System.Collections.Generic.List<LabelControl> lstRegl = new System.Collections.Generic.List<LabelControl>();
+        System.Collections.Generic.List<Control> lstRegC = new System.Collections.Generic.List<Control>();
+        System.Collections.Generic.List<GridColumn> objCol = new System.Collections.Generic.List<GridColumn>();
+        System.Collections.Generic.List<ComponentRenameDetailEntity> lstComponentRenameEntity = new System.Collections.Generic.List<ComponentRenameDetailEntity>();
+
+        public bool Status
+        {
+            get { return _status; }
+            set { _status = value; }
+        }
+
+        public FrmNewMaster()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Opens the form for the master of the menu code: new masters go under the root node of
+        /// that master type (MasterType * 100000).
+        /// </summary>
+        public FrmNewMaster(string MenuId) : this()
+        {
+            _MenuId = MenuId;
+            MenuID = MenuId;
+            MasterType = GetMasterTypeByMenu(MenuId);
+            ParentNode = (MasterType * 100000).ToString();
+        }
+
+        public FrmNewMaster(string MenuId, bool _IsMasterProperties, int NodeLevel, string NodeId) : this(MenuId)
+        {
+            IsMasterProperties = _IsMasterProperties;
+            NNodeLevel = NodeLevel;
+            NODEID = NodeId;
+        }
+
+        public FrmNewMaster(string MenuId, string BatchProduct, string _NodeType, string _AssignMasterType, string _AccountType, string _MoGNodeType) : this(MenuId)
+        {
+            _BatchProduct = BatchProduct;
+            NodeType = _NodeType;
+            AssignMasterType = _AssignMasterType;
+            AccountType = _AccountType;
+            MoGNodeType = _MoGNodeType;
+        }
+
+        /// <summary>
+        /// Master type of a master menu code, as the screens pair them (100001 accounts 1001,
+        /// 110003 executives 1004, 110013 designations 1014, 130003 1203, 140002 members 1302,
+        /// 140003 directors 1303).
+        /// </summary>
+        internal static int GetMasterTypeByMenu(string MenuId)
+        {
+            int code;
+            if (!int.TryParse(MenuId, out code))
+            {
+                return 0;
+            }
+            switch (code / 10000)
+            {
+                case 10: return 1000 + code % 10000;
+                case 11: return 1001 + code % 10000;
+                case 13: return 1200 + code % 10000;
+                case 14: return 1300 + code % 10000;
+                default: return code;
+            }
+        }
+
         /// <summary>
         /// Public so the caller can set it before showing the form; it stays null until then, so
         /// code that reads it must handle null.

@@ -1,11 +1,8 @@
 using Entities;
 using Newtonsoft.Json.Linq;
 using Services;
-using Services.Services.Finance;
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 
 namespace TestWebApi
 {
@@ -21,6 +18,13 @@ namespace TestWebApi
         {
             GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
             return ConnectionController.Get<AccountClosingServices>().RetriveData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber);
+        }
+
+        // The account type travels in PostAccount and the account number in OldAccountNo.
+        public DataSet GetFormLoadAccountClosing(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<AccountClosingServices>().GetFormLoadAccountClosing(Header.VNumber, Header.Action, Header.UserId, Header.TransType, Header.UpdateCommment, Header.Branch, Header.PostAccount, Header.OldAccountNo, Header.Customer);
         }
     }
 }

@@ -1,11 +1,8 @@
 using Entities;
 using Newtonsoft.Json.Linq;
 using Services;
-using Services.Services.Finance;
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 
 namespace TestWebApi
 {
@@ -21,6 +18,12 @@ namespace TestWebApi
         {
             GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
             return ConnectionController.Get<CGeneralReceiptsAndPayments>().RetriveData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber, Header.InDate);
+        }
+
+        public DataSet GetFormLoadComissionpaymentInfo(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CComissionpaymentInfoService>().GetFormLoadComissionpaymentInfo(Header.VNumber, Header.Action, Header.UserId, Header.TransType, Header.UpdateCommment);
         }
     }
 }

@@ -1,11 +1,7 @@
 using Entities;
 using Newtonsoft.Json.Linq;
 using Services;
-using Services.Services.Finance;
-using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 
 namespace TestWebApi
 {
@@ -61,6 +57,19 @@ namespace TestWebApi
         {
             GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
             return ConnectionController.Get<CGeneralServiceDetails>().GetMilkData(Header.TransType);
+        }
+
+        public DataSet GetFeatureConfigarationDetails(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CGeneralServiceDetails>().GetFeatureConfigarationDetails(Header.Action);
+        }
+
+        // The member number travels in TransType.
+        public DataSet LoadAccountNos(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CGeneralServiceDetails>().LoadAccountNos(Header.TransType);
         }
     }
 }

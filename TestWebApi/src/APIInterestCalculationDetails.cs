@@ -1,11 +1,8 @@
 using Entities;
 using Newtonsoft.Json.Linq;
 using Services;
-using Services.Services.Finance;
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 
 namespace TestWebApi
 {

@@ -1,11 +1,8 @@
 using Entities;
 using Newtonsoft.Json.Linq;
 using Services;
-using Services.Services.Finance;
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 
 namespace TestWebApi
 {
@@ -28,6 +25,13 @@ namespace TestWebApi
         {
             GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
             return ConnectionController.Get<CInventoryDetailsService>().LoadMastersbasedonTypes(Header.Action, Header.TransType, Header.PostAccount);
+        }
+
+        // The account type travels in PostAccount.
+        public DataSet GetFormLoadInventoryDetails(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CInventoryDetailsService>().GetFormLoadInventoryDetails(Header.VNumber, Header.Action, Header.UserId, Header.TransType, Header.UpdateCommment, Header.PostAccount);
         }
     }
 }

@@ -1,11 +1,8 @@
 using Entities;
 using Newtonsoft.Json.Linq;
 using Services;
-using Services.Services.Finance;
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 
 namespace TestWebApi
 {
@@ -45,6 +42,12 @@ namespace TestWebApi
         {
             GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
             return ConnectionController.Get<CLeaseOutServiceDetails>().RetriveLeaseInData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber);
+        }
+
+        public DataSet GetFormLeaseOut(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CLeaseOutServiceDetails>().GetFormLeaseOut(Header.VNumber, Header.Action, Header.UserId, Header.TransType, Header.UpdateCommment);
         }
     }
 }

@@ -1,11 +1,8 @@
 using Entities;
 using Newtonsoft.Json.Linq;
 using Services;
-using Services.Services.Finance;
-using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 
 namespace TestWebApi
 {
@@ -27,6 +24,12 @@ namespace TestWebApi
         {
             GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
             return ConnectionController.Get<CSharesClosingServiceDetails>().RetriveData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber);
+        }
+
+        public DataSet GetFormLoadSharesClosing(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CSharesClosingServiceDetails>().GetFormLoadSharesClosing(Header.VNumber, Header.Action, Header.UserId, Header.TransType, Header.UpdateCommment);
         }
     }
 }

@@ -1,7 +1,6 @@
 using Entities;
 using Newtonsoft.Json.Linq;
 using Services;
-using Services.Services.Finance;
 using System;
 using System.Collections.Generic;
 using System.Data;

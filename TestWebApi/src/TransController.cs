@@ -1,5 +1,4 @@
 using Entities;
-using Newtonsoft.Json.Linq;
 using Services;
 using Services.Services.Finance;
 using System;

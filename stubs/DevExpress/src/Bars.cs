@@ -91,10 +91,8 @@ namespace DevExpress.XtraBars
         public BarItem()
         {
             ImageOptions = new BarItemImageOptions(this);
-            Links = new BarItemLinkCollection(null);
+            Links = new BarItemLinkCollection();
         }
-
-        internal BarManager Manager { get; set; }
 
         public string Name { get; set; } = "";
         public int Id { get; set; }
@@ -208,7 +206,7 @@ namespace DevExpress.XtraBars
     {
         public BarLinkContainerItem()
         {
-            ItemLinks = new BarItemLinkCollection(this);
+            ItemLinks = new BarItemLinkCollection();
             LinksPersistInfo = new LinksInfo(ItemLinks);
         }
 
@@ -284,11 +282,8 @@ namespace DevExpress.XtraBars
 
     public class BarItemLinkCollection : Collection<BarItemLink>
     {
-        private readonly BarItem owner;
-
-        internal BarItemLinkCollection(BarItem owner)
+        internal BarItemLinkCollection()
         {
-            this.owner = owner;
         }
 
         public BarItemLink Add(BarItem item)
@@ -372,11 +367,9 @@ namespace DevExpress.XtraBars
 
         public Bar()
         {
-            ItemLinks = new BarItemLinkCollection(null);
+            ItemLinks = new BarItemLinkCollection();
             LinksPersistInfo = new LinksInfo(ItemLinks);
         }
-
-        internal BarManager Manager { get; set; }
 
         public string BarName { get; set; } = "";
         public string Text { get; set; } = "";
@@ -402,9 +395,10 @@ namespace DevExpress.XtraBars
             }
         }
 
-        internal ToolStrip Build(bool mainMenu)
+        internal ToolStrip Build(ToolStrip strip)
         {
-            Strip = mainMenu ? new MenuStrip() : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
+            bool mainMenu = strip is MenuStrip;
+            Strip = strip;
             Strip.Text = Text;
             Strip.Dock = System.Windows.Forms.DockStyle.Fill;
             Strip.Visible = visible;
@@ -426,23 +420,14 @@ namespace DevExpress.XtraBars
 
     public class BarItems : Collection<BarItem>
     {
-        private readonly BarManager manager;
-
-        internal BarItems(BarManager manager)
+        internal BarItems()
         {
-            this.manager = manager;
         }
 
         public void AddRange(BarItem[] items)
         {
             foreach (BarItem item in items)
                 Add(item);
-        }
-
-        protected override void InsertItem(int index, BarItem item)
-        {
-            item.Manager = manager;
-            base.InsertItem(index, item);
         }
     }
 
@@ -466,13 +451,14 @@ namespace DevExpress.XtraBars
         public BarManager(IContainer container)
         {
             container?.Add(this);
-            Items = new BarItems(this);
+            Items = new BarItems();
         }
 
         public Bars Bars { get; } = new Bars();
         public BarItems Items { get; }
         public BarDockControls DockControls { get; } = new BarDockControls();
         public Bar MainMenu { get; set; }
+        public Bar StatusBar { get; set; }
         public int MaxItemId { get; set; }
         public bool AllowQuickCustomization { get; set; } = true;
         public ToolTipAnchor ToolTipAnchor { get; set; }
@@ -513,11 +499,10 @@ namespace DevExpress.XtraBars
             built = true;
             foreach (Bar bar in Bars.OrderBy(b => b.DockRow).ThenBy(b => b.DockCol))
             {
-                bar.Manager = this;
                 BarDockControl dock = DockControls.FirstOrDefault(d => d.Dock == ToDock(bar.DockStyle));
                 if (dock == null)
                     continue;
-                ToolStrip strip = bar.Build(bar == MainMenu);
+                ToolStrip strip = bar == StatusBar ? bar.Build(new StatusStrip { SizingGrip = false }) : bar.Build(bar == MainMenu ? new MenuStrip() : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden });
                 dock.AddStrip(strip);
             }
         }
@@ -563,16 +548,115 @@ namespace DevExpress.XtraBars.Docking
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public class RibbonControl : Control
+    // The ribbon: a tab for each page, a group box for each page group, a button for each item link.
+    public class RibbonControl : TabControl, ISupportInitialize
     {
+        private bool initializing;
+
+        public RibbonControl()
+        {
+            Pages = new RibbonPageCollection(this);
+            Items = new BarItems();
+        }
+
+        public RibbonPageCollection Pages { get; }
+        public BarItems Items { get; }
+
+        void ISupportInitialize.BeginInit() => initializing = true;
+
+        void ISupportInitialize.EndInit()
+        {
+            initializing = false;
+            Rebuild();
+        }
+
+        internal void Rebuild()
+        {
+            if (initializing)
+                return;
+            TabPages.Clear();
+            foreach (RibbonPage page in Pages)
+            {
+                var tab = new TabPage(page.Text) { Tag = page };
+                var groups = new FlowLayoutPanel { Dock = DockStyle.Fill };
+                foreach (RibbonPageGroup group in page.Groups)
+                {
+                    var box = new GroupBox { Text = group.Text, AutoSize = true };
+                    var buttons = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true };
+                    foreach (BarItemLink link in group.ItemLinks)
+                    {
+                        BarItemLink itemLink = link;
+                        var button = new Button { Text = link.Item.Caption, Image = link.Item.ImageOptions.Image, AutoSize = true, Enabled = link.Item.Enabled };
+                        button.Click += (s, e) => itemLink.Item.PerformClick(itemLink);
+                        buttons.Controls.Add(button);
+                    }
+                    box.Controls.Add(buttons);
+                    groups.Controls.Add(box);
+                }
+                tab.Controls.Add(groups);
+                TabPages.Add(tab);
+            }
+        }
+    }
+
+    public class RibbonPageCollection : Collection<RibbonPage>
+    {
+        private readonly RibbonControl ribbon;
+
+        internal RibbonPageCollection(RibbonControl ribbon)
+        {
+            this.ribbon = ribbon;
+        }
+
+        public void AddRange(RibbonPage[] pages)
+        {
+            foreach (RibbonPage page in pages)
+                Items.Add(page);
+            ribbon.Rebuild();
+        }
+
+        protected override void InsertItem(int index, RibbonPage item)
+        {
+            base.InsertItem(index, item);
+            ribbon.Rebuild();
+        }
     }
 
     public class RibbonPage
+    {
+        public RibbonPage()
+        {
+        }
+
+        public RibbonPage(string text)
+        {
+            Text = text;
+        }
+
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public object Tag { get; set; }
+        public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
+    }
+
+    public class RibbonPageGroupCollection : List<RibbonPageGroup>
     {
     }
 
     public class RibbonPageGroup
     {
+        public RibbonPageGroup()
+        {
+        }
+
+        public RibbonPageGroup(string text)
+        {
+            Text = text;
+        }
+
+        public string Name { get; set; }
+        public string Text { get; set; }
+        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
     }
 
     public class GalleryItem
@@ -583,7 +667,7 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class GalleryItemClickEventArgs : EventArgs
     {
-        internal GalleryItemClickEventArgs(GalleryItem item)
+        public GalleryItemClickEventArgs(GalleryItem item, object gallery)
         {
             Item = item;
         }

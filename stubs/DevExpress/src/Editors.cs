@@ -226,6 +226,7 @@ namespace DevExpress.XtraEditors
             var box = (TextBox)Inner;
             box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
             box.CharacterCasing = Properties.CharacterCasing;
+            box.PasswordChar = Properties.PasswordChar;
         }
 
         // A number mask shows the value in the mask's format when it is also the display format.

@@ -373,19 +373,19 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         // Commits a new row to its source; a row its source refuses yet (a required value still empty)
-        // stays pending until it is validated.
-        private static bool EndNew(object item)
+        // stays pending until it is validated. Gives the source's reason, or null once committed.
+        private static string EndNew(object item)
         {
             if (!(item is IEditableObject edit))
-                return true;
+                return null;
             try
             {
                 edit.EndEdit();
-                return true;
+                return null;
             }
-            catch (DataException)
+            catch (DataException ex)
             {
-                return false;
+                return ex.Message;
             }
         }
 
@@ -417,17 +417,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 return true;
             var e = new ValidateRowEventArgs(handle);
             ValidateRow?.Invoke(this, e);
-            if (!e.Valid)
+            string refused = e.Valid && row == NewRowItem ? EndNew(row) : null;
+            if (!e.Valid || refused != null)
             {
-                var ex = new InvalidRowExceptionEventArgs(e.ErrorText);
+                var ex = new InvalidRowExceptionEventArgs(refused ?? e.ErrorText);
                 InvalidRowException?.Invoke(this, ex);
                 if (ex.ExceptionMode == ExceptionMode.DisplayError)
                     MessageBox.Show(ex.ErrorText, ex.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 if (ex.ExceptionMode != ExceptionMode.Ignore)
                     return false;
             }
-            if (row == NewRowItem && !EndNew(row))
-                return false;
             DirtyRow = null;
             if (row == NewRowItem)
                 NewRowItem = null;

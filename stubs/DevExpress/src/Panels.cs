@@ -259,9 +259,45 @@ namespace DevExpress.XtraBars.Docking2010
         }
     }
 
-    public class DocumentManager : Component
+    // Shows the child forms of an MDI parent as documents: with a tabbed view, one tab each above them.
+    public class DocumentManager : Component, ISupportInitialize
     {
         private readonly Dictionary<Control, Views.Tabbed.Document> documents = new Dictionary<Control, Views.Tabbed.Document>();
+        private Form mdiParent;
+        private TabControl tabs;
+
+        public DocumentManager(IContainer container)
+        {
+            container?.Add(this);
+        }
+
+        public Views.BaseView View { get; set; }
+        public Views.BaseViewCollection ViewCollection { get; } = new Views.BaseViewCollection();
+
+        void ISupportInitialize.BeginInit()
+        {
+            tabs?.SuspendLayout();
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+            tabs?.ResumeLayout();
+        }
+
+        public Form MdiParent
+        {
+            get { return mdiParent; }
+            set
+            {
+                if (mdiParent != null)
+                    mdiParent.MdiChildActivate -= ChildActivated;
+                mdiParent = value;
+                if (value == null)
+                    return;
+                value.IsMdiContainer = true;
+                value.MdiChildActivate += ChildActivated;
+            }
+        }
 
         // The document that stands for a child form.
         public Views.Tabbed.Document GetDocument(Control control)
@@ -272,6 +308,44 @@ namespace DevExpress.XtraBars.Docking2010
                 documents[control] = document = new Views.Tabbed.Document(control);
             return document;
         }
+
+        private void ChildActivated(object sender, EventArgs e)
+        {
+            Form child = mdiParent.ActiveMdiChild;
+            if (child == null || !(View is Views.Tabbed.TabbedView))
+                return;
+            if (tabs == null)
+            {
+                tabs = new TabControl { Dock = DockStyle.Top, Height = 24 };
+                tabs.SelectedIndexChanged += (s, a) => (tabs.SelectedTab?.Tag as Form)?.Activate();
+                mdiParent.Controls.Add(tabs);
+            }
+            TabPage page = tabs.TabPages.Cast<TabPage>().FirstOrDefault(p => p.Tag == child);
+            if (page == null)
+            {
+                page = new TabPage(child.Text) { Tag = child };
+                tabs.TabPages.Add(page);
+                child.TextChanged += (s, a) => page.Text = child.Text;
+                child.FormClosed += (s, a) =>
+                {
+                    tabs.TabPages.Remove(page);
+                    documents.Remove(child);
+                };
+                child.WindowState = FormWindowState.Maximized;
+            }
+            tabs.SelectedTab = page;
+        }
+    }
+}
+
+namespace DevExpress.XtraBars.Docking2010.Views
+{
+    public class BaseView : Component
+    {
+    }
+
+    public class BaseViewCollection : List<BaseView>
+    {
     }
 }
 
@@ -295,8 +369,21 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public DocumentProperties Properties { get; } = new DocumentProperties();
     }
 
-    public class TabbedView : Component
+    public class TabbedView : BaseView, ISupportInitialize
     {
+        public TabbedView(IContainer container)
+        {
+            container?.Add(this);
+        }
+
+        // The tabs are laid out by the document manager; nothing is held back here.
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
     }
 }
 
@@ -342,6 +429,9 @@ namespace DevExpress.XtraSplashScreen
     public class SplashScreenManager : Component
     {
         private static Form current;
+
+        public static void ShowForm(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut) =>
+            ShowForm(parentForm, splashFormType, useFadeIn, useFadeOut, true);
 
         // Shows a wait form of the given type over the parent form until CloseForm.
         public static void ShowForm(Form parentForm, Type splashFormType, bool useFadeIn, bool useFadeOut, bool throwExceptionIfAlreadyOpened)

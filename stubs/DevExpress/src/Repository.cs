@@ -5,11 +5,13 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Popup;
+using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraEditors.Repository
@@ -72,17 +74,31 @@ namespace DevExpress.XtraEditors.Repository
             return copy;
         }
 
-        // A new editor with this item's settings (a grid cell being edited).
-        internal virtual BaseEdit CreateEditor() => new TextEdit();
+        // A new editor for this item (a grid cell being edited): the editor registered with this kind of
+        // item, else the item's own editor.
+        internal BaseEdit CreateEditor()
+        {
+            Type editor = EditorRegistrationInfo.Default.Editors.FirstOrDefault(i => i.PropertiesType == GetType())?.EditorType;
+            return editor != null ? (BaseEdit)Activator.CreateInstance(editor) : CreateDefaultEditor();
+        }
+
+        internal virtual BaseEdit CreateDefaultEditor() => new TextEdit();
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
         private int maxLength;
         private CharacterCasing characterCasing;
+        private char passwordChar;
 
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public MaskProperties Mask { get; } = new MaskProperties();
+
+        public char PasswordChar
+        {
+            get { return passwordChar; }
+            set { passwordChar = value; OnChanged(); }
+        }
 
         public int MaxLength
         {
@@ -99,7 +115,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
-        internal override BaseEdit CreateEditor() => new MemoEdit();
+        internal override BaseEdit CreateDefaultEditor() => new MemoEdit();
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -140,7 +156,7 @@ namespace DevExpress.XtraEditors.Repository
             return base.GetDisplayText(editValue);
         }
 
-        internal override BaseEdit CreateEditor() => new DateEdit();
+        internal override BaseEdit CreateDefaultEditor() => new DateEdit();
     }
 
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
@@ -152,7 +168,7 @@ namespace DevExpress.XtraEditors.Repository
             Items = new ComboBoxItemCollection(this);
         }
 
-        internal override BaseEdit CreateEditor() => new ComboBoxEdit();
+        internal override BaseEdit CreateDefaultEditor() => new ComboBoxEdit();
     }
 
     public class RepositoryItemLookUpEditBase : RepositoryItemButtonEdit
@@ -291,7 +307,7 @@ namespace DevExpress.XtraEditors.Repository
             OnChanged();
         }
 
-        internal override BaseEdit CreateEditor() => new LookUpEdit();
+        internal override BaseEdit CreateDefaultEditor() => new LookUpEdit();
     }
 
     public class RepositoryItemSearchLookUpEdit : RepositoryItemLookUpEditBase
@@ -315,7 +331,7 @@ namespace DevExpress.XtraEditors.Repository
             View.PopulateColumns();
         }
 
-        internal override BaseEdit CreateEditor() => new SearchLookUpEdit();
+        internal override BaseEdit CreateDefaultEditor() => new SearchLookUpEdit();
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -328,7 +344,7 @@ namespace DevExpress.XtraEditors.Repository
             set { caption = value ?? ""; OnChanged(); }
         }
 
-        internal override BaseEdit CreateEditor() => new CheckEdit();
+        internal override BaseEdit CreateDefaultEditor() => new CheckEdit();
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
@@ -353,6 +369,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseDoubleClick(object edit) => DoubleClick?.Invoke(edit, EventArgs.Empty);
         internal void RaiseImageChanged(object edit) => ImageChanged?.Invoke(edit, EventArgs.Empty);
 
-        internal override BaseEdit CreateEditor() => new PictureEdit();
+        internal override BaseEdit CreateDefaultEditor() => new PictureEdit();
     }
 }

@@ -1,0 +1,10 @@
+namespace BRAROLIO
+{
+    public partial class FrmCustomerCreation : DevExpress.XtraEditors.XtraForm
+    {
+        public FrmCustomerCreation()
+        {
+            InitializeComponent();
+        }
+    }
+}
