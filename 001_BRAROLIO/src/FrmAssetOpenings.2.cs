@@ -345,9 +345,14 @@ namespace BRAROLIO
         /// lookups are loaded, because every loadMasterLookUpEdits call reads FrmMainForm.lstMDEnt.
         /// The grid columns are created before the repository items are given their formats.
         /// </summary>
-        public FrmAssetOpenings()
+        public FrmAssetOpenings() : this("250002")
+        {
+        }
+
+        public FrmAssetOpenings(string _TransType)
         {
             InitializeComponent();
+            TransType = _TransType;
             try
             {
                 // Menu details are fetched for the role of the logged-in user, so the masters

@@ -92,12 +92,6 @@ namespace BRAROLIO
         #endregion
 
         #region Controls
-
-        /// <summary>
-        /// Holds the components created for this form, such as the bar manager. Disposing the form
-        /// is expected to dispose them through this container.
-        /// </summary>
-        private IContainer components;
         private TableLayoutPanel tableLayoutPanel1;
         private Panel panel1;
         private Panel panel3;

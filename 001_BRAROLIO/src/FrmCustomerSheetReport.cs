@@ -2,6 +2,10 @@ namespace BRAROLIO
 {
     public partial class FrmCustomerSheetReport : DevExpress.XtraEditors.XtraForm
     {
+        public FrmCustomerSheetReport()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// Lays out the loan and address editors, the detail grid tabs and the ornament summary.
         /// </summary>

@@ -21,6 +21,20 @@ namespace BRAROLIO
 {
     public partial class FrmDebitNote : DevExpress.XtraEditors.XtraForm
     {
+        PrintDetailsController objPD = new PrintDetailsController();
+        FrmRename ren = new FrmRename();
+        List<ComponentRenameDetailEntity> lstComponentRenameEntity = new List<ComponentRenameDetailEntity>();
+        string TransType = string.Empty;
+        string MasterMenuId = string.Empty;
+        string strColumnName = string.Empty;
+        object strGridName;
+        bool TaxVisitMode = false;
+
+        public FrmDebitNote(string _TransType)
+        {
+            InitializeComponent();
+            TransType = _TransType;
+        }
         #region Declaration
         /// <summary>
         /// Builds one entry per header field and grid total for text-message notifications.

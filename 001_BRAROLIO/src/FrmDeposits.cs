@@ -13,6 +13,23 @@ namespace BRAROLIO
 {
     public partial class FrmDeposits : DevExpress.XtraEditors.XtraForm
     {
+        TransactionController objTC = new TransactionController();
+        C13001_AccountTypeDetailsEntitty objC13001_AccountTypeDetailsEntitty = new C13001_AccountTypeDetailsEntitty();
+        List<GridColumn> objAACol = new List<GridColumn>();
+        DevExpress.XtraEditors.Repository.RepositoryItemTextEdit RepAAAmount = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemDateEdit RepAADate = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+        DataTable dtAA;
+        Control activeControl;
+        Point previousPosition;
+        bool check = false;
+        bool IsDelete = false;
+        bool EditCitizenPercentage = false;
+        bool IsEditCZT = false;
+
+        public FrmDeposits()
+        {
+            InitializeComponent();
+        }
         private void luedepositTypeNew_EditValueChanged(object sender, EventArgs e)
         {
 

@@ -18,6 +18,34 @@ namespace BRAROLIO
 {
     public partial class FrmImportAllLoans : DevExpress.XtraEditors.XtraForm
     {
+        TransactionController objTC = new TransactionController();
+        MastersController objMC = new MastersController();
+        UsersController objUC = new UsersController();
+        GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+        C13001_AccountTypeDetailsEntitty objC13001_AccountTypeDetailsEntitty = new C13001_AccountTypeDetailsEntitty();
+        List<GridColumn> objCol = new List<GridColumn>();
+        List<C130001_MemberShipDetailsEntity> LstEnty = new List<C130001_MemberShipDetailsEntity>();
+        List<C13001_LoanGeneralDetailsEntity> lstLoans = new List<C13001_LoanGeneralDetailsEntity>();
+        DataTable dt;
+        DataTable dt1 = new DataTable();
+        DataTable dt2 = new DataTable();
+        DataTable dt3 = new DataTable();
+        DataTable dt4 = new DataTable();
+        DataTable dtData = new DataTable();
+        DataTable DtMainTable = new DataTable();
+        DataTable dtGaurantorSaveData = new DataTable();
+        DataTable dtRDDetails = new DataTable();
+        string TransType = "230007";
+        string VSeries = "LS";
+        int VNumber;
+        string LoanType = string.Empty;
+        string LoanTabName = string.Empty;
+        bool IsTabeValueChange = false;
+
+        public FrmImportAllLoans()
+        {
+            InitializeComponent();
+        }
         /// <summary>
         /// Rebuilds the grid's columns for the loan kind held in LoanType, and for EMI loans also
         /// SubLoanType. objCol is refilled here, and each Retrive...GridImport method builds its

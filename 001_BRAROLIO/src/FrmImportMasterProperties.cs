@@ -13,10 +13,50 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Web;
 using Entities;
+using System.Data;
+using TestWebApi;
+using TestWebApi.Controllers;
 namespace BRAROLIO
 {
     public partial class FrmImportMasterProperties : DevExpress.XtraEditors.XtraForm
     {
+        TransactionController objTC = new TransactionController();
+        MastersController objMC = new MastersController();
+        UsersController objUC = new UsersController();
+        TransController objTransC = new TransController();
+        MasterController objWAPIMC = new MasterController();
+        GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+        List<GridColumn> objCol = new List<GridColumn>();
+        List<C130001_MemberShipDetailsEntity> LstEnty = new List<C130001_MemberShipDetailsEntity>();
+        DataTable dt;
+        DataTable dtData = new DataTable();
+        string MenuId = string.Empty;
+        string MasterType = string.Empty;
+        string TabName = string.Empty;
+        string ParentId = string.Empty;
+        bool Ismaster = false;
+        int NodeLevel;
+        bool _status = false;
+
+        public FrmImportMasterProperties(string _MenuId, string _MasterType, string _TabName)
+        {
+            InitializeComponent();
+            MenuId = _MenuId;
+            MasterType = _MasterType;
+            TabName = _TabName;
+            CreateGrid(gvImport, MasterType, TabName);
+        }
+
+        public FrmImportMasterProperties(string _MenuId, string _MasterType, string _ParentId, bool _Ismaster, int _NodeLevel)
+        {
+            InitializeComponent();
+            MenuId = _MenuId;
+            MasterType = _MasterType;
+            ParentId = _ParentId;
+            Ismaster = _Ismaster;
+            NodeLevel = _NodeLevel;
+            CreateGrid(gvImport, MasterType, TabName);
+        }
         #region CreateGridView
         /// <summary>
         /// Builds the column set for one import tab, appends the shared Translate Text column,

@@ -16,7 +16,6 @@ namespace BRAROLIO
     public partial class FrmJournal : DevExpress.XtraEditors.XtraForm
     {
         private TransactionController objTC = new TransactionController();
-        private MastersController objMC = new MastersController();
         private UsersController objUC = new UsersController();
         private GeneralHeaderEntity objGeneralHeaderEntity;
         private List<MasterDetailEntity> lstMDEnt = new List<MasterDetailEntity>();
@@ -38,7 +37,7 @@ namespace BRAROLIO
 
         private void RefreshInfo()
         {
-            lstMDEnt = objMC.GetMasterDetails();
+            lstMDEnt = FrmMainForm.lstMDEnt;
             objTC.loadMasterLookUpEdits(lstMDEnt, 1002, lueBranch, TransType);
             objTC.HideMasterLookUpEditColumns(lueBranch);
             objTC.loadMasterRepositoryItemLookUpEdit(lstMDEnt, 1001, repAccount, TransType);

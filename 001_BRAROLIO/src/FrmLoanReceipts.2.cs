@@ -71,6 +71,7 @@ namespace BRAROLIO
         DevExpress.XtraGrid.Columns.GridColumn instrumentdate = new DevExpress.XtraGrid.Columns.GridColumn();
         DevExpress.XtraGrid.Columns.GridColumn instrumentdetails = new DevExpress.XtraGrid.Columns.GridColumn();
         DevExpress.XtraGrid.Columns.GridColumn rowid = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraGrid.Columns.GridColumn colEmiDates = new DevExpress.XtraGrid.Columns.GridColumn();
 
         List<GridColumn> objCol = new List<GridColumn>();
 

@@ -45,8 +45,8 @@ namespace BRAROLIO
                         // dates entered for the previous one; detach so these writes do not fire
                         // this handler again.
                         gViewReceipts.CellValueChanged -= gvpayment_CellValueChanged;
-                        gViewReceipts.SetRowCellValue(e.RowHandle, colINO, "");
-                        gViewReceipts.SetRowCellValue(e.RowHandle, colIND, DateTime.Today.Date);
+                        gViewReceipts.SetRowCellValue(e.RowHandle, instrumentno, "");
+                        gViewReceipts.SetRowCellValue(e.RowHandle, instrumentdate, DateTime.Today.Date);
                         gViewReceipts.SetRowCellValue(e.RowHandle, colEmiDates, "");
                         gViewReceipts.CellValueChanged += gvpayment_CellValueChanged;
 
@@ -56,8 +56,8 @@ namespace BRAROLIO
                     else
                     {
                         gViewReceipts.CellValueChanged -= gvpayment_CellValueChanged;
-                        gViewReceipts.SetRowCellValue(e.RowHandle, colINO, "");
-                        gViewReceipts.SetRowCellValue(e.RowHandle, colIND, DateTime.Today.Date);
+                        gViewReceipts.SetRowCellValue(e.RowHandle, instrumentno, "");
+                        gViewReceipts.SetRowCellValue(e.RowHandle, instrumentdate, DateTime.Today.Date);
                         gViewReceipts.SetRowCellValue(e.RowHandle, colEmiDates, "");
                         gViewReceipts.CellValueChanged += gvpayment_CellValueChanged;
                     }
@@ -67,8 +67,8 @@ namespace BRAROLIO
 
                     for (int i = 0; i < gViewReceipts.DataRowCount; i++)
                     {
-                        if (gViewReceipts.GetRowCellValue(i, colAmt) != DBNull.Value && gViewReceipts.GetRowCellValue(i, colAmt) != null && gViewReceipts.GetRowCellValue(i, colAmt).ToString() != string.Empty)
-                            TotRcptAmt += Convert.ToDecimal(gViewReceipts.GetRowCellValue(i, colAmt));
+                        if (gViewReceipts.GetRowCellValue(i, amount) != DBNull.Value && gViewReceipts.GetRowCellValue(i, amount) != null && gViewReceipts.GetRowCellValue(i, amount).ToString() != string.Empty)
+                            TotRcptAmt += Convert.ToDecimal(gViewReceipts.GetRowCellValue(i, amount));
                     }
 
                     // The first row takes the whole receipt amount. Later rows get what is left,
@@ -80,7 +80,7 @@ namespace BRAROLIO
                         if (Convert.ToDecimal(txtAmount.Text) >= 0)
                         {
                             gViewReceipts.CellValueChanged -= gvpayment_CellValueChanged;
-                            gViewReceipts.SetRowCellValue(e.RowHandle, colAmt, Convert.ToDecimal(txtAmount.Text));
+                            gViewReceipts.SetRowCellValue(e.RowHandle, amount, Convert.ToDecimal(txtAmount.Text));
                             gViewReceipts.CellValueChanged += gvpayment_CellValueChanged;
                         }
                     }
@@ -92,7 +92,7 @@ namespace BRAROLIO
                         {
                             balanceAmt = (Convert.ToDecimal(txtAmount.Text) - TotRcptAmt);
                             gViewReceipts.CellValueChanged -= gvpayment_CellValueChanged;
-                            gViewReceipts.SetRowCellValue(e.RowHandle, colAmt, balanceAmt);
+                            gViewReceipts.SetRowCellValue(e.RowHandle, amount, balanceAmt);
                             gViewReceipts.CellValueChanged += gvpayment_CellValueChanged;
                         }
                     }
@@ -220,14 +220,14 @@ namespace BRAROLIO
             {
                 // This sum has no null check, unlike the one in the change handler, so an empty
                 // amount cell in an earlier row throws.
-                TotRcptAmt += Convert.ToDecimal(gViewReceipts.GetRowCellValue(i, colAmt));
+                TotRcptAmt += Convert.ToDecimal(gViewReceipts.GetRowCellValue(i, amount));
             }
 
-            view.SetRowCellValue(e.RowHandle, view.Columns[colAcc.FieldName], "-1");
+            view.SetRowCellValue(e.RowHandle, view.Columns[account.FieldName], "-1");
             // With a zero or negative receipt amount the new row starts at 0 instead of a negative
             // remainder.
-            view.SetRowCellValue(e.RowHandle, view.Columns[colAmt.FieldName], Convert.ToDecimal(txtAmount.Text) > 0 ? (Convert.ToDecimal(txtAmount.Text) - TotRcptAmt) : 0);
-            view.SetRowCellValue(e.RowHandle, view.Columns[colRowId.FieldName], Guid.NewGuid().ToString());
+            view.SetRowCellValue(e.RowHandle, view.Columns[amount.FieldName], Convert.ToDecimal(txtAmount.Text) > 0 ? (Convert.ToDecimal(txtAmount.Text) - TotRcptAmt) : 0);
+            view.SetRowCellValue(e.RowHandle, view.Columns[rowid.FieldName], Guid.NewGuid().ToString());
         }
         /// <summary>
         /// Committing the current row before any tracked column opens its editor means the editor

@@ -27,6 +27,26 @@ namespace BRAROLIO
 {        
     public partial class FrmLoanReceived : XtraForm
     {
+        GridControl gridInstallments;
+        GridView gviewInstallments;
+        GridControl gridcharges;
+        GridView gviewcharges;
+        GridControl gridreceipt;
+        GridView gviewreceipt;
+        DataTable dt;
+        DataTable dtRec;
+        object strGridName;
+        int VNumber;
+        int NodeId;
+        int ScrollNumber;
+        bool check = false;
+        bool IsUpdate = false;
+        bool IsDelete = false;
+        bool IsClearData = false;
+        bool ConditionalEdit = false;
+        bool ChargesAccountIDEdit = false;
+        bool CustomerNumberChange = false;
+        bool IsCreditorChange = false;
         #region<Declartion>
         /// <summary>
         /// Stays empty from construction; the form uses it as the marker that no saved transaction

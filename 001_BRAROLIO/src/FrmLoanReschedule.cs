@@ -1,4 +1,5 @@
 using System;
+using Entities;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -15,6 +16,26 @@ namespace BRAROLIO
 {
     public partial class FrmLoanReschedule : DevExpress.XtraEditors.XtraForm
     {
+        TransactionController objTC = new TransactionController();
+        MastersController objMC = new MastersController();
+        FeatureController objFC = new FeatureController();
+        UsersController objUC = new UsersController();
+        C13001_AccountTypeDetailsEntitty objC13001_AccountTypeDetailsEntitty = new C13001_AccountTypeDetailsEntitty();
+        List<LabelControl> lstl = new List<LabelControl>();
+        List<Control> lstC = new List<Control>();
+        string TransId = string.Empty;
+        string TransType = "230023";
+        string VSeries = "LRS";
+        bool check = false;
+        bool CheckTab = false;
+        bool IsClearData = false;
+        bool isEdit = false;
+        bool IsEMDa = false;
+
+        public FrmLoanReschedule()
+        {
+            InitializeComponent();
+        }
         //Shortcut Keys
         #region Shortcut Code
 

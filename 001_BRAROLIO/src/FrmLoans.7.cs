@@ -431,7 +431,7 @@ namespace BRAROLIO
 
         private void Loans_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            FrmImportLoan frmImportLoan = new FrmImportLoan();
+            FrmImportAllLoans frmImportLoan = new FrmImportAllLoans();
             frmImportLoan.Show();
         }
 

@@ -284,33 +284,10 @@ namespace BRAROLIO
         /// closed screen's field is not cleared by itself.
         /// </summary>
         public static FrmFeatureConfiguration objFrmFeatureConfiguration;
-        public static FrmCreateRoles objFrmCreateRoles;
-        public static FrmCreateUsers objFrmCreateUsers;
-        public static FrmFinancialYear objFinacialYear;
-        public static FrmPLTransfers objFrmPLTransfers;
-        public static FrmFinancialYearBalances objFrmFinancialYearBalances;
-        public static FrmPLOpeningBalance objFrmPLOpeningBalance;
-        public static FrmVoucherSeriesConfigurations objVSconfig;
-        public static FrmThemeSettings objThemes;
-        public static FrmUserAssignAuthentication objFrmUserAssignAuthentication;
-        public static FrmChangePassword objFrmChangePassword;
-        public static FrmMembershipImport objFrmMembershipImport;
         public static FrmMenuRenameDetails objFrmMenuRenameDetails;
-        public static FrmAlerts objFrmAlerts;
-        public static frmConfigureLanguareValues objfrmConfigureLanguareValues;
-        public static FrmAddPrintFormat objfrmAddPrintFormat;
-        public static FrmPrintFormat objfrmPrintFormat;
         public static FrmModuleRights objFrmModuleRights;
-        public static FrmReprint objFrmReprint;
-        public static FrmVerifyVouchers objFrmVerifyVouchers;
-        public static FrmAudit objFrmAudit;
         public static FrmSMSAPIConfiguration objFrmSMSAPIConfiguration;
         public static XFrmDeleteorUpdatePrintFormat objFrmDeleteorUpdatePrintFormat;
-        public static FrmCreateAreas objFrmCreateAreas;
-        public static FrmInvoiceDesign objFrmInvoiceDesign;
-        public static FrmUpdateProdutcDetails objFrmUpdateProdutcDetails;
-        public static FrmFixDate objFrmFixDate;
-        public static FrmAssignDefaults objFrmAssignDefaults;
         public static FrmAssignCustomersToProducts objFrmAssignCustomersToProducts;
         public static FrmCreateBOM objFrmCreateBOM;
         public static FrmDirectProduction objFrmDirectProduction;
@@ -321,10 +298,6 @@ namespace BRAROLIO
         public static FrmPurchaseOrder objFrmPurchaseOrder;
         public static FrmMaterialReceipts objFrmMaterialReceipts;
         public static FrmPurchaseInvoice objFrmPurchaseInvoice;
-        public static FrmPurchaseOrderCancellation objPurOrdCancel;
-        public static FrmPurchaseReturns objPurReturns;
-        public static FrmSalesOrder objSalesOrd;
-        public static FrmSalesOrderCancellation objSalesOrdCancel;
         public static FrmDeliveries objDeliveries;
         public static FrmOpeningBalances objFrmOpeningBalance;
         public static FrmBankReconciliation objFrmBankReconciliation;
@@ -357,21 +330,15 @@ namespace BRAROLIO
         public static FrmCustomerCreation objFrmCustomerCreation;
         public static FrmDemonitization objFrmDemonitization;
         public static FrmInformationScreen objInform;
-        public static FrmContra objFrmContra;
 
         public static FrmBankWithDrawals objFrmBankWithDrawals;
         public static FrmLoanReschedule OFrmLoanReschedule;
-        public static IRRDetails OFrmIRRDetails;
 
-        public static Form1 objForm1;
 
-        public static FrmAssignAccountsToExecutive objFrmAssignAccountsToExecutive;
         public static FrmImportReceipts objFrmImportReceipts;
-        public static FrmExportReceipts objFrmExportReceipts;
         public static FrmRecovery objFrmRecovery;
         public static FrmComissionPayments objFrmComissionPayments;
         public static FrmStudentRegistration objFrmStudentRegistration;
-        public static FrmStudentOpeningBalance objFrmStudentOpeningBalance;
         public static FrmSeizedProperties OFrmSeizedProperties;
         public static FrmReleaseProperties OFrmReleaseProperties;
         public static FrmNOC OFrmNOC;
@@ -379,22 +346,7 @@ namespace BRAROLIO
         public static FrmLoanSactioned OFrmLoanSactioned;
         public static FrmLoanReceived OFrmLoanReceived;
         public static FrmCreateSubLedgerAccount objFrmCreateSubLedgerAccount;
-        public static FrmBarCodeCreation objFrmBarCodeCreation;
-        public static FrmUpdateLien objFrmUpdateLien;
-        public static FrmSetCreditLimits objFrmSetCreditLimits;
         public static FrmLockerAllotment objFrmLockerAllotment;
-        public static FrmLockerAccess objFrmLockerAccess;
-        public static FrmLockerReceipts objFrmLockerReceipts;
-        public static FrmUpdateDocuments objFrmUpdateDocuments;
-        public static FrmCreditApproval objFrmCreditApproval;
-        public static FrmExportDataToCloud objFrmExportDataToCloud;
         public static FrmNotices OFrmNotices;
-        public static FrmAdditionalCharges OFrmAdditionalCharges;
-        public static FrmAssetsOpening objFrmAssetsOpening;
-        public static FrmNPAProvisions objFrmNPAProvisions;
-        public static FrmDebtorProvision objFrmDebtorProvision;
-        public static FrmInterestReceivableProvisions objFrmInterestReceivableProvisions;
-        public static FrmInterestPayableProvision objFrmInterestPayableProvision;
-        public static FrmWeightedAssetsRisk objFrmWeightedAssetsRisk;
     }
 }

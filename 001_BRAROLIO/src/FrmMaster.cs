@@ -47,9 +47,17 @@ namespace BRAROLIO
         System.Collections.Generic.List<ComponentRenameDetailEntity> lstComponentRenameEntity = new System.Collections.Generic.List<ComponentRenameDetailEntity>();
         System.Collections.Generic.List<ComponentHideStatusDetailEntity> lstComponentHideStatusDetailEntity = new System.Collections.Generic.List<ComponentHideStatusDetailEntity>();
 
+        LabelControl LblName;
+        XtraTabControl tbcc;
+        LookUpEdit lueCustomSearch = new LookUpEdit();
+
         public FrmMaster(string MenuId)
         {
             InitializeComponent();
+            lueCustomSearch.Name = "lueCustomSearch";
+            lueCustomSearch.Location = new System.Drawing.Point(lueSearch.Right + 6, lueSearch.Top);
+            lueCustomSearch.Size = lueSearch.Size;
+            lueSearch.Parent.Controls.Add(lueCustomSearch);
             MenuID = MenuId;
             MasterType = FrmNewMaster.GetMasterTypeByMenu(MenuId);
         }

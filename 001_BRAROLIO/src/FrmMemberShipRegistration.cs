@@ -20,6 +20,13 @@ namespace BRAROLIO
 {
     public partial class FrmMemberShipRegistration : DevExpress.XtraEditors.XtraForm
     {
+        public bool Status { get; set; }
+        int AllowMVSeries = 0, NodeId, ScrollNumber, VNumber, MNNodeId;
+        bool IsCityChange = false, IsClearData = false, IsDateChange, IsDelete = false, IsUpdate = false, check = false;
+        bool ConditionalEdit, isValueChanged, DOBChange, NomineDOBChange, _Indirect;
+        string MemCustomer = string.Empty, MemberNo = string.Empty, MembershipNo = string.Empty;
+        DataTable dt1;
+
 
         #region Global Variables
 

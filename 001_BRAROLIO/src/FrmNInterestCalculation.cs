@@ -28,6 +28,26 @@ namespace BRAROLIO
 {
     public partial class FrmNInterestCalculation : DevExpress.XtraEditors.XtraForm
     {
+        List<GridColumn> objCol = new List<GridColumn>();
+        string TransType = "240002", VSeries = string.Empty;
+        bool IsDelete = false, IsRoundoffChange = false;
+        TransactionController objTC = new TransactionController();
+        PrintDetailsController objPD = new PrintDetailsController();
+        FrmNewMaster newMst = new FrmNewMaster();
+        System.Data.DataSet dsMilkData = new System.Data.DataSet();
+        ContextMenu HideTabContMenu = new ContextMenu();
+        List<LabelControl> lstl = new List<LabelControl>();
+        List<Control> lstC = new List<Control>();
+        List<DevExpress.XtraTab.XtraTabPage> tabLst = new List<DevExpress.XtraTab.XtraTabPage>();
+        List<ComponentHideStatusDetailEntity> lstTransactionHideColumnsEntity = new List<ComponentHideStatusDetailEntity>();
+        List<ComponentReadOnlyStatusDetailsEntity> lstReadOnly = new List<ComponentReadOnlyStatusDetailsEntity>();
+        List<ComponentRequiredFieldStatusDetailsEntity> lstRequired = new List<ComponentRequiredFieldStatusDetailsEntity>();
+
+        public FrmNInterestCalculation()
+        {
+            InitializeComponent();
+        }
+
         private void CreateGridIntCalculations()
         {
             objCol = new List<GridColumn>();

@@ -434,7 +434,6 @@ namespace BRAROLIO
             this.gcAssginTaxes.Name = "gcAssginTaxes";
             this.gcAssginTaxes.Size = new System.Drawing.Size(300, 200);
             this.gcAssginTaxes.TabIndex = 1045;
-            this.gcAssginTaxes.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gcAssginTaxes_PopupMenuShowing);
             this.gcAssginTaxes.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gcAssginTaxes_MouseUp);
             // 
             // gvAssginTaxes
@@ -1007,13 +1006,6 @@ namespace BRAROLIO
             this.luePostAccount3.Name = "luePostAccount3";
             this.luePostAccount3.Size = new System.Drawing.Size(200, 20);
             this.luePostAccount3.TabIndex = 1096;
-            // 
-            // behaviorManager1
-            // 
-            this.behaviorManager1.Location = new System.Drawing.Point(10, 10);
-            this.behaviorManager1.Name = "behaviorManager1";
-            this.behaviorManager1.Size = new System.Drawing.Size(300, 200);
-            this.behaviorManager1.TabIndex = 1097;
         }
     }
 }

@@ -17,6 +17,42 @@ namespace BRAROLIO
 {
     public partial class FrmOpeningBalances : DevExpress.XtraEditors.XtraForm
     {
+        int AllowMVSeries = 0;
+        string BillType = "Accounts Payable";
+        bool IsClearData = false;
+        bool IsUpdate = false;
+        List<C13001_AccountPaymentDetailsEntity> LstSaveAccountPaymentDetails = new List<C13001_AccountPaymentDetailsEntity>();
+        List<C10001_Comments_DetailsEntity> LstSaveCommentsDetails = new List<C10001_Comments_DetailsEntity>();
+        C10001_GeneralInfoDetailsEntity LstSaveGeneralInfoDetails = new C10001_GeneralInfoDetailsEntity();
+        C13001_LedgerDateEntity LstSaveLedgerDate = new C13001_LedgerDateEntity();
+        List<C10001_LedgerDetailsEntity> LstSaveLedgerDetails = new List<C10001_LedgerDetailsEntity>();
+        C10001_OtherInfoDetailsEntity LstSaveOtherInfoDetails = new C10001_OtherInfoDetailsEntity();
+        List<C10001_Segments_DetailsEntity> LstSaveSegmentsDetails = new List<C10001_Segments_DetailsEntity>();
+        string RetriveBillType = "Accounts Receivable";
+        string TransId = string.Empty;
+        string TransType = "210008";
+        int VNumber;
+        string VSeries = "OB";
+        List<MasterAccountTypeEntity> lstMAT = new List<MasterAccountTypeEntity>();
+        GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+        ImportController objImp = new ImportController();
+        TransactionController objTC = new TransactionController();
+        System.ComponentModel.IContainer components = null;
+        C10001_AuditStatusDetailsEntity LstAuditStatusDetails = new C10001_AuditStatusDetailsEntity();
+        List<SP10001_OpeningBalanceDetailsEntity> LstSaveOpeningBalanceDetails = new List<SP10001_OpeningBalanceDetailsEntity>();
+
+        DevExpress.XtraGrid.GridControl gridOB = new DevExpress.XtraGrid.GridControl();
+        DevExpress.XtraGrid.Views.Grid.GridView gviewOB = new DevExpress.XtraGrid.Views.Grid.GridView();
+
+        public FrmOpeningBalances()
+        {
+            InitializeComponent();
+            gridOB.MainView = gviewOB;
+            gviewOB.GridControl = gridOB;
+            gridOB.Dock = System.Windows.Forms.DockStyle.Fill;
+            tbOpeningBalance.Controls.Add(gridOB);
+        }
+
         #region - Save-
 
         private bool SaveInfoNew()

@@ -1296,5 +1296,9 @@ namespace BRAROLIO
         private DevExpress.XtraBars.BarButtonItem barButtonItem3;
         private DevExpress.XtraBars.BarSubItem barSubItem1;
         private DevExpress.XtraBars.BarButtonItem brScrollGeneratedDetails;
+
+        private DevExpress.XtraEditors.LabelControl lblLedgerDate;
+        private DevExpress.XtraEditors.DateEdit dateEdit;
+        private DevExpress.XtraEditors.LabelControl lblDate;
     }
 }

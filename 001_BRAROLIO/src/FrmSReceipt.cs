@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Drawing;
+using DevExpress.XtraTab;
+using TestWebApi;
 using System.Windows.Forms;
 
 using DevExpress.XtraGrid;
@@ -24,6 +27,82 @@ namespace BRAROLIO
     /// <remarks></remarks>
     public partial class FrmSReceipt : DevExpress.XtraEditors.XtraForm
     {
+        int AllowMVSeries = 0;
+        string ContextMemuClickedValue = string.Empty;
+        bool IsDateChange;
+        bool IsDelete = false;
+        bool IsEdit;
+        bool IsUpdate = false;
+        string TransId = string.Empty;
+        string TransType = string.Empty;
+        string VSeries = string.Empty;
+        string cellOldValue;
+        bool check = false;
+        string currentEditColumnName;
+        DataSet dsDbData = new DataSet();
+        System.Data.DataTable dtReceivedDenomination;
+        System.Data.DataTable dtReturnDenomination;
+        MyGridControl gridCR;
+        List<Control> lstC = new List<Control>();
+        List<ComponentRenameDetailEntity> lstComponentRenameEntity = new List<ComponentRenameDetailEntity>();
+        List<ComponentReadOnlyStatusDetailsEntity> lstReadOnly = new List<ComponentReadOnlyStatusDetailsEntity>();
+        List<ComponentRequiredFieldStatusDetailsEntity> lstRequired = new List<ComponentRequiredFieldStatusDetailsEntity>();
+        List<ComponentHideStatusDetailEntity> lstTransactionHideColumnsEntity = new List<ComponentHideStatusDetailEntity>();
+        List<LabelControl> lstl = new List<LabelControl>();
+        FrmNewMaster newMst = new FrmNewMaster();
+        C10001_AccountLimitDetailsEntity objC10001_AccountLimitDetailsEntity;
+        C13001_AccountTypeDetailsEntitty objC13001_AccountTypeDetailsEntitty = new C13001_AccountTypeDetailsEntitty();
+        CommonController objCMC = new CommonController();
+        List<GridColumn> objCol = new List<GridColumn>();
+        FeatureController objFC = new FeatureController();
+        MastersController objMC = new MastersController();
+        PrintDetailsController objPD = new PrintDetailsController();
+        TransactionController objTC = new TransactionController();
+        TransController objTCS = new TransController();
+        UsersController objUC = new UsersController();
+        FrmRename ren = new FrmRename();
+        RepositoryItemCustomSearchLookUpEditEdit repAccNoCol = new RepositoryItemCustomSearchLookUpEditEdit();
+        List<XtraTabPage> tabLst = new List<XtraTabPage>();
+        bool IsScrollEntry = false, IsScrollPassed = false;
+        DevExpress.XtraGrid.Columns.GridColumn AccCol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraGrid.Columns.GridColumn AccDetailsCol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraGrid.Columns.GridColumn AccNoCol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraGrid.Columns.GridColumn AccountBranchCol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraGrid.Columns.GridColumn AmtCol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraGrid.Columns.GridColumn BalCol = new DevExpress.XtraGrid.Columns.GridColumn();
+        System.Windows.Forms.ContextMenu CMGILedgerReport = new System.Windows.Forms.ContextMenu();
+        DevExpress.XtraGrid.Columns.GridColumn CustCol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraGrid.Columns.GridColumn InstalDateCol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraGrid.Columns.GridColumn InstalDetailsCol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraGrid.Columns.GridColumn InstalNoCol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraEditors.LabelControl LblName = new DevExpress.XtraEditors.LabelControl();
+        DevExpress.XtraGrid.Columns.GridColumn Narrcol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraGrid.Columns.GridColumn TTransIdcol = new DevExpress.XtraGrid.Columns.GridColumn();
+        System.Windows.Forms.ContextMenu cmCreateMasters = new System.Windows.Forms.ContextMenu();
+        System.Windows.Forms.ContextMenu contextMenu = new System.Windows.Forms.ContextMenu();
+        DevExpress.XtraEditors.LookUpEdit objLUE = new DevExpress.XtraEditors.LookUpEdit();
+        System.Windows.Forms.ContextMenu renameContMenu = new System.Windows.Forms.ContextMenu();
+        DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repAccDetailsCol = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repAccountBranchCol = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repAmtCol = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repBalCol = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repCustCol = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repDenominateCol = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repInstalCol = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repInstalDateCol = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repInstalDetailsCol = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repNarrcol = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repTTransIdcol = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        DevExpress.XtraGrid.Columns.GridColumn rowidcol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraGrid.Columns.GridColumn shrtNamecol = new DevExpress.XtraGrid.Columns.GridColumn();
+        DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repshrtcol = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+
+        public FrmSReceipt(string _TransType)
+        {
+            InitializeComponent();
+            TransType = _TransType;
+        }
+
         private void OnUpdateDisplayFilter(object sender, DisplayFilterEventArgs e)
         {
             if (e.FilterText != string.Empty)

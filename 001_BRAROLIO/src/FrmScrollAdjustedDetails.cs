@@ -3,12 +3,14 @@ using Entities;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 
 namespace BRAROLIO
 {
     /// <summary>
-    /// Shows how the scroll of a voucher was passed: the vouchers that adjusted it and the amounts.
-    /// Status is set on construction: true when the scroll has been passed at all.
+    /// Shows how the scroll of a voucher was passed: the vouchers that adjusted it and the amounts;
+    /// or, given a heading, the scroll that another voucher generated and that this one passes.
+    /// Status is set on construction: true when there is something to show.
     /// </summary>
     public partial class FrmScrollAdjustedDetails : XtraForm
     {
@@ -32,6 +34,22 @@ namespace BRAROLIO
             object Total = dtAdjusted.Compute("Sum([Adjusted Amount])", "");
             lblTotal.Text = "Total Adjusted : " + (Total == DBNull.Value ? 0 : Convert.ToDecimal(Total)).ToString("0.00");
             Status = lstSDA.Count > 0;
+        }
+
+        public FrmScrollAdjustedDetails(string TransId, string Caption, string Heading)
+        {
+            InitializeComponent();
+            this.Text = Caption + " - " + Heading;
+            DataTable dtScroll = string.IsNullOrEmpty(TransId) ? new DataTable() : objTC.GetDataTableUsingParams("select s.Date, s.ScrollNo [Scroll No], dbo.GetNameById(s.Account) Account, dbo.GetNameById(s.AccountNo) [Account No], " +
+                " dbo.GetNameById(s.Customer) Customer, s.Debit, s.Credit from [13001_ScrollDetails] s where s.TransId = @TransId order by s.ScrollNo", new SqlParameter("@TransId", TransId));
+            gridScroll.DataSource = dtScroll;
+            if (dtScroll.Columns.Contains("Credit"))
+            {
+                object Credit = dtScroll.Compute("Sum(Credit)", "");
+                object Debit = dtScroll.Compute("Sum(Debit)", "");
+                lblTotal.Text = "Total Debit : " + (Debit == DBNull.Value ? 0 : Convert.ToDecimal(Debit)).ToString("0.00") + "    Total Credit : " + (Credit == DBNull.Value ? 0 : Convert.ToDecimal(Credit)).ToString("0.00");
+            }
+            Status = dtScroll.Rows.Count > 0;
         }
 
         private void windowsUIButtonPanel1_ButtonClick(object sender, DevExpress.XtraBars.Docking2010.ButtonEventArgs e)

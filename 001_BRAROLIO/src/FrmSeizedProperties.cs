@@ -6,6 +6,11 @@ namespace BRAROLIO
 {
     public partial class FrmSeizedProperties : XtraForm
     {
+        public FrmSeizedProperties()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Designer-generated layout; event handlers wired here live in the other partial file.
         /// </summary>
@@ -1299,5 +1304,108 @@ namespace BRAROLIO
             ResumeLayout(false);
             PerformLayout();
         }
+
+        private DevExpress.XtraEditors.ComboBoxEdit LUEVSeries;
+        private DevExpress.XtraEditors.MemoEdit MemComment;
+        private DevExpress.XtraBars.Bar bar1;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem4;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem5;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem7;
+        private DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        private DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarDockControl barDockControlTop;
+        private DevExpress.XtraBars.BarManager barManager1;
+        private DevExpress.XtraBars.BarButtonItem brCongifSettings;
+        private DevExpress.XtraBars.BarButtonItem brFixSizeColumns;
+        private DevExpress.XtraBars.BarButtonItem brGeneralInfo;
+        private DevExpress.XtraBars.BarButtonItem brOB;
+        private DevExpress.XtraBars.BarButtonItem brOtherInfo;
+        private DevExpress.XtraBars.BarButtonItem brVoucherNo;
+        private DevExpress.XtraBars.BarSubItem brmSMS;
+        private DevExpress.XtraBars.BarButtonItem btnEdit;
+        private DevExpress.XtraBars.BarButtonItem btnMail;
+        private DevExpress.XtraBars.BarButtonItem btnReport;
+        private DevExpress.XtraBars.BarButtonItem btnSMS;
+        private DevExpress.XtraEditors.DateEdit deDate;
+        private DevExpress.XtraEditors.DateEdit deSeizeDate;
+        private DevExpress.XtraEditors.LabelControl lblAccountNo;
+        private DevExpress.XtraEditors.LabelControl lblAmount;
+        private DevExpress.XtraEditors.LabelControl lblBillRef;
+        private DevExpress.XtraEditors.LabelControl lblBranch;
+        private DevExpress.XtraEditors.LabelControl lblCaption;
+        private DevExpress.XtraEditors.LabelControl lblChassisNo;
+        private DevExpress.XtraEditors.LabelControl lblColour;
+        private DevExpress.XtraEditors.LabelControl lblComment;
+        private DevExpress.XtraEditors.LabelControl lblCustomer;
+        private DevExpress.XtraEditors.LabelControl lblDate;
+        private DevExpress.XtraEditors.LabelControl lblEngineNo;
+        private DevExpress.XtraEditors.LabelControl lblExecutive;
+        private DevExpress.XtraEditors.LabelControl lblLoanType;
+        private DevExpress.XtraEditors.LabelControl lblMVno;
+        private DevExpress.XtraEditors.LabelControl lblModel;
+        private DevExpress.XtraEditors.LabelControl lblOI1;
+        private DevExpress.XtraEditors.LabelControl lblOI10;
+        private DevExpress.XtraEditors.LabelControl lblOI2;
+        private DevExpress.XtraEditors.LabelControl lblOI3;
+        private DevExpress.XtraEditors.LabelControl lblOI4;
+        private DevExpress.XtraEditors.LabelControl lblOI5;
+        private DevExpress.XtraEditors.LabelControl lblOI6;
+        private DevExpress.XtraEditors.LabelControl lblOI7;
+        private DevExpress.XtraEditors.LabelControl lblOI8;
+        private DevExpress.XtraEditors.LabelControl lblOI9;
+        private DevExpress.XtraEditors.LabelControl lblOthers1;
+        private DevExpress.XtraEditors.LabelControl lblRatePerDay;
+        private DevExpress.XtraEditors.LabelControl lblReleaseAccount;
+        private DevExpress.XtraEditors.LabelControl lblRemarks;
+        private DevExpress.XtraEditors.LabelControl lblSeizeDate;
+        private DevExpress.XtraEditors.LabelControl lblVN;
+        private DevExpress.XtraEditors.LabelControl lblVehicleName;
+        private DevExpress.XtraEditors.LabelControl lblVehicleValue;
+        private DevExpress.XtraEditors.LookUpEdit lueBranch;
+        private DevExpress.XtraEditors.LookUpEdit lueColour;
+        private DevExpress.XtraEditors.LookUpEdit lueCustomer;
+        private DevExpress.XtraEditors.LookUpEdit lueExecutive;
+        private DevExpress.XtraEditors.LookUpEdit lueLoanType;
+        private DevExpress.XtraEditors.LookUpEdit lueSeizeAccount;
+        private DevExpress.XtraEditors.LookUpEdit lueVehicleName;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Panel panel3;
+        private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
+        private DevExpress.XtraTab.XtraTabPage tbProperties;
+        private DevExpress.XtraBars.BarButtonItem tbtnClear;
+        private DevExpress.XtraBars.BarSubItem tbtnConfig;
+        private DevExpress.XtraBars.BarButtonItem tbtnDelete;
+        private DevExpress.XtraBars.BarButtonItem tbtnDraft;
+        private DevExpress.XtraBars.BarSubItem tbtnHelp;
+        private DevExpress.XtraBars.BarButtonItem tbtnPreview;
+        private DevExpress.XtraBars.BarSubItem tbtnPrint;
+        private DevExpress.XtraBars.BarButtonItem tbtnRefresh;
+        private DevExpress.XtraBars.BarButtonItem tbtnSave;
+        private DevExpress.XtraEditors.TextEdit txtAmount;
+        private DevExpress.XtraEditors.TextEdit txtBillRef;
+        private DevExpress.XtraEditors.TextEdit txtChassisNo;
+        private DevExpress.XtraEditors.TextEdit txtEdOther1;
+        private DevExpress.XtraEditors.TextEdit txtEdOther10;
+        private DevExpress.XtraEditors.TextEdit txtEdOther2;
+        private DevExpress.XtraEditors.TextEdit txtEdOther3;
+        private DevExpress.XtraEditors.TextEdit txtEdOther4;
+        private DevExpress.XtraEditors.TextEdit txtEdOther5;
+        private DevExpress.XtraEditors.TextEdit txtEdOther6;
+        private DevExpress.XtraEditors.TextEdit txtEdOther7;
+        private DevExpress.XtraEditors.TextEdit txtEdOther8;
+        private DevExpress.XtraEditors.TextEdit txtEdOther9;
+        private DevExpress.XtraEditors.TextEdit txtEngineNo;
+        private DevExpress.XtraEditors.TextEdit txtModel;
+        private DevExpress.XtraEditors.TextEdit txtOthers1;
+        private DevExpress.XtraEditors.TextEdit txtRatePerDay;
+        private DevExpress.XtraEditors.MemoEdit txtRemarks;
+        private DevExpress.XtraEditors.TextEdit txtVNumber;
+        private DevExpress.XtraEditors.TextEdit txtVSeries;
+        private DevExpress.XtraEditors.TextEdit txtVehicleValue;
+        private DevExpress.XtraTab.XtraTabPage xtpOtherInfo;
+        private DevExpress.XtraEditors.XtraScrollableControl xtraScrollableControl1;
+        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
+        private System.ComponentModel.IContainer components = null;
     }
 }

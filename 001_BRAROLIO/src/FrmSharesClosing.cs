@@ -1,3 +1,5 @@
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraTab;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -25,6 +27,179 @@ namespace BRAROLIO
 {
     public partial class FrmSharesClosing : DevExpress.XtraEditors.XtraForm
     {
+        int AllowMVSeries = 0;
+        bool CheckTab = false;
+        bool IsClearData = false;
+        bool IsDateChange;
+        bool IsUpdate = false;
+        string LogInUserId = string.Empty;
+        List<C13001_AccountPaymentDetailsEntity> LstSaveAccountPaymentDetails = new List<C13001_AccountPaymentDetailsEntity>();
+        List<C13001_AccountTransferDetailsEntity> LstSaveAccountTransferDetails = new List<C13001_AccountTransferDetailsEntity>();
+        C10001_GeneralInfoDetailsEntity LstSaveGeneralInfoDetails = new C10001_GeneralInfoDetailsEntity();
+        List<C10001_PaymentDetailsEntity> LstSavePaymentDetails = new List<C10001_PaymentDetailsEntity>();
+        List<C13001_ShareClosingDetailsEntity> LstSaveShareClosingDetails = new List<C13001_ShareClosingDetailsEntity>();
+        List<LabelControl> OIlstl = new List<LabelControl>();
+        ImportController ObjImp = new ImportController();
+        RepositoryItemCustomSearchLookUpEditEdit RepTAccountNo = new RepositoryItemCustomSearchLookUpEditEdit();
+        int ScrollNumber;
+        List<LabelControl> Segmentslstl = new List<LabelControl>();
+        string TransId = string.Empty;
+        string TransType = "230005";
+        int VNumber;
+        string VSeries = "SC";
+        bool check = false;
+        bool checkMaster;
+        DataSet dsDbData = new DataSet();
+        List<LabelControl> exLst = new List<LabelControl>();
+        List<LabelControl> exLst1 = new List<LabelControl>();
+        List<Control> lstC = new List<Control>();
+        List<ComponentRenameDetailEntity> lstComponentRenameEntity = new List<ComponentRenameDetailEntity>();
+        List<C10001_LedgerDetailsEntity> lstLedger = new List<C10001_LedgerDetailsEntity>();
+        List<ComponentReadOnlyStatusDetailsEntity> lstReadOnly = new List<ComponentReadOnlyStatusDetailsEntity>();
+        List<ComponentRequiredFieldStatusDetailsEntity> lstRequired = new List<ComponentRequiredFieldStatusDetailsEntity>();
+        List<C13001_ScrollDetailsEntity> lstSDEntity = new List<C13001_ScrollDetailsEntity>();
+        List<C13001_SharesLedgerDetailsEntity> lstSharesLedgerDetails = new List<C13001_SharesLedgerDetailsEntity>();
+        List<ComponentHideStatusDetailEntity> lstTransactionHideColumnsEntity = new List<ComponentHideStatusDetailEntity>();
+        List<LabelControl> lstl = new List<LabelControl>();
+        CommonController objCMC = new CommonController();
+        FeatureController objFC = new FeatureController();
+        GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+        MastersController objMC = new MastersController();
+        TransactionController objTC = new TransactionController();
+        UsersController objUC = new UsersController();
+        C10001_LedgerDetailsEntity objledger = new C10001_LedgerDetailsEntity();
+        RepositoryItemCustomSearchLookUpEditEdit repAccNoCol = new RepositoryItemCustomSearchLookUpEditEdit();
+        RepositoryItemCustomSearchLookUpEditEdit repaccountno = new RepositoryItemCustomSearchLookUpEditEdit();
+        List<XtraTabPage> tabLst = new List<XtraTabPage>();
+
+        public FrmSharesClosing()
+        {
+            InitializeComponent();
+            lstC = new List<Control>() { dateEdit1, lueBranch, lueMemNo, lueCu };
+            lueMemNo.EditValue = "-1";
+            RefreshInfo();
+            Clear();
+        }
+
+        private bool CheckView()
+        {
+            if (string.IsNullOrEmpty(txtVNumber.Text) || string.IsNullOrEmpty(txtVSeries.Text) || txtVNumber.Text.Trim() == string.Empty)
+            {
+                tbtnSave.Enabled = true;
+                XtraMessageBox.Show("Please Enter Voucher Number", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
+            }
+            bool exists = objTC.VerifyDataExistOrNot(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text);
+            if (!exists)
+            {
+                XtraMessageBox.Show("Record Not Found", TransType);
+                txtVNumber.Text = "";
+                txtVNumber.Focus();
+                return false;
+            }
+            bool branchExists = objTC.VerifyBranchDataExistOrNot(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text);
+            if (!branchExists)
+            {
+                XtraMessageBox.Show("Branch not Assigned to this User ", TransType);
+                txtVNumber.Text = "";
+                txtVNumber.Focus();
+            }
+            return branchExists;
+        }
+
+        /// <summary>
+        /// Opens the loaded voucher for changes; the reverse of ViewMode.
+        /// </summary>
+        private void EditMode()
+        {
+            IsUpdate = true;
+            check = false;
+            lueMemNo.Enabled = true;
+            lueCu.Enabled = true;
+            dateEdit1.Enabled = objUC.GetUserRoleDateConfigureDetail(FrmLogin.LogInRoleId);
+            lueType.Enabled = true;
+            gviewSC.OptionsBehavior.ReadOnly = false;
+            gviewSC.OptionsBehavior.AllowAddRows = DefaultBoolean.True;
+            gviewSC.OptionsBehavior.AllowDeleteRows = DefaultBoolean.True;
+            gvTransfers.OptionsBehavior.ReadOnly = false;
+            gvTransfers.OptionsBehavior.AllowAddRows = DefaultBoolean.True;
+            gvTransfers.OptionsBehavior.AllowDeleteRows = DefaultBoolean.True;
+            objTC.ViewEditButton(txtVNumber, tbtnSave, tbtnClear, tbtnPrint, tbtnConfig, tbtnHelp, tbtnRefresh, btSMS, tbtnEdit, "E");
+            foreach (Control ctrl in lstC)
+            {
+                if (ctrl.Enabled && ctrl.Visible)
+                {
+                    ctrl.Focus();
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Puts the form back to a new voucher: empty fields, today's date and the next number of
+        /// the series.
+        /// </summary>
+        private void Clear()
+        {
+            check = true;
+            IsUpdate = false;
+            IsClearData = false;
+            TransId = string.Empty;
+            txtVNumber.Text = string.Empty;
+            txtVSeries.Text = VSeries;
+            LUEVSeries.Text = VSeries;
+            lblMVno.Text = objCMC.GetMaxNumberDetails(TransType, VSeries).ToString();
+            dateEdit1.DateTime = DateTime.Today;
+            lueMemNo.EditValue = "-1";
+            lueCu.EditValue = "-1";
+            Customer.Image = null;
+            Signature.Image = null;
+            foreach (DevExpress.XtraGrid.GridControl grid in new[] { gridSC, gcTransfers, gridReceipts })
+            {
+                DataTable dt = grid.DataSource as DataTable;
+                if (dt != null)
+                {
+                    dt.Rows.Clear();
+                }
+            }
+            EditMode();
+            IsUpdate = false;
+            check = false;
+        }
+
+        private void GetRenames()
+        {
+            lstComponentRenameEntity = new List<ComponentRenameDetailEntity>();
+            lstComponentRenameEntity = objCMC.GetComponentRename(dsDbData.Tables[3]);
+            if (lstComponentRenameEntity.Count > 0)
+            {
+                objCMC.GetUserDeineName(lstl, ("GI"), lstComponentRenameEntity);
+                objCMC.GetUserDeineName(xtraTabControl1, TransType, lstComponentRenameEntity);
+            }
+        }
+
+        private void GetTransalateText()
+        {
+            List<TranslateTextDetailsEntity> lstTranslateTextDetails = objCMC.getTranslateTextDetails(dsDbData.Tables[8]);
+            if (lstTranslateTextDetails.Count > 0)
+            {
+                objCMC.GetTranslateText(lstl, ("GI"), lstTranslateTextDetails);
+                objCMC.GetTranslateText(xtraTabControl1, TransType, lstTranslateTextDetails);
+            }
+        }
+
+        public void PhotoandSinaturegetfilename()
+        {
+            try
+            {
+                Customer.Image = System.Drawing.Image.FromFile(objTC.GetCustomerPhotoPath() + objTC.GetIDByName(Convert.ToString(lueMemNo.EditValue), "1312") + ".jpg");
+                Signature.Image = System.Drawing.Image.FromFile(objTC.GetCustomerSignaturePath() + objTC.GetIDByName(Convert.ToString(lueMemNo.EditValue), "1312") + ".jpg");
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         #region Methods
         private bool GIValidations()
         {

@@ -17,6 +17,43 @@ namespace BRAROLIO
 {
     public partial class FrmSharesDividend : DevExpress.XtraEditors.XtraForm
     {
+        int AllowMVSeries = 0;
+        bool IsClearData = false;
+        bool IsDateChange;
+        bool IsUpdate = false;
+        C10001_GeneralInfoDetailsEntity LstSaveGeneralInfoDetails = new C10001_GeneralInfoDetailsEntity();
+        List<C130001_ShareDividendDetailsEntity> LstSaveShareDividendDetails = new List<C130001_ShareDividendDetailsEntity>();
+        List<C130001_ShareDividendTableDetailsEntity> LstSaveShareDividendTableDetails = new List<C130001_ShareDividendTableDetailsEntity>();
+        C130001_SharesDividendGeneralDetailsEntity LstSaveSharesDividendGeneralDetails = new C130001_SharesDividendGeneralDetailsEntity();
+        ImportController ObjImp = new ImportController();
+        int ScrollNumber;
+        string TransId = string.Empty;
+        string TransType = "230004";
+        int VNumber;
+        string VSeries = "SD";
+        bool check = false;
+        List<C13001_AccountLedgerDetailsEntity> lstAccLedger = new List<C13001_AccountLedgerDetailsEntity>();
+        List<C10001_LedgerDetailsEntity> lstLedgerEntity = new List<C10001_LedgerDetailsEntity>();
+        C10001_LedgerDetailsEntity oLedgerEntity = new C10001_LedgerDetailsEntity();
+        CommonController objCMC = new CommonController();
+        C13001_AccountLedgerDetailsEntity objEnt =new C13001_AccountLedgerDetailsEntity();
+        FeatureController objFC = new FeatureController();
+        GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+        TransactionController objTC = new TransactionController();
+        bool ChangeCategory, ToAccountChange;
+        DataTable dtShareDetails = new DataTable();
+        DevExpress.XtraGrid.GridControl gridSD = new DevExpress.XtraGrid.GridControl();
+        DevExpress.XtraGrid.Views.Grid.GridView gviewSD = new DevExpress.XtraGrid.Views.Grid.GridView();
+
+        public FrmSharesDividend()
+        {
+            InitializeComponent();
+            gridSD.MainView = gviewSD;
+            gviewSD.GridControl = gridSD;
+            gridSD.Dock = DockStyle.Fill;
+            tbDividend.Controls.Add(gridSD);
+        }
+
          private void deDate_Leave(object sender, EventArgs e)
         {
             try

@@ -40,7 +40,7 @@ namespace BRAROLIO
                     Balance = Balance + Interest;
                 dtStart = dtEnd.AddDays(1);
             }
-            ShowTotals(DepositType == 1 ? Balance : Amount + Convert.ToDecimal(dtInterest.Compute("Sum(Interest)", "")));
+            ShowTotals(DepositType == 1 ? Balance : Amount + TotalInterest());
         }
 
         public FrmShowInterestDetails(bool IsAccount, string AccountNo, DateTime FromDate, DateTime ToDate, string VSeries, string VNumber)
@@ -70,7 +70,7 @@ namespace BRAROLIO
             if (dtStart <= ToDate)
                 AddRow(dtStart, ToDate, Balance, PeriodInterest(Balance, Rate, dtStart, ToDate, 3));
             lblDetails.Text = "Account : " + AccountNo + "    Rate : " + Rate.ToString("0.00") + " %    " + FromDate.ToString("dd-MM-yyyy") + " To " + ToDate.ToString("dd-MM-yyyy");
-            ShowTotals(Balance + Convert.ToDecimal(dtInterest.Compute("Sum(Interest)", "")));
+            ShowTotals(Balance + TotalInterest());
         }
 
         private void CreateTable()
@@ -103,11 +103,16 @@ namespace BRAROLIO
             dtInterest.Rows.Add(FromDate, ToDate, (ToDate - FromDate).Days + 1, Balance, Interest);
         }
 
+        private decimal TotalInterest()
+        {
+            object Total = dtInterest.Compute("Sum(Interest)", "");
+            return Total == DBNull.Value ? 0 : Convert.ToDecimal(Total);
+        }
+
         private void ShowTotals(decimal MaturityAmount)
         {
             gridInterest.DataSource = dtInterest;
-            object Total = dtInterest.Compute("Sum(Interest)", "");
-            lblTotal.Text = "Total Interest : " + (Total == DBNull.Value ? 0 : Convert.ToDecimal(Total)).ToString("0.00") + "    Maturity Amount : " + MaturityAmount.ToString("0.00");
+            lblTotal.Text = "Total Interest : " + TotalInterest().ToString("0.00") + "    Maturity Amount : " + MaturityAmount.ToString("0.00");
         }
 
         private void windowsUIButtonPanel1_ButtonClick(object sender, DevExpress.XtraBars.Docking2010.ButtonEventArgs e)

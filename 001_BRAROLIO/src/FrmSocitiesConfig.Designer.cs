@@ -55,7 +55,7 @@ namespace BRAROLIO
             this.btnBrowseOrnamentPath = new DevExpress.XtraEditors.SimpleButton();
             this.btnBrowseDocumentPath = new DevExpress.XtraEditors.SimpleButton();
             this.btnBrowsePropertyPath = new DevExpress.XtraEditors.SimpleButton();
-            this.windowsUIButtonPanel3 = new DevExpress.XtraEditors.ButtonEdit();
+            this.windowsUIButtonPanel3 = new DevExpress.XtraBars.Docking2010.WindowsUIButtonPanel();
             this.pictureEdit1 = new DevExpress.XtraEditors.SimpleButton();
             this.pictureEdit2 = new DevExpress.XtraEditors.TextEdit();
             this.simpleButton3 = new DevExpress.XtraEditors.SimpleButton();
@@ -66,7 +66,6 @@ namespace BRAROLIO
             this.btnAddPrintFormatPath = new DevExpress.XtraEditors.SimpleButton();
             this.btnInsuranceIamgePath = new DevExpress.XtraEditors.SimpleButton();
             this.btnGuarantorsImagePath = new DevExpress.XtraEditors.SimpleButton();
-            this.btnAddPrintFormatPath_Click = new DevExpress.XtraEditors.SimpleButton();
             this.btnOrnamentPath = new DevExpress.XtraEditors.SimpleButton();
             this.btnDocumentPath = new DevExpress.XtraEditors.SimpleButton();
             this.btnPropertypath = new DevExpress.XtraEditors.SimpleButton();
@@ -249,146 +248,130 @@ namespace BRAROLIO
             this.btnBrowsePropertyPath.Text = "Browse Property Path";
             this.btnBrowsePropertyPath.Click += new System.EventHandler(this.btnBrowsePropertyPath_Click);
             // 
-            // windowsUIButtonPanel3
-            // 
-            this.windowsUIButtonPanel3.Location = new System.Drawing.Point(342, 206);
-            this.windowsUIButtonPanel3.Name = "windowsUIButtonPanel3";
-            this.windowsUIButtonPanel3.Size = new System.Drawing.Size(315, 20);
-            this.windowsUIButtonPanel3.TabIndex = 22;
-            this.windowsUIButtonPanel3.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(this.windowsUIButtonPanel3_ButtonClick);
-            // 
             // pictureEdit1
             // 
-            this.pictureEdit1.Location = new System.Drawing.Point(672, 206);
+            this.pictureEdit1.Location = new System.Drawing.Point(342, 206);
             this.pictureEdit1.Name = "pictureEdit1";
             this.pictureEdit1.Size = new System.Drawing.Size(315, 20);
-            this.pictureEdit1.TabIndex = 23;
+            this.pictureEdit1.TabIndex = 22;
             this.pictureEdit1.Text = "Picture Edit1";
             this.pictureEdit1.Click += new System.EventHandler(this.pictureEdit1_Click);
             // 
             // pictureEdit2
             // 
-            this.pictureEdit2.Location = new System.Drawing.Point(12, 234);
+            this.pictureEdit2.Location = new System.Drawing.Point(672, 206);
             this.pictureEdit2.Name = "pictureEdit2";
             this.pictureEdit2.Size = new System.Drawing.Size(315, 20);
-            this.pictureEdit2.TabIndex = 24;
+            this.pictureEdit2.TabIndex = 23;
             this.pictureEdit2.EditValueChanged += new System.EventHandler(this.pictureEdit2_EditValueChanged);
             // 
             // simpleButton3
             // 
-            this.simpleButton3.Location = new System.Drawing.Point(342, 234);
+            this.simpleButton3.Location = new System.Drawing.Point(12, 234);
             this.simpleButton3.Name = "simpleButton3";
             this.simpleButton3.Size = new System.Drawing.Size(315, 20);
-            this.simpleButton3.TabIndex = 25;
+            this.simpleButton3.TabIndex = 24;
             this.simpleButton3.Text = "Simple Button3";
             this.simpleButton3.Click += new System.EventHandler(this.simpleButton3_Click);
             // 
             // simpleButton2
             // 
-            this.simpleButton2.Location = new System.Drawing.Point(672, 234);
+            this.simpleButton2.Location = new System.Drawing.Point(342, 234);
             this.simpleButton2.Name = "simpleButton2";
             this.simpleButton2.Size = new System.Drawing.Size(315, 20);
-            this.simpleButton2.TabIndex = 26;
+            this.simpleButton2.TabIndex = 25;
             this.simpleButton2.Text = "Simple Button2";
             this.simpleButton2.Click += new System.EventHandler(this.simpleButton2_Click);
             // 
             // gcConfigDetails
             // 
-            this.gcConfigDetails.Location = new System.Drawing.Point(12, 262);
+            this.gcConfigDetails.Location = new System.Drawing.Point(672, 234);
             this.gcConfigDetails.Name = "gcConfigDetails";
             this.gcConfigDetails.Size = new System.Drawing.Size(315, 60);
-            this.gcConfigDetails.TabIndex = 27;
+            this.gcConfigDetails.TabIndex = 26;
             this.gcConfigDetails.Text = "Config Details";
             this.gcConfigDetails.Paint += new System.Windows.Forms.PaintEventHandler(this.gcConfigDetails_Paint);
             // 
             // btnPhotoPath
             // 
-            this.btnPhotoPath.Location = new System.Drawing.Point(12, 328);
+            this.btnPhotoPath.Location = new System.Drawing.Point(12, 300);
             this.btnPhotoPath.Name = "btnPhotoPath";
             this.btnPhotoPath.Size = new System.Drawing.Size(315, 20);
-            this.btnPhotoPath.TabIndex = 28;
+            this.btnPhotoPath.TabIndex = 27;
             this.btnPhotoPath.Text = "Photo Path";
             this.btnPhotoPath.Click += new System.EventHandler(this.btnPhotoPath_Click);
             // 
             // btnSignaturePath
             // 
-            this.btnSignaturePath.Location = new System.Drawing.Point(342, 328);
+            this.btnSignaturePath.Location = new System.Drawing.Point(342, 300);
             this.btnSignaturePath.Name = "btnSignaturePath";
             this.btnSignaturePath.Size = new System.Drawing.Size(315, 20);
-            this.btnSignaturePath.TabIndex = 29;
+            this.btnSignaturePath.TabIndex = 28;
             this.btnSignaturePath.Text = "Signature Path";
             this.btnSignaturePath.Click += new System.EventHandler(this.btnSignaturePath_Click);
             // 
             // btnAddPrintFormatPath
             // 
-            this.btnAddPrintFormatPath.Location = new System.Drawing.Point(672, 328);
+            this.btnAddPrintFormatPath.Location = new System.Drawing.Point(672, 300);
             this.btnAddPrintFormatPath.Name = "btnAddPrintFormatPath";
             this.btnAddPrintFormatPath.Size = new System.Drawing.Size(315, 20);
-            this.btnAddPrintFormatPath.TabIndex = 30;
+            this.btnAddPrintFormatPath.TabIndex = 29;
             this.btnAddPrintFormatPath.Text = "Add Print Format Path";
             this.btnAddPrintFormatPath.Click += new System.EventHandler(this.btnAddPrintFormatPath_Click);
             // 
             // btnInsuranceIamgePath
             // 
-            this.btnInsuranceIamgePath.Location = new System.Drawing.Point(12, 356);
+            this.btnInsuranceIamgePath.Location = new System.Drawing.Point(12, 328);
             this.btnInsuranceIamgePath.Name = "btnInsuranceIamgePath";
             this.btnInsuranceIamgePath.Size = new System.Drawing.Size(315, 20);
-            this.btnInsuranceIamgePath.TabIndex = 31;
+            this.btnInsuranceIamgePath.TabIndex = 30;
             this.btnInsuranceIamgePath.Text = "Insurance Iamge Path";
             this.btnInsuranceIamgePath.Click += new System.EventHandler(this.btnInsuranceIamgePath_Click);
             // 
             // btnGuarantorsImagePath
             // 
-            this.btnGuarantorsImagePath.Location = new System.Drawing.Point(342, 356);
+            this.btnGuarantorsImagePath.Location = new System.Drawing.Point(342, 328);
             this.btnGuarantorsImagePath.Name = "btnGuarantorsImagePath";
             this.btnGuarantorsImagePath.Size = new System.Drawing.Size(315, 20);
-            this.btnGuarantorsImagePath.TabIndex = 32;
+            this.btnGuarantorsImagePath.TabIndex = 31;
             this.btnGuarantorsImagePath.Text = "Guarantors Image Path";
             this.btnGuarantorsImagePath.Click += new System.EventHandler(this.btnGuarantorsImagePath_Click);
             // 
-            // btnAddPrintFormatPath_Click
-            // 
-            this.btnAddPrintFormatPath_Click.Location = new System.Drawing.Point(672, 356);
-            this.btnAddPrintFormatPath_Click.Name = "btnAddPrintFormatPath_Click";
-            this.btnAddPrintFormatPath_Click.Size = new System.Drawing.Size(315, 20);
-            this.btnAddPrintFormatPath_Click.TabIndex = 33;
-            this.btnAddPrintFormatPath_Click.Text = "Add Print Format Path_Click";
-            // 
             // btnOrnamentPath
             // 
-            this.btnOrnamentPath.Location = new System.Drawing.Point(12, 384);
+            this.btnOrnamentPath.Location = new System.Drawing.Point(672, 328);
             this.btnOrnamentPath.Name = "btnOrnamentPath";
             this.btnOrnamentPath.Size = new System.Drawing.Size(315, 20);
-            this.btnOrnamentPath.TabIndex = 34;
+            this.btnOrnamentPath.TabIndex = 32;
             this.btnOrnamentPath.Text = "Ornament Path";
             this.btnOrnamentPath.Click += new System.EventHandler(this.btnOrnamentPath_Click);
             // 
             // btnDocumentPath
             // 
-            this.btnDocumentPath.Location = new System.Drawing.Point(342, 384);
+            this.btnDocumentPath.Location = new System.Drawing.Point(12, 356);
             this.btnDocumentPath.Name = "btnDocumentPath";
             this.btnDocumentPath.Size = new System.Drawing.Size(315, 20);
-            this.btnDocumentPath.TabIndex = 35;
+            this.btnDocumentPath.TabIndex = 33;
             this.btnDocumentPath.Text = "Document Path";
             this.btnDocumentPath.Click += new System.EventHandler(this.btnDocumentPath_Click);
             // 
             // btnPropertypath
             // 
-            this.btnPropertypath.Location = new System.Drawing.Point(672, 384);
+            this.btnPropertypath.Location = new System.Drawing.Point(342, 356);
             this.btnPropertypath.Name = "btnPropertypath";
             this.btnPropertypath.Size = new System.Drawing.Size(315, 20);
-            this.btnPropertypath.TabIndex = 36;
+            this.btnPropertypath.TabIndex = 34;
             this.btnPropertypath.Text = "Propertypath";
             this.btnPropertypath.Click += new System.EventHandler(this.btnPropertypath_Click);
             // 
             // GCLockerType
             // 
             this.GCLockerType.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.GCLockerType.Location = new System.Drawing.Point(12, 422);
+            this.GCLockerType.Location = new System.Drawing.Point(12, 394);
             this.GCLockerType.MainView = this.GVLockerType;
             this.GCLockerType.Name = "GCLockerType";
             this.GCLockerType.Size = new System.Drawing.Size(976, 53);
-            this.GCLockerType.TabIndex = 37;
+            this.GCLockerType.TabIndex = 35;
             this.GCLockerType.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.GVLockerType});
             // 
@@ -401,11 +384,11 @@ namespace BRAROLIO
             // gdCategory
             // 
             this.gdCategory.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gdCategory.Location = new System.Drawing.Point(12, 481);
+            this.gdCategory.Location = new System.Drawing.Point(12, 453);
             this.gdCategory.MainView = this.gvcategory;
             this.gdCategory.Name = "gdCategory";
             this.gdCategory.Size = new System.Drawing.Size(976, 53);
-            this.gdCategory.TabIndex = 38;
+            this.gdCategory.TabIndex = 36;
             this.gdCategory.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvcategory});
             this.gdCategory.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gdCategory_ProcessGridKey);
@@ -419,11 +402,11 @@ namespace BRAROLIO
             // gridSeries
             // 
             this.gridSeries.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gridSeries.Location = new System.Drawing.Point(12, 540);
+            this.gridSeries.Location = new System.Drawing.Point(12, 512);
             this.gridSeries.MainView = this.gridViewSeries;
             this.gridSeries.Name = "gridSeries";
             this.gridSeries.Size = new System.Drawing.Size(976, 53);
-            this.gridSeries.TabIndex = 39;
+            this.gridSeries.TabIndex = 37;
             this.gridSeries.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridViewSeries});
             // 
@@ -437,11 +420,11 @@ namespace BRAROLIO
             // gridMemSeries
             // 
             this.gridMemSeries.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gridMemSeries.Location = new System.Drawing.Point(12, 599);
+            this.gridMemSeries.Location = new System.Drawing.Point(12, 571);
             this.gridMemSeries.MainView = this.gridViewMemSeries;
             this.gridMemSeries.Name = "gridMemSeries";
             this.gridMemSeries.Size = new System.Drawing.Size(976, 53);
-            this.gridMemSeries.TabIndex = 40;
+            this.gridMemSeries.TabIndex = 38;
             this.gridMemSeries.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridViewMemSeries});
             // 
@@ -454,11 +437,11 @@ namespace BRAROLIO
             // gcMultiple
             // 
             this.gcMultiple.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gcMultiple.Location = new System.Drawing.Point(12, 658);
+            this.gcMultiple.Location = new System.Drawing.Point(12, 630);
             this.gcMultiple.MainView = this.gvMultiple;
             this.gcMultiple.Name = "gcMultiple";
             this.gcMultiple.Size = new System.Drawing.Size(976, 53);
-            this.gcMultiple.TabIndex = 41;
+            this.gcMultiple.TabIndex = 39;
             this.gcMultiple.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvMultiple});
             // 
@@ -476,7 +459,7 @@ namespace BRAROLIO
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 732);
+            this.ClientSize = new System.Drawing.Size(1000, 704);
             this.Controls.Add(this.gcMultiple);
             this.Controls.Add(this.gridMemSeries);
             this.Controls.Add(this.gridSeries);
@@ -485,7 +468,6 @@ namespace BRAROLIO
             this.Controls.Add(this.btnPropertypath);
             this.Controls.Add(this.btnDocumentPath);
             this.Controls.Add(this.btnOrnamentPath);
-            this.Controls.Add(this.btnAddPrintFormatPath_Click);
             this.Controls.Add(this.btnGuarantorsImagePath);
             this.Controls.Add(this.btnInsuranceIamgePath);
             this.Controls.Add(this.btnAddPrintFormatPath);
@@ -496,7 +478,6 @@ namespace BRAROLIO
             this.Controls.Add(this.simpleButton3);
             this.Controls.Add(this.pictureEdit2);
             this.Controls.Add(this.pictureEdit1);
-            this.Controls.Add(this.windowsUIButtonPanel3);
             this.Controls.Add(this.btnBrowsePropertyPath);
             this.Controls.Add(this.btnBrowseDocumentPath);
             this.Controls.Add(this.btnBrowseOrnamentPath);
@@ -568,7 +549,7 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.SimpleButton btnBrowseOrnamentPath;
         private DevExpress.XtraEditors.SimpleButton btnBrowseDocumentPath;
         private DevExpress.XtraEditors.SimpleButton btnBrowsePropertyPath;
-        private DevExpress.XtraEditors.ButtonEdit windowsUIButtonPanel3;
+        private DevExpress.XtraBars.Docking2010.WindowsUIButtonPanel windowsUIButtonPanel3;
         private DevExpress.XtraEditors.SimpleButton pictureEdit1;
         private DevExpress.XtraEditors.TextEdit pictureEdit2;
         private DevExpress.XtraEditors.SimpleButton simpleButton3;
@@ -579,7 +560,6 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.SimpleButton btnAddPrintFormatPath;
         private DevExpress.XtraEditors.SimpleButton btnInsuranceIamgePath;
         private DevExpress.XtraEditors.SimpleButton btnGuarantorsImagePath;
-        private DevExpress.XtraEditors.SimpleButton btnAddPrintFormatPath_Click;
         private DevExpress.XtraEditors.SimpleButton btnOrnamentPath;
         private DevExpress.XtraEditors.SimpleButton btnDocumentPath;
         private DevExpress.XtraEditors.SimpleButton btnPropertypath;

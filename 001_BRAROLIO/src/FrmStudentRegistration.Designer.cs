@@ -41,7 +41,6 @@ namespace BRAROLIO
             this.pedBackward = new DevExpress.XtraEditors.PictureEdit();
             this.pedForward = new DevExpress.XtraEditors.PictureEdit();
             this.lueAccountType = new DevExpress.XtraEditors.LookUpEdit();
-            this.gridJournal = new DevExpress.XtraGrid.GridControl();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
@@ -300,26 +299,8 @@ namespace BRAROLIO
             this.gridJournal.Location = new System.Drawing.Point(12, 383);
             this.gridJournal.MainView = this.gviewJournal;
             this.gridJournal.Name = "gridJournal";
-            this.gridJournal.Size = new System.Drawing.Size(976, 143);
+            this.gridJournal.Size = new System.Drawing.Size(976, 292);
             this.gridJournal.TabIndex = 19;
-            this.gridJournal.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gviewJournal});
-            // 
-            // gviewJournal
-            // 
-            this.gviewJournal.GridControl = this.gridJournal;
-            this.gviewJournal.Name = "gviewJournal";
-            this.gviewJournal.OptionsView.ShowGroupPanel = false;
-            this.gviewJournal.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gviewJournal_CellValueChanged);
-            // 
-            // gridJournal
-            // 
-            this.gridJournal.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gridJournal.Location = new System.Drawing.Point(12, 532);
-            this.gridJournal.MainView = this.gviewJournal;
-            this.gridJournal.Name = "gridJournal";
-            this.gridJournal.Size = new System.Drawing.Size(976, 143);
-            this.gridJournal.TabIndex = 20;
             this.gridJournal.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gviewJournal});
             // 
@@ -336,7 +317,6 @@ namespace BRAROLIO
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 693);
-            this.Controls.Add(this.gridJournal);
             this.Controls.Add(this.gridJournal);
             this.Controls.Add(this.lueAccountType);
             this.Controls.Add(this.pedForward);
@@ -395,7 +375,6 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.PictureEdit pedBackward;
         private DevExpress.XtraEditors.PictureEdit pedForward;
         private DevExpress.XtraEditors.LookUpEdit lueAccountType;
-        private DevExpress.XtraGrid.GridControl gridJournal;
         private DevExpress.XtraBars.BarManager barManager1;
         private DevExpress.XtraBars.Bar bar1;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using System.Threading.Tasks;
+using Entities;
 
 namespace BRAROLIO
 {
@@ -50,6 +51,20 @@ namespace BRAROLIO
             return ReportType != null && ReportType.IndexOf("Summar", StringComparison.OrdinalIgnoreCase) >= 0;
         }
         #endregion
+
+        public DataSet RetrivePassBookSettingsData(Newtonsoft.Json.Linq.JObject data)
+        {
+            return objReportDataController.RetrivePassBookSettingsData(data);
+        }
+
+        /// <summary>
+        /// The user's number format (feature 100017, e.g. "N2"); "N2" while the feature is off.
+        /// </summary>
+        public string GetUserSetDecimalRoundOffValue()
+        {
+            FeatureConfigarationDetailEntity objFCD = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100017);
+            return objFCD != null && objFCD.Status ? objFCD.DefaultValue : "N2";
+        }
 
         #region Loans
         public DataSet RetriveloanReport(DateTime FromDate, DateTime Todate, string Branch, bool SBranchs, string LoanType, bool SLoanType, string Directors, bool SDirectors, string Members, bool SMembers, string ReportType)

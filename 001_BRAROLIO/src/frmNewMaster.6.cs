@@ -36,6 +36,32 @@ namespace BRAROLIO
             xtcAccountTypedetails.SelectedTabPage = xtpDetails;
             CallLoanTypeLeaveEvent();
         }
+
+        /// <summary>
+        /// Shows the fields of the chosen loan type and arranges them in order.
+        /// </summary>
+        private void CallLoanTypeLeaveEvent()
+        {
+            if (lueLoanType.EditValue == null || lueLoanType.EditValue == DBNull.Value)
+            {
+                return;
+            }
+            AddLoanTypecontrol(lueLoanType.EditValue.ToString());
+            ArrangeControlByType();
+        }
+
+        /// <summary>
+        /// Shows the fields of the chosen deposit type and arranges them in order.
+        /// </summary>
+        private void DepositTypeLeaveEvent()
+        {
+            if (lueDepositType.EditValue == null || lueDepositType.EditValue == DBNull.Value)
+            {
+                return;
+            }
+            AddLoanTypecontrol(lueDepositType.EditValue.ToString());
+            ArrangeControlByType();
+        }
         #endregion
     }
 }

@@ -10,9 +10,9 @@ namespace Entities
         public string Account1 { get; set; }
         public string Account2 { get; set; }
         public string Account3 { get; set; }
-        public decimal? Amount1 { get; set; }
-        public decimal? Amount2 { get; set; }
-        public decimal? Amount3 { get; set; }
+        public decimal Amount1 { get; set; }
+        public decimal Amount2 { get; set; }
+        public decimal Amount3 { get; set; }
         public bool? MC { get; set; }
         public decimal InterestRate { get; set; }
         public string InterestAccount { get; set; }

@@ -1,6 +1,8 @@
-// Stand-in for DevExpress.XtraBars (bar manager, bars, bar items and their links): each bar is shown as a
-// WinForms ToolStrip (the main menu as a MenuStrip) in the bar dock control on its side of the form; a
-// click on an item, or its shortcut pressed on the form, raises the item's ItemClick.
+// Stand-in for DevExpress.XtraBars (bar manager, bars, bar items and their links), DevExpress.XtraBars.Ribbon
+// and DevExpress.XtraBars.Docking: each bar is shown as a WinForms ToolStrip (the main menu as a MenuStrip,
+// the status bar as a StatusStrip) in the bar dock control on its side of the form, and the ribbon as a tab
+// control of pages, groups and buttons; a click on an item, or its shortcut pressed on the form, raises the
+// item's ItemClick.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -91,7 +93,7 @@ namespace DevExpress.XtraBars
         public BarItem()
         {
             ImageOptions = new BarItemImageOptions(this);
-            Links = new BarItemLinkCollection();
+            Links = new BarItemLinkCollection(null);
         }
 
         public string Name { get; set; } = "";
@@ -170,8 +172,15 @@ namespace DevExpress.XtraBars
                     TextImageRelation = TextImageRelation.ImageBeforeText,
                 };
             view.Click += (s, e) => PerformClick(link);
-            Views.Add(view);
+            AddView(view);
             return view;
+        }
+
+        // Keeps a new view, forgetting those that have left their tool strips.
+        internal void AddView(ToolStripItem view)
+        {
+            Views.RemoveAll(v => v.IsDisposed || v.Owner == null);
+            Views.Add(view);
         }
     }
 
@@ -197,7 +206,7 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
         {
             var view = new ToolStripLabel();
-            Views.Add(view);
+            AddView(view);
             return view;
         }
     }
@@ -206,7 +215,11 @@ namespace DevExpress.XtraBars
     {
         public BarLinkContainerItem()
         {
-            ItemLinks = new BarItemLinkCollection();
+            ItemLinks = new BarItemLinkCollection(() =>
+            {
+                foreach (ToolStripDropDownItem view in Views.OfType<ToolStripDropDownItem>())
+                    ItemLinks.Fill(view.DropDownItems, true);
+            });
             LinksPersistInfo = new LinksInfo(ItemLinks);
         }
 
@@ -217,14 +230,9 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateView(BarItemLink link, bool inMenu)
         {
             ToolStripDropDownItem view = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
-            foreach (BarItemLink child in ItemLinks.Where(l => l.Visible))
-            {
-                if (child.BeginGroup && view.DropDownItems.Count > 0)
-                    view.DropDownItems.Add(new ToolStripSeparator());
-                view.DropDownItems.Add(child.Item.CreateView(child, true));
-            }
+            ItemLinks.Fill(view.DropDownItems, true);
             view.Click += (s, e) => PerformClick(link);
-            Views.Add(view);
+            AddView(view);
             return view;
         }
     }
@@ -282,8 +290,12 @@ namespace DevExpress.XtraBars
 
     public class BarItemLinkCollection : Collection<BarItemLink>
     {
-        internal BarItemLinkCollection()
+        // Shows the links again wherever they are shown already.
+        private readonly Action changed;
+
+        internal BarItemLinkCollection(Action changed)
         {
+            this.changed = changed;
         }
 
         public BarItemLink Add(BarItem item)
@@ -291,6 +303,37 @@ namespace DevExpress.XtraBars
             BarItemLink link = item is BarButtonItem ? new BarButtonItemLink(item, false) : new BarItemLink(item, false);
             Add(link);
             return link;
+        }
+
+        // The tool strip items for the visible links, a separator before each group.
+        internal void Fill(ToolStripItemCollection items, bool inMenu)
+        {
+            items.Clear();
+            foreach (BarItemLink link in this.Where(l => l.Visible))
+            {
+                if (link.BeginGroup && items.Count > 0)
+                    items.Add(new ToolStripSeparator());
+                items.Add(link.Item.CreateView(link, inMenu));
+                link.Item.Update();
+            }
+        }
+
+        protected override void InsertItem(int index, BarItemLink item)
+        {
+            base.InsertItem(index, item);
+            changed?.Invoke();
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            base.RemoveItem(index);
+            changed?.Invoke();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            changed?.Invoke();
         }
     }
 
@@ -340,7 +383,7 @@ namespace DevExpress.XtraBars
 
         public void AddRange(LinkPersistInfo[] infos)
         {
-            foreach (LinkPersistInfo info in infos)
+            foreach (LinkPersistInfo info in infos.Where(i => !links.Any(l => l.Item == i.Item)))
             {
                 if (info.PaintStyle != BarItemPaintStyle.Standard)
                     info.Item.PaintStyle = info.PaintStyle;
@@ -367,7 +410,11 @@ namespace DevExpress.XtraBars
 
         public Bar()
         {
-            ItemLinks = new BarItemLinkCollection();
+            ItemLinks = new BarItemLinkCollection(() =>
+            {
+                if (Strip != null)
+                    ItemLinks.Fill(Strip.Items, Strip is MenuStrip);
+            });
             LinksPersistInfo = new LinksInfo(ItemLinks);
         }
 
@@ -397,19 +444,11 @@ namespace DevExpress.XtraBars
 
         internal ToolStrip Build(ToolStrip strip)
         {
-            bool mainMenu = strip is MenuStrip;
             Strip = strip;
             Strip.Text = Text;
             Strip.Dock = System.Windows.Forms.DockStyle.Fill;
             Strip.Visible = visible;
-            foreach (BarItemLink link in ItemLinks.Where(l => l.Visible))
-            {
-                if (link.BeginGroup && Strip.Items.Count > 0)
-                    Strip.Items.Add(new ToolStripSeparator());
-                Strip.Items.Add(link.Item.CreateView(link, mainMenu));
-            }
-            foreach (BarItemLink link in ItemLinks)
-                link.Item.Update();
+            ItemLinks.Fill(Strip.Items, strip is MenuStrip);
             return Strip;
         }
     }
@@ -552,6 +591,7 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonControl : TabControl, ISupportInitialize
     {
         private bool initializing;
+        private bool rebuildPending;
 
         public RibbonControl()
         {
@@ -567,13 +607,27 @@ namespace DevExpress.XtraBars.Ribbon
         void ISupportInitialize.EndInit()
         {
             initializing = false;
-            Rebuild();
+            RequestRebuild();
         }
 
-        internal void Rebuild()
+        protected override void OnHandleCreated(EventArgs e)
         {
-            if (initializing)
+            base.OnHandleCreated(e);
+            RequestRebuild();
+        }
+
+        // Pages, groups and links added together are shown by one rebuild, once the ribbon has a window.
+        internal void RequestRebuild()
+        {
+            if (initializing || rebuildPending || !IsHandleCreated)
                 return;
+            rebuildPending = true;
+            BeginInvoke(new Action(Rebuild));
+        }
+
+        private void Rebuild()
+        {
+            rebuildPending = false;
             TabPages.Clear();
             foreach (RibbonPage page in Pages)
             {
@@ -611,14 +665,14 @@ namespace DevExpress.XtraBars.Ribbon
         public void AddRange(RibbonPage[] pages)
         {
             foreach (RibbonPage page in pages)
-                Items.Add(page);
-            ribbon.Rebuild();
+                Add(page);
         }
 
         protected override void InsertItem(int index, RibbonPage item)
         {
+            item.Ribbon = ribbon;
             base.InsertItem(index, item);
-            ribbon.Rebuild();
+            ribbon.RequestRebuild();
         }
     }
 
@@ -626,37 +680,62 @@ namespace DevExpress.XtraBars.Ribbon
     {
         public RibbonPage()
         {
+            Groups = new RibbonPageGroupCollection(this);
         }
 
-        public RibbonPage(string text)
+        public RibbonPage(string text) : this()
         {
             Text = text;
         }
 
+        internal RibbonControl Ribbon { get; set; }
+
         public string Name { get; set; }
         public string Text { get; set; }
         public object Tag { get; set; }
-        public RibbonPageGroupCollection Groups { get; } = new RibbonPageGroupCollection();
+        public RibbonPageGroupCollection Groups { get; }
     }
 
-    public class RibbonPageGroupCollection : List<RibbonPageGroup>
+    public class RibbonPageGroupCollection : Collection<RibbonPageGroup>
     {
+        private readonly RibbonPage page;
+
+        internal RibbonPageGroupCollection(RibbonPage page)
+        {
+            this.page = page;
+        }
+
+        public void AddRange(RibbonPageGroup[] groups)
+        {
+            foreach (RibbonPageGroup group in groups)
+                Add(group);
+        }
+
+        protected override void InsertItem(int index, RibbonPageGroup item)
+        {
+            item.Page = page;
+            base.InsertItem(index, item);
+            page.Ribbon?.RequestRebuild();
+        }
     }
 
     public class RibbonPageGroup
     {
         public RibbonPageGroup()
         {
+            ItemLinks = new BarItemLinkCollection(() => Page?.Ribbon?.RequestRebuild());
         }
 
-        public RibbonPageGroup(string text)
+        public RibbonPageGroup(string text) : this()
         {
             Text = text;
         }
 
+        internal RibbonPage Page { get; set; }
+
         public string Name { get; set; }
         public string Text { get; set; }
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
+        public BarItemLinkCollection ItemLinks { get; }
     }
 
     public class GalleryItem

@@ -57,6 +57,8 @@ namespace DevExpress.XtraEditors
 
         internal BaseEdit(Control inner)
         {
+            // The hosted control takes the focus and the tab stops, not the editor around it.
+            SetStyle(ControlStyles.Selectable, false);
             Inner = inner;
             inner.Dock = DockStyle.Fill;
             Controls.Add(inner);
@@ -176,6 +178,8 @@ namespace DevExpress.XtraEditors
         public bool EnterMoveNextControl { get; set; }
         public IDXMenuManager MenuManager { get; set; }
 
+        public new bool Focus() => Inner.Focus();
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
@@ -194,6 +198,17 @@ namespace DevExpress.XtraEditors
         {
             base.OnFontChanged(e);
             Inner.Font = Font;
+        }
+
+        // A colour set on the editor is the hosted control's; an editor without one keeps the control's own.
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set
+            {
+                base.BackColor = value;
+                Inner.BackColor = value;
+            }
         }
     }
 
@@ -335,6 +350,7 @@ namespace DevExpress.XtraEditors
         {
         }
 
+        // Day cells are not custom drawn: the calendar is the DateTimePicker's own.
         public event CustomDrawDayNumberCellEventHandler DrawItem;
     }
 
@@ -428,13 +444,6 @@ namespace DevExpress.XtraEditors
             set { EditValue = Properties.GetKeyValueByDisplayText(value); }
         }
 
-        // The value of a field of the row that the edit value selects.
-        public object GetColumnValue(string fieldName)
-        {
-            int index = EditValue == null ? -1 : Properties.IndexOfValue(EditValue);
-            return index < 0 ? null : Properties.GetValue(Properties.Rows[index], fieldName);
-        }
-
         public string GetDisplayText(object editValue) => Properties.GetDisplayText(editValue);
     }
 
@@ -489,6 +498,9 @@ namespace DevExpress.XtraEditors
 
     public class PictureEdit : BaseEdit
     {
+        private object shown;
+        private string loadedImageLocation = "";
+
         public PictureEdit() : base(new PictureBox())
         {
         }
@@ -505,6 +517,22 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
+        // Asks for an image file and shows it; GetLoadedImageLocation gives the file it came from.
+        public void LoadImage()
+        {
+            using (var dialog = new OpenFileDialog { Filter = "Images|*.bmp;*.gif;*.jpg;*.jpeg;*.png;*.tif;*.tiff|All files|*.*" })
+            {
+                if (dialog.ShowDialog(FindForm()) != DialogResult.OK)
+                    return;
+                using (var stream = System.IO.File.OpenRead(dialog.FileName))
+                using (Image image = Image.FromStream(stream))
+                    EditValue = new Bitmap(image);
+                loadedImageLocation = dialog.FileName;
+            }
+        }
+
+        public string GetLoadedImageLocation() => loadedImageLocation;
+
         internal override void PropertiesChanged()
         {
             Box.SizeMode = Properties.SizeMode == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage
@@ -512,20 +540,29 @@ namespace DevExpress.XtraEditors
             base.PropertiesChanged();
         }
 
-        // The edit value is an image or the bytes of one.
+        // An image, or the bytes of one.
+        internal static Image ToImage(object value)
+        {
+            if (!(value is byte[] bytes) || bytes.Length == 0)
+                return value as Image;
+            try
+            {
+                return Image.FromStream(new System.IO.MemoryStream(bytes));
+            }
+            catch (ArgumentException)
+            {
+                return null;
+            }
+        }
+
+        // A new edit value shows a new image.
         internal override void ShowValueCore(object value)
         {
-            Image image = value as Image;
-            if (value is byte[] bytes && bytes.Length > 0)
-            {
-                try { image = Image.FromStream(new System.IO.MemoryStream(bytes)); }
-                catch (ArgumentException) { image = null; }
-            }
-            if (Box.Image != image)
-            {
-                Box.Image = image;
-                Properties.RaiseImageChanged(this);
-            }
+            if (ReferenceEquals(shown, value))
+                return;
+            shown = value;
+            Box.Image = ToImage(value);
+            Properties.RaiseImageChanged(this);
         }
 
         internal override void InnerChanged()
@@ -666,6 +703,7 @@ namespace DevExpress.XtraEditors
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public bool ShowMdiChildCaptionInParentTitle { get; set; }
     }
 
     public static class XtraMessageBox

@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraEditors.Controls, .Mask, .Popup, .Calendar, .Events, .ViewInfo and
-// .ButtonPanel: the enums, buttons, column infos, event arguments and the search lookup's popup form.
+// Stand-in for DevExpress.XtraEditors.Controls, .Mask, .Popup (the popup base form), .Calendar, .Events and
+// .ViewInfo: the enums, editor buttons, lookup column infos, masks and event arguments of the editors.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -16,7 +16,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum ExceptionMode { DisplayError, NoAction, Ignore }
     public enum PictureSizeMode { Stretch, Zoom }
     public enum PictureStoreMode { Default, Image }
-    public enum ShowDropDown { SingleClick }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
     public class EditorButton
@@ -27,7 +26,6 @@ namespace DevExpress.XtraEditors.Controls
         }
 
         public ButtonPredefines Kind { get; set; }
-        public bool Enabled { get; set; } = true;
         public Bitmap Image { get; set; }
     }
 
@@ -72,21 +70,15 @@ namespace DevExpress.XtraEditors.Controls
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo()
-        {
-        }
-
         public LookUpColumnInfo(string fieldName, string caption)
         {
             FieldName = fieldName;
             Caption = caption;
         }
 
-        public string FieldName { get; set; }
-        public string Caption { get; set; }
-        public HorzAlignment Alignment { get; set; }
+        public string FieldName { get; }
+        internal string Caption { get; }
         public bool Visible { get; set; } = true;
-        public int Width { get; set; } = 20;
     }
 
     public class LookUpColumnInfoCollection : List<LookUpColumnInfo>

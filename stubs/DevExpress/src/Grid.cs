@@ -51,7 +51,7 @@ namespace DevExpress.XtraGrid
             Controls.Add(Table);
             Size = new Size(400, 200);
             Table.MouseUp += (s, e) => OnMouseUp(e);
-            Table.KeyDown += (s, e) => ProcessGridKey?.Invoke(this, e);
+            Table.KeyDown += (s, e) => RaiseProcessGridKey(e);
             RegisterAvailableViewsCore(AvailableViews);
         }
 
@@ -78,6 +78,8 @@ namespace DevExpress.XtraGrid
         public BarManager MenuManager { get; set; }
 
         public event KeyEventHandler ProcessGridKey;
+
+        internal void RaiseProcessGridKey(KeyEventArgs e) => ProcessGridKey?.Invoke(this, e);
 
         public BaseView MainView
         {

@@ -247,7 +247,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column == null)
                 return "";
             object value = GetRowCellValue(rowHandle, column);
-            string text = column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(value) : column.DisplayFormat.Format(value);
+            // A plain text editor without a format of its own leaves the format to the column; a date
+            // without one shows as a short date.
+            RepositoryItem item = column.ColumnEdit;
+            string text = item != null && (item.GetType() != typeof(RepositoryItemTextEdit) || item.DisplayFormat.FormatType != FormatType.None) ? item.GetDisplayText(value)
+                : column.DisplayFormat.FormatType == FormatType.None && value is DateTime date ? date.ToString("d") : column.DisplayFormat.Format(value);
             if (CustomColumnDisplayText != null)
             {
                 var e = new CustomColumnDisplayTextEventArgs(column, text);

@@ -27,10 +27,36 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsBehavior
     {
-        public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
+        private readonly GridView view;
+        private DefaultBoolean allowAddRows = DefaultBoolean.Default;
+        private bool editable = true;
+        private bool readOnly;
+
+        internal GridOptionsBehavior(GridView view)
+        {
+            this.view = view;
+        }
+
+        // These decide whether the view shows its new item row.
+        public DefaultBoolean AllowAddRows
+        {
+            get { return allowAddRows; }
+            set { allowAddRows = value; view.RowsChanged(); }
+        }
+
+        public bool Editable
+        {
+            get { return editable; }
+            set { editable = value; view.RowsChanged(); }
+        }
+
+        public bool ReadOnly
+        {
+            get { return readOnly; }
+            set { readOnly = value; view.RowsChanged(); }
+        }
+
         public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
-        public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
         public EditorShowMode EditorShowMode { get; set; }
         public bool FocusLeaveOnTab { get; set; }
         public bool ImmediateUpdateRowPosition { get; set; } = true;
@@ -123,6 +149,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridView()
         {
+            OptionsBehavior = new GridOptionsBehavior(this);
             OptionsView = new GridOptionsView(this);
         }
 
@@ -131,7 +158,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl = grid;
         }
 
-        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsBehavior OptionsBehavior { get; }
         public GridOptionsCustomization OptionsCustomization { get; } = new GridOptionsCustomization();
         public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
@@ -244,9 +271,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void TableScroll(object sender, ScrollEventArgs e) => CloseEditor(true);
         private void TableDoubleClick(object sender, EventArgs e) => DoubleClick?.Invoke(this, e);
 
-        // One DataGridView column for each visible column, in visible order.
         internal override void OnEndInit() => ColumnsChanged();
 
+        // One DataGridView column for each visible column, in visible order.
         internal override void ColumnsChanged()
         {
             if (table == null || building || Initializing)
@@ -321,7 +348,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (table.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
                 e.Value = value is bool b && b;
             else if (table.Columns[e.ColumnIndex] is DataGridViewImageColumn)
-                e.Value = value is byte[] bytes && bytes.Length > 0 ? Image.FromStream(new System.IO.MemoryStream(bytes)) : value as Image;
+                e.Value = PictureEdit.ToImage(value);
             else
                 e.Value = GetRowCellDisplayText(e.RowIndex, column);
         }
@@ -535,6 +562,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void EditorKeyDown(object sender, KeyEventArgs e)
         {
+            // Shortcuts with Ctrl or Alt are the grid's keys, not text typed into the editor.
+            if (e.Control || e.Alt)
+            {
+                GridControl.RaiseProcessGridKey(e);
+                if (e.Handled)
+                    return;
+            }
             if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Tab)
             {
                 e.Handled = true;

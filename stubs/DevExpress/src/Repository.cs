@@ -278,12 +278,6 @@ namespace DevExpress.XtraEditors.Repository
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public string AccessibleDescription { get; set; }
         public int BestFitWidth { get; set; }
-        public AppearanceObject DropDownAppearance { get; } = new AppearanceObject();
-        public int DropDownRows { get; set; } = 7;
-        public int DropDownRowCount => Math.Min(DropDownRows, Rows.Count);
-        public Size PopupFormSize { get; set; }
-        public ShowDropDown ShowDropDown { get; set; }
-        public bool ShowHeader { get; set; } = true;
 
         public bool Enabled
         {

@@ -58,7 +58,16 @@ namespace DevExpress.Utils
             if (value == null || value == DBNull.Value)
                 return "";
             if (FormatType != FormatType.None && !string.IsNullOrEmpty(FormatString) && value is IFormattable f)
-                return FormatString.Contains("{") ? string.Format(FormatString, value) : f.ToString(FormatString, null);
+            {
+                try
+                {
+                    return FormatString.Contains("{") ? string.Format(FormatString, value) : f.ToString(FormatString, null);
+                }
+                catch (FormatException)
+                {
+                    return value.ToString();
+                }
+            }
             return value.ToString();
         }
     }

@@ -11,13 +11,12 @@ using TestWebApi.Controllers;
 namespace BRAROLIO
 {
     /// <summary>
-    /// The screens ask CommonController for the settings helpers that FeatureController and
+    /// The screens ask the controller for the settings helpers that FeatureController and
     /// UsersController hold; these hand each call on to them.
     /// </summary>
-    public partial class CommonController
+    public partial class TransactionController
     {
         FeatureController objFC = new FeatureController();
-        UsersController objUC = new UsersController();
 
         public void GetUserDeineName(GridView gview, string Name, List<ComponentRenameDetailEntity> lstEntity) { objFC.GetUserDeineName(gview, Name, lstEntity); }
         public void GetUserDeineName(List<LabelControl> lstl, string Name, List<ComponentRenameDetailEntity> lstEntity) { objFC.GetUserDeineName(lstl, Name, lstEntity); }
@@ -42,9 +41,10 @@ namespace BRAROLIO
         public void LoadGirdFixColumnSizesData(DataTable dt, GridView gview, string Name) { objFC.LoadGirdFixColumnSizesData(dt, gview, Name); }
         public void FinancialYearDateValidation(DateEdit dateEdit) { objFC.FinancialYearDateValidation(dateEdit); }
         public void GIGenerateControlsForInventoryNew(List<LabelControl> lstl, List<Control> lstC, int Count) { objFC.GIGenerateControlsForInventoryNew(lstl, lstC, Count); }
+        public void GIGenerateControls(List<LabelControl> lstl, List<Control> lstC, int Count) { objFC.GIGenerateControlsForInventory(lstl, lstC, Count); }
 
-        public List<TranslateTextDetailsEntity> getTranslateTextDetails(DataTable dt) { return objUC.getTranslateTextDetails(dt); }
-        public bool GetUserRoleDateConfigureDetail(string RoleId, DataTable dt) { return objUC.GetUserRoleDateConfigureDetail(RoleId, dt); }
-        public UserAssignNumberEntity GetUSerAssignAuthenticationDetailsDetail(string UserId) { return objUC.GetUSerAssignAuthenticationDetailsDetail(UserId); }
+        public List<TranslateTextDetailsEntity> getTranslateTextDetails(DataTable dt) { return objUCC.getTranslateTextDetails(dt); }
+        public bool GetUserRoleDateConfigureDetail(string RoleId, DataTable dt) { return objUCC.GetUserRoleDateConfigureDetail(RoleId, dt); }
+        public UserAssignNumberEntity GetUSerAssignAuthenticationDetailsDetail(string UserId) { return objUCC.GetUSerAssignAuthenticationDetailsDetail(UserId); }
     }
 }

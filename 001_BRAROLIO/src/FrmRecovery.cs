@@ -1,0 +1,10 @@
+namespace BRAROLIO
+{
+    public partial class FrmRecovery : DevExpress.XtraEditors.XtraForm
+    {
+        public FrmRecovery()
+        {
+            InitializeComponent();
+        }
+    }
+}
