@@ -19,6 +19,10 @@ namespace BRAROLIO
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.btnSave = new DevExpress.XtraBars.BarButtonItem();
+            this.btnEdit = new DevExpress.XtraBars.BarButtonItem();
+            this.btnClear = new DevExpress.XtraBars.BarButtonItem();
+            this.btnRefresh = new DevExpress.XtraBars.BarButtonItem();
             this.tbtnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.btnPrint = new DevExpress.XtraBars.BarSubItem();
             this.btnMail = new DevExpress.XtraBars.BarButtonItem();
@@ -56,7 +60,7 @@ namespace BRAROLIO
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.LueMemName = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
-            this.lueAccountNo = new DevExpress.XtraEditors.LookUpEdit();
+            this.lueAccountNo = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
             this.deLoanDate = new DevExpress.XtraEditors.DateEdit();
             this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
@@ -118,6 +122,10 @@ namespace BRAROLIO
             this.barManager1.DockControls.Add(this.barDockControlRight);
             this.barManager1.Form = this;
             this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.btnSave,
+            this.btnEdit,
+            this.btnClear,
+            this.btnRefresh,
             this.tbtnDelete,
             this.btnPrint,
             this.btnMail,
@@ -134,7 +142,7 @@ namespace BRAROLIO
             this.btnAccountDetails,
             this.ShowscrollDetails});
             this.barManager1.MainMenu = this.bar1;
-            this.barManager1.MaxItemId = 15;
+            this.barManager1.MaxItemId = 19;
             // 
             // bar1
             // 
@@ -143,7 +151,11 @@ namespace BRAROLIO
             this.bar1.DockRow = 0;
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.btnSave),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btnEdit),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btnClear),
             new DevExpress.XtraBars.LinkPersistInfo(this.tbtnDelete),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btnRefresh),
             new DevExpress.XtraBars.LinkPersistInfo(this.btnPrint),
             new DevExpress.XtraBars.LinkPersistInfo(this.btnConfig),
             new DevExpress.XtraBars.LinkPersistInfo(this.btnHelp),
@@ -152,6 +164,39 @@ namespace BRAROLIO
             this.bar1.OptionsBar.MultiLine = true;
             this.bar1.OptionsBar.UseWholeRow = true;
             this.bar1.Text = "Main Menu";
+            // 
+            // btnSave
+            // 
+            this.btnSave.Caption = "Save";
+            this.btnSave.Id = 15;
+            this.btnSave.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NSave;
+            this.btnSave.Name = "btnSave";
+            this.btnSave.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSave_ItemClick);
+            // 
+            // btnEdit
+            // 
+            this.btnEdit.Caption = "Edit";
+            this.btnEdit.Enabled = false;
+            this.btnEdit.Id = 16;
+            this.btnEdit.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NEdit;
+            this.btnEdit.Name = "btnEdit";
+            this.btnEdit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnEdit_ItemClick);
+            // 
+            // btnClear
+            // 
+            this.btnClear.Caption = "Clear";
+            this.btnClear.Id = 17;
+            this.btnClear.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NClear;
+            this.btnClear.Name = "btnClear";
+            this.btnClear.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnClear_ItemClick);
+            // 
+            // btnRefresh
+            // 
+            this.btnRefresh.Caption = "Refresh";
+            this.btnRefresh.Id = 18;
+            this.btnRefresh.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NRefresh;
+            this.btnRefresh.Name = "btnRefresh";
+            this.btnRefresh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnRefresh_ItemClick);
             // 
             // tbtnDelete
             // 
@@ -362,6 +407,7 @@ namespace BRAROLIO
             this.txtVNumber.Location = new System.Drawing.Point(130, 72);
             this.txtVNumber.Name = "txtVNumber";
             this.txtVNumber.Size = new System.Drawing.Size(200, 20);
+            this.txtVNumber.Leave += new System.EventHandler(this.txtVNumber_Leave);
             // 
             // labelControl4
             // 
@@ -826,6 +872,10 @@ namespace BRAROLIO
         private DevExpress.XtraBars.BarDockControl barDockControlBottom;
         private DevExpress.XtraBars.BarDockControl barDockControlLeft;
         private DevExpress.XtraBars.BarDockControl barDockControlRight;
+        private DevExpress.XtraBars.BarButtonItem btnSave;
+        private DevExpress.XtraBars.BarButtonItem btnEdit;
+        private DevExpress.XtraBars.BarButtonItem btnClear;
+        private DevExpress.XtraBars.BarButtonItem btnRefresh;
         private DevExpress.XtraBars.BarButtonItem tbtnDelete;
         private DevExpress.XtraBars.BarSubItem btnPrint;
         private DevExpress.XtraBars.BarButtonItem btnMail;
@@ -863,7 +913,7 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.LabelControl labelControl8;
         private DevExpress.XtraEditors.LookUpEdit LueMemName;
         private DevExpress.XtraEditors.LabelControl labelControl9;
-        private DevExpress.XtraEditors.LookUpEdit lueAccountNo;
+        private DevExpress.XtraEditors.SearchLookUpEdit lueAccountNo;
         private DevExpress.XtraEditors.LabelControl labelControl10;
         private DevExpress.XtraEditors.DateEdit deLoanDate;
         private DevExpress.XtraEditors.LabelControl labelControl11;

@@ -130,7 +130,7 @@ namespace BRAROLIO
                         // Only this header result decides whether the transaction commits. The
                         // other inserts report no result here, so their failures must surface as
                         // exceptions to roll back the save.
-                        bool isHeader = objTC.InsertGeneralInfoDetail(TransId, dateEdit.DateTime.Date, lueBranch.EditValue == null ? "-1" : lueBranch.EditValue.ToString(), FrmLogin.ComCurrency, 1, string.Empty, string.Empty, lueMemberNo.EditValue == null ? "-1" : lueMemberNo.EditValue.ToString(), MemoRemarks.Text, IsUpdate);
+                        bool isHeader = !string.IsNullOrEmpty(objTrans.InsertGeneralInfoDetailEntity(objTC.InsertGeneralInfoDetail(TransId, dateEdit.DateTime.Date, lueBranch.EditValue == null ? "-1" : lueBranch.EditValue.ToString(), FrmLogin.ComCurrency, 1, string.Empty, string.Empty, lueMemberNo.EditValue == null ? "-1" : lueMemberNo.EditValue.ToString(), MemoRemarks.Text, IsUpdate)));
                         // The loan amount becomes 0 when empty, but the eligible amount, EMI,
                         // round-off EMI, tenure and IRR are converted directly. Empty text in
                         // those fields throws inside the scope and rolls back the save.

@@ -350,5 +350,12 @@ namespace BRAROLIO
             }
         }
         #endregion
+
+
+        private void GetVnumber()
+        {
+            int s = objTC.GetMaxNumberDetails(TransType, VSeries);
+            VNumber = s + 1;
+        }
     }
 }

@@ -181,7 +181,7 @@ namespace BRAROLIO
         /// required comment. Cancelling the comment disposes the scope and returns false, so
         /// nothing is committed.
         /// </summary>
-        private bool DeleteInfo(List<DeleteVouchers> LstTransId)
+        private bool DeleteInfoNew(List<DeleteVouchers> LstTransId)
         {
             if (DevExpress.XtraEditors.XtraMessageBox.Show("Do you want to Delete ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {

@@ -68,7 +68,7 @@ namespace BRAROLIO
             this.barButtonItem1 = new global::DevExpress.XtraBars.BarButtonItem();
             this.btnSMS = new global::DevExpress.XtraBars.BarButtonItem();
             this.lueCustomerCode = new global::DevExpress.XtraEditors.LookUpEdit();
-            this.lueMembershipNo = new global::DevExpress.XtraEditors.LookUpEdit();
+            this.lueMembershipNo = new global::BRAROLIO.CustomSearchLookUpEditEdit();
             this.tcPaymentDetails = new global::DevExpress.XtraTab.XtraTabControl();
             this.xtpTransfers = new global::DevExpress.XtraTab.XtraTabPage();
             this.gcTransfers = new global::DevExpress.XtraGrid.GridControl();
@@ -1421,7 +1421,7 @@ namespace BRAROLIO
         private global::DevExpress.XtraBars.BarButtonItem barButtonItem1;
         private global::DevExpress.XtraBars.BarButtonItem btnSMS;
         private global::DevExpress.XtraEditors.LookUpEdit lueCustomerCode;
-        private global::DevExpress.XtraEditors.LookUpEdit lueMembershipNo;
+        private global::BRAROLIO.CustomSearchLookUpEditEdit lueMembershipNo;
         private global::DevExpress.XtraTab.XtraTabControl tcPaymentDetails;
         private global::DevExpress.XtraTab.XtraTabPage xtpTransfers;
         private global::DevExpress.XtraGrid.GridControl gcTransfers;

@@ -647,5 +647,18 @@ namespace BRAROLIO
         }
 
         #endregion
+
+
+        private void GetRenames()
+        {
+            lstComponentRenameEntity = objFC.GetComponentRename(TransType);
+            objFC.GetUserDeineName(lstl, "GI", lstComponentRenameEntity);
+        }
+
+        private void GetTransalateText()
+        {
+            List<TranslateTextDetailsEntity> lstTranslateText = objUC.getTranslateTextDetails();
+            objFC.GetTranslateText(lstl, "GI", lstTranslateText);
+        }
     }
 }

@@ -288,7 +288,7 @@ namespace BRAROLIO
             {
                 // The first control inside each tab page is looked up by its Name. Only the four
                 // names listed here save their column sizes, and other tabs are skipped.
-                var tfName = xtraTabControl1.TabPages[i].GetNextControl(xtraTabControl1.TabPages[i].GetContainerControl(), true).Name;
+                var tfName = xtraTabControl1.TabPages[i].GetNextControl((Control)xtraTabControl1.TabPages[i].GetContainerControl(), true).Name;
                 switch (tfName)
                 {
                     case "Asset Purchase Invoice":

@@ -298,5 +298,18 @@ namespace BRAROLIO
         private CheckEdit chkOtherCost;
         private LabelControl lblOtherCost;
         #endregion
+
+
+        private void GetRenames()
+        {
+            lstComponentRenameEntity = objFC.GetComponentRename(TransType);
+            objFC.GetUserDeineName(lstl, "GI", lstComponentRenameEntity);
+        }
+
+        private void GetTransalateText()
+        {
+            List<TranslateTextDetailsEntity> lstTranslateText = objUC.getTranslateTextDetails();
+            objFC.GetTranslateText(lstl, "GI", lstTranslateText);
+        }
     }
 }

@@ -26,9 +26,9 @@ namespace BRAROLIO
         private readonly string strColumnName = string.Empty;
         private readonly object strGridName;
         /// <summary>
-        /// Fixed voucher series prefix used by this form.
+        /// Default voucher series prefix used by this form.
         /// </summary>
-        private readonly string VSeries = "CMP";
+        private string VSeries = "CMP";
         private readonly List<string> LstAccountIdValues = new List<string>();
         DevExpress.XtraGrid.GridControl gridJournal;
         DevExpress.XtraGrid.Views.Grid.GridView gviewJournal;
@@ -496,6 +496,19 @@ namespace BRAROLIO
         {
            
 
+        }
+
+
+        private void GetRenames()
+        {
+            lstComponentRenameEntity = objFC.GetComponentRename(TransType);
+            objFC.GetUserDeineName(lstl, "GI", lstComponentRenameEntity);
+        }
+
+        private void GetTransalateText()
+        {
+            List<TranslateTextDetailsEntity> lstTranslateText = objUC.getTranslateTextDetails();
+            objFC.GetTranslateText(lstl, "GI", lstTranslateText);
         }
     }
 }

@@ -142,6 +142,14 @@ namespace BRAROLIO
                         if (dr["Required"] != DBNull.Value && Convert.ToBoolean(dr["Required"]))
                             lstNewRequired.Add(new ComponentRequiredFieldStatusDetailsEntity { CompanyId = FrmLogin.CompanyId, UserId = FrmLogin.LogInUserId, TransType = strTransType, BodyName = BodyName, ComponentId = ComponentId, RequiredFieldStatus = true });
                     }
+                    // Settings of components this dialog does not list are kept as they are.
+                    HashSet<string> setListed = new HashSet<string>();
+                    foreach (DataRow dr in dtSettings.Rows)
+                        setListed.Add(Convert.ToString(dr["Body"]) + "\n" + Convert.ToString(dr["ComponentId"]));
+                    lstNewRename.AddRange(lstRename.FindAll(p => p.TransType == strTransType && !setListed.Contains(p.BodyName + "\n" + p.ComponentId)));
+                    lstNewHide.AddRange(lstHide.FindAll(p => p.TransType == strTransType && !setListed.Contains(p.BodyName + "\n" + p.ComponentId)));
+                    lstNewReadOnly.AddRange(lstReadOnly.FindAll(p => p.TransType == strTransType && !setListed.Contains(p.BodyName + "\n" + p.ComponentId)));
+                    lstNewRequired.AddRange(lstRequired.FindAll(p => p.TransType == strTransType && !setListed.Contains(p.BodyName + "\n" + p.ComponentId)));
                     // Action 101 writes the screen's settings of the user afresh.
                     if (ConnectionController.Get<CGeneralServiceDetails>().InsertFormConfigurationDetails("101", strTransType, FrmLogin.LogInUserId, lstNewRename, lstNewHide, lstNewReadOnly, lstNewRequired, null) == "Faild")
                     {

@@ -874,7 +874,7 @@ namespace BRAROLIO
                         }
 
                         //To Insert General Info
-                        bool msg = objTC.InsertGeneralInfoDetail(TransId, deDate.DateTime.Date, ((lueBranch.EditValue == null) ? "-1" : lueBranch.EditValue.ToString()), FrmLogin.ComCurrency, 1.00M, string.Empty, txtAccountNoSeries.Text, txtAccountnoEdit.Text, txtRemarks.Text, IsUpdate);
+                        bool msg = !string.IsNullOrEmpty(new TestWebApi.TransController().InsertGeneralInfoDetailEntity(objTC.InsertGeneralInfoDetail(TransId, deDate.DateTime.Date, ((lueBranch.EditValue == null) ? "-1" : lueBranch.EditValue.ToString()), FrmLogin.ComCurrency, 1.00M, string.Empty, txtAccountNoSeries.Text, txtAccountnoEdit.Text, txtRemarks.Text, IsUpdate)));
 
 
                         objTC.InsertCreateSubLedgerAccountDetails(TransId, NodeId, Convert.ToInt32(lueMemberNo.EditValue), Convert.ToInt32(lueAccount.EditValue), Convert.ToInt32(lueCustomerName.EditValue), IsUpdate);
@@ -1138,7 +1138,7 @@ namespace BRAROLIO
         /// </summary>
         private Boolean CheckAgstPendings(string TransId)
         {
-            List<string> lstStr = objTC.RetriveScrollAdjuseted(TransId);
+            var lstStr = objTC.RetriveScrollAdjuseted(TransId);
             if (lstStr.Count > 0)
                 return false;
             else

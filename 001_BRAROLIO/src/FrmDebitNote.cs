@@ -414,5 +414,17 @@ namespace BRAROLIO
             var lbls = new List<LabelControl>() { lblOI1, lblOI2, lblOI3, lblOI4, lblOI5, lblOI6, lblOI7, lblOI8, lblOI9, lblOI10 };
             return lbls;
         }
+
+
+        private DXMenuItem CreateCheckItemCreate(string caption)
+        {
+            return new DXMenuItem(caption, new EventHandler(RightClikCreate));
+        }
+
+        private void RightClikCreate(object sender, EventArgs e)
+        {
+            FrmNewMaster objfnew = new FrmNewMaster(MasterMenuId);
+            objfnew.ShowDialog();
+        }
     }
 }

@@ -95,6 +95,7 @@ namespace BRAROLIO
             // dateEdit
             // 
             this.dateEdit.EditValue = null;
+            this.dateEdit.EditValueChanged += new System.EventHandler(this.dateEdit_EditValueChanged);
             this.dateEdit.Location = new System.Drawing.Point(440, 12);
             this.dateEdit.Name = "dateEdit";
             this.dateEdit.Size = new System.Drawing.Size(110, 20);

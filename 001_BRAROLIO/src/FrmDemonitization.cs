@@ -76,6 +76,12 @@ namespace BRAROLIO
             lblTotalValue.Text = "0";
         }
 
+        private void dateEdit_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!IsUpdate)
+                LoadNotes();
+        }
+
         private void gviewNotes_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             if (e.Column.FieldName != "NoOfNotes")

@@ -248,7 +248,7 @@ namespace BRAROLIO
         /// 12.5 becomes 12 and 13.5 becomes 14. If dtToDate falls before the last day of the
         /// starting month, the loop never runs and the result is 0.
         /// </summary>
-        decimal calFDMontly(decimal Amount, DateTime dtFromDate, DateTime dtToDate, decimal Rate, int CalType)
+        internal static decimal calFDMontly(decimal Amount, DateTime dtFromDate, DateTime dtToDate, decimal Rate, int CalType)
         {
             // The first slice always ends on the last day of the opening month, so a mid-month
             // start gives a short first month.
@@ -579,6 +579,31 @@ namespace BRAROLIO
             // NoAction stops the grid's own error dialog. The column error set in ValidateRow is
             // what the user sees instead.
             e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
+        }
+
+
+        private void txtAge_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void txtDays_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void txtMonth_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
         }
     }
 }

@@ -522,6 +522,41 @@ namespace BRAROLIO
         }
         #endregion
 
-        
+
+        void gviewJournal_InitNewRow(object sender, InitNewRowEventArgs e)
+        {
+            GridView view = sender as GridView;
+            view.SetRowCellValue(e.RowHandle, view.Columns["BOMQty"], 0m);
+            view.SetRowCellValue(e.RowHandle, view.Columns["IQty"], 0m);
+            view.SetRowCellValue(e.RowHandle, view.Columns["R"], 0m);
+            view.SetRowCellValue(e.RowHandle, view.Columns["G"], 0m);
+            view.SetRowCellValue(e.RowHandle, view.Columns["RowId"], Guid.NewGuid().ToString());
+        }
+
+        void gridJournal_ProcessGridKey(object sender, KeyEventArgs e)
+        {
+            if (!IsDelete)
+            {
+                GridView view = (sender as GridControl).FocusedView as GridView;
+                if (e.KeyData == Keys.Delete)
+                {
+                    view.DeleteSelectedRows();
+                    e.Handled = true;
+                }
+                if (e.KeyData == (Keys.Control | Keys.N))
+                {
+                    if (view.FocusedColumn.Tag != null && !string.IsNullOrEmpty(view.FocusedColumn.Tag.ToString()))
+                    {
+                        gridJournal.ProcessGridKey -= new KeyEventHandler(gridJournal_ProcessGridKey);
+                        newMst = new FrmNewMaster(view.FocusedColumn.Tag.ToString());
+                        newMst.ShowDialog();
+                        objTC.loadMasterRepositoryItemLookUpEdit(FrmMainForm.lstMDEnt, 1203, RepProductCol, "Product");
+                        objTC.loadMasterRepositoryItemLookUpEdit(FrmMainForm.lstMDEnt, 1205, RepUOMCol, "UOM");
+                        e.Handled = true;
+                        gridJournal.ProcessGridKey += new KeyEventHandler(gridJournal_ProcessGridKey);
+                    }
+                }
+            }
+        }
     }
 }

@@ -294,5 +294,29 @@ namespace BRAROLIO
 
 
         #endregion
+
+
+        /// <summary>
+        /// 1 when the account number in row RowIndex does not follow the series set for the type
+        /// and branch on that date; 0 otherwise.
+        /// </summary>
+        private int VerifyMemberSeries(int RowIndex, string AccountNo, DateTime dtDate, string AccountType, string Branch)
+        {
+            return objTC.VerifyMemberSeries(AccountNo, dtDate, AccountType, Branch);
+        }
+
+
+        /// <summary>
+        /// P is the principal, r the yearly rate in percent, n the number of instalments and m the
+        /// periods per year.
+        /// </summary>
+        private decimal calEmiAmount(decimal P, decimal r, decimal n, int m)
+        {
+            decimal emi = 0;
+            r = r / (m * 100);
+            if (r > 0)
+                emi = (P * r * Convert.ToDecimal(Math.Pow(1 + Convert.ToDouble(r), Convert.ToDouble(n))) / (Convert.ToDecimal(Math.Pow(1 + Convert.ToDouble(r), Convert.ToDouble(n))) - 1));
+            return emi;
+        }
     }
 }

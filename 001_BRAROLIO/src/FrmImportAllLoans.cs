@@ -41,6 +41,7 @@ namespace BRAROLIO
         string LoanType = string.Empty;
         string LoanTabName = string.Empty;
         bool IsTabeValueChange = false;
+        string SubLoanType = string.Empty;
 
         public FrmImportAllLoans()
         {

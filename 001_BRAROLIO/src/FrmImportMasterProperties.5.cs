@@ -1,5 +1,7 @@
 #region Using TTFractions
 using System;
+using System.Data.OleDb;
+using System.IO;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -852,5 +854,57 @@ namespace BRAROLIO
             }
         }
         #endregion
+
+
+        private DataTable EXcel2Method()
+        {
+            DataTable d = new DataTable();
+            try
+            {
+                string hasHeader = "Yes";
+                string pathToExcelFile = string.Empty;
+                OpenFileDialog op = new OpenFileDialog();
+                // The dialog result is ignored; on cancel FileName is empty and the File.Exists
+                // check below returns null.
+                op.ShowDialog();
+                pathToExcelFile = op.FileName;
+                if (!File.Exists(pathToExcelFile))
+                {
+                    XtraMessageBox.Show("File not found");
+                    // Callers must handle null here, while a failure in the try returns an empty
+                    // table instead.
+                    return null;
+                }
+                string connectionString = string.Empty;
+                // Files without a dot make LastIndexOf return -1 and Substring throw, which the
+                // catch reports.
+                if (pathToExcelFile.Substring(pathToExcelFile.LastIndexOf('.')).ToLower() == ".xlsx")
+                {
+                    // HDR=Yes takes the first row as column names; IMEX=0 reads cells in export
+                    // mode rather than forcing mixed columns to text.
+                    connectionString = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + pathToExcelFile +
+                    ";Extended Properties=\"Excel 12.0;HDR=" + hasHeader + ";IMEX=0\"";
+                }
+                else
+                {
+                    connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + pathToExcelFile +
+                         ";Extended Properties=\"Excel 8.0;HDR=" + hasHeader + ";IMEX=0\"";
+                }
+
+                // The workbook must contain a sheet named exactly "Sheet".
+                OleDbDataAdapter reader = new OleDbDataAdapter("select * from [Sheet$]", connectionString);
+                DataSet source = new DataSet();
+                string sourceTable = "excelData";
+
+                reader.Fill(source, sourceTable);
+                d = source.Tables[sourceTable];
+                return d;
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message.ToString());
+            }
+            return d;
+        }
     }
 }

@@ -232,7 +232,7 @@ namespace BRAROLIO
 
             objTC.GetUserSetDecimalRoundOffValueForGrid(RepAmountCol);
 
-            objTC.loadMasterWithAccountTypesLookUpEdits(lstAccountTYpes.AsEnumerable(), 1001, lueCashACC, TransType);
+            objTC.loadMasterWithAccountTypesLookUpEdits(lstAccountTYpes, 1001, lueCashACC, TransType);
             lueCashACC.EditValue = lueCashACC.Properties.GetKeyValueByDisplayText(lueCashACC.Properties.GetDisplayText("100000099"));
         }
         #endregion

@@ -420,21 +420,21 @@ namespace BRAROLIO
                     for (int i = 0; i < LstTransId.Count; i++)
                     {
                         #region Delete Part
-                        int Result = objTC.DeleteTransIdDetails(LstTransId[i].TransId);
+                        bool Result = objTC.DeleteTransIdDetails(LstTransId[i].TransId);
                     
                         Ret = objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId);
                     
-                        int result = objTC.DeleteTransUserDetails(LstTransId[i].TransId);
+                        bool result = objTC.DeleteTransUserDetails(LstTransId[i].TransId);
                     
-                        int ret =objTC.DeleteimportReceiptDetails(LstTransId[i].TransId);
+                        bool ret =objTC.DeleteimportReceiptDetails(LstTransId[i].TransId);
                     
-                        int Retval = objTC.DeleteLedgerDetails(LstTransId[i].TransId);
+                        bool Retval = objTC.DeleteLedgerDetails(LstTransId[i].TransId);
                     
-                        int Val = objTC.DeleteAccountLedger(LstTransId[i].TransId);
+                        bool Val = objTC.DeleteAccountLedger(LstTransId[i].TransId);
                     
-                        int res = objTC.InsertHistoryDetails(FrmLogin.CompanyId, TransType, FrmLogin.LogInUserId, LstTransId[i].TransId, DateTime.Now, "Delete", 2, LstTransId[i].VSeries, LstTransId[i].VNumber);
+                        bool res = objTC.InsertHistoryDetails(FrmLogin.CompanyId, TransType, FrmLogin.LogInUserId, LstTransId[i].TransId, DateTime.Now, "Delete", 2, LstTransId[i].VSeries, LstTransId[i].VNumber);
                     
-                        int res1 = objTC.Insertupdatecomment(LstTransId[i].TransId, Comment, DateTime.Now, TransType);
+                        bool res1 = objTC.Insertupdatecomment(LstTransId[i].TransId, Comment, DateTime.Now, TransType);
                         #endregion
                     }
                     // Ret holds only the general-info result of the last voucher in the list. With
@@ -924,6 +924,19 @@ namespace BRAROLIO
         private void tableLayoutPanel1_Paint(object sender, PaintEventArgs e)
         {
 
+        }
+
+
+        private void GetRenames()
+        {
+            lstComponentRenameEntity = objFC.GetComponentRename(TransType);
+            objFC.GetUserDeineName(lstl, "GI", lstComponentRenameEntity);
+        }
+
+        private void GetTransalateText()
+        {
+            List<TranslateTextDetailsEntity> lstTranslateText = objUC.getTranslateTextDetails();
+            objFC.GetTranslateText(lstl, "GI", lstTranslateText);
         }
     }
 }

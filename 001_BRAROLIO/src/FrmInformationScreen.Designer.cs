@@ -227,7 +227,6 @@ namespace BRAROLIO
             this.gbLoans.Size = new System.Drawing.Size(430, 223);
             this.gbLoans.TabIndex = 1;
             this.gbLoans.Text = "Loans";
-            this.gbLoans.Paint += new System.Windows.Forms.PaintEventHandler(this.gbLoans_Paint);
             // 
             // lueIntRate
             // 

@@ -570,5 +570,31 @@ namespace BRAROLIO
                 }
             }
         }
+
+
+        /// <summary>
+        /// Instalment for an amortised loan, A = P·r·(1+r)^n / ((1+r)^n − 1), with r the yearly
+        /// rate in percent split into m periods; rounded up to the next whole unit.
+        /// </summary>
+        private decimal calEmiAmount(decimal P, decimal r, decimal n, int m)
+        {
+            decimal A = 0;
+            r = r / (m * 100);
+            if (r > 0)
+            {
+                A = P * r * Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), (Convert.ToDouble(n))))
+                   / (Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), (Convert.ToDouble(n)))) - 1);
+            }
+            return Math.Ceiling(A);
+        }
+
+
+        private void txtAge_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
     }
 }

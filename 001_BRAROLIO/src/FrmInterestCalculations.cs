@@ -238,5 +238,43 @@ namespace BRAROLIO
         private void GviewIntCal_CustomRowCellEditForEditing(object sender, CustomRowCellEditEventArgs e)
         {
         }
+
+
+        private void GetVnumber()
+        {
+            int s = objTC.GetMaxNumberDetails(TransType, VSeries);
+            VNumber = s + 1;
+        }
+
+
+        private void GviewIntCal_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
+        {
+            if (e.RowHandle >= 0)
+            {
+                e.Info.DisplayText = (e.RowHandle + 1).ToString();
+            }
+        }
+
+        private void GviewIntCal_InvalidRowException(object sender, DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
+        {
+            e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
+        }
+
+        private void brVoucherNo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            txtVNumber.Focus();
+        }
+
+        private void btnAccountDetails_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            FrmAccountDetails objFrmAccountDetails = new FrmAccountDetails();
+            objFrmAccountDetails.ShowDialog();
+        }
+
+
+        private void brGeneralInfo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            deDate.Focus();
+        }
     }
 }

@@ -175,7 +175,7 @@ namespace BRAROLIO
                 // Action "102" asks the lease call to return a voucher. The same call with "104"
                 // deletes one (see DeleteInfo).
                 objGeneralHeaderEntity.Action = "102";
-                objGeneralHeaderEntity.UserId = (int)FrmLogin.LogInUserId;
+                objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                 objGeneralHeaderEntity.TransType = TransType;
                 objGeneralHeaderEntity.VSeries = VSeries;
                 // Convert.ToInt32 throws on text that is not a number. txtVNumber_KeyPress only
@@ -257,7 +257,7 @@ namespace BRAROLIO
 
                 objGeneralHeaderEntity = new GeneralHeaderEntity();
                 objGeneralHeaderEntity.Action = "102";
-                objGeneralHeaderEntity.UserId = (int)FrmLogin.LogInUserId;
+                objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                 objGeneralHeaderEntity.TransType = TransType;
                 objGeneralHeaderEntity.VSeries = VSeries;
                 objGeneralHeaderEntity.VNumber = Convert.ToInt32(txtVNumber.Text); ;
@@ -396,7 +396,7 @@ namespace BRAROLIO
             // example 03-07-2024.
             objGeneralHeaderEntity = new GeneralHeaderEntity();
             objGeneralHeaderEntity.Action = FrmLogin.LogInRoleId;
-            objGeneralHeaderEntity.UserId = (int)FrmLogin.LogInUserId;
+            objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
             objGeneralHeaderEntity.TransType = TransType;
             objGeneralHeaderEntity.VSeries = "";
             objGeneralHeaderEntity.VNumber = Convert.ToInt32(FrmLogin.SubModuleId);
@@ -665,7 +665,7 @@ namespace BRAROLIO
                 {
                     objGeneralHeaderEntity = new GeneralHeaderEntity();
                     objGeneralHeaderEntity.Action = "104";
-                    objGeneralHeaderEntity.UserId = (int)FrmLogin.LogInUserId;
+                    objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                     objGeneralHeaderEntity.TransType = TransType;
                     objGeneralHeaderEntity.VSeries = LstTransId[i].VSeries;
                     objGeneralHeaderEntity.VNumber = LstTransId[i].VNumber;
@@ -744,7 +744,7 @@ namespace BRAROLIO
                 {
                     // The series is looked up per financial year, branch, role and user. An empty
                     // result falls back to "LOT" for lease-out or "LIN" for lease-in.
-                    var series = objFC.RetriveVoucherSeriesDetailsBy(FrmLogin.FinancialYear, (LUEBranch.EditValue.ToString()), FrmLogin.LogInRoleId, (int)FrmLogin.LogInUserId, TransType);
+                    var series = objFC.RetriveVoucherSeriesDetailsBy(FrmLogin.FinancialYear, (LUEBranch.EditValue.ToString()), FrmLogin.LogInRoleId, FrmLogin.LogInUserId, TransType);
                     if (series != null && series != string.Empty)
                     {
                         VSeries = series;

@@ -507,5 +507,54 @@ namespace BRAROLIO
         }
 
 
+        private void GetRenames()
+        {
+            lstComponentRenameEntity = objFC.GetComponentRename(TransType);
+            objFC.GetUserDeineName(lstl, "GI", lstComponentRenameEntity);
+        }
+
+        private void GetTransalateText()
+        {
+            List<TranslateTextDetailsEntity> lstTranslateText = objUC.getTranslateTextDetails();
+            objFC.GetTranslateText(lstl, "GI", lstTranslateText);
+        }
+
+        private void GetVnumber()
+        {
+            int s = objTC.GetMaxNumberDetails(TransType, VSeries);
+            VNumber = s + 1;
+        }
+
+
+        private void OnUpdateDisplayFilter(object sender, DisplayFilterEventArgs e)
+        {
+            if (e.FilterText != string.Empty)
+            {
+                e.FilterText = "\"" + e.FilterText + "\"";
+            }
+        }
+
+
+        private void GviewJournal_InvalidRowException(object sender, DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
+        {
+            e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
+        }
+
+        private void gviewJournal_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
+        {
+            if (e.RowHandle >= 0)
+            {
+                e.Info.DisplayText = (e.RowHandle + 1).ToString();
+            }
+        }
+
+
+        private void txtTenure_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
     }
 }

@@ -582,5 +582,218 @@ namespace BRAROLIO
         }
 
         #endregion
+
+
+        private void GridInstallments_ProcessGridKey(object sender, KeyEventArgs e)
+        {
+
+        }
+
+        private void Griddocument_ProcessGridKey(object sender, KeyEventArgs e)
+        {
+            if (!IsDelete)
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView view = (sender as DevExpress.XtraGrid.GridControl).FocusedView as DevExpress.XtraGrid.Views.Grid.GridView;
+                if ((e.KeyData == (Keys.RButton | Keys.MButton | Keys.Back | Keys.Space | Keys.Shift)))
+                {
+                    view.DeleteSelectedRows();
+                    e.Handled = true;
+                }
+                if (e.KeyData == (Keys.N | Keys.Control))
+                {
+                    if (view.FocusedColumn.Tag != null && !string.IsNullOrEmpty(view.FocusedColumn.Tag.ToString()))
+                    {
+                        griddocument.ProcessGridKey -= Griddocument_ProcessGridKey;
+                        newMst = new FrmNewMaster(view.FocusedColumn.Tag.ToString());
+                        newMst.ShowDialog();
+                        // After a new master is created, the document repository list is reloaded
+                        // from table 11. This lets a newly added document type be chosen without
+                        // reopening the form.
+                        objTC.loadMasterRepositoryItemLookUpEdit(dsLoadData.Tables[11], 1311, repdocuments, "Document");
+                        // The open editor itself is refreshed only when the focused column is the
+                        // "document" column with tag 140011 and its editor is open. Other tagged
+                        // columns pick up new entries through the repository reload above.
+                        if (view.FocusedColumn.Tag.ToString() == @"140011" && view.FocusedColumn.FieldName == "document" && view.ActiveEditor is LookUpEdit)
+                        {
+                            string id = view.GetFocusedRowCellValue("document") != null && view.GetFocusedRowCellValue("document") != DBNull.Value ? view.GetFocusedRowCellValue("document").ToString() : @"-1";
+                            if (((LookUpEdit)view.ActiveEditor).EditValue != null)
+                                objCMC.loadMasterLookUpEdits(dsLoadData.Tables[11], 1311, (LookUpEdit)view.ActiveEditor, TransType, id);
+                            else
+                                objCMC.loadMasterLookUpEdits(dsLoadData.Tables[11], 1311, (LookUpEdit)view.ActiveEditor, TransType, "-1");
+                            objTC.HideMasterLookUpEditColumns((LookUpEdit)view.ActiveEditor);
+                        }
+
+                        e.Handled = true;
+                        griddocument.ProcessGridKey += Griddocument_ProcessGridKey;
+                    }
+                }
+            }
+        }
+
+        private void Gridgurantors_ProcessGridKey(object sender, KeyEventArgs e)
+        {
+            if (!IsDelete)
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView view = (sender as DevExpress.XtraGrid.GridControl).FocusedView as DevExpress.XtraGrid.Views.Grid.GridView;
+                // This combined key value is what the grid reports for the delete shortcut. Only
+                // rows the user has selected are removed, and only while the form is not in delete
+                // mode.
+                if ((e.KeyData == (Keys.RButton | Keys.MButton | Keys.Back | Keys.Space | Keys.Shift)))
+                {
+                    view.DeleteSelectedRows();
+                    e.Handled = true;
+                }
+                if (e.KeyData == (Keys.N | Keys.Control))
+                {
+                    if (view.FocusedColumn.Tag != null && !string.IsNullOrEmpty(view.FocusedColumn.Tag.ToString()))
+                    {
+                        // The key handler is detached while the modal new-master dialog is open. A
+                        // second Ctrl+N reaching the grid then cannot open another dialog on top
+                        // of it.
+                        gridgurantors.ProcessGridKey -= Gridgurantors_ProcessGridKey;
+                        newMst = new FrmNewMaster(view.FocusedColumn.Tag.ToString());
+                        newMst.ShowDialog();
+                        e.Handled = true;
+                        gridgurantors.ProcessGridKey += Gridgurantors_ProcessGridKey;
+                    }
+                }
+            }
+        }
+
+        private void Gviewgurantors_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (e.Column.FieldName == "Mno" && !check)
+            {
+                // The handler is detached while it writes back into the same row. Otherwise
+                // resetting "Mno" to "-1" or filling "Mname" would raise CellValueChanged again
+                // and run these checks on the value it just wrote.
+                gviewgurantors.CellValueChanged -= Gviewgurantors_CellValueChanged;
+                // Only a guarantor number equal to the loan member's number is rejected. Either
+                // side being empty, DBNull or "-1" means unset, so no clash is reported until both
+                // are chosen.
+                if (lueMemberNo.EditValue != null && lueMemberNo.EditValue != DBNull.Value && Convert.ToString(lueMemberNo.EditValue) != @"-1" && gviewgurantors.GetRowCellValue(e.RowHandle, "Mno") != null && gviewgurantors.GetRowCellValue(e.RowHandle, "Mno") != DBNull.Value && Convert.ToString(gviewgurantors.GetRowCellValue(e.RowHandle, "Mno")) != @"-1" && Convert.ToString(gviewgurantors.GetRowCellValue(e.RowHandle, "Mno")) == Convert.ToString(lueMemberNo.EditValue))
+                {
+                    XtraMessageBox.Show("Guarantor and Loan Member should not be same", tbGurantors.Text);
+                    gviewgurantors.SetRowCellValue(e.RowHandle, "Mno", @"-1");
+                }
+
+                // This runs after the clash check, so a number just reset to "-1" is skipped and
+                // no membership lookup is made for it.
+                if (gviewgurantors.GetRowCellValue(e.RowHandle, "Mno") != null && gviewgurantors.GetRowCellValue(e.RowHandle, "Mno") != DBNull.Value && Convert.ToString(gviewgurantors.GetRowCellValue(e.RowHandle, "Mno")) != @"-1")
+                {
+                    // The membership lookup is made as of the date in the form's date field, not
+                    // today's date. The same member number can therefore be accepted or refused
+                    // depending on that date.
+                    string value = objTC.GetMemberShipDetails(Convert.ToString(gviewgurantors.GetRowCellValue(e.RowHandle, "Mno")), deDate.DateTime.Date);
+                    // An empty result, "-1" or "Select" all count as "no such member". The number
+                    // is cleared so that a guarantor row is never left with a number but no name.
+                    if (!string.IsNullOrEmpty(value) && value != @"-1" && value != @"Select")
+                    {
+                        gviewgurantors.SetRowCellValue(e.RowHandle, "Mname", (value));
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("Enter Valid Member No");
+                        gviewgurantors.SetRowCellValue(e.RowHandle, "Mno", @"-1");
+                    }
+                }
+                // The handler is re-attached here on every path through the block. An exception
+                // thrown above would leave guarantor numbers unchecked for the rest of the form's
+                // life.
+                gviewgurantors.CellValueChanged += Gviewgurantors_CellValueChanged;
+            }
+        }
+
+        private void Gviewgurantors_ShownEditor(object sender, EventArgs e)
+        {
+            GridView view = sender as GridView;
+            // Row handle 0 fails this test, so editing the first row leaves GurantorsRowIndex at
+            // whatever it held before.
+            if (view.FocusedRowHandle > 0)
+            {
+                GurantorsRowIndex = view.FocusedRowHandle;
+            }
+            if (view.FocusedColumn.FieldName == "Mname" && view.ActiveEditor is LookUpEdit)
+            {
+                // A missing or DBNull "Mname" becomes "-1", which the lookup loaders take as "no
+                // current selection". The cast to string assumes the cell holds a string, as
+                // InitNewRow sets it.
+                string id = view.GetFocusedRowCellValue("Mname") != null && view.GetFocusedRowCellValue("Mname") != DBNull.Value ? (string)view.GetFocusedRowCellValue("Mname") : @"-1";
+                // The name list is reloaded each time the editor opens, so members added meanwhile
+                // appear. The current id is passed only when the editor already has a value.
+                if (((LookUpEdit)view.ActiveEditor).EditValue != null)
+                    objTC.loadMasterLookUpEdits(dsLoadData.Tables[12], 1302, (LookUpEdit)view.ActiveEditor, TransType, id);
+                else
+                    objTC.loadMasterLookUpEdits(dsLoadData.Tables[12], 1302, (LookUpEdit)view.ActiveEditor, TransType, "-1");
+                objTC.HideMasterLookUpEditColumns((LookUpEdit)view.ActiveEditor);
+            }
+        }
+
+        void RetriveDocumentGridColumns()
+        {
+            dt = new DataTable(@"Documents");
+            for (int j = 0; j < objCol.Count; j++)
+            {
+                DataColumn dtc = new DataColumn();
+                dtc.ColumnName = objCol[j].FieldName;
+                if (objCol[j].FieldName == @"Imag")
+                {
+                    // Typing the column as Image lets the grid show the picture instead of its
+                    // text.
+                    dtc.DataType = typeof(Image);
+                }
+                dt.Columns.Add(dtc);
+            }
+            griddocument.DataSource = dt;
+        }
+
+        void RetriveGurantorsGridColumns()
+        {
+            dt = new DataTable(@"Guarantors");
+            for (int j = 0; j < objCol.Count; j++)
+            {
+                DataColumn dtc = new DataColumn();
+                dtc.ColumnName = objCol[j].FieldName;
+                if (objCol[j].FieldName == @"pic")
+                {
+                    dtc.DataType = typeof(Image);
+                }
+                dt.Columns.Add(dtc);
+            }
+            gridgurantors.DataSource = dt;
+        }
+
+        /// <summary>
+        /// The table is rebuilt from objCol, which must already hold this grid's columns. "ID" is
+        /// typed as DateTime so the column sorts and formats as a date, and "P" and "Int" get
+        /// footer sums.
+        /// </summary>
+        void RetriveInstallmentsGridColumns()
+        {
+            dt = new DataTable(@"Installments");
+            for (int j = 0; j < objCol.Count; j++)
+            {
+                DataColumn dtc = new DataColumn();
+                dtc.ColumnName = objCol[j].FieldName;
+                if (objCol[j].FieldName == @"ID")
+                {
+                    dtc.DataType = typeof(DateTime);
+                }
+                dt.Columns.Add(dtc);
+            }
+            gridInstallments.DataSource = dt;
+            // These lookups by name throw if objCol did not include "P" and "Int".
+            gviewInstallments.Columns[@"P"].Summary.Add(DevExpress.Data.SummaryItemType.Sum, @"P", "{0:n2}");
+            gviewInstallments.Columns[@"Int"].Summary.Add(DevExpress.Data.SummaryItemType.Sum, @"Int", "{0:n2}");
+        }
+
+        private void gviewgurantors_InitNewRow(object sender, DevExpress.XtraGrid.Views.Grid.InitNewRowEventArgs e)
+        {
+            GridView view = sender as GridView;
+            // Every new guarantor row gets a fresh GUID in "RowId" to tell rows apart. "Mname"
+            // starts as "-1", the same "nothing selected" marker the other handlers test for.
+            view.SetRowCellValue(e.RowHandle, view.Columns["RowId"], Guid.NewGuid().ToString());
+            view.SetRowCellValue(e.RowHandle, view.Columns["Mname"], @"-1");
+        }
     }
 }

@@ -24,25 +24,25 @@ namespace BRAROLIO
             this.Gurantors = new DevExpress.XtraBars.BarButtonItem();
             this.Document = new DevExpress.XtraBars.BarButtonItem();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.lblIntType = new DevExpress.XtraEditors.LabelControl();
             this.lueIntType = new DevExpress.XtraEditors.LookUpEdit();
-            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.lblTenure = new DevExpress.XtraEditors.LabelControl();
             this.txtTenure = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.lblLoanAmount = new DevExpress.XtraEditors.LabelControl();
             this.txtLoanAmount = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.lblEMIType = new DevExpress.XtraEditors.LabelControl();
             this.lueEMIType = new DevExpress.XtraEditors.LookUpEdit();
-            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.lblLoanDate = new DevExpress.XtraEditors.LabelControl();
             this.deLoanDate = new DevExpress.XtraEditors.DateEdit();
-            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.lblBranch = new DevExpress.XtraEditors.LabelControl();
             this.lueBranch = new DevExpress.XtraEditors.LookUpEdit();
-            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.lblDate = new DevExpress.XtraEditors.LabelControl();
             this.deDate = new DevExpress.XtraEditors.DateEdit();
-            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.lblLoanType = new DevExpress.XtraEditors.LabelControl();
             this.lueLoanType = new DevExpress.XtraEditors.LookUpEdit();
-            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+            this.lblRemarks = new DevExpress.XtraEditors.LabelControl();
             this.txtRemarks = new DevExpress.XtraEditors.MemoEdit();
-            this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+            this.lblExecutive = new DevExpress.XtraEditors.LabelControl();
             this.lueExecutive = new DevExpress.XtraEditors.LookUpEdit();
             this.lblIntRate = new DevExpress.XtraEditors.LabelControl();
             this.lueIntRate = new DevExpress.XtraEditors.LookUpEdit();
@@ -50,29 +50,30 @@ namespace BRAROLIO
             this.lueDirector = new DevExpress.XtraEditors.LookUpEdit();
             this.lblEMI = new DevExpress.XtraEditors.LabelControl();
             this.txtEMI = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
+            this.lblVN = new DevExpress.XtraEditors.LabelControl();
             this.txtVNumber = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
+            this.PnlMemberNo = new DevExpress.XtraEditors.PanelControl();
+            this.lblMemberName = new DevExpress.XtraEditors.LabelControl();
             this.lueMemberName = new DevExpress.XtraEditors.LookUpEdit();
             this.Signature = new DevExpress.XtraEditors.PictureEdit();
             this.Customer = new DevExpress.XtraEditors.PictureEdit();
-            this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
+            this.lblIRR = new DevExpress.XtraEditors.LabelControl();
             this.txtIRR = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
+            this.lblLoanEndDate = new DevExpress.XtraEditors.LabelControl();
             this.deLoanEndDate = new DevExpress.XtraEditors.DateEdit();
-            this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
+            this.lblGiAccountNo = new DevExpress.XtraEditors.LabelControl();
             this.lueGIAccountNo = new DevExpress.XtraEditors.SearchLookUpEdit();
-            this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
+            this.lblPurpose = new DevExpress.XtraEditors.LabelControl();
             this.luePurpose = new DevExpress.XtraEditors.LookUpEdit();
             this.lblEmidate = new DevExpress.XtraEditors.LabelControl();
             this.deEMIDAte = new DevExpress.XtraEditors.DateEdit();
-            this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
+            this.lblApprovedBy = new DevExpress.XtraEditors.LabelControl();
             this.leApprovedBy = new DevExpress.XtraEditors.LookUpEdit();
-            this.labelControl18 = new DevExpress.XtraEditors.LabelControl();
+            this.lblApprovedAmount = new DevExpress.XtraEditors.LabelControl();
             this.txtApprovedAmount = new DevExpress.XtraEditors.TextEdit();
-            this.labelControl19 = new DevExpress.XtraEditors.LabelControl();
+            this.lblApplicationStatus = new DevExpress.XtraEditors.LabelControl();
             this.leApplicationStatus = new DevExpress.XtraEditors.LookUpEdit();
-            this.labelControl20 = new DevExpress.XtraEditors.LabelControl();
+            this.lblAplicationNo = new DevExpress.XtraEditors.LabelControl();
             this.txtAppNo = new DevExpress.XtraEditors.TextEdit();
             this.btnFetchData = new DevExpress.XtraEditors.SimpleButton();
             this.tcOpeningDetails = new DevExpress.XtraTab.XtraTabControl();
@@ -180,12 +181,12 @@ namespace BRAROLIO
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
             this.barDockControlRight.Manager = this.barManager1;
             // 
-            // labelControl1
+            // lblIntType
             // 
-            this.labelControl1.Location = new System.Drawing.Point(12, 15);
-            this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(110, 13);
-            this.labelControl1.Text = "Int Type";
+            this.lblIntType.Location = new System.Drawing.Point(12, 15);
+            this.lblIntType.Name = "lblIntType";
+            this.lblIntType.Size = new System.Drawing.Size(110, 13);
+            this.lblIntType.Text = "Int Type";
             // 
             // lueIntType
             // 
@@ -193,12 +194,12 @@ namespace BRAROLIO
             this.lueIntType.Name = "lueIntType";
             this.lueIntType.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl2
+            // lblTenure
             // 
-            this.labelControl2.Location = new System.Drawing.Point(342, 15);
-            this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Size = new System.Drawing.Size(110, 13);
-            this.labelControl2.Text = "Tenure";
+            this.lblTenure.Location = new System.Drawing.Point(342, 15);
+            this.lblTenure.Name = "lblTenure";
+            this.lblTenure.Size = new System.Drawing.Size(110, 13);
+            this.lblTenure.Text = "Tenure";
             // 
             // txtTenure
             // 
@@ -206,12 +207,12 @@ namespace BRAROLIO
             this.txtTenure.Name = "txtTenure";
             this.txtTenure.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl3
+            // lblLoanAmount
             // 
-            this.labelControl3.Location = new System.Drawing.Point(672, 15);
-            this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Size = new System.Drawing.Size(110, 13);
-            this.labelControl3.Text = "Loan Amount";
+            this.lblLoanAmount.Location = new System.Drawing.Point(672, 15);
+            this.lblLoanAmount.Name = "lblLoanAmount";
+            this.lblLoanAmount.Size = new System.Drawing.Size(110, 13);
+            this.lblLoanAmount.Text = "Loan Amount";
             // 
             // txtLoanAmount
             // 
@@ -219,12 +220,12 @@ namespace BRAROLIO
             this.txtLoanAmount.Name = "txtLoanAmount";
             this.txtLoanAmount.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl4
+            // lblEMIType
             // 
-            this.labelControl4.Location = new System.Drawing.Point(12, 45);
-            this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Size = new System.Drawing.Size(110, 13);
-            this.labelControl4.Text = "EMIType";
+            this.lblEMIType.Location = new System.Drawing.Point(12, 45);
+            this.lblEMIType.Name = "lblEMIType";
+            this.lblEMIType.Size = new System.Drawing.Size(110, 13);
+            this.lblEMIType.Text = "EMIType";
             // 
             // lueEMIType
             // 
@@ -232,12 +233,12 @@ namespace BRAROLIO
             this.lueEMIType.Name = "lueEMIType";
             this.lueEMIType.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl5
+            // lblLoanDate
             // 
-            this.labelControl5.Location = new System.Drawing.Point(342, 45);
-            this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Size = new System.Drawing.Size(110, 13);
-            this.labelControl5.Text = "Loan Date";
+            this.lblLoanDate.Location = new System.Drawing.Point(342, 45);
+            this.lblLoanDate.Name = "lblLoanDate";
+            this.lblLoanDate.Size = new System.Drawing.Size(110, 13);
+            this.lblLoanDate.Text = "Loan Date";
             // 
             // deLoanDate
             // 
@@ -247,12 +248,12 @@ namespace BRAROLIO
             this.deLoanDate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.deLoanDate_KeyPress);
             this.deLoanDate.KeyDown += new System.Windows.Forms.KeyEventHandler(this.deLoanDate_KeyDown);
             // 
-            // labelControl6
+            // lblBranch
             // 
-            this.labelControl6.Location = new System.Drawing.Point(672, 45);
-            this.labelControl6.Name = "labelControl6";
-            this.labelControl6.Size = new System.Drawing.Size(110, 13);
-            this.labelControl6.Text = "Branch";
+            this.lblBranch.Location = new System.Drawing.Point(672, 45);
+            this.lblBranch.Name = "lblBranch";
+            this.lblBranch.Size = new System.Drawing.Size(110, 13);
+            this.lblBranch.Text = "Branch";
             // 
             // lueBranch
             // 
@@ -260,12 +261,12 @@ namespace BRAROLIO
             this.lueBranch.Name = "lueBranch";
             this.lueBranch.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl7
+            // lblDate
             // 
-            this.labelControl7.Location = new System.Drawing.Point(12, 75);
-            this.labelControl7.Name = "labelControl7";
-            this.labelControl7.Size = new System.Drawing.Size(110, 13);
-            this.labelControl7.Text = "Date";
+            this.lblDate.Location = new System.Drawing.Point(12, 75);
+            this.lblDate.Name = "lblDate";
+            this.lblDate.Size = new System.Drawing.Size(110, 13);
+            this.lblDate.Text = "Date";
             // 
             // deDate
             // 
@@ -273,12 +274,12 @@ namespace BRAROLIO
             this.deDate.Name = "deDate";
             this.deDate.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl8
+            // lblLoanType
             // 
-            this.labelControl8.Location = new System.Drawing.Point(342, 75);
-            this.labelControl8.Name = "labelControl8";
-            this.labelControl8.Size = new System.Drawing.Size(110, 13);
-            this.labelControl8.Text = "Loan Type";
+            this.lblLoanType.Location = new System.Drawing.Point(342, 75);
+            this.lblLoanType.Name = "lblLoanType";
+            this.lblLoanType.Size = new System.Drawing.Size(110, 13);
+            this.lblLoanType.Text = "Loan Type";
             // 
             // lueLoanType
             // 
@@ -286,12 +287,12 @@ namespace BRAROLIO
             this.lueLoanType.Name = "lueLoanType";
             this.lueLoanType.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl9
+            // lblRemarks
             // 
-            this.labelControl9.Location = new System.Drawing.Point(672, 75);
-            this.labelControl9.Name = "labelControl9";
-            this.labelControl9.Size = new System.Drawing.Size(110, 13);
-            this.labelControl9.Text = "Remarks";
+            this.lblRemarks.Location = new System.Drawing.Point(672, 75);
+            this.lblRemarks.Name = "lblRemarks";
+            this.lblRemarks.Size = new System.Drawing.Size(110, 13);
+            this.lblRemarks.Text = "Remarks";
             // 
             // txtRemarks
             // 
@@ -299,12 +300,12 @@ namespace BRAROLIO
             this.txtRemarks.Name = "txtRemarks";
             this.txtRemarks.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl10
+            // lblExecutive
             // 
-            this.labelControl10.Location = new System.Drawing.Point(12, 105);
-            this.labelControl10.Name = "labelControl10";
-            this.labelControl10.Size = new System.Drawing.Size(110, 13);
-            this.labelControl10.Text = "Executive";
+            this.lblExecutive.Location = new System.Drawing.Point(12, 105);
+            this.lblExecutive.Name = "lblExecutive";
+            this.lblExecutive.Size = new System.Drawing.Size(110, 13);
+            this.lblExecutive.Text = "Executive";
             // 
             // lueExecutive
             // 
@@ -351,12 +352,12 @@ namespace BRAROLIO
             this.txtEMI.Name = "txtEMI";
             this.txtEMI.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl11
+            // lblVN
             // 
-            this.labelControl11.Location = new System.Drawing.Point(342, 135);
-            this.labelControl11.Name = "labelControl11";
-            this.labelControl11.Size = new System.Drawing.Size(110, 13);
-            this.labelControl11.Text = "VNumber";
+            this.lblVN.Location = new System.Drawing.Point(342, 135);
+            this.lblVN.Name = "lblVN";
+            this.lblVN.Size = new System.Drawing.Size(110, 13);
+            this.lblVN.Text = "VNumber";
             // 
             // txtVNumber
             // 
@@ -364,152 +365,158 @@ namespace BRAROLIO
             this.txtVNumber.Name = "txtVNumber";
             this.txtVNumber.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl12
+            // PnlMemberNo
             // 
-            this.labelControl12.Location = new System.Drawing.Point(672, 135);
-            this.labelControl12.Name = "labelControl12";
-            this.labelControl12.Size = new System.Drawing.Size(110, 13);
-            this.labelControl12.Text = "Member Name";
+            this.PnlMemberNo.Location = new System.Drawing.Point(672, 132);
+            this.PnlMemberNo.Name = "PnlMemberNo";
+            this.PnlMemberNo.Size = new System.Drawing.Size(318, 20);
+            // 
+            // lblMemberName
+            // 
+            this.lblMemberName.Location = new System.Drawing.Point(12, 165);
+            this.lblMemberName.Name = "lblMemberName";
+            this.lblMemberName.Size = new System.Drawing.Size(110, 13);
+            this.lblMemberName.Text = "Member Name";
             // 
             // lueMemberName
             // 
-            this.lueMemberName.Location = new System.Drawing.Point(790, 132);
+            this.lueMemberName.Location = new System.Drawing.Point(130, 162);
             this.lueMemberName.Name = "lueMemberName";
             this.lueMemberName.Size = new System.Drawing.Size(200, 20);
             // 
             // Signature
             // 
-            this.Signature.Location = new System.Drawing.Point(12, 162);
+            this.Signature.Location = new System.Drawing.Point(342, 162);
             this.Signature.Name = "Signature";
             this.Signature.Size = new System.Drawing.Size(318, 20);
             // 
             // Customer
             // 
-            this.Customer.Location = new System.Drawing.Point(342, 162);
+            this.Customer.Location = new System.Drawing.Point(672, 162);
             this.Customer.Name = "Customer";
             this.Customer.Size = new System.Drawing.Size(318, 20);
             // 
-            // labelControl13
+            // lblIRR
             // 
-            this.labelControl13.Location = new System.Drawing.Point(672, 165);
-            this.labelControl13.Name = "labelControl13";
-            this.labelControl13.Size = new System.Drawing.Size(110, 13);
-            this.labelControl13.Text = "IRR";
+            this.lblIRR.Location = new System.Drawing.Point(12, 195);
+            this.lblIRR.Name = "lblIRR";
+            this.lblIRR.Size = new System.Drawing.Size(110, 13);
+            this.lblIRR.Text = "IRR";
             // 
             // txtIRR
             // 
-            this.txtIRR.Location = new System.Drawing.Point(790, 162);
+            this.txtIRR.Location = new System.Drawing.Point(130, 192);
             this.txtIRR.Name = "txtIRR";
             this.txtIRR.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl14
+            // lblLoanEndDate
             // 
-            this.labelControl14.Location = new System.Drawing.Point(12, 195);
-            this.labelControl14.Name = "labelControl14";
-            this.labelControl14.Size = new System.Drawing.Size(110, 13);
-            this.labelControl14.Text = "Loan End Date";
+            this.lblLoanEndDate.Location = new System.Drawing.Point(342, 195);
+            this.lblLoanEndDate.Name = "lblLoanEndDate";
+            this.lblLoanEndDate.Size = new System.Drawing.Size(110, 13);
+            this.lblLoanEndDate.Text = "Loan End Date";
             // 
             // deLoanEndDate
             // 
-            this.deLoanEndDate.Location = new System.Drawing.Point(130, 192);
+            this.deLoanEndDate.Location = new System.Drawing.Point(460, 192);
             this.deLoanEndDate.Name = "deLoanEndDate";
             this.deLoanEndDate.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl15
+            // lblGiAccountNo
             // 
-            this.labelControl15.Location = new System.Drawing.Point(342, 195);
-            this.labelControl15.Name = "labelControl15";
-            this.labelControl15.Size = new System.Drawing.Size(110, 13);
-            this.labelControl15.Text = "GIAccount No";
+            this.lblGiAccountNo.Location = new System.Drawing.Point(672, 195);
+            this.lblGiAccountNo.Name = "lblGiAccountNo";
+            this.lblGiAccountNo.Size = new System.Drawing.Size(110, 13);
+            this.lblGiAccountNo.Text = "GIAccount No";
             // 
             // lueGIAccountNo
             // 
-            this.lueGIAccountNo.Location = new System.Drawing.Point(460, 192);
+            this.lueGIAccountNo.Location = new System.Drawing.Point(790, 192);
             this.lueGIAccountNo.Name = "lueGIAccountNo";
             this.lueGIAccountNo.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl16
+            // lblPurpose
             // 
-            this.labelControl16.Location = new System.Drawing.Point(672, 195);
-            this.labelControl16.Name = "labelControl16";
-            this.labelControl16.Size = new System.Drawing.Size(110, 13);
-            this.labelControl16.Text = "Purpose";
+            this.lblPurpose.Location = new System.Drawing.Point(12, 225);
+            this.lblPurpose.Name = "lblPurpose";
+            this.lblPurpose.Size = new System.Drawing.Size(110, 13);
+            this.lblPurpose.Text = "Purpose";
             // 
             // luePurpose
             // 
-            this.luePurpose.Location = new System.Drawing.Point(790, 192);
+            this.luePurpose.Location = new System.Drawing.Point(130, 222);
             this.luePurpose.Name = "luePurpose";
             this.luePurpose.Size = new System.Drawing.Size(200, 20);
             // 
             // lblEmidate
             // 
-            this.lblEmidate.Location = new System.Drawing.Point(12, 225);
+            this.lblEmidate.Location = new System.Drawing.Point(342, 225);
             this.lblEmidate.Name = "lblEmidate";
             this.lblEmidate.Size = new System.Drawing.Size(110, 13);
             this.lblEmidate.Text = "EMIDAte";
             // 
             // deEMIDAte
             // 
-            this.deEMIDAte.Location = new System.Drawing.Point(130, 222);
+            this.deEMIDAte.Location = new System.Drawing.Point(460, 222);
             this.deEMIDAte.Name = "deEMIDAte";
             this.deEMIDAte.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl17
+            // lblApprovedBy
             // 
-            this.labelControl17.Location = new System.Drawing.Point(342, 225);
-            this.labelControl17.Name = "labelControl17";
-            this.labelControl17.Size = new System.Drawing.Size(110, 13);
-            this.labelControl17.Text = "Le Approved By";
+            this.lblApprovedBy.Location = new System.Drawing.Point(672, 225);
+            this.lblApprovedBy.Name = "lblApprovedBy";
+            this.lblApprovedBy.Size = new System.Drawing.Size(110, 13);
+            this.lblApprovedBy.Text = "Le Approved By";
             // 
             // leApprovedBy
             // 
-            this.leApprovedBy.Location = new System.Drawing.Point(460, 222);
+            this.leApprovedBy.Location = new System.Drawing.Point(790, 222);
             this.leApprovedBy.Name = "leApprovedBy";
             this.leApprovedBy.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl18
+            // lblApprovedAmount
             // 
-            this.labelControl18.Location = new System.Drawing.Point(672, 225);
-            this.labelControl18.Name = "labelControl18";
-            this.labelControl18.Size = new System.Drawing.Size(110, 13);
-            this.labelControl18.Text = "Approved Amount";
+            this.lblApprovedAmount.Location = new System.Drawing.Point(12, 255);
+            this.lblApprovedAmount.Name = "lblApprovedAmount";
+            this.lblApprovedAmount.Size = new System.Drawing.Size(110, 13);
+            this.lblApprovedAmount.Text = "Approved Amount";
             // 
             // txtApprovedAmount
             // 
-            this.txtApprovedAmount.Location = new System.Drawing.Point(790, 222);
+            this.txtApprovedAmount.Location = new System.Drawing.Point(130, 252);
             this.txtApprovedAmount.Name = "txtApprovedAmount";
             this.txtApprovedAmount.Size = new System.Drawing.Size(200, 20);
             this.txtApprovedAmount.Leave += new System.EventHandler(this.txtApprovedAmount_Leave);
             // 
-            // labelControl19
+            // lblApplicationStatus
             // 
-            this.labelControl19.Location = new System.Drawing.Point(12, 255);
-            this.labelControl19.Name = "labelControl19";
-            this.labelControl19.Size = new System.Drawing.Size(110, 13);
-            this.labelControl19.Text = "Le Application Status";
+            this.lblApplicationStatus.Location = new System.Drawing.Point(342, 255);
+            this.lblApplicationStatus.Name = "lblApplicationStatus";
+            this.lblApplicationStatus.Size = new System.Drawing.Size(110, 13);
+            this.lblApplicationStatus.Text = "Le Application Status";
             // 
             // leApplicationStatus
             // 
-            this.leApplicationStatus.Location = new System.Drawing.Point(130, 252);
+            this.leApplicationStatus.Location = new System.Drawing.Point(460, 252);
             this.leApplicationStatus.Name = "leApplicationStatus";
             this.leApplicationStatus.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl20
+            // lblAplicationNo
             // 
-            this.labelControl20.Location = new System.Drawing.Point(342, 255);
-            this.labelControl20.Name = "labelControl20";
-            this.labelControl20.Size = new System.Drawing.Size(110, 13);
-            this.labelControl20.Text = "App No";
+            this.lblAplicationNo.Location = new System.Drawing.Point(672, 255);
+            this.lblAplicationNo.Name = "lblAplicationNo";
+            this.lblAplicationNo.Size = new System.Drawing.Size(110, 13);
+            this.lblAplicationNo.Text = "App No";
             // 
             // txtAppNo
             // 
-            this.txtAppNo.Location = new System.Drawing.Point(460, 252);
+            this.txtAppNo.Location = new System.Drawing.Point(790, 252);
             this.txtAppNo.Name = "txtAppNo";
             this.txtAppNo.Size = new System.Drawing.Size(200, 20);
             // 
             // btnFetchData
             // 
-            this.btnFetchData.Location = new System.Drawing.Point(672, 252);
+            this.btnFetchData.Location = new System.Drawing.Point(12, 282);
             this.btnFetchData.Name = "btnFetchData";
             this.btnFetchData.Text = "Fetch Data";
             this.btnFetchData.Size = new System.Drawing.Size(318, 20);
@@ -517,7 +524,7 @@ namespace BRAROLIO
             // 
             // tcOpeningDetails
             // 
-            this.tcOpeningDetails.Location = new System.Drawing.Point(12, 282);
+            this.tcOpeningDetails.Location = new System.Drawing.Point(12, 312);
             this.tcOpeningDetails.Name = "tcOpeningDetails";
             this.tcOpeningDetails.SelectedTabPage = this.tbInstallments;
             this.tcOpeningDetails.Size = new System.Drawing.Size(980, 290);
@@ -554,25 +561,25 @@ namespace BRAROLIO
             // panel1
             // 
             this.panel1.AutoScroll = true;
-            this.panel1.Controls.Add(this.labelControl1);
+            this.panel1.Controls.Add(this.lblIntType);
             this.panel1.Controls.Add(this.lueIntType);
-            this.panel1.Controls.Add(this.labelControl2);
+            this.panel1.Controls.Add(this.lblTenure);
             this.panel1.Controls.Add(this.txtTenure);
-            this.panel1.Controls.Add(this.labelControl3);
+            this.panel1.Controls.Add(this.lblLoanAmount);
             this.panel1.Controls.Add(this.txtLoanAmount);
-            this.panel1.Controls.Add(this.labelControl4);
+            this.panel1.Controls.Add(this.lblEMIType);
             this.panel1.Controls.Add(this.lueEMIType);
-            this.panel1.Controls.Add(this.labelControl5);
+            this.panel1.Controls.Add(this.lblLoanDate);
             this.panel1.Controls.Add(this.deLoanDate);
-            this.panel1.Controls.Add(this.labelControl6);
+            this.panel1.Controls.Add(this.lblBranch);
             this.panel1.Controls.Add(this.lueBranch);
-            this.panel1.Controls.Add(this.labelControl7);
+            this.panel1.Controls.Add(this.lblDate);
             this.panel1.Controls.Add(this.deDate);
-            this.panel1.Controls.Add(this.labelControl8);
+            this.panel1.Controls.Add(this.lblLoanType);
             this.panel1.Controls.Add(this.lueLoanType);
-            this.panel1.Controls.Add(this.labelControl9);
+            this.panel1.Controls.Add(this.lblRemarks);
             this.panel1.Controls.Add(this.txtRemarks);
-            this.panel1.Controls.Add(this.labelControl10);
+            this.panel1.Controls.Add(this.lblExecutive);
             this.panel1.Controls.Add(this.lueExecutive);
             this.panel1.Controls.Add(this.lblIntRate);
             this.panel1.Controls.Add(this.lueIntRate);
@@ -580,29 +587,30 @@ namespace BRAROLIO
             this.panel1.Controls.Add(this.lueDirector);
             this.panel1.Controls.Add(this.lblEMI);
             this.panel1.Controls.Add(this.txtEMI);
-            this.panel1.Controls.Add(this.labelControl11);
+            this.panel1.Controls.Add(this.lblVN);
             this.panel1.Controls.Add(this.txtVNumber);
-            this.panel1.Controls.Add(this.labelControl12);
+            this.panel1.Controls.Add(this.PnlMemberNo);
+            this.panel1.Controls.Add(this.lblMemberName);
             this.panel1.Controls.Add(this.lueMemberName);
             this.panel1.Controls.Add(this.Signature);
             this.panel1.Controls.Add(this.Customer);
-            this.panel1.Controls.Add(this.labelControl13);
+            this.panel1.Controls.Add(this.lblIRR);
             this.panel1.Controls.Add(this.txtIRR);
-            this.panel1.Controls.Add(this.labelControl14);
+            this.panel1.Controls.Add(this.lblLoanEndDate);
             this.panel1.Controls.Add(this.deLoanEndDate);
-            this.panel1.Controls.Add(this.labelControl15);
+            this.panel1.Controls.Add(this.lblGiAccountNo);
             this.panel1.Controls.Add(this.lueGIAccountNo);
-            this.panel1.Controls.Add(this.labelControl16);
+            this.panel1.Controls.Add(this.lblPurpose);
             this.panel1.Controls.Add(this.luePurpose);
             this.panel1.Controls.Add(this.lblEmidate);
             this.panel1.Controls.Add(this.deEMIDAte);
-            this.panel1.Controls.Add(this.labelControl17);
+            this.panel1.Controls.Add(this.lblApprovedBy);
             this.panel1.Controls.Add(this.leApprovedBy);
-            this.panel1.Controls.Add(this.labelControl18);
+            this.panel1.Controls.Add(this.lblApprovedAmount);
             this.panel1.Controls.Add(this.txtApprovedAmount);
-            this.panel1.Controls.Add(this.labelControl19);
+            this.panel1.Controls.Add(this.lblApplicationStatus);
             this.panel1.Controls.Add(this.leApplicationStatus);
-            this.panel1.Controls.Add(this.labelControl20);
+            this.panel1.Controls.Add(this.lblAplicationNo);
             this.panel1.Controls.Add(this.txtAppNo);
             this.panel1.Controls.Add(this.btnFetchData);
             this.panel1.Controls.Add(this.tcOpeningDetails);
@@ -613,7 +621,7 @@ namespace BRAROLIO
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1010, 622);
+            this.ClientSize = new System.Drawing.Size(1010, 652);
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
@@ -629,26 +637,5 @@ namespace BRAROLIO
         }
 
         #endregion
-
-        private DevExpress.XtraEditors.LabelControl labelControl1;
-        private DevExpress.XtraEditors.LabelControl labelControl2;
-        private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.LabelControl labelControl4;
-        private DevExpress.XtraEditors.LabelControl labelControl5;
-        private DevExpress.XtraEditors.LabelControl labelControl6;
-        private DevExpress.XtraEditors.LabelControl labelControl7;
-        private DevExpress.XtraEditors.LabelControl labelControl8;
-        private DevExpress.XtraEditors.LabelControl labelControl9;
-        private DevExpress.XtraEditors.LabelControl labelControl10;
-        private DevExpress.XtraEditors.LabelControl labelControl11;
-        private DevExpress.XtraEditors.LabelControl labelControl12;
-        private DevExpress.XtraEditors.LabelControl labelControl13;
-        private DevExpress.XtraEditors.LabelControl labelControl14;
-        private DevExpress.XtraEditors.LabelControl labelControl15;
-        private DevExpress.XtraEditors.LabelControl labelControl16;
-        private DevExpress.XtraEditors.LabelControl labelControl17;
-        private DevExpress.XtraEditors.LabelControl labelControl18;
-        private DevExpress.XtraEditors.LabelControl labelControl19;
-        private DevExpress.XtraEditors.LabelControl labelControl20;
     }
 }

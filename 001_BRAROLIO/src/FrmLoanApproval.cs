@@ -570,6 +570,108 @@ namespace BRAROLIO
 
 
         #endregion
+
+
+        private void GetRenames()
+        {
+            lstComponentRenameEntity = objFC.GetComponentRename(TransType);
+            objFC.GetUserDeineName(lstl, "GI", lstComponentRenameEntity);
+        }
+
+        private void GetTransalateText()
+        {
+            List<TranslateTextDetailsEntity> lstTranslateText = objUC.getTranslateTextDetails();
+            objFC.GetTranslateText(lstl, "GI", lstTranslateText);
+        }
+
+        private List<DevExpress.XtraTab.XtraTabPage> GetTabPagesControl()
+        {
+            List<DevExpress.XtraTab.XtraTabPage> lst = new List<DevExpress.XtraTab.XtraTabPage>();
+            foreach (DevExpress.XtraTab.XtraTabPage ctrl in tcOpeningDetails.TabPages)
+            {
+                lst.Add(ctrl);
+            }
+            return lst;
+        }
+
+
+        private void GviewInstallments_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
+        {
+            if (e.RowHandle >= 0)
+            {
+                e.Info.DisplayText = (e.RowHandle + 1).ToString();
+            }
+        }
+
+        private void GviewInstallments_InvalidRowException(object sender, DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
+        {
+            e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
+        }
+
+        private void Gviewdocument_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
+        {
+            if (e.RowHandle >= 0)
+            {
+                e.Info.DisplayText = (e.RowHandle + 1).ToString();
+            }
+        }
+
+        private void Gviewdocument_InvalidRowException(object sender, DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
+        {
+            e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
+        }
+
+        private void Gviewgurantors_CustomDrawRowIndicator(object sender, DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventArgs e)
+        {
+            if (e.RowHandle >= 0)
+            {
+                e.Info.DisplayText = (e.RowHandle + 1).ToString();
+            }
+        }
+
+        private void Gviewgurantors_InvalidRowException(object sender, DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
+        {
+            e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
+        }
+
+
+        /// <summary>
+        /// Instalment for an amortised loan, A = P·r·(1+r)^n / ((1+r)^n − 1), with r the yearly
+        /// rate in percent split into m periods; rounded up to the next whole unit.
+        /// </summary>
+        private decimal calEmiAmount(decimal P, decimal r, decimal n, int m)
+        {
+            decimal A = 0;
+            r = r / (m * 100);
+            if (r > 0)
+            {
+                A = P * r * Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), (Convert.ToDouble(n))))
+                   / (Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), (Convert.ToDouble(n)))) - 1);
+            }
+            return Math.Ceiling(A);
+        }
+
+        public void GetLoanEndDate()
+        {
+            try
+            {
+                this.deLoanEndDate.DateTime = this.deLoanDate.DateTime.AddMonths(Convert.ToInt32(txtTenure.Text));
+            }
+            catch (Exception)
+            {
+                deLoanEndDate.DateTime = deLoanDate.DateTime;
+            }
+        }
+
+
+        private void lueMemberNo_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.N))
+            {
+                FrmNewMaster frmNewMaster = new FrmNewMaster(Convert.ToString(((Control)sender).Tag));
+                frmNewMaster.ShowDialog();
+            }
+        }
     }
 }
 #endregion

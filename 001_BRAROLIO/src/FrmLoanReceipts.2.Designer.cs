@@ -2213,7 +2213,7 @@ namespace BRAROLIO
             this.gViewReceipts.OptionsView.ColumnAutoWidth = false;
             this.gViewReceipts.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gViewReceipts.OptionsView.ShowGroupPanel = false;
-            this.gViewReceipts.ShownEditor += new System.EventHandler(this.gViewReceipts_ShownEditor);
+            this.gViewReceipts.ShownEditor += new System.EventHandler(this.GviewCR_ShownEditor);
             this.gViewReceipts.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gViewReceipts_MouseUp);
             // 
             // xtpTransfers

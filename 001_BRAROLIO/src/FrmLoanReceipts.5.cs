@@ -330,7 +330,7 @@ namespace BRAROLIO
                     this.LstSaveAccountPaymentDetails = this.ObjImp.InsertAccountPaymentDetailsLRNew(this.TransId, ((this.lueAccountBranch.EditValue == DBNull.Value || this.lueAccountBranch.EditValue == null) ? "" : Convert.ToString(this.lueAccountBranch.EditValue)), this.gViewReceipts, this.IsUpdate);
                     // The ledger date uses deLedgerDate only when the "SlideLedgerDate" flag is
                     // on. Otherwise it uses the receipt date, the same rule as LedgerDate below.
-                    this.LstSaveLedgerDate = this.ObjImp.InsertLedgerDateDetail(this.TransId, ((!this.FrmMainForm.lstFCDEnt.Find(p => p.Name == "SlideLedgerDate").Status) ? this.dateEdit.DateTime.Date : this.deLedgerDate.DateTime.Date), ((this.lueAccountBranch.EditValue == DBNull.Value || this.lueAccountBranch.EditValue == null) ? "" : Convert.ToString(this.lueAccountBranch.EditValue)), this.IsUpdate);
+                    this.LstSaveLedgerDate = this.ObjImp.InsertLedgerDateDetail(this.TransId, ((!FrmMainForm.lstFCDEnt.Find(p => p.Name == "SlideLedgerDate").Status) ? this.dateEdit.DateTime.Date : this.deLedgerDate.DateTime.Date), ((this.lueAccountBranch.EditValue == DBNull.Value || this.lueAccountBranch.EditValue == null) ? "" : Convert.ToString(this.lueAccountBranch.EditValue)), this.IsUpdate);
 
                     // The adjusted details come from dtLoanReceiptAdjustedDetails and are keyed by
                     // account type and account number.

@@ -60,5 +60,38 @@ namespace BRAROLIO
         bool isCHAmt=false;
         bool isPreCHAmt = false;
         bool isAddPreAmt = false;
+
+
+        private void GetVnumber()
+        {
+            int s = objTC.GetMaxNumberDetails(TransType, VSeries);
+            VNumber = s + 1;
+        }
+
+
+        private void brVoucherNo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            txtVNumber.Focus();
+        }
+
+        private void btnAccountDetails_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            FrmAccountDetails objFrmAccountDetails = new FrmAccountDetails();
+            objFrmAccountDetails.ShowDialog();
+        }
+
+        private void txtVNumber_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+
+        private void brGeneralInfo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            dateEdit.Focus();
+        }
     }
 }

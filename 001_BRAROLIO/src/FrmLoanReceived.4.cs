@@ -241,7 +241,7 @@ namespace BRAROLIO
                             string city = "-1"; ;
                             try
                             {
-                                city = lstAddressDetails.Find(p => p.RowId == Convert.ToInt32(lueCreditor.EditValue)).City.ToString();
+                                city = lstAddressDetails.Find(p => p.RowId == Convert.ToString(Convert.ToInt32(lueCreditor.EditValue))).City.ToString();
                             }
                             catch (Exception)
                             {
@@ -361,7 +361,7 @@ namespace BRAROLIO
                                                 {
                                                     try
                                                     {
-                                                        customer = lstMembershipGrid.Find(p => p.RowId == Convert.ToInt32(gViewReceipts.GetRowCellValue(i, "AccNo"))).RowId.ToString();
+                                                        customer = lstMembershipGrid.Find(p => p.RowId == Convert.ToString(Convert.ToInt32(gViewReceipts.GetRowCellValue(i, "AccNo")))).RowId.ToString();
                                                     }
                                                     catch (Exception)
                                                     {
@@ -372,7 +372,7 @@ namespace BRAROLIO
                                             }
                                             try
                                             {
-                                                cityRP = lstAddressDetails.Find(p => p.RowId == Convert.ToInt32(gViewReceipts.GetRowCellValue(i, "AccNo"))).City.ToString();
+                                                cityRP = lstAddressDetails.Find(p => p.RowId == Convert.ToString(Convert.ToInt32(gViewReceipts.GetRowCellValue(i, "AccNo")))).City.ToString();
                                             }
                                             catch (Exception)
                                             {
@@ -387,7 +387,7 @@ namespace BRAROLIO
                                             string cityRP = "";
                                             try
                                             {
-                                                cityRP = lstAddressDetails.Find(p => p.RowId == Convert.ToInt32(gViewReceipts.GetRowCellValue(i, "AccNo"))).City.ToString();
+                                                cityRP = lstAddressDetails.Find(p => p.RowId == Convert.ToString(Convert.ToInt32(gViewReceipts.GetRowCellValue(i, "AccNo")))).City.ToString();
                                             }
                                             catch (Exception)
                                             {

@@ -457,6 +457,68 @@ namespace BRAROLIO
         }
 
         #endregion<Installments>
+
+
+        private void GetRenames()
+        {
+            lstComponentRenameEntity = objFC.GetComponentRename(TransType);
+            objFC.GetUserDeineName(lstl, "GI", lstComponentRenameEntity);
+        }
+
+        private void GetVnumber()
+        {
+            int s = objTC.GetMaxNumberDetails(TransType, VSeries);
+            VNumber = s + 1;
+        }
+
+
+        private void GetTransalateText()
+        {
+            List<TranslateTextDetailsEntity> lstTranslateText = objUC.getTranslateTextDetails();
+            objFC.GetTranslateText(lstl, "GI", lstTranslateText);
+        }
+
+
+        private void OnUpdateDisplayFilter(object sender, DisplayFilterEventArgs e)
+        {
+            if (e.FilterText != string.Empty)
+            {
+                e.FilterText = "\"" + e.FilterText + "\"";
+            }
+        }
+
+
+        private void brVoucherNo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            txtVNumber.Focus();
+        }
+
+
+        private void txtTenure_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void txtVNo_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+        private void brGeneralInfo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            deDate.Focus();
+        }
+
+        private void Installments_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            tcOpeningDetails.SelectedTabPage = tbInstallments;
+        }
     }
 
 }

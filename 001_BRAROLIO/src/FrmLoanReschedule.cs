@@ -377,5 +377,56 @@ namespace BRAROLIO
 
 
         #endregion
+
+
+        /// <summary>
+        /// True when the voucher series and number name a stored voucher; its TransId is then
+        /// loaded for the caller.
+        /// </summary>
+        private bool CheckView()
+        {
+            if (string.IsNullOrEmpty(txtVNumber.Text) || string.IsNullOrEmpty(txtVSeries.Text) || txtVNumber.Text.Trim() == string.Empty)
+            {
+                XtraMessageBox.Show("Please Enter Voucher Number", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
+            }
+            if (!objTC.VerifyDataExistOrNot(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text))
+            {
+                XtraMessageBox.Show("Record Not Found", TransType);
+                txtVNumber.Text = "";
+                txtVNumber.Focus();
+                return false;
+            }
+            TransId = objTC.GetTransId(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text);
+            return true;
+        }
+
+        /// <summary>
+        /// Empties the screen for a new reschedule.
+        /// </summary>
+        private void Clear()
+        {
+            check = true;
+            TransId = string.Empty;
+            isEdit = false;
+            IsEMDa = false;
+            txtVNumber.Text = "";
+            objFC.FinancialYearDateValidation(deDate);
+            lueLoanType.EditValue = null;
+            lueAccountNo.EditValue = null;
+            lueMemberNo.EditValue = null;
+            lueMemberName.EditValue = null;
+            lueIntRate.EditValue = null;
+            txtLoanAmount.Text = "";
+            txtPaidPrinciple.Text = "";
+            txtBalancePrinciple.Text = "";
+            txtTenure.Text = "";
+            txtEMI.Text = "";
+            txtRoundOffPrinciple.Text = "";
+            txtRoundOffIntrest.Text = "";
+            txtRoundOffEMI.Text = "";
+            gridInstallments.DataSource = null;
+            check = false;
+        }
     }
 }

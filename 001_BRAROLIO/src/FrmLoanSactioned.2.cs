@@ -333,7 +333,7 @@ namespace BRAROLIO
                     // txtAccountNo.Tag, which must hold an integer.
                     if (IsUpdate == false)
                     {
-                        NodeId = objMC.getMasterNodeId((long)AccountsRefNo.Loan) + 1;
+                        NodeId = objMC.getMasterNodeId((int)AccountsRefNo.Loan) + 1;
                     }
                     else
                     {
@@ -344,10 +344,10 @@ namespace BRAROLIO
                         ObjImp.CreateMaster(
                                 NodeId, //NodeId
                                 txtAccountNo.Text,//Account Description
-                                (long)AccountsRefNo.LoanAccount,//MasterParentRefNo       
+                                (int)AccountsRefNo.LoanAccount,//MasterParentRefNo       
                                 (int)AccountsMasterTypeRefNo.BalanceSheetAccounts,//MasterTypeRefNo
                                 false, //IsBill
-                                (long)AccountsRefNo.Loan,//MasterParentId
+                                (int)AccountsRefNo.Loan,//MasterParentId
                                 true
                             );
 

@@ -499,7 +499,7 @@ namespace BRAROLIO
                     // This first pass fills only the loan type, so that LoanLeaveDetails runs with
                     // it set before the remaining fields are loaded.
                     objTC.RetriveLoanApplicationDetails(TransType, dsSaveDetails.Tables[1], lueLoanType, slueDummy, lueDummy,
-                    lueDummy, txtDummy, lueDummy, lueDummy, txtDummy, deEMIDAte, lueDummy, lueDummy, lueDummy,
+                    txtDummy, txtDummy, lueDummy, lueDummy, txtDummy, deEMIDAte, lueDummy, lueDummy, lueDummy,
                     lueDummy, txtDummy);
                     LoanLeaveDetails();
                     objTC.RetriveTransactionGeneralInfoNew(TransId, dsSaveDetails.Tables[0], deDate, lueBranch, lueDummy, txtDummy, lueMemberName, lueExecutive, txtDummyParam,

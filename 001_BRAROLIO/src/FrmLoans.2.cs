@@ -18,7 +18,6 @@ using Newtonsoft.Json.Linq;
 using System.Net.Http;
 using DevExpress.XtraGrid.Views.Base;
 using System.Media;
-using Message = Entities.Message;
 
 namespace BRAROLIO
 {
@@ -158,7 +157,7 @@ namespace BRAROLIO
                     }
                     // When this alert is enabled, Yes lets the user pick another voucher number in
                     // FrmVNumber, and No draws a fresh one. Either way this also runs for updates.
-                    if (FrmMainForm.lstURAlertDetails.Find(p => p.LAId == Message.GeneralAndSupAcc).Status)
+                    if (FrmMainForm.lstURAlertDetails.Find(p => p.AlertId == Convert.ToInt32(AlertData.EditVoucherNo).ToString()).Status)
                     {
                         if (System.Windows.Forms.MessageBox.Show("Do you want to Save this Vnumber " + VNumber.ToString() + " Or with another VNumber  ? ", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
                         {

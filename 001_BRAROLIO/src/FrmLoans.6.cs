@@ -97,7 +97,7 @@ namespace BRAROLIO
             objTC.LoadMumberNumbersForGrid(dsLoadData.Tables[20], repLDMemberNo);
             objTC.loadMasterRepositoryItemLookUpEdit(dsLoadData.Tables[10], 1001, repAccount, TransType);
             objTC.loadMasterRepositoryItemLookUpEdit(dsLoadData.Tables[15], 1004, repExecutive, TransType);
-            objTC.LoadMumberNumbers(dsLoadData.Tables[20], repMnumber);
+            objTC.LoadMumberNumbersForGrid(dsLoadData.Tables[20], repMnumber);
             objTC.loadMasterRepositoryItemLookUpEdit(dsLoadData.Tables[23], 1010, repVillageName, "");
             objTC.LoadAccountNos(dsLoadData.Tables[21], repOlAccountNoCol, "-1");
             HideTypeColumns(repOlAccountNoCol);
@@ -685,6 +685,32 @@ namespace BRAROLIO
                 return true;
             }
             return false;
+        }
+
+
+        private void lueLoanType_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == (Keys.Control | Keys.N))
+            {
+                FrmNewMaster frmNewMaster = new FrmNewMaster(Convert.ToString(((Control)sender).Tag));
+                frmNewMaster.ShowDialog();
+            }
+        }
+
+        private void txtTenure_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
+            {
+                e.Handled = true;
+            }
+        }
+
+
+        public void HideTypeColumns(DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit lueMaster)
+        {
+            lueMaster.PopulateColumns();
+            lueMaster.ForceInitialize();
+            lueMaster.Columns["Id"].Visible = false;
         }
     }
 }

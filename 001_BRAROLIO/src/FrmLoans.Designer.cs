@@ -1136,7 +1136,7 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.LookUpEdit lueEMIType;
         private DevExpress.XtraEditors.GroupControl gbDetails;
         private DevExpress.XtraEditors.SimpleButton btnDetailsClose;
-        private DataTable dtDrawal;
+        private System.Data.DataTable dtDrawal;
 
         private DevExpress.XtraEditors.PictureEdit peIImg1;
     }

@@ -47,17 +47,17 @@ namespace BRAROLIO
         List<Control> lstDetailsC = new List<Control>();
         List<LabelControl> lstl = new List<LabelControl>();
         List<C10001_LedgerDetailsEntity> lstLedger = new List<C10001_LedgerDetailsEntity>();
-        List<cT13001_LoanApplicationInstallmentsEntity> lstLoanInstallments = new List<cT13001_LoanApplicationInstallmentsEntity>();
+        List<T13001_LoanInstallmentsEntity> lstLoanInstallments = new List<T13001_LoanInstallmentsEntity>();
         List<ComponentReadOnlyStatusDetailsEntity> lstReadOnly = new List<ComponentReadOnlyStatusDetailsEntity>();
         List<ComponentRequiredFieldStatusDetailsEntity> lstRequired = new List<ComponentRequiredFieldStatusDetailsEntity>();
         List<C13001_AccountPaymentDetailsEntity> LstSaveAccountPaymentDetails = new List<C13001_AccountPaymentDetailsEntity>();
         List<C13001_AccountTransferDetailsEntity> LstSaveAccountTransferDetails = new List<C13001_AccountTransferDetailsEntity>();
         List<C12001_ChargesDeductionsDetailsEntity> LstSaveChargesDeductionsDetails = new List<C12001_ChargesDeductionsDetailsEntity>();
         List<C13001_CustomerPropertyDetailsEntity> LstSaveCustomerPropertyDetails = new List<C13001_CustomerPropertyDetailsEntity>();
-        List<Entities.C13001_LoanApplicationDocumentsEntity> LstSaveDocumentDetails = new List<Entities.C13001_LoanApplicationDocumentsEntity>();
+        List<C13001_DocumentDetailsEntity> LstSaveDocumentDetails = new List<C13001_DocumentDetailsEntity>();
         C10001_GeneralInfoDetailsEntity LstSaveGeneralInfoDetails = new C10001_GeneralInfoDetailsEntity();
-        List<Entities.C13001_LoanApplicationGurantorsEntity> LstSaveGurantorsDetails = new List<Entities.C13001_LoanApplicationGurantorsEntity>();
-        Entities.C13001_LoanApplicationEntity LstSaveLoanGeneralDetails = new Entities.C13001_LoanApplicationEntity();
+        List<C13001_GurantorsDetailsEntity> LstSaveGurantorsDetails = new List<C13001_GurantorsDetailsEntity>();
+        C13001_LoanGeneralDetailsEntity LstSaveLoanGeneralDetails = new C13001_LoanGeneralDetailsEntity();
         C13001_LoanOpeningDetailsEntity LstSaveLoanOpeningDetails = new C13001_LoanOpeningDetailsEntity();
         MasterDetailEntity LstSaveMasterDetails = new MasterDetailEntity();
         List<C10001_PaymentDetailsEntity> LstSavePaymentDetails = new List<C10001_PaymentDetailsEntity>();
@@ -111,7 +111,7 @@ namespace BRAROLIO
         DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repOlLoanTypeCol = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
         DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repOrnamentName = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
         DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repPropertyName = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-        DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repMnumber = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+        DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit repMnumber = new DevExpress.XtraEditors.Repository.RepositoryItemSearchLookUpEdit();
         DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repOlAccountNoCol = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
         RepositoryItemCustomSearchLookUpEditEdit repLDMemberNo = new RepositoryItemCustomSearchLookUpEditEdit();
         GridColumn OLDate = new GridColumn(), OLAmount = new GridColumn(), OLEMIBalance = new GridColumn(), OLLICDate = new GridColumn();
@@ -740,5 +740,72 @@ namespace BRAROLIO
             return false;
         }
         #endregion Methods
+
+
+        private void GetVnumber()
+        {
+            int s = objTC.GetMaxNumberDetails(TransType, VSeries);
+            VNumber = s + 1;
+        }
+
+        private List<DevExpress.XtraTab.XtraTabPage> GetTabPagesControl()
+        {
+            List<DevExpress.XtraTab.XtraTabPage> lst = new List<DevExpress.XtraTab.XtraTabPage>();
+            foreach (DevExpress.XtraTab.XtraTabPage ctrl in tcOpeningDetails.TabPages)
+            {
+                lst.Add(ctrl);
+            }
+            return lst;
+        }
+
+        /// <summary>
+        /// Returns false only when the first date is later than the second; a date still at its
+        /// default is skipped.
+        /// </summary>
+        public bool DateValidation(DevExpress.XtraEditors.DateEdit de1, DevExpress.XtraEditors.DateEdit deLDate)
+        {
+            if (de1.DateTime.Date != DateTime.MinValue && de1.DateTime.Date > deLDate.DateTime.Date)
+            {
+                return false;
+            }
+            return true;
+        }
+
+
+        private void GVAdditionalAccounts_InvalidRowException(object sender, DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
+        {
+            e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
+        }
+
+
+        public void GetLoanEndDate()
+        {
+            try
+            {
+                this.deLoanEndDate.DateTime = this.deLoanDate.DateTime.AddMonths(Convert.ToInt32(txtTenure.Text));
+            }
+            catch (Exception)
+            {
+                deLoanEndDate.DateTime = deLoanDate.DateTime;
+            }
+        }
+
+
+        private void txtLoanSanction_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.' || ((System.Windows.Forms.Control)sender).Text.Contains(".")))
+            {
+                e.Handled = true;
+            }
+        }
+
+
+        private void txtOpeningBalance_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.' || ((System.Windows.Forms.Control)sender).Text.Contains(".")))
+            {
+                e.Handled = true;
+            }
+        }
     }
 }

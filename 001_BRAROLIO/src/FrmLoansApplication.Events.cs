@@ -50,6 +50,28 @@ namespace BRAROLIO
             lblMVno.Text = objTC.GetMaxNumberDetails(TransType, VSeries).ToString();
         }
 
+        private void pedForward_Click(object sender, EventArgs e)
+        {
+            int number = 0;
+            if (IsUpdate && !string.IsNullOrEmpty(txtVNumber.Text))
+            {
+                number = Convert.ToInt32(txtVNumber.Text) + 1;
+            }
+            else if (!IsUpdate && !string.IsNullOrEmpty(lblMVno.Text))
+            {
+                number = 0;
+            }
+            if (number > 0 && number <= objTC.GetMaxNumberDetails(TransType, VSeries))
+            {
+                txtVNumber.Text = number.ToString("0");
+                txtVNumber_Leave(txtVNumber, e);
+            }
+            else
+            {
+                XtraMessageBox.Show("This is last Record");
+            }
+        }
+
         private void brGeneralInfo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             deDate.Focus();
@@ -58,6 +80,28 @@ namespace BRAROLIO
         private void brVoucherNo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             txtVNumber.Focus();
+        }
+
+        private void pedBackward_Click(object sender, EventArgs e)
+        {
+            int number = 0;
+            if (IsUpdate && !string.IsNullOrEmpty(txtVNumber.Text))
+            {
+                number = Convert.ToInt32(txtVNumber.Text) - 1;
+            }
+            else if (!IsUpdate && !string.IsNullOrEmpty(lblMVno.Text))
+            {
+                number = Convert.ToInt32(lblMVno.Text);
+            }
+            if (number > 0)
+            {
+                txtVNumber.Text = number.ToString("0");
+                txtVNumber_Leave(txtVNumber, e);
+            }
+            else
+            {
+                XtraMessageBox.Show("This is frist Record");
+            }
         }
 
         private void lueMemberNo_KeyDown(object sender, KeyEventArgs e)

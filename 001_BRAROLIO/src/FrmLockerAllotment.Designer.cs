@@ -16,6 +16,8 @@ namespace BRAROLIO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.penomineePhoto = new DevExpress.XtraEditors.PictureEdit();
+            this.lueMemberNo = new DevExpress.XtraEditors.LookUpEdit();
             this.LUEVSeries = new DevExpress.XtraEditors.ComboBoxEdit();
             this.btnEdit = new DevExpress.XtraBars.BarButtonItem();
             this.btnPrint = new DevExpress.XtraBars.BarSubItem();
@@ -69,8 +71,6 @@ namespace BRAROLIO
             this.brNomineeDetails = new DevExpress.XtraBars.BarButtonItem();
             this.brGeneralInfo = new DevExpress.XtraBars.BarButtonItem();
             this.brVoucherNo = new DevExpress.XtraBars.BarButtonItem();
-            this.penomineePhoto = new DevExpress.XtraEditors.PictureEdit();
-            this.lueMemberNo = new DevExpress.XtraEditors.LookUpEdit();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
@@ -332,210 +332,210 @@ namespace BRAROLIO
             this.barDockControlRight.Manager = this.barManager1;
             this.barDockControlRight.Size = new System.Drawing.Size(0, 480);
             // 
+            // lueMemberNo
+            // 
+            this.lueMemberNo.Location = new System.Drawing.Point(127, 35);
+            this.lueMemberNo.Name = "lueMemberNo";
+            this.lueMemberNo.Size = new System.Drawing.Size(200, 20);
+            this.lueMemberNo.TabIndex = 0;
+            // 
             // LUEVSeries
             // 
-            this.LUEVSeries.Location = new System.Drawing.Point(12, 35);
+            this.LUEVSeries.Location = new System.Drawing.Point(342, 35);
             this.LUEVSeries.Name = "LUEVSeries";
             this.LUEVSeries.Size = new System.Drawing.Size(315, 20);
-            this.LUEVSeries.TabIndex = 0;
+            this.LUEVSeries.TabIndex = 1;
             // 
             // deDate
             // 
-            this.deDate.Location = new System.Drawing.Point(342, 35);
+            this.deDate.Location = new System.Drawing.Point(672, 35);
             this.deDate.Name = "deDate";
             this.deDate.Size = new System.Drawing.Size(315, 20);
-            this.deDate.TabIndex = 1;
+            this.deDate.TabIndex = 2;
             // 
             // lblMemberName
             // 
-            this.lblMemberName.Location = new System.Drawing.Point(12, 66);
+            this.lblMemberName.Location = new System.Drawing.Point(342, 66);
             this.lblMemberName.Name = "lblMemberName";
             this.lblMemberName.Size = new System.Drawing.Size(110, 17);
-            this.lblMemberName.TabIndex = 2;
+            this.lblMemberName.TabIndex = 3;
             this.lblMemberName.Text = "Member Name";
             // 
             // lblMemberNo
             // 
-            this.lblMemberNo.Location = new System.Drawing.Point(672, 132);
+            this.lblMemberNo.Location = new System.Drawing.Point(12, 38);
             this.lblMemberNo.Name = "lblMemberNo";
             this.lblMemberNo.Size = new System.Drawing.Size(110, 17);
-            this.lblMemberNo.TabIndex = 3;
+            this.lblMemberNo.TabIndex = 4;
             this.lblMemberNo.Text = "Member No";
             // 
             // lblVN
             // 
-            this.lblVN.Location = new System.Drawing.Point(12, 160);
+            this.lblVN.Location = new System.Drawing.Point(672, 160);
             this.lblVN.Name = "lblVN";
             this.lblVN.Size = new System.Drawing.Size(110, 17);
-            this.lblVN.TabIndex = 4;
+            this.lblVN.TabIndex = 5;
             this.lblVN.Text = "VN";
             // 
             // lueBranch
             // 
-            this.lueBranch.Location = new System.Drawing.Point(672, 35);
+            this.lueBranch.Location = new System.Drawing.Point(12, 63);
             this.lueBranch.Name = "lueBranch";
             this.lueBranch.Size = new System.Drawing.Size(315, 20);
-            this.lueBranch.TabIndex = 5;
+            this.lueBranch.TabIndex = 6;
             // 
             // lueMemberName
             // 
-            this.lueMemberName.Location = new System.Drawing.Point(127, 63);
+            this.lueMemberName.Location = new System.Drawing.Point(457, 63);
             this.lueMemberName.Name = "lueMemberName";
             this.lueMemberName.Size = new System.Drawing.Size(200, 20);
-            this.lueMemberName.TabIndex = 6;
+            this.lueMemberName.TabIndex = 7;
             // 
             // txtAccountNo
             // 
-            this.txtAccountNo.Location = new System.Drawing.Point(342, 63);
+            this.txtAccountNo.Location = new System.Drawing.Point(672, 63);
             this.txtAccountNo.Name = "txtAccountNo";
             this.txtAccountNo.Size = new System.Drawing.Size(315, 20);
-            this.txtAccountNo.TabIndex = 7;
+            this.txtAccountNo.TabIndex = 8;
             // 
             // txtRemarks
             // 
-            this.txtRemarks.Location = new System.Drawing.Point(672, 63);
+            this.txtRemarks.Location = new System.Drawing.Point(12, 91);
             this.txtRemarks.Name = "txtRemarks";
             this.txtRemarks.Size = new System.Drawing.Size(315, 60);
-            this.txtRemarks.TabIndex = 8;
+            this.txtRemarks.TabIndex = 9;
             this.txtRemarks.Leave += new System.EventHandler(this.txtRemarks_Leave);
             // 
             // txtVNumber
             // 
-            this.txtVNumber.Location = new System.Drawing.Point(12, 129);
+            this.txtVNumber.Location = new System.Drawing.Point(12, 157);
             this.txtVNumber.Name = "txtVNumber";
             this.txtVNumber.Size = new System.Drawing.Size(315, 20);
-            this.txtVNumber.TabIndex = 9;
+            this.txtVNumber.TabIndex = 10;
             this.txtVNumber.Leave += new System.EventHandler(this.txtVNumber_Leave);
             this.txtVNumber.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtVNumber_KeyDown);
             this.txtVNumber.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtVNumber_KeyPress);
             // 
             // txtVSeries
             // 
-            this.txtVSeries.Location = new System.Drawing.Point(342, 129);
+            this.txtVSeries.Location = new System.Drawing.Point(342, 157);
             this.txtVSeries.Name = "txtVSeries";
             this.txtVSeries.Size = new System.Drawing.Size(315, 20);
-            this.txtVSeries.TabIndex = 10;
+            this.txtVSeries.TabIndex = 11;
             // 
-            // lueMemberNo
+            // penomineePhoto
             // 
-            this.lueMemberNo.Location = new System.Drawing.Point(787, 129);
-            this.lueMemberNo.Name = "lueMemberNo";
-            this.lueMemberNo.Size = new System.Drawing.Size(200, 20);
-            this.lueMemberNo.TabIndex = 11;
+            this.penomineePhoto.Location = new System.Drawing.Point(10, 10);
+            this.penomineePhoto.Name = "penomineePhoto";
+            this.penomineePhoto.Size = new System.Drawing.Size(315, 60);
+            this.penomineePhoto.TabIndex = 12;
+            // 
+            // peNomineeSign
+            // 
+            this.peNomineeSign.Location = new System.Drawing.Point(10, 76);
+            this.peNomineeSign.Name = "peNomineeSign";
+            this.peNomineeSign.Size = new System.Drawing.Size(315, 60);
+            this.peNomineeSign.TabIndex = 13;
+            // 
+            // lblNomineeName
+            // 
+            this.lblNomineeName.Location = new System.Drawing.Point(10, 145);
+            this.lblNomineeName.Name = "lblNomineeName";
+            this.lblNomineeName.Size = new System.Drawing.Size(110, 17);
+            this.lblNomineeName.TabIndex = 14;
+            this.lblNomineeName.Text = "Nominee Name";
+            // 
+            // txtNomineeName
+            // 
+            this.txtNomineeName.Location = new System.Drawing.Point(125, 142);
+            this.txtNomineeName.Name = "txtNomineeName";
+            this.txtNomineeName.Size = new System.Drawing.Size(200, 20);
+            this.txtNomineeName.TabIndex = 15;
+            // 
+            // lblRelation
+            // 
+            this.lblRelation.Location = new System.Drawing.Point(340, 145);
+            this.lblRelation.Name = "lblRelation";
+            this.lblRelation.Size = new System.Drawing.Size(110, 17);
+            this.lblRelation.TabIndex = 16;
+            this.lblRelation.Text = "Relation";
+            // 
+            // txtRelation
+            // 
+            this.txtRelation.Location = new System.Drawing.Point(455, 142);
+            this.txtRelation.Name = "txtRelation";
+            this.txtRelation.Size = new System.Drawing.Size(200, 20);
+            this.txtRelation.TabIndex = 17;
             // 
             // deLastCalDate
             // 
             this.deLastCalDate.Location = new System.Drawing.Point(10, 10);
             this.deLastCalDate.Name = "deLastCalDate";
             this.deLastCalDate.Size = new System.Drawing.Size(315, 20);
-            this.deLastCalDate.TabIndex = 12;
+            this.deLastCalDate.TabIndex = 18;
             // 
             // deLockerDate
             // 
             this.deLockerDate.Location = new System.Drawing.Point(340, 10);
             this.deLockerDate.Name = "deLockerDate";
             this.deLockerDate.Size = new System.Drawing.Size(315, 20);
-            this.deLockerDate.TabIndex = 13;
+            this.deLockerDate.TabIndex = 19;
             // 
             // deStartDate
             // 
             this.deStartDate.Location = new System.Drawing.Point(10, 38);
             this.deStartDate.Name = "deStartDate";
             this.deStartDate.Size = new System.Drawing.Size(315, 20);
-            this.deStartDate.TabIndex = 14;
+            this.deStartDate.TabIndex = 20;
             // 
             // lueLockerNo
             // 
             this.lueLockerNo.Location = new System.Drawing.Point(340, 38);
             this.lueLockerNo.Name = "lueLockerNo";
             this.lueLockerNo.Size = new System.Drawing.Size(315, 20);
-            this.lueLockerNo.TabIndex = 15;
+            this.lueLockerNo.TabIndex = 21;
             // 
             // lueLockerType
             // 
             this.lueLockerType.Location = new System.Drawing.Point(10, 66);
             this.lueLockerType.Name = "lueLockerType";
             this.lueLockerType.Size = new System.Drawing.Size(315, 20);
-            this.lueLockerType.TabIndex = 16;
+            this.lueLockerType.TabIndex = 22;
             // 
             // lueRentType
             // 
             this.lueRentType.Location = new System.Drawing.Point(340, 66);
             this.lueRentType.Name = "lueRentType";
             this.lueRentType.Size = new System.Drawing.Size(315, 20);
-            this.lueRentType.TabIndex = 17;
+            this.lueRentType.TabIndex = 23;
             // 
             // txtKeyNo1
             // 
             this.txtKeyNo1.Location = new System.Drawing.Point(10, 94);
             this.txtKeyNo1.Name = "txtKeyNo1";
             this.txtKeyNo1.Size = new System.Drawing.Size(315, 20);
-            this.txtKeyNo1.TabIndex = 18;
+            this.txtKeyNo1.TabIndex = 24;
             // 
             // txtKeyNo2
             // 
             this.txtKeyNo2.Location = new System.Drawing.Point(340, 94);
             this.txtKeyNo2.Name = "txtKeyNo2";
             this.txtKeyNo2.Size = new System.Drawing.Size(315, 20);
-            this.txtKeyNo2.TabIndex = 19;
+            this.txtKeyNo2.TabIndex = 25;
             // 
             // txtPendingAmt
             // 
             this.txtPendingAmt.Location = new System.Drawing.Point(10, 122);
             this.txtPendingAmt.Name = "txtPendingAmt";
             this.txtPendingAmt.Size = new System.Drawing.Size(315, 20);
-            this.txtPendingAmt.TabIndex = 20;
+            this.txtPendingAmt.TabIndex = 26;
             // 
             // txtRentPerDay
             // 
             this.txtRentPerDay.Location = new System.Drawing.Point(340, 122);
             this.txtRentPerDay.Name = "txtRentPerDay";
             this.txtRentPerDay.Size = new System.Drawing.Size(315, 20);
-            this.txtRentPerDay.TabIndex = 21;
-            // 
-            // peNomineeSign
-            // 
-            this.peNomineeSign.Location = new System.Drawing.Point(10, 10);
-            this.peNomineeSign.Name = "peNomineeSign";
-            this.peNomineeSign.Size = new System.Drawing.Size(315, 60);
-            this.peNomineeSign.TabIndex = 22;
-            // 
-            // lblNomineeName
-            // 
-            this.lblNomineeName.Location = new System.Drawing.Point(10, 79);
-            this.lblNomineeName.Name = "lblNomineeName";
-            this.lblNomineeName.Size = new System.Drawing.Size(110, 17);
-            this.lblNomineeName.TabIndex = 23;
-            this.lblNomineeName.Text = "Nominee Name";
-            // 
-            // txtNomineeName
-            // 
-            this.txtNomineeName.Location = new System.Drawing.Point(125, 76);
-            this.txtNomineeName.Name = "txtNomineeName";
-            this.txtNomineeName.Size = new System.Drawing.Size(200, 20);
-            this.txtNomineeName.TabIndex = 24;
-            // 
-            // lblRelation
-            // 
-            this.lblRelation.Location = new System.Drawing.Point(340, 79);
-            this.lblRelation.Name = "lblRelation";
-            this.lblRelation.Size = new System.Drawing.Size(110, 17);
-            this.lblRelation.TabIndex = 25;
-            this.lblRelation.Text = "Relation";
-            // 
-            // txtRelation
-            // 
-            this.txtRelation.Location = new System.Drawing.Point(455, 76);
-            this.txtRelation.Name = "txtRelation";
-            this.txtRelation.Size = new System.Drawing.Size(200, 20);
-            this.txtRelation.TabIndex = 26;
-            // 
-            // penomineePhoto
-            // 
-            this.penomineePhoto.Location = new System.Drawing.Point(10, 104);
-            this.penomineePhoto.Name = "penomineePhoto";
-            this.penomineePhoto.Size = new System.Drawing.Size(315, 60);
-            this.penomineePhoto.TabIndex = 27;
+            this.txtRentPerDay.TabIndex = 27;
             // 
             // xtraTabControl1
             // 
@@ -552,12 +552,12 @@ namespace BRAROLIO
             // tpNomineeDetails
             // 
             this.tpNomineeDetails.Controls.Add(this.gcAccessRights);
+            this.tpNomineeDetails.Controls.Add(this.penomineePhoto);
             this.tpNomineeDetails.Controls.Add(this.lblNomineeName);
             this.tpNomineeDetails.Controls.Add(this.lblRelation);
             this.tpNomineeDetails.Controls.Add(this.peNomineeSign);
             this.tpNomineeDetails.Controls.Add(this.txtNomineeName);
             this.tpNomineeDetails.Controls.Add(this.txtRelation);
-            this.tpNomineeDetails.Controls.Add(this.penomineePhoto);
             this.tpNomineeDetails.Name = "tpNomineeDetails";
             this.tpNomineeDetails.Size = new System.Drawing.Size(970, 270);
             this.tpNomineeDetails.Text = "Nominee Details";
@@ -601,7 +601,6 @@ namespace BRAROLIO
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 505);
             this.Controls.Add(this.xtraTabControl1);
-            this.Controls.Add(this.lueMemberNo);
             this.Controls.Add(this.txtVSeries);
             this.Controls.Add(this.txtVNumber);
             this.Controls.Add(this.txtRemarks);
@@ -613,6 +612,7 @@ namespace BRAROLIO
             this.Controls.Add(this.lblMemberName);
             this.Controls.Add(this.deDate);
             this.Controls.Add(this.LUEVSeries);
+            this.Controls.Add(this.lueMemberNo);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
@@ -629,6 +629,8 @@ namespace BRAROLIO
 
         #endregion
 
+        private DevExpress.XtraEditors.PictureEdit penomineePhoto;
+        private DevExpress.XtraEditors.LookUpEdit lueMemberNo;
         private DevExpress.XtraEditors.ComboBoxEdit LUEVSeries;
         private DevExpress.XtraBars.BarButtonItem btnEdit;
         private DevExpress.XtraBars.BarSubItem btnPrint;
@@ -682,8 +684,6 @@ namespace BRAROLIO
         private DevExpress.XtraBars.BarButtonItem brNomineeDetails;
         private DevExpress.XtraBars.BarButtonItem brGeneralInfo;
         private DevExpress.XtraBars.BarButtonItem brVoucherNo;
-        private DevExpress.XtraEditors.PictureEdit penomineePhoto;
-        private DevExpress.XtraEditors.LookUpEdit lueMemberNo;
         private DevExpress.XtraBars.BarManager barManager1;
         private DevExpress.XtraBars.Bar bar1;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;

@@ -18,7 +18,6 @@ using System.Deployment.Application;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using System.Net.Http;
-using TestWebApi.models;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraCharts;
 

@@ -16,6 +16,13 @@ namespace BRAROLIO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.Signature = new DevExpress.XtraEditors.PictureEdit();
+            this.chkseniorcitizen = new DevExpress.XtraEditors.CheckEdit();
+            this.lbVoterid = new DevExpress.XtraEditors.LabelControl();
+            this.lupGiCustomerCode = new DevExpress.XtraEditors.LookUpEdit();
+            this.txAge1 = new DevExpress.XtraEditors.TextEdit();
+            this.txPin = new DevExpress.XtraEditors.TextEdit();
+            this.txVoterid = new DevExpress.XtraEditors.TextEdit();
             this.Customer = new DevExpress.XtraEditors.PictureEdit();
             this.GridBankDetails = new DevExpress.XtraGrid.GridControl();
             this.LUEVSeries = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -154,23 +161,16 @@ namespace BRAROLIO
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.GviewMSR = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.btnAccountDetails = new DevExpress.XtraBars.BarButtonItem();
-            this.Signature = new DevExpress.XtraEditors.TextEdit();
             this.BtnClear = new DevExpress.XtraBars.BarButtonItem();
             this.CreateModifySMSMessages = new DevExpress.XtraBars.BarButtonItem();
             this.txtAmount = new DevExpress.XtraEditors.TextEdit();
-            this.lupGiCustomerCode = new DevExpress.XtraEditors.TextEdit();
             this.pedBackward = new DevExpress.XtraEditors.PictureEdit();
             this.pedForward = new DevExpress.XtraEditors.PictureEdit();
             this.xtraScrollableControl1 = new DevExpress.XtraEditors.SimpleButton();
             this.brAddPrintFormat = new DevExpress.XtraBars.BarButtonItem();
             this.brDeletePrintFormat = new DevExpress.XtraBars.BarButtonItem();
             this.brBankDetails = new DevExpress.XtraBars.BarButtonItem();
-            this.txVoterid = new DevExpress.XtraEditors.TextEdit();
             this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
-            this.chkseniorcitizen = new DevExpress.XtraEditors.CheckEdit();
-            this.lbVoterid = new DevExpress.XtraEditors.LabelControl();
-            this.txAge1 = new DevExpress.XtraEditors.TextEdit();
-            this.txPin = new DevExpress.XtraEditors.TextEdit();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
@@ -388,7 +388,7 @@ namespace BRAROLIO
             // 
             this.barDockControlBottom.CausesValidation = false;
             this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.barDockControlBottom.Location = new System.Drawing.Point(0, 1995);
+            this.barDockControlBottom.Location = new System.Drawing.Point(0, 2033);
             this.barDockControlBottom.Manager = this.barManager1;
             this.barDockControlBottom.Size = new System.Drawing.Size(1000, 0);
             // 
@@ -398,7 +398,7 @@ namespace BRAROLIO
             this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
             this.barDockControlLeft.Location = new System.Drawing.Point(0, 25);
             this.barDockControlLeft.Manager = this.barManager1;
-            this.barDockControlLeft.Size = new System.Drawing.Size(0, 1970);
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 2008);
             // 
             // barDockControlRight
             // 
@@ -406,981 +406,983 @@ namespace BRAROLIO
             this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
             this.barDockControlRight.Location = new System.Drawing.Point(1000, 25);
             this.barDockControlRight.Manager = this.barManager1;
-            this.barDockControlRight.Size = new System.Drawing.Size(0, 1970);
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 2008);
+            // 
+            // Signature
+            // 
+            this.Signature.Location = new System.Drawing.Point(12, 35);
+            this.Signature.Name = "Signature";
+            this.Signature.Size = new System.Drawing.Size(315, 60);
+            this.Signature.TabIndex = 0;
+            this.Signature.DoubleClick += new System.EventHandler(this.Signature_DoubleClick);
+            this.Signature.Leave += new System.EventHandler(this.Signature_Leave);
+            // 
+            // chkseniorcitizen
+            // 
+            this.chkseniorcitizen.Location = new System.Drawing.Point(12, 101);
+            this.chkseniorcitizen.Name = "chkseniorcitizen";
+            this.chkseniorcitizen.Properties.Caption = "Chkseniorcitizen";
+            this.chkseniorcitizen.Size = new System.Drawing.Size(315, 20);
+            this.chkseniorcitizen.TabIndex = 1;
+            // 
+            // lbVoterid
+            // 
+            this.lbVoterid.Location = new System.Drawing.Point(342, 226);
+            this.lbVoterid.Name = "lbVoterid";
+            this.lbVoterid.Size = new System.Drawing.Size(110, 17);
+            this.lbVoterid.TabIndex = 2;
+            this.lbVoterid.Text = "Voterid";
+            // 
+            // lupGiCustomerCode
+            // 
+            this.lupGiCustomerCode.Location = new System.Drawing.Point(342, 101);
+            this.lupGiCustomerCode.Name = "lupGiCustomerCode";
+            this.lupGiCustomerCode.Size = new System.Drawing.Size(315, 20);
+            this.lupGiCustomerCode.TabIndex = 3;
+            this.lupGiCustomerCode.EditValueChanged += new System.EventHandler(this.lupGiCustomerCode_EditValueChanged);
+            this.lupGiCustomerCode.Leave += new System.EventHandler(this.lupGiCustomerCode_Leave);
+            // 
+            // txAge1
+            // 
+            this.txAge1.Location = new System.Drawing.Point(672, 101);
+            this.txAge1.Name = "txAge1";
+            this.txAge1.Size = new System.Drawing.Size(315, 20);
+            this.txAge1.TabIndex = 4;
+            // 
+            // txPin
+            // 
+            this.txPin.Location = new System.Drawing.Point(12, 129);
+            this.txPin.Name = "txPin";
+            this.txPin.Size = new System.Drawing.Size(315, 20);
+            this.txPin.TabIndex = 5;
+            // 
+            // txVoterid
+            // 
+            this.txVoterid.Location = new System.Drawing.Point(342, 129);
+            this.txVoterid.Name = "txVoterid";
+            this.txVoterid.Size = new System.Drawing.Size(315, 20);
+            this.txVoterid.TabIndex = 6;
+            this.txVoterid.EditValueChanged += new System.EventHandler(this.txVoterid_EditValueChanged);
             // 
             // Customer
             // 
-            this.Customer.Location = new System.Drawing.Point(127, 35);
+            this.Customer.Location = new System.Drawing.Point(787, 129);
             this.Customer.Name = "Customer";
             this.Customer.Size = new System.Drawing.Size(200, 60);
-            this.Customer.TabIndex = 0;
+            this.Customer.TabIndex = 7;
             this.Customer.DoubleClick += new System.EventHandler(this.Customer_DoubleClick);
             this.Customer.EditValueChanged += new System.EventHandler(this.Customer_EditValueChanged);
             // 
             // LUEVSeries
             // 
-            this.LUEVSeries.Location = new System.Drawing.Point(12, 101);
+            this.LUEVSeries.Location = new System.Drawing.Point(12, 195);
             this.LUEVSeries.Name = "LUEVSeries";
             this.LUEVSeries.Size = new System.Drawing.Size(315, 20);
-            this.LUEVSeries.TabIndex = 1;
+            this.LUEVSeries.TabIndex = 8;
             this.LUEVSeries.EditValueChanged += new System.EventHandler(this.LUEVSeries_EditValueChanged);
             // 
             // btnAadharNo
             // 
-            this.btnAadharNo.Location = new System.Drawing.Point(342, 101);
+            this.btnAadharNo.Location = new System.Drawing.Point(342, 195);
             this.btnAadharNo.Name = "btnAadharNo";
             this.btnAadharNo.Size = new System.Drawing.Size(315, 20);
-            this.btnAadharNo.TabIndex = 2;
+            this.btnAadharNo.TabIndex = 9;
             this.btnAadharNo.Text = "Aadhar No";
             this.btnAadharNo.Click += new System.EventHandler(this.btnAadharNo_Click);
             // 
             // btnPanNo
             // 
-            this.btnPanNo.Location = new System.Drawing.Point(672, 101);
+            this.btnPanNo.Location = new System.Drawing.Point(672, 195);
             this.btnPanNo.Name = "btnPanNo";
             this.btnPanNo.Size = new System.Drawing.Size(315, 20);
-            this.btnPanNo.TabIndex = 3;
+            this.btnPanNo.TabIndex = 10;
             this.btnPanNo.Text = "Pan No";
             this.btnPanNo.Click += new System.EventHandler(this.btnPanNo_Click);
             // 
             // btnRationNumber
             // 
-            this.btnRationNumber.Location = new System.Drawing.Point(12, 129);
+            this.btnRationNumber.Location = new System.Drawing.Point(12, 223);
             this.btnRationNumber.Name = "btnRationNumber";
             this.btnRationNumber.Size = new System.Drawing.Size(315, 20);
-            this.btnRationNumber.TabIndex = 4;
+            this.btnRationNumber.TabIndex = 11;
             this.btnRationNumber.Text = "Ration Number";
             this.btnRationNumber.Click += new System.EventHandler(this.btnRationNumber_Click);
             // 
             // btnVoterId
             // 
-            this.btnVoterId.Location = new System.Drawing.Point(457, 129);
+            this.btnVoterId.Location = new System.Drawing.Point(457, 223);
             this.btnVoterId.Name = "btnVoterId";
             this.btnVoterId.Size = new System.Drawing.Size(200, 20);
-            this.btnVoterId.TabIndex = 5;
+            this.btnVoterId.TabIndex = 12;
             this.btnVoterId.Text = "Voter Id";
             this.btnVoterId.Click += new System.EventHandler(this.btnVoterId_Click);
             // 
             // dateDOB
             // 
-            this.dateDOB.Location = new System.Drawing.Point(672, 129);
+            this.dateDOB.Location = new System.Drawing.Point(672, 223);
             this.dateDOB.Name = "dateDOB";
             this.dateDOB.Size = new System.Drawing.Size(315, 20);
-            this.dateDOB.TabIndex = 6;
+            this.dateDOB.TabIndex = 13;
             // 
             // deDOB
             // 
-            this.deDOB.Location = new System.Drawing.Point(12, 157);
+            this.deDOB.Location = new System.Drawing.Point(12, 251);
             this.deDOB.Name = "deDOB";
             this.deDOB.Size = new System.Drawing.Size(315, 20);
-            this.deDOB.TabIndex = 7;
+            this.deDOB.TabIndex = 14;
             this.deDOB.Leave += new System.EventHandler(this.deDOB_Leave);
             // 
             // deDOBirth
             // 
-            this.deDOBirth.Location = new System.Drawing.Point(342, 157);
+            this.deDOBirth.Location = new System.Drawing.Point(342, 251);
             this.deDOBirth.Name = "deDOBirth";
             this.deDOBirth.Size = new System.Drawing.Size(315, 20);
-            this.deDOBirth.TabIndex = 8;
+            this.deDOBirth.TabIndex = 15;
             // 
             // deDate
             // 
-            this.deDate.Location = new System.Drawing.Point(672, 157);
+            this.deDate.Location = new System.Drawing.Point(672, 251);
             this.deDate.Name = "deDate";
             this.deDate.Size = new System.Drawing.Size(315, 20);
-            this.deDate.TabIndex = 9;
+            this.deDate.TabIndex = 16;
             this.deDate.Leave += new System.EventHandler(this.deDate_Leave);
             // 
             // deDateOfBirth
             // 
-            this.deDateOfBirth.Location = new System.Drawing.Point(12, 185);
+            this.deDateOfBirth.Location = new System.Drawing.Point(12, 279);
             this.deDateOfBirth.Name = "deDateOfBirth";
             this.deDateOfBirth.Size = new System.Drawing.Size(315, 20);
-            this.deDateOfBirth.TabIndex = 10;
+            this.deDateOfBirth.TabIndex = 17;
             this.deDateOfBirth.Leave += new System.EventHandler(this.deDateOfBirth_Leave);
             // 
             // dePurchasedDate
             // 
-            this.dePurchasedDate.Location = new System.Drawing.Point(457, 185);
+            this.dePurchasedDate.Location = new System.Drawing.Point(457, 279);
             this.dePurchasedDate.Name = "dePurchasedDate";
             this.dePurchasedDate.Size = new System.Drawing.Size(200, 20);
-            this.dePurchasedDate.TabIndex = 11;
+            this.dePurchasedDate.TabIndex = 18;
             // 
             // labelControl26
             // 
-            this.labelControl26.Location = new System.Drawing.Point(672, 1566);
+            this.labelControl26.Location = new System.Drawing.Point(342, 1604);
             this.labelControl26.Name = "labelControl26";
             this.labelControl26.Size = new System.Drawing.Size(110, 17);
-            this.labelControl26.TabIndex = 12;
+            this.labelControl26.TabIndex = 19;
             this.labelControl26.Text = "Label Control26";
             // 
             // labelControl27
             // 
-            this.labelControl27.Location = new System.Drawing.Point(12, 1594);
+            this.labelControl27.Location = new System.Drawing.Point(672, 1604);
             this.labelControl27.Name = "labelControl27";
             this.labelControl27.Size = new System.Drawing.Size(110, 17);
-            this.labelControl27.TabIndex = 13;
+            this.labelControl27.TabIndex = 20;
             this.labelControl27.Text = "Label Control27";
             // 
             // labelControl29
             // 
-            this.labelControl29.Location = new System.Drawing.Point(342, 1594);
+            this.labelControl29.Location = new System.Drawing.Point(12, 1632);
             this.labelControl29.Name = "labelControl29";
             this.labelControl29.Size = new System.Drawing.Size(110, 17);
-            this.labelControl29.TabIndex = 14;
+            this.labelControl29.TabIndex = 21;
             this.labelControl29.Text = "Label Control29";
             // 
             // lblCaption
             // 
-            this.lblCaption.Location = new System.Drawing.Point(672, 1594);
+            this.lblCaption.Location = new System.Drawing.Point(342, 1632);
             this.lblCaption.Name = "lblCaption";
             this.lblCaption.Size = new System.Drawing.Size(110, 17);
-            this.lblCaption.TabIndex = 15;
+            this.lblCaption.TabIndex = 22;
             this.lblCaption.Text = "Caption";
             // 
             // lblCategory
             // 
-            this.lblCategory.Location = new System.Drawing.Point(342, 216);
+            this.lblCategory.Location = new System.Drawing.Point(342, 310);
             this.lblCategory.Name = "lblCategory";
             this.lblCategory.Size = new System.Drawing.Size(110, 17);
-            this.lblCategory.TabIndex = 16;
+            this.lblCategory.TabIndex = 23;
             this.lblCategory.Text = "Category";
             // 
             // lblCname
             // 
-            this.lblCname.Location = new System.Drawing.Point(12, 1622);
+            this.lblCname.Location = new System.Drawing.Point(672, 1632);
             this.lblCname.Name = "lblCname";
             this.lblCname.Size = new System.Drawing.Size(110, 17);
-            this.lblCname.TabIndex = 17;
+            this.lblCname.TabIndex = 24;
             this.lblCname.Text = "Cname";
             // 
             // lblCustomer
             // 
-            this.lblCustomer.Location = new System.Drawing.Point(12, 38);
+            this.lblCustomer.Location = new System.Drawing.Point(672, 132);
             this.lblCustomer.Name = "lblCustomer";
             this.lblCustomer.Size = new System.Drawing.Size(110, 17);
-            this.lblCustomer.TabIndex = 18;
+            this.lblCustomer.TabIndex = 25;
             this.lblCustomer.Text = "Customer";
             // 
             // lblDisplayVNO
             // 
-            this.lblDisplayVNO.Location = new System.Drawing.Point(342, 1622);
+            this.lblDisplayVNO.Location = new System.Drawing.Point(12, 1660);
             this.lblDisplayVNO.Name = "lblDisplayVNO";
             this.lblDisplayVNO.Size = new System.Drawing.Size(110, 17);
-            this.lblDisplayVNO.TabIndex = 19;
+            this.lblDisplayVNO.TabIndex = 26;
             this.lblDisplayVNO.Text = "Display VNO";
             // 
             // lblDividentBalance
             // 
-            this.lblDividentBalance.Location = new System.Drawing.Point(672, 920);
+            this.lblDividentBalance.Location = new System.Drawing.Point(672, 1014);
             this.lblDividentBalance.Name = "lblDividentBalance";
             this.lblDividentBalance.Size = new System.Drawing.Size(110, 17);
-            this.lblDividentBalance.TabIndex = 20;
+            this.lblDividentBalance.TabIndex = 27;
             this.lblDividentBalance.Text = "Divident Balance";
             // 
             // lblMVno
             // 
-            this.lblMVno.Location = new System.Drawing.Point(672, 1622);
+            this.lblMVno.Location = new System.Drawing.Point(342, 1660);
             this.lblMVno.Name = "lblMVno";
             this.lblMVno.Size = new System.Drawing.Size(110, 17);
-            this.lblMVno.TabIndex = 21;
+            this.lblMVno.TabIndex = 28;
             this.lblMVno.Text = "MVno";
             // 
             // lblPurchasedDate
             // 
-            this.lblPurchasedDate.Location = new System.Drawing.Point(342, 188);
+            this.lblPurchasedDate.Location = new System.Drawing.Point(342, 282);
             this.lblPurchasedDate.Name = "lblPurchasedDate";
             this.lblPurchasedDate.Size = new System.Drawing.Size(110, 17);
-            this.lblPurchasedDate.TabIndex = 22;
+            this.lblPurchasedDate.TabIndex = 29;
             this.lblPurchasedDate.Text = "Purchased Date";
             // 
             // lblRemark
             // 
-            this.lblRemark.Location = new System.Drawing.Point(12, 1650);
+            this.lblRemark.Location = new System.Drawing.Point(672, 1660);
             this.lblRemark.Name = "lblRemark";
             this.lblRemark.Size = new System.Drawing.Size(110, 17);
-            this.lblRemark.TabIndex = 23;
+            this.lblRemark.TabIndex = 30;
             this.lblRemark.Text = "Remark";
             // 
             // lblSubCaste
             // 
-            this.lblSubCaste.Location = new System.Drawing.Point(12, 328);
+            this.lblSubCaste.Location = new System.Drawing.Point(12, 422);
             this.lblSubCaste.Name = "lblSubCaste";
             this.lblSubCaste.Size = new System.Drawing.Size(110, 17);
-            this.lblSubCaste.TabIndex = 24;
+            this.lblSubCaste.TabIndex = 31;
             this.lblSubCaste.Text = "Sub Caste";
             // 
             // lblVN
             // 
-            this.lblVN.Location = new System.Drawing.Point(342, 1650);
+            this.lblVN.Location = new System.Drawing.Point(12, 1688);
             this.lblVN.Name = "lblVN";
             this.lblVN.Size = new System.Drawing.Size(110, 17);
-            this.lblVN.TabIndex = 25;
+            this.lblVN.TabIndex = 32;
             this.lblVN.Text = "VN";
             // 
             // lueBranch
             // 
-            this.lueBranch.Location = new System.Drawing.Point(672, 185);
+            this.lueBranch.Location = new System.Drawing.Point(672, 279);
             this.lueBranch.Name = "lueBranch";
             this.lueBranch.Size = new System.Drawing.Size(315, 20);
-            this.lueBranch.TabIndex = 26;
+            this.lueBranch.TabIndex = 33;
             this.lueBranch.EditValueChanged += new System.EventHandler(this.lueBranch_EditValueChanged);
             // 
             // lueCaste
             // 
-            this.lueCaste.Location = new System.Drawing.Point(12, 213);
+            this.lueCaste.Location = new System.Drawing.Point(12, 307);
             this.lueCaste.Name = "lueCaste";
             this.lueCaste.Size = new System.Drawing.Size(315, 20);
-            this.lueCaste.TabIndex = 27;
+            this.lueCaste.TabIndex = 34;
             this.lueCaste.EditValueChanged += new System.EventHandler(this.lueCaste_EditValueChanged);
             // 
             // lueCategory
             // 
-            this.lueCategory.Location = new System.Drawing.Point(457, 213);
+            this.lueCategory.Location = new System.Drawing.Point(457, 307);
             this.lueCategory.Name = "lueCategory";
             this.lueCategory.Size = new System.Drawing.Size(200, 20);
-            this.lueCategory.TabIndex = 28;
+            this.lueCategory.TabIndex = 35;
             this.lueCategory.KeyDown += new System.Windows.Forms.KeyEventHandler(this.lueCategory_KeyDown);
+            this.lueCategory.EditValueChanged += new System.EventHandler(this.lueCategory_EditValueChanged);
             // 
             // lueCitizenType
             // 
-            this.lueCitizenType.Location = new System.Drawing.Point(672, 213);
+            this.lueCitizenType.Location = new System.Drawing.Point(672, 307);
             this.lueCitizenType.Name = "lueCitizenType";
             this.lueCitizenType.Size = new System.Drawing.Size(315, 20);
-            this.lueCitizenType.TabIndex = 29;
+            this.lueCitizenType.TabIndex = 36;
             this.lueCitizenType.EditValueChanged += new System.EventHandler(this.lueCitizenType_EditValueChanged);
             // 
             // lueCity
             // 
-            this.lueCity.Location = new System.Drawing.Point(12, 241);
+            this.lueCity.Location = new System.Drawing.Point(12, 335);
             this.lueCity.Name = "lueCity";
             this.lueCity.Size = new System.Drawing.Size(315, 20);
-            this.lueCity.TabIndex = 30;
+            this.lueCity.TabIndex = 37;
             this.lueCity.Leave += new System.EventHandler(this.lueCity_Leave);
             // 
             // lueCountry
             // 
-            this.lueCountry.Location = new System.Drawing.Point(342, 241);
+            this.lueCountry.Location = new System.Drawing.Point(342, 335);
             this.lueCountry.Name = "lueCountry";
             this.lueCountry.Size = new System.Drawing.Size(315, 20);
-            this.lueCountry.TabIndex = 31;
+            this.lueCountry.TabIndex = 38;
             this.lueCountry.EditValueChanged += new System.EventHandler(this.lueCountry_EditValueChanged);
             // 
             // lueCustomerType
             // 
-            this.lueCustomerType.Location = new System.Drawing.Point(672, 241);
+            this.lueCustomerType.Location = new System.Drawing.Point(672, 335);
             this.lueCustomerType.Name = "lueCustomerType";
             this.lueCustomerType.Size = new System.Drawing.Size(315, 20);
-            this.lueCustomerType.TabIndex = 32;
+            this.lueCustomerType.TabIndex = 39;
             // 
             // lueDirector
             // 
-            this.lueDirector.Location = new System.Drawing.Point(12, 269);
+            this.lueDirector.Location = new System.Drawing.Point(12, 363);
             this.lueDirector.Name = "lueDirector";
             this.lueDirector.Size = new System.Drawing.Size(315, 20);
-            this.lueDirector.TabIndex = 33;
+            this.lueDirector.TabIndex = 40;
             this.lueDirector.EditValueChanged += new System.EventHandler(this.lueDirector_EditValueChanged);
             this.lueDirector.KeyDown += new System.Windows.Forms.KeyEventHandler(this.lueDirector_KeyDown);
             // 
             // lueDistrict
             // 
-            this.lueDistrict.Location = new System.Drawing.Point(342, 269);
+            this.lueDistrict.Location = new System.Drawing.Point(342, 363);
             this.lueDistrict.Name = "lueDistrict";
             this.lueDistrict.Size = new System.Drawing.Size(315, 20);
-            this.lueDistrict.TabIndex = 34;
+            this.lueDistrict.TabIndex = 41;
             this.lueDistrict.EditValueChanged += new System.EventHandler(this.lueDistrict_EditValueChanged);
             // 
             // lueFarmerType
             // 
-            this.lueFarmerType.Location = new System.Drawing.Point(672, 269);
+            this.lueFarmerType.Location = new System.Drawing.Point(672, 363);
             this.lueFarmerType.Name = "lueFarmerType";
             this.lueFarmerType.Size = new System.Drawing.Size(315, 20);
-            this.lueFarmerType.TabIndex = 35;
+            this.lueFarmerType.TabIndex = 42;
             this.lueFarmerType.EditValueChanged += new System.EventHandler(this.lueFarmerType_EditValueChanged);
             // 
             // lueGender
             // 
-            this.lueGender.Location = new System.Drawing.Point(12, 297);
+            this.lueGender.Location = new System.Drawing.Point(12, 391);
             this.lueGender.Name = "lueGender";
             this.lueGender.Size = new System.Drawing.Size(315, 20);
-            this.lueGender.TabIndex = 36;
+            this.lueGender.TabIndex = 43;
             this.lueGender.EditValueChanged += new System.EventHandler(this.lueGender_EditValueChanged);
             // 
             // lueReligion
             // 
-            this.lueReligion.Location = new System.Drawing.Point(342, 297);
+            this.lueReligion.Location = new System.Drawing.Point(342, 391);
             this.lueReligion.Name = "lueReligion";
             this.lueReligion.Size = new System.Drawing.Size(315, 20);
-            this.lueReligion.TabIndex = 37;
+            this.lueReligion.TabIndex = 44;
             this.lueReligion.EditValueChanged += new System.EventHandler(this.lueReligion_EditValueChanged);
             // 
             // lueState
             // 
-            this.lueState.Location = new System.Drawing.Point(672, 297);
+            this.lueState.Location = new System.Drawing.Point(672, 391);
             this.lueState.Name = "lueState";
             this.lueState.Size = new System.Drawing.Size(315, 20);
-            this.lueState.TabIndex = 38;
+            this.lueState.TabIndex = 45;
             this.lueState.EditValueChanged += new System.EventHandler(this.lueState_EditValueChanged);
             // 
             // lueSubCaste
             // 
-            this.lueSubCaste.Location = new System.Drawing.Point(127, 325);
+            this.lueSubCaste.Location = new System.Drawing.Point(127, 419);
             this.lueSubCaste.Name = "lueSubCaste";
             this.lueSubCaste.Size = new System.Drawing.Size(200, 20);
-            this.lueSubCaste.TabIndex = 39;
+            this.lueSubCaste.TabIndex = 46;
             this.lueSubCaste.EditValueChanged += new System.EventHandler(this.lueSubCaste_EditValueChanged);
             // 
             // lueTaluk
             // 
-            this.lueTaluk.Location = new System.Drawing.Point(342, 325);
+            this.lueTaluk.Location = new System.Drawing.Point(342, 419);
             this.lueTaluk.Name = "lueTaluk";
             this.lueTaluk.Size = new System.Drawing.Size(315, 20);
-            this.lueTaluk.TabIndex = 40;
+            this.lueTaluk.TabIndex = 47;
             this.lueTaluk.EditValueChanged += new System.EventHandler(this.lueTaluk_EditValueChanged);
             // 
             // memoEdit1
             // 
-            this.memoEdit1.Location = new System.Drawing.Point(672, 325);
+            this.memoEdit1.Location = new System.Drawing.Point(672, 419);
             this.memoEdit1.Name = "memoEdit1";
             this.memoEdit1.Size = new System.Drawing.Size(315, 60);
-            this.memoEdit1.TabIndex = 41;
+            this.memoEdit1.TabIndex = 48;
             this.memoEdit1.EditValueChanged += new System.EventHandler(this.memoEdit1_EditValueChanged);
             this.memoEdit1.Leave += new System.EventHandler(this.memoEdit1_Leave);
             // 
             // memoEdit2
             // 
-            this.memoEdit2.Location = new System.Drawing.Point(12, 391);
+            this.memoEdit2.Location = new System.Drawing.Point(12, 485);
             this.memoEdit2.Name = "memoEdit2";
             this.memoEdit2.Size = new System.Drawing.Size(315, 60);
-            this.memoEdit2.TabIndex = 42;
+            this.memoEdit2.TabIndex = 49;
             // 
             // peAadharNo
             // 
-            this.peAadharNo.Location = new System.Drawing.Point(12, 457);
+            this.peAadharNo.Location = new System.Drawing.Point(12, 551);
             this.peAadharNo.Name = "peAadharNo";
             this.peAadharNo.Size = new System.Drawing.Size(315, 60);
-            this.peAadharNo.TabIndex = 43;
+            this.peAadharNo.TabIndex = 50;
             this.peAadharNo.DoubleClick += new System.EventHandler(this.peAadharNo_DoubleClick);
             // 
             // pePanNo
             // 
-            this.pePanNo.Location = new System.Drawing.Point(12, 523);
+            this.pePanNo.Location = new System.Drawing.Point(12, 617);
             this.pePanNo.Name = "pePanNo";
             this.pePanNo.Size = new System.Drawing.Size(315, 60);
-            this.pePanNo.TabIndex = 44;
+            this.pePanNo.TabIndex = 51;
             this.pePanNo.DoubleClick += new System.EventHandler(this.pePanNo_DoubleClick);
             // 
             // peRationNumber
             // 
-            this.peRationNumber.Location = new System.Drawing.Point(12, 589);
+            this.peRationNumber.Location = new System.Drawing.Point(12, 683);
             this.peRationNumber.Name = "peRationNumber";
             this.peRationNumber.Size = new System.Drawing.Size(315, 60);
-            this.peRationNumber.TabIndex = 45;
+            this.peRationNumber.TabIndex = 52;
             this.peRationNumber.DoubleClick += new System.EventHandler(this.peRationNumber_DoubleClick);
             // 
             // peVoterID
             // 
-            this.peVoterID.Location = new System.Drawing.Point(12, 655);
+            this.peVoterID.Location = new System.Drawing.Point(12, 749);
             this.peVoterID.Name = "peVoterID";
             this.peVoterID.Size = new System.Drawing.Size(315, 60);
-            this.peVoterID.TabIndex = 46;
+            this.peVoterID.TabIndex = 53;
             this.peVoterID.DoubleClick += new System.EventHandler(this.peVoterID_DoubleClick);
             // 
             // txAdharno
             // 
-            this.txAdharno.Location = new System.Drawing.Point(12, 721);
+            this.txAdharno.Location = new System.Drawing.Point(12, 815);
             this.txAdharno.Name = "txAdharno";
             this.txAdharno.Size = new System.Drawing.Size(315, 20);
-            this.txAdharno.TabIndex = 47;
+            this.txAdharno.TabIndex = 54;
             // 
             // txAge
             // 
-            this.txAge.Location = new System.Drawing.Point(342, 721);
+            this.txAge.Location = new System.Drawing.Point(342, 815);
             this.txAge.Name = "txAge";
             this.txAge.Size = new System.Drawing.Size(315, 20);
-            this.txAge.TabIndex = 48;
+            this.txAge.TabIndex = 55;
             // 
             // txPanNo
             // 
-            this.txPanNo.Location = new System.Drawing.Point(672, 721);
+            this.txPanNo.Location = new System.Drawing.Point(672, 815);
             this.txPanNo.Name = "txPanNo";
             this.txPanNo.Size = new System.Drawing.Size(315, 20);
-            this.txPanNo.TabIndex = 49;
+            this.txPanNo.TabIndex = 56;
             this.txPanNo.Leave += new System.EventHandler(this.txPanNo_Leave);
             // 
             // txtAadharNo
             // 
-            this.txtAadharNo.Location = new System.Drawing.Point(12, 749);
+            this.txtAadharNo.Location = new System.Drawing.Point(12, 843);
             this.txtAadharNo.Name = "txtAadharNo";
             this.txtAadharNo.Size = new System.Drawing.Size(315, 20);
-            this.txtAadharNo.TabIndex = 50;
+            this.txtAadharNo.TabIndex = 57;
             this.txtAadharNo.EditValueChanged += new System.EventHandler(this.txtAadharNo_EditValueChanged);
             this.txtAadharNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtAadharNo_KeyPress);
             // 
             // txtAdd1
             // 
-            this.txtAdd1.Location = new System.Drawing.Point(342, 749);
+            this.txtAdd1.Location = new System.Drawing.Point(342, 843);
             this.txtAdd1.Name = "txtAdd1";
             this.txtAdd1.Size = new System.Drawing.Size(315, 20);
-            this.txtAdd1.TabIndex = 51;
+            this.txtAdd1.TabIndex = 58;
             // 
             // txtAdd2
             // 
-            this.txtAdd2.Location = new System.Drawing.Point(672, 749);
+            this.txtAdd2.Location = new System.Drawing.Point(672, 843);
             this.txtAdd2.Name = "txtAdd2";
             this.txtAdd2.Size = new System.Drawing.Size(315, 20);
-            this.txtAdd2.TabIndex = 52;
+            this.txtAdd2.TabIndex = 59;
             // 
             // txtAdd3
             // 
-            this.txtAdd3.Location = new System.Drawing.Point(12, 777);
+            this.txtAdd3.Location = new System.Drawing.Point(12, 871);
             this.txtAdd3.Name = "txtAdd3";
             this.txtAdd3.Size = new System.Drawing.Size(315, 20);
-            this.txtAdd3.TabIndex = 53;
+            this.txtAdd3.TabIndex = 60;
             // 
             // txtAddress1
             // 
-            this.txtAddress1.Location = new System.Drawing.Point(342, 777);
+            this.txtAddress1.Location = new System.Drawing.Point(342, 871);
             this.txtAddress1.Name = "txtAddress1";
             this.txtAddress1.Size = new System.Drawing.Size(315, 20);
-            this.txtAddress1.TabIndex = 54;
+            this.txtAddress1.TabIndex = 61;
             // 
             // txtAddress2
             // 
-            this.txtAddress2.Location = new System.Drawing.Point(672, 777);
+            this.txtAddress2.Location = new System.Drawing.Point(672, 871);
             this.txtAddress2.Name = "txtAddress2";
             this.txtAddress2.Size = new System.Drawing.Size(315, 20);
-            this.txtAddress2.TabIndex = 55;
+            this.txtAddress2.TabIndex = 62;
             // 
             // txtAddress3
             // 
-            this.txtAddress3.Location = new System.Drawing.Point(12, 805);
+            this.txtAddress3.Location = new System.Drawing.Point(12, 899);
             this.txtAddress3.Name = "txtAddress3";
             this.txtAddress3.Size = new System.Drawing.Size(315, 20);
-            this.txtAddress3.TabIndex = 56;
+            this.txtAddress3.TabIndex = 63;
             // 
             // txtAge
             // 
-            this.txtAge.Location = new System.Drawing.Point(342, 805);
+            this.txtAge.Location = new System.Drawing.Point(342, 899);
             this.txtAge.Name = "txtAge";
             this.txtAge.Size = new System.Drawing.Size(315, 20);
-            this.txtAge.TabIndex = 57;
+            this.txtAge.TabIndex = 64;
             this.txtAge.EditValueChanged += new System.EventHandler(this.txtAge_EditValueChanged);
             // 
             // txtAge1
             // 
-            this.txtAge1.Location = new System.Drawing.Point(672, 805);
+            this.txtAge1.Location = new System.Drawing.Point(672, 899);
             this.txtAge1.Name = "txtAge1";
             this.txtAge1.Size = new System.Drawing.Size(315, 20);
-            this.txtAge1.TabIndex = 58;
+            this.txtAge1.TabIndex = 65;
             this.txtAge1.EditValueChanged += new System.EventHandler(this.txtAge1_EditValueChanged);
             // 
             // txtAmount1
             // 
-            this.txtAmount1.Location = new System.Drawing.Point(12, 833);
+            this.txtAmount1.Location = new System.Drawing.Point(12, 927);
             this.txtAmount1.Name = "txtAmount1";
             this.txtAmount1.Size = new System.Drawing.Size(315, 20);
-            this.txtAmount1.TabIndex = 59;
+            this.txtAmount1.TabIndex = 66;
             // 
             // txtAmount2
             // 
-            this.txtAmount2.Location = new System.Drawing.Point(342, 833);
+            this.txtAmount2.Location = new System.Drawing.Point(342, 927);
             this.txtAmount2.Name = "txtAmount2";
             this.txtAmount2.Size = new System.Drawing.Size(315, 20);
-            this.txtAmount2.TabIndex = 60;
+            this.txtAmount2.TabIndex = 67;
             // 
             // txtCaste
             // 
-            this.txtCaste.Location = new System.Drawing.Point(672, 833);
+            this.txtCaste.Location = new System.Drawing.Point(672, 927);
             this.txtCaste.Name = "txtCaste";
             this.txtCaste.Size = new System.Drawing.Size(315, 20);
-            this.txtCaste.TabIndex = 61;
+            this.txtCaste.TabIndex = 68;
             // 
             // txtCitizenType
             // 
-            this.txtCitizenType.Location = new System.Drawing.Point(12, 861);
+            this.txtCitizenType.Location = new System.Drawing.Point(12, 955);
             this.txtCitizenType.Name = "txtCitizenType";
             this.txtCitizenType.Size = new System.Drawing.Size(315, 20);
-            this.txtCitizenType.TabIndex = 62;
+            this.txtCitizenType.TabIndex = 69;
             // 
             // txtCity
             // 
-            this.txtCity.Location = new System.Drawing.Point(342, 861);
+            this.txtCity.Location = new System.Drawing.Point(342, 955);
             this.txtCity.Name = "txtCity";
             this.txtCity.Size = new System.Drawing.Size(315, 20);
-            this.txtCity.TabIndex = 63;
+            this.txtCity.TabIndex = 70;
             // 
             // txtContactPerson
             // 
-            this.txtContactPerson.Location = new System.Drawing.Point(672, 861);
+            this.txtContactPerson.Location = new System.Drawing.Point(672, 955);
             this.txtContactPerson.Name = "txtContactPerson";
             this.txtContactPerson.Size = new System.Drawing.Size(315, 20);
-            this.txtContactPerson.TabIndex = 64;
+            this.txtContactPerson.TabIndex = 71;
             // 
             // txtCountry
             // 
-            this.txtCountry.Location = new System.Drawing.Point(12, 889);
+            this.txtCountry.Location = new System.Drawing.Point(12, 983);
             this.txtCountry.Name = "txtCountry";
             this.txtCountry.Size = new System.Drawing.Size(315, 20);
-            this.txtCountry.TabIndex = 65;
+            this.txtCountry.TabIndex = 72;
             // 
             // txtCtPerson
             // 
-            this.txtCtPerson.Location = new System.Drawing.Point(342, 889);
+            this.txtCtPerson.Location = new System.Drawing.Point(342, 983);
             this.txtCtPerson.Name = "txtCtPerson";
             this.txtCtPerson.Size = new System.Drawing.Size(315, 20);
-            this.txtCtPerson.TabIndex = 66;
+            this.txtCtPerson.TabIndex = 73;
             // 
             // txtCustomer
             // 
-            this.txtCustomer.Location = new System.Drawing.Point(672, 889);
+            this.txtCustomer.Location = new System.Drawing.Point(672, 983);
             this.txtCustomer.Name = "txtCustomer";
             this.txtCustomer.Size = new System.Drawing.Size(315, 20);
-            this.txtCustomer.TabIndex = 67;
+            this.txtCustomer.TabIndex = 74;
             // 
             // txtCustomerCode
             // 
-            this.txtCustomerCode.Location = new System.Drawing.Point(12, 917);
+            this.txtCustomerCode.Location = new System.Drawing.Point(12, 1011);
             this.txtCustomerCode.Name = "txtCustomerCode";
             this.txtCustomerCode.Size = new System.Drawing.Size(315, 20);
-            this.txtCustomerCode.TabIndex = 68;
+            this.txtCustomerCode.TabIndex = 75;
             this.txtCustomerCode.Leave += new System.EventHandler(this.txtCustomerCode_Leave);
             this.txtCustomerCode.TextChanged += new System.EventHandler(this.txtCustomerCode_TextChanged);
             // 
             // txtDistrict
             // 
-            this.txtDistrict.Location = new System.Drawing.Point(342, 917);
+            this.txtDistrict.Location = new System.Drawing.Point(342, 1011);
             this.txtDistrict.Name = "txtDistrict";
             this.txtDistrict.Size = new System.Drawing.Size(315, 20);
-            this.txtDistrict.TabIndex = 69;
+            this.txtDistrict.TabIndex = 76;
             // 
             // txtDividentBalance
             // 
-            this.txtDividentBalance.Location = new System.Drawing.Point(787, 917);
+            this.txtDividentBalance.Location = new System.Drawing.Point(787, 1011);
             this.txtDividentBalance.Name = "txtDividentBalance";
             this.txtDividentBalance.Size = new System.Drawing.Size(200, 20);
-            this.txtDividentBalance.TabIndex = 70;
+            this.txtDividentBalance.TabIndex = 77;
             this.txtDividentBalance.Leave += new System.EventHandler(this.txtDividentBalance_Leave);
             // 
             // txtEmail
             // 
-            this.txtEmail.Location = new System.Drawing.Point(12, 945);
+            this.txtEmail.Location = new System.Drawing.Point(12, 1039);
             this.txtEmail.Name = "txtEmail";
             this.txtEmail.Size = new System.Drawing.Size(315, 20);
-            this.txtEmail.TabIndex = 71;
+            this.txtEmail.TabIndex = 78;
             this.txtEmail.EditValueChanged += new System.EventHandler(this.txtEmail_EditValueChanged);
             this.txtEmail.Leave += new System.EventHandler(this.txtEmail_Leave);
             // 
             // txtEntranceFee
             // 
-            this.txtEntranceFee.Location = new System.Drawing.Point(342, 945);
+            this.txtEntranceFee.Location = new System.Drawing.Point(342, 1039);
             this.txtEntranceFee.Name = "txtEntranceFee";
             this.txtEntranceFee.Size = new System.Drawing.Size(315, 20);
-            this.txtEntranceFee.TabIndex = 72;
+            this.txtEntranceFee.TabIndex = 79;
             this.txtEntranceFee.Leave += new System.EventHandler(this.txtEntranceFee_Leave);
             this.txtEntranceFee.EditValueChanged += new System.EventHandler(this.txtEntranceFee_EditValueChanged);
             // 
             // txtFarmerType
             // 
-            this.txtFarmerType.Location = new System.Drawing.Point(672, 945);
+            this.txtFarmerType.Location = new System.Drawing.Point(672, 1039);
             this.txtFarmerType.Name = "txtFarmerType";
             this.txtFarmerType.Size = new System.Drawing.Size(315, 20);
-            this.txtFarmerType.TabIndex = 73;
+            this.txtFarmerType.TabIndex = 80;
             // 
             // txtGender
             // 
-            this.txtGender.Location = new System.Drawing.Point(12, 973);
+            this.txtGender.Location = new System.Drawing.Point(12, 1067);
             this.txtGender.Name = "txtGender";
             this.txtGender.Size = new System.Drawing.Size(315, 20);
-            this.txtGender.TabIndex = 74;
+            this.txtGender.TabIndex = 81;
             // 
             // txtLRationNumber
             // 
-            this.txtLRationNumber.Location = new System.Drawing.Point(342, 973);
+            this.txtLRationNumber.Location = new System.Drawing.Point(342, 1067);
             this.txtLRationNumber.Name = "txtLRationNumber";
             this.txtLRationNumber.Size = new System.Drawing.Size(315, 20);
-            this.txtLRationNumber.TabIndex = 75;
+            this.txtLRationNumber.TabIndex = 82;
             // 
             // txtM1
             // 
-            this.txtM1.Location = new System.Drawing.Point(672, 973);
+            this.txtM1.Location = new System.Drawing.Point(672, 1067);
             this.txtM1.Name = "txtM1";
             this.txtM1.Size = new System.Drawing.Size(315, 20);
-            this.txtM1.TabIndex = 76;
+            this.txtM1.TabIndex = 83;
             // 
             // txtM2
             // 
-            this.txtM2.Location = new System.Drawing.Point(12, 1001);
+            this.txtM2.Location = new System.Drawing.Point(12, 1095);
             this.txtM2.Name = "txtM2";
             this.txtM2.Size = new System.Drawing.Size(315, 20);
-            this.txtM2.TabIndex = 77;
+            this.txtM2.TabIndex = 84;
             // 
             // txtMemberShip
             // 
-            this.txtMemberShip.Location = new System.Drawing.Point(342, 1001);
+            this.txtMemberShip.Location = new System.Drawing.Point(342, 1095);
             this.txtMemberShip.Name = "txtMemberShip";
             this.txtMemberShip.Size = new System.Drawing.Size(315, 20);
-            this.txtMemberShip.TabIndex = 78;
+            this.txtMemberShip.TabIndex = 85;
             // 
             // txtMobile1
             // 
-            this.txtMobile1.Location = new System.Drawing.Point(672, 1001);
+            this.txtMobile1.Location = new System.Drawing.Point(672, 1095);
             this.txtMobile1.Name = "txtMobile1";
             this.txtMobile1.Size = new System.Drawing.Size(315, 20);
-            this.txtMobile1.TabIndex = 79;
+            this.txtMobile1.TabIndex = 86;
             this.txtMobile1.EditValueChanged += new System.EventHandler(this.txtMobile1_EditValueChanged);
             this.txtMobile1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMobile1_KeyPress);
             // 
             // txtMobile2
             // 
-            this.txtMobile2.Location = new System.Drawing.Point(12, 1029);
+            this.txtMobile2.Location = new System.Drawing.Point(12, 1123);
             this.txtMobile2.Name = "txtMobile2";
             this.txtMobile2.Size = new System.Drawing.Size(315, 20);
-            this.txtMobile2.TabIndex = 80;
+            this.txtMobile2.TabIndex = 87;
             this.txtMobile2.EditValueChanged += new System.EventHandler(this.txtMobile2_EditValueChanged);
             this.txtMobile2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMobile2_KeyPress);
             // 
             // txtNName
             // 
-            this.txtNName.Location = new System.Drawing.Point(342, 1029);
+            this.txtNName.Location = new System.Drawing.Point(342, 1123);
             this.txtNName.Name = "txtNName";
             this.txtNName.Size = new System.Drawing.Size(315, 20);
-            this.txtNName.TabIndex = 81;
+            this.txtNName.TabIndex = 88;
             // 
             // txtName
             // 
-            this.txtName.Location = new System.Drawing.Point(672, 1029);
+            this.txtName.Location = new System.Drawing.Point(672, 1123);
             this.txtName.Name = "txtName";
             this.txtName.Size = new System.Drawing.Size(315, 20);
-            this.txtName.TabIndex = 82;
+            this.txtName.TabIndex = 89;
             // 
             // txtNoOfShares
             // 
-            this.txtNoOfShares.Location = new System.Drawing.Point(12, 1057);
+            this.txtNoOfShares.Location = new System.Drawing.Point(12, 1151);
             this.txtNoOfShares.Name = "txtNoOfShares";
             this.txtNoOfShares.Size = new System.Drawing.Size(315, 20);
-            this.txtNoOfShares.TabIndex = 83;
+            this.txtNoOfShares.TabIndex = 90;
             // 
             // txtNomineeName
             // 
-            this.txtNomineeName.Location = new System.Drawing.Point(342, 1057);
+            this.txtNomineeName.Location = new System.Drawing.Point(342, 1151);
             this.txtNomineeName.Name = "txtNomineeName";
             this.txtNomineeName.Size = new System.Drawing.Size(315, 20);
-            this.txtNomineeName.TabIndex = 84;
+            this.txtNomineeName.TabIndex = 91;
             // 
             // txtO1
             // 
-            this.txtO1.Location = new System.Drawing.Point(672, 1057);
+            this.txtO1.Location = new System.Drawing.Point(672, 1151);
             this.txtO1.Name = "txtO1";
             this.txtO1.Size = new System.Drawing.Size(315, 20);
-            this.txtO1.TabIndex = 85;
+            this.txtO1.TabIndex = 92;
             // 
             // txtO2
             // 
-            this.txtO2.Location = new System.Drawing.Point(12, 1085);
+            this.txtO2.Location = new System.Drawing.Point(12, 1179);
             this.txtO2.Name = "txtO2";
             this.txtO2.Size = new System.Drawing.Size(315, 20);
-            this.txtO2.TabIndex = 86;
+            this.txtO2.TabIndex = 93;
             this.txtO2.Leave += new System.EventHandler(this.txtO2_Leave);
             // 
             // txtOldMemberNo
             // 
-            this.txtOldMemberNo.Location = new System.Drawing.Point(342, 1085);
+            this.txtOldMemberNo.Location = new System.Drawing.Point(342, 1179);
             this.txtOldMemberNo.Name = "txtOldMemberNo";
             this.txtOldMemberNo.Size = new System.Drawing.Size(315, 20);
-            this.txtOldMemberNo.TabIndex = 87;
+            this.txtOldMemberNo.TabIndex = 94;
             // 
             // txtOthers1
             // 
-            this.txtOthers1.Location = new System.Drawing.Point(672, 1085);
+            this.txtOthers1.Location = new System.Drawing.Point(672, 1179);
             this.txtOthers1.Name = "txtOthers1";
             this.txtOthers1.Size = new System.Drawing.Size(315, 20);
-            this.txtOthers1.TabIndex = 88;
+            this.txtOthers1.TabIndex = 95;
             // 
             // txtOthers2
             // 
-            this.txtOthers2.Location = new System.Drawing.Point(12, 1113);
+            this.txtOthers2.Location = new System.Drawing.Point(12, 1207);
             this.txtOthers2.Name = "txtOthers2";
             this.txtOthers2.Size = new System.Drawing.Size(315, 20);
-            this.txtOthers2.TabIndex = 89;
+            this.txtOthers2.TabIndex = 96;
             this.txtOthers2.Leave += new System.EventHandler(this.txtOthers2_Leave);
             // 
             // txtPANNo
             // 
-            this.txtPANNo.Location = new System.Drawing.Point(342, 1113);
+            this.txtPANNo.Location = new System.Drawing.Point(342, 1207);
             this.txtPANNo.Name = "txtPANNo";
             this.txtPANNo.Size = new System.Drawing.Size(315, 20);
-            this.txtPANNo.TabIndex = 90;
+            this.txtPANNo.TabIndex = 97;
             this.txtPANNo.EditValueChanged += new System.EventHandler(this.txtPANNo_EditValueChanged);
             // 
             // txtPIN
             // 
-            this.txtPIN.Location = new System.Drawing.Point(672, 1113);
+            this.txtPIN.Location = new System.Drawing.Point(672, 1207);
             this.txtPIN.Name = "txtPIN";
             this.txtPIN.Size = new System.Drawing.Size(315, 20);
-            this.txtPIN.TabIndex = 91;
+            this.txtPIN.TabIndex = 98;
             this.txtPIN.EditValueChanged += new System.EventHandler(this.txtPIN_EditValueChanged);
             // 
             // txtRName
             // 
-            this.txtRName.Location = new System.Drawing.Point(12, 1141);
+            this.txtRName.Location = new System.Drawing.Point(12, 1235);
             this.txtRName.Name = "txtRName";
             this.txtRName.Size = new System.Drawing.Size(315, 20);
-            this.txtRName.TabIndex = 92;
+            this.txtRName.TabIndex = 99;
             // 
             // txtRationNumber
             // 
-            this.txtRationNumber.Location = new System.Drawing.Point(342, 1141);
+            this.txtRationNumber.Location = new System.Drawing.Point(342, 1235);
             this.txtRationNumber.Name = "txtRationNumber";
             this.txtRationNumber.Size = new System.Drawing.Size(315, 20);
-            this.txtRationNumber.TabIndex = 93;
+            this.txtRationNumber.TabIndex = 100;
             this.txtRationNumber.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtRationNumber_KeyPress);
             this.txtRationNumber.Leave += new System.EventHandler(this.txtRationNumber_Leave);
             // 
             // txtRelation
             // 
-            this.txtRelation.Location = new System.Drawing.Point(672, 1141);
+            this.txtRelation.Location = new System.Drawing.Point(672, 1235);
             this.txtRelation.Name = "txtRelation";
             this.txtRelation.Size = new System.Drawing.Size(315, 20);
-            this.txtRelation.TabIndex = 94;
+            this.txtRelation.TabIndex = 101;
             // 
             // txtRelationName
             // 
-            this.txtRelationName.Location = new System.Drawing.Point(12, 1169);
+            this.txtRelationName.Location = new System.Drawing.Point(12, 1263);
             this.txtRelationName.Name = "txtRelationName";
             this.txtRelationName.Size = new System.Drawing.Size(315, 20);
-            this.txtRelationName.TabIndex = 95;
+            this.txtRelationName.TabIndex = 102;
             // 
             // txtReligion
             // 
-            this.txtReligion.Location = new System.Drawing.Point(342, 1169);
+            this.txtReligion.Location = new System.Drawing.Point(342, 1263);
             this.txtReligion.Name = "txtReligion";
             this.txtReligion.Size = new System.Drawing.Size(315, 20);
-            this.txtReligion.TabIndex = 96;
+            this.txtReligion.TabIndex = 103;
             // 
             // txtRemarks
             // 
-            this.txtRemarks.Location = new System.Drawing.Point(672, 1169);
+            this.txtRemarks.Location = new System.Drawing.Point(672, 1263);
             this.txtRemarks.Name = "txtRemarks";
             this.txtRemarks.Size = new System.Drawing.Size(315, 60);
-            this.txtRemarks.TabIndex = 97;
+            this.txtRemarks.TabIndex = 104;
             this.txtRemarks.Leave += new System.EventHandler(this.txtRemarks_Leave);
             this.txtRemarks.EditValueChanged += new System.EventHandler(this.txtRemarks_EditValueChanged);
             this.txtRemarks.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtRemarks_KeyPress);
             // 
             // txtRltn
             // 
-            this.txtRltn.Location = new System.Drawing.Point(12, 1235);
+            this.txtRltn.Location = new System.Drawing.Point(12, 1329);
             this.txtRltn.Name = "txtRltn";
             this.txtRltn.Size = new System.Drawing.Size(315, 20);
-            this.txtRltn.TabIndex = 98;
+            this.txtRltn.TabIndex = 105;
             // 
             // txtSal
             // 
-            this.txtSal.Location = new System.Drawing.Point(342, 1235);
+            this.txtSal.Location = new System.Drawing.Point(342, 1329);
             this.txtSal.Name = "txtSal";
             this.txtSal.Size = new System.Drawing.Size(315, 20);
-            this.txtSal.TabIndex = 99;
+            this.txtSal.TabIndex = 106;
             // 
             // txtSal1
             // 
-            this.txtSal1.Location = new System.Drawing.Point(672, 1235);
+            this.txtSal1.Location = new System.Drawing.Point(672, 1329);
             this.txtSal1.Name = "txtSal1";
             this.txtSal1.Size = new System.Drawing.Size(315, 20);
-            this.txtSal1.TabIndex = 100;
+            this.txtSal1.TabIndex = 107;
             // 
             // txtSal2
             // 
-            this.txtSal2.Location = new System.Drawing.Point(12, 1263);
+            this.txtSal2.Location = new System.Drawing.Point(12, 1357);
             this.txtSal2.Name = "txtSal2";
             this.txtSal2.Size = new System.Drawing.Size(315, 20);
-            this.txtSal2.TabIndex = 101;
+            this.txtSal2.TabIndex = 108;
             // 
             // txtState
             // 
-            this.txtState.Location = new System.Drawing.Point(342, 1263);
+            this.txtState.Location = new System.Drawing.Point(342, 1357);
             this.txtState.Name = "txtState";
             this.txtState.Size = new System.Drawing.Size(315, 20);
-            this.txtState.TabIndex = 102;
+            this.txtState.TabIndex = 109;
             // 
             // txtSubCaste
             // 
-            this.txtSubCaste.Location = new System.Drawing.Point(672, 1263);
+            this.txtSubCaste.Location = new System.Drawing.Point(672, 1357);
             this.txtSubCaste.Name = "txtSubCaste";
             this.txtSubCaste.Size = new System.Drawing.Size(315, 20);
-            this.txtSubCaste.TabIndex = 103;
+            this.txtSubCaste.TabIndex = 110;
             // 
             // txtTaluk
             // 
-            this.txtTaluk.Location = new System.Drawing.Point(12, 1291);
+            this.txtTaluk.Location = new System.Drawing.Point(12, 1385);
             this.txtTaluk.Name = "txtTaluk";
             this.txtTaluk.Size = new System.Drawing.Size(315, 20);
-            this.txtTaluk.TabIndex = 104;
+            this.txtTaluk.TabIndex = 111;
             // 
             // txtTelPhone
             // 
-            this.txtTelPhone.Location = new System.Drawing.Point(342, 1291);
+            this.txtTelPhone.Location = new System.Drawing.Point(342, 1385);
             this.txtTelPhone.Name = "txtTelPhone";
             this.txtTelPhone.Size = new System.Drawing.Size(315, 20);
-            this.txtTelPhone.TabIndex = 105;
+            this.txtTelPhone.TabIndex = 112;
             // 
             // txtTelephone
             // 
-            this.txtTelephone.Location = new System.Drawing.Point(672, 1291);
+            this.txtTelephone.Location = new System.Drawing.Point(672, 1385);
             this.txtTelephone.Name = "txtTelephone";
             this.txtTelephone.Size = new System.Drawing.Size(315, 20);
-            this.txtTelephone.TabIndex = 106;
+            this.txtTelephone.TabIndex = 113;
             this.txtTelephone.EditValueChanged += new System.EventHandler(this.txtTelephone_EditValueChanged);
             this.txtTelephone.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTelephone_KeyPress);
             // 
             // txtTotal
             // 
-            this.txtTotal.Location = new System.Drawing.Point(12, 1319);
+            this.txtTotal.Location = new System.Drawing.Point(12, 1413);
             this.txtTotal.Name = "txtTotal";
             this.txtTotal.Size = new System.Drawing.Size(315, 20);
-            this.txtTotal.TabIndex = 107;
+            this.txtTotal.TabIndex = 114;
             this.txtTotal.Leave += new System.EventHandler(this.txtTotal_Leave);
             this.txtTotal.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTotal_KeyPress);
             // 
             // txtTotalShareValue
             // 
-            this.txtTotalShareValue.Location = new System.Drawing.Point(342, 1319);
+            this.txtTotalShareValue.Location = new System.Drawing.Point(342, 1413);
             this.txtTotalShareValue.Name = "txtTotalShareValue";
             this.txtTotalShareValue.Size = new System.Drawing.Size(315, 20);
-            this.txtTotalShareValue.TabIndex = 108;
+            this.txtTotalShareValue.TabIndex = 115;
             this.txtTotalShareValue.TextChanged += new System.EventHandler(this.txtTotalShareValue_TextChanged);
             // 
             // txtVNumber
             // 
-            this.txtVNumber.Location = new System.Drawing.Point(672, 1319);
+            this.txtVNumber.Location = new System.Drawing.Point(672, 1413);
             this.txtVNumber.Name = "txtVNumber";
             this.txtVNumber.Size = new System.Drawing.Size(315, 20);
-            this.txtVNumber.TabIndex = 109;
+            this.txtVNumber.TabIndex = 116;
+            this.txtVNumber.Leave += new System.EventHandler(this.txtVNumber_Leave);
             // 
             // txtVSeries
             // 
-            this.txtVSeries.Location = new System.Drawing.Point(12, 1347);
+            this.txtVSeries.Location = new System.Drawing.Point(12, 1441);
             this.txtVSeries.Name = "txtVSeries";
             this.txtVSeries.Size = new System.Drawing.Size(315, 20);
-            this.txtVSeries.TabIndex = 110;
+            this.txtVSeries.TabIndex = 117;
             // 
             // txtValue
             // 
-            this.txtValue.Location = new System.Drawing.Point(342, 1347);
+            this.txtValue.Location = new System.Drawing.Point(342, 1441);
             this.txtValue.Name = "txtValue";
             this.txtValue.Size = new System.Drawing.Size(315, 20);
-            this.txtValue.TabIndex = 111;
+            this.txtValue.TabIndex = 118;
             // 
             // txtVoterID
             // 
-            this.txtVoterID.Location = new System.Drawing.Point(672, 1347);
+            this.txtVoterID.Location = new System.Drawing.Point(672, 1441);
             this.txtVoterID.Name = "txtVoterID";
             this.txtVoterID.Size = new System.Drawing.Size(315, 20);
-            this.txtVoterID.TabIndex = 112;
+            this.txtVoterID.TabIndex = 119;
             this.txtVoterID.Leave += new System.EventHandler(this.txtVoterID_Leave);
             this.txtVoterID.EditValueChanged += new System.EventHandler(this.txtVoterID_EditValueChanged);
             // 
             // txtmail
             // 
-            this.txtmail.Location = new System.Drawing.Point(12, 1375);
+            this.txtmail.Location = new System.Drawing.Point(12, 1469);
             this.txtmail.Name = "txtmail";
             this.txtmail.Size = new System.Drawing.Size(315, 20);
-            this.txtmail.TabIndex = 113;
+            this.txtmail.TabIndex = 120;
             this.txtmail.Leave += new System.EventHandler(this.txtmail_Leave);
-            // 
-            // Signature
-            // 
-            this.Signature.Location = new System.Drawing.Point(342, 1375);
-            this.Signature.Name = "Signature";
-            this.Signature.Size = new System.Drawing.Size(315, 20);
-            this.Signature.TabIndex = 114;
-            this.Signature.DoubleClick += new System.EventHandler(this.Signature_DoubleClick);
-            this.Signature.Leave += new System.EventHandler(this.Signature_Leave);
             // 
             // txtAmount
             // 
-            this.txtAmount.Location = new System.Drawing.Point(672, 1375);
+            this.txtAmount.Location = new System.Drawing.Point(342, 1469);
             this.txtAmount.Name = "txtAmount";
             this.txtAmount.Size = new System.Drawing.Size(315, 20);
-            this.txtAmount.TabIndex = 115;
+            this.txtAmount.TabIndex = 121;
             this.txtAmount.Leave += new System.EventHandler(this.txtAmount_Leave);
-            // 
-            // lupGiCustomerCode
-            // 
-            this.lupGiCustomerCode.Location = new System.Drawing.Point(12, 1403);
-            this.lupGiCustomerCode.Name = "lupGiCustomerCode";
-            this.lupGiCustomerCode.Size = new System.Drawing.Size(315, 20);
-            this.lupGiCustomerCode.TabIndex = 116;
-            this.lupGiCustomerCode.EditValueChanged += new System.EventHandler(this.lupGiCustomerCode_EditValueChanged);
-            this.lupGiCustomerCode.Leave += new System.EventHandler(this.lupGiCustomerCode_Leave);
             // 
             // pedBackward
             // 
-            this.pedBackward.Location = new System.Drawing.Point(342, 1403);
+            this.pedBackward.Location = new System.Drawing.Point(672, 1469);
             this.pedBackward.Name = "pedBackward";
             this.pedBackward.Size = new System.Drawing.Size(315, 60);
-            this.pedBackward.TabIndex = 117;
+            this.pedBackward.TabIndex = 122;
             this.pedBackward.Click += new System.EventHandler(this.pedBackward_Click);
             // 
             // pedForward
             // 
-            this.pedForward.Location = new System.Drawing.Point(12, 1469);
+            this.pedForward.Location = new System.Drawing.Point(12, 1535);
             this.pedForward.Name = "pedForward";
             this.pedForward.Size = new System.Drawing.Size(315, 60);
-            this.pedForward.TabIndex = 118;
+            this.pedForward.TabIndex = 123;
             this.pedForward.Click += new System.EventHandler(this.pedForward_Click);
             // 
             // xtraScrollableControl1
             // 
-            this.xtraScrollableControl1.Location = new System.Drawing.Point(12, 1535);
+            this.xtraScrollableControl1.Location = new System.Drawing.Point(12, 1601);
             this.xtraScrollableControl1.Name = "xtraScrollableControl1";
             this.xtraScrollableControl1.Size = new System.Drawing.Size(315, 20);
-            this.xtraScrollableControl1.TabIndex = 119;
+            this.xtraScrollableControl1.TabIndex = 124;
             this.xtraScrollableControl1.Text = "Xtra Scrollable Control1";
             this.xtraScrollableControl1.Click += new System.EventHandler(this.xtraScrollableControl1_Click);
-            // 
-            // txVoterid
-            // 
-            this.txVoterid.Location = new System.Drawing.Point(342, 1535);
-            this.txVoterid.Name = "txVoterid";
-            this.txVoterid.Size = new System.Drawing.Size(315, 20);
-            this.txVoterid.TabIndex = 120;
-            this.txVoterid.EditValueChanged += new System.EventHandler(this.txVoterid_EditValueChanged);
-            // 
-            // chkseniorcitizen
-            // 
-            this.chkseniorcitizen.Location = new System.Drawing.Point(672, 1535);
-            this.chkseniorcitizen.Name = "chkseniorcitizen";
-            this.chkseniorcitizen.Properties.Caption = "Chkseniorcitizen";
-            this.chkseniorcitizen.Size = new System.Drawing.Size(315, 20);
-            this.chkseniorcitizen.TabIndex = 121;
-            // 
-            // lbVoterid
-            // 
-            this.lbVoterid.Location = new System.Drawing.Point(342, 132);
-            this.lbVoterid.Name = "lbVoterid";
-            this.lbVoterid.Size = new System.Drawing.Size(110, 17);
-            this.lbVoterid.TabIndex = 122;
-            this.lbVoterid.Text = "Voterid";
-            // 
-            // txAge1
-            // 
-            this.txAge1.Location = new System.Drawing.Point(12, 1563);
-            this.txAge1.Name = "txAge1";
-            this.txAge1.Size = new System.Drawing.Size(315, 20);
-            this.txAge1.TabIndex = 123;
-            // 
-            // txPin
-            // 
-            this.txPin.Location = new System.Drawing.Point(342, 1563);
-            this.txPin.Name = "txPin";
-            this.txPin.Size = new System.Drawing.Size(315, 20);
-            this.txPin.TabIndex = 124;
             // 
             // xtraTabControl1
             // 
             this.xtraTabControl1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.xtraTabControl1.Location = new System.Drawing.Point(12, 1685);
+            this.xtraTabControl1.Location = new System.Drawing.Point(12, 1723);
             this.xtraTabControl1.Name = "xtraTabControl1";
             this.xtraTabControl1.SelectedTabPage = this.tabNomineeDetails;
             this.xtraTabControl1.Size = new System.Drawing.Size(976, 298);
@@ -1460,19 +1462,12 @@ namespace BRAROLIO
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 1995);
+            this.ClientSize = new System.Drawing.Size(1000, 2033);
             this.Controls.Add(this.xtraTabControl1);
-            this.Controls.Add(this.txPin);
-            this.Controls.Add(this.txAge1);
-            this.Controls.Add(this.lbVoterid);
-            this.Controls.Add(this.chkseniorcitizen);
-            this.Controls.Add(this.txVoterid);
             this.Controls.Add(this.xtraScrollableControl1);
             this.Controls.Add(this.pedForward);
             this.Controls.Add(this.pedBackward);
-            this.Controls.Add(this.lupGiCustomerCode);
             this.Controls.Add(this.txtAmount);
-            this.Controls.Add(this.Signature);
             this.Controls.Add(this.txtmail);
             this.Controls.Add(this.txtVoterID);
             this.Controls.Add(this.txtValue);
@@ -1587,6 +1582,13 @@ namespace BRAROLIO
             this.Controls.Add(this.btnAadharNo);
             this.Controls.Add(this.LUEVSeries);
             this.Controls.Add(this.Customer);
+            this.Controls.Add(this.txVoterid);
+            this.Controls.Add(this.txPin);
+            this.Controls.Add(this.txAge1);
+            this.Controls.Add(this.lupGiCustomerCode);
+            this.Controls.Add(this.lbVoterid);
+            this.Controls.Add(this.chkseniorcitizen);
+            this.Controls.Add(this.Signature);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
@@ -1606,6 +1608,13 @@ namespace BRAROLIO
 
         #endregion
 
+        private DevExpress.XtraEditors.PictureEdit Signature;
+        private DevExpress.XtraEditors.CheckEdit chkseniorcitizen;
+        private DevExpress.XtraEditors.LabelControl lbVoterid;
+        private DevExpress.XtraEditors.LookUpEdit lupGiCustomerCode;
+        private DevExpress.XtraEditors.TextEdit txAge1;
+        private DevExpress.XtraEditors.TextEdit txPin;
+        private DevExpress.XtraEditors.TextEdit txVoterid;
         private DevExpress.XtraEditors.PictureEdit Customer;
         private DevExpress.XtraGrid.GridControl GridBankDetails;
         private DevExpress.XtraEditors.ComboBoxEdit LUEVSeries;
@@ -1744,23 +1753,16 @@ namespace BRAROLIO
         private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView GviewMSR;
         private DevExpress.XtraBars.BarButtonItem btnAccountDetails;
-        private DevExpress.XtraEditors.TextEdit Signature;
         private DevExpress.XtraBars.BarButtonItem BtnClear;
         private DevExpress.XtraBars.BarButtonItem CreateModifySMSMessages;
         private DevExpress.XtraEditors.TextEdit txtAmount;
-        private DevExpress.XtraEditors.TextEdit lupGiCustomerCode;
         private DevExpress.XtraEditors.PictureEdit pedBackward;
         private DevExpress.XtraEditors.PictureEdit pedForward;
         private DevExpress.XtraEditors.SimpleButton xtraScrollableControl1;
         private DevExpress.XtraBars.BarButtonItem brAddPrintFormat;
         private DevExpress.XtraBars.BarButtonItem brDeletePrintFormat;
         private DevExpress.XtraBars.BarButtonItem brBankDetails;
-        private DevExpress.XtraEditors.TextEdit txVoterid;
         private DevExpress.XtraBars.BarButtonItem barButtonItem2;
-        private DevExpress.XtraEditors.CheckEdit chkseniorcitizen;
-        private DevExpress.XtraEditors.LabelControl lbVoterid;
-        private DevExpress.XtraEditors.TextEdit txAge1;
-        private DevExpress.XtraEditors.TextEdit txPin;
         private DevExpress.XtraBars.BarManager barManager1;
         private DevExpress.XtraBars.Bar bar1;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;

@@ -16,6 +16,15 @@ namespace BRAROLIO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.lblDate = new DevExpress.XtraEditors.LabelControl();
+            this.lblBranch = new DevExpress.XtraEditors.LabelControl();
+            this.lblVillage = new DevExpress.XtraEditors.LabelControl();
+            this.lblType = new DevExpress.XtraEditors.LabelControl();
+            this.lblRoundOffType = new DevExpress.XtraEditors.LabelControl();
+            this.repaccno = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.repcustomer = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repopeningBalance = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.tbIntCal = new DevExpress.XtraTab.XtraTabPage();
             this.A1 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.A10 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.A11 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -94,10 +103,6 @@ namespace BRAROLIO
             this.txtVNumber = new DevExpress.XtraEditors.TextEdit();
             this.txtVSeries = new DevExpress.XtraEditors.TextEdit();
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
-            this.repaccno = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.repcustomer = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.repopeningBalance = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.tbIntCal = new DevExpress.XtraTab.XtraTabPage();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -178,62 +183,102 @@ namespace BRAROLIO
             this.barDockControlRight.Manager = this.barManager1;
             this.barDockControlRight.Size = new System.Drawing.Size(0, 425);
             // 
+            // lblDate
+            // 
+            this.lblDate.Location = new System.Drawing.Point(12, 38);
+            this.lblDate.Name = "lblDate";
+            this.lblDate.Size = new System.Drawing.Size(110, 17);
+            this.lblDate.TabIndex = 0;
+            this.lblDate.Text = "Date";
+            // 
+            // lblBranch
+            // 
+            this.lblBranch.Location = new System.Drawing.Point(342, 38);
+            this.lblBranch.Name = "lblBranch";
+            this.lblBranch.Size = new System.Drawing.Size(110, 17);
+            this.lblBranch.TabIndex = 1;
+            this.lblBranch.Text = "Branch";
+            // 
+            // lblVillage
+            // 
+            this.lblVillage.Location = new System.Drawing.Point(342, 66);
+            this.lblVillage.Name = "lblVillage";
+            this.lblVillage.Size = new System.Drawing.Size(110, 17);
+            this.lblVillage.TabIndex = 2;
+            this.lblVillage.Text = "Village";
+            // 
+            // lblType
+            // 
+            this.lblType.Location = new System.Drawing.Point(12, 66);
+            this.lblType.Name = "lblType";
+            this.lblType.Size = new System.Drawing.Size(110, 17);
+            this.lblType.TabIndex = 3;
+            this.lblType.Text = "Type";
+            // 
+            // lblRoundOffType
+            // 
+            this.lblRoundOffType.Location = new System.Drawing.Point(672, 38);
+            this.lblRoundOffType.Name = "lblRoundOffType";
+            this.lblRoundOffType.Size = new System.Drawing.Size(110, 17);
+            this.lblRoundOffType.TabIndex = 4;
+            this.lblRoundOffType.Text = "Round Off Type";
+            // 
             // deDate
             // 
-            this.deDate.Location = new System.Drawing.Point(12, 35);
+            this.deDate.Location = new System.Drawing.Point(127, 35);
             this.deDate.Name = "deDate";
-            this.deDate.Size = new System.Drawing.Size(315, 20);
-            this.deDate.TabIndex = 0;
+            this.deDate.Size = new System.Drawing.Size(200, 20);
+            this.deDate.TabIndex = 5;
             // 
             // lblMVno
             // 
             this.lblMVno.Location = new System.Drawing.Point(342, 94);
             this.lblMVno.Name = "lblMVno";
             this.lblMVno.Size = new System.Drawing.Size(110, 17);
-            this.lblMVno.TabIndex = 1;
+            this.lblMVno.TabIndex = 6;
             this.lblMVno.Text = "MVno";
             // 
             // lueBranch
             // 
-            this.lueBranch.Location = new System.Drawing.Point(342, 35);
+            this.lueBranch.Location = new System.Drawing.Point(457, 35);
             this.lueBranch.Name = "lueBranch";
-            this.lueBranch.Size = new System.Drawing.Size(315, 20);
-            this.lueBranch.TabIndex = 2;
+            this.lueBranch.Size = new System.Drawing.Size(200, 20);
+            this.lueBranch.TabIndex = 7;
             // 
             // lueRoundOffType
             // 
-            this.lueRoundOffType.Location = new System.Drawing.Point(672, 35);
+            this.lueRoundOffType.Location = new System.Drawing.Point(787, 35);
             this.lueRoundOffType.Name = "lueRoundOffType";
-            this.lueRoundOffType.Size = new System.Drawing.Size(315, 20);
-            this.lueRoundOffType.TabIndex = 3;
+            this.lueRoundOffType.Size = new System.Drawing.Size(200, 20);
+            this.lueRoundOffType.TabIndex = 8;
             // 
             // lueType
             // 
-            this.lueType.Location = new System.Drawing.Point(12, 63);
+            this.lueType.Location = new System.Drawing.Point(127, 63);
             this.lueType.Name = "lueType";
-            this.lueType.Size = new System.Drawing.Size(315, 20);
-            this.lueType.TabIndex = 4;
+            this.lueType.Size = new System.Drawing.Size(200, 20);
+            this.lueType.TabIndex = 9;
             // 
             // lueVillage
             // 
-            this.lueVillage.Location = new System.Drawing.Point(342, 63);
+            this.lueVillage.Location = new System.Drawing.Point(457, 63);
             this.lueVillage.Name = "lueVillage";
-            this.lueVillage.Size = new System.Drawing.Size(315, 20);
-            this.lueVillage.TabIndex = 5;
+            this.lueVillage.Size = new System.Drawing.Size(200, 20);
+            this.lueVillage.TabIndex = 10;
             // 
             // txtVNumber
             // 
             this.txtVNumber.Location = new System.Drawing.Point(672, 63);
             this.txtVNumber.Name = "txtVNumber";
             this.txtVNumber.Size = new System.Drawing.Size(315, 20);
-            this.txtVNumber.TabIndex = 6;
+            this.txtVNumber.TabIndex = 11;
             // 
             // txtVSeries
             // 
             this.txtVSeries.Location = new System.Drawing.Point(12, 91);
             this.txtVSeries.Name = "txtVSeries";
             this.txtVSeries.Size = new System.Drawing.Size(315, 20);
-            this.txtVSeries.TabIndex = 7;
+            this.txtVSeries.TabIndex = 12;
             // 
             // xtraTabControl1
             // 
@@ -242,7 +287,7 @@ namespace BRAROLIO
             this.xtraTabControl1.Name = "xtraTabControl1";
             this.xtraTabControl1.SelectedTabPage = this.tbIntCal;
             this.xtraTabControl1.Size = new System.Drawing.Size(976, 309);
-            this.xtraTabControl1.TabIndex = 8;
+            this.xtraTabControl1.TabIndex = 13;
             this.xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
             this.tbIntCal});
             // 
@@ -259,7 +304,7 @@ namespace BRAROLIO
             this.gridIntCal.Location = new System.Drawing.Point(0, 0);
             this.gridIntCal.MainView = this.gvIntCal;
             this.gridIntCal.Name = "gridIntCal";
-            this.gridIntCal.TabIndex = 9;
+            this.gridIntCal.TabIndex = 14;
             this.gridIntCal.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvIntCal});
             // 
@@ -454,6 +499,11 @@ namespace BRAROLIO
             this.Controls.Add(this.lueBranch);
             this.Controls.Add(this.lblMVno);
             this.Controls.Add(this.deDate);
+            this.Controls.Add(this.lblRoundOffType);
+            this.Controls.Add(this.lblType);
+            this.Controls.Add(this.lblVillage);
+            this.Controls.Add(this.lblBranch);
+            this.Controls.Add(this.lblDate);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
@@ -470,6 +520,15 @@ namespace BRAROLIO
 
         #endregion
 
+        private DevExpress.XtraEditors.LabelControl lblDate;
+        private DevExpress.XtraEditors.LabelControl lblBranch;
+        private DevExpress.XtraEditors.LabelControl lblVillage;
+        private DevExpress.XtraEditors.LabelControl lblType;
+        private DevExpress.XtraEditors.LabelControl lblRoundOffType;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repaccno;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repcustomer;
+        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repopeningBalance;
+        private DevExpress.XtraTab.XtraTabPage tbIntCal;
         private DevExpress.XtraGrid.Columns.GridColumn A1;
         private DevExpress.XtraGrid.Columns.GridColumn A10;
         private DevExpress.XtraGrid.Columns.GridColumn A11;
@@ -548,10 +607,6 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.TextEdit txtVNumber;
         private DevExpress.XtraEditors.TextEdit txtVSeries;
         private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repaccno;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repcustomer;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repopeningBalance;
-        private DevExpress.XtraTab.XtraTabPage tbIntCal;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;
         private DevExpress.XtraBars.BarDockControl barDockControlBottom;
         private DevExpress.XtraBars.BarDockControl barDockControlLeft;

@@ -46,6 +46,18 @@ namespace BRAROLIO
         public FrmNInterestCalculation()
         {
             InitializeComponent();
+            GeneralHeaderEntity objGeneralHeaderEntity = new GeneralHeaderEntity();
+            objGeneralHeaderEntity.Action = FrmLogin.LogInRoleId;
+            objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
+            objGeneralHeaderEntity.TransType = TransType;
+            objGeneralHeaderEntity.VSeries = "";
+            objGeneralHeaderEntity.VNumber = FrmLogin.SubModuleId;
+            objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
+            objGeneralHeaderEntity.UpdateCommment = DateTime.Today.Date.ToString("MM-dd-yyyy");
+            Newtonsoft.Json.Linq.JObject json = new Newtonsoft.Json.Linq.JObject();
+            json.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
+            dsMilkData = objTC.GetFormLoadMilkInterestCalculation(json);
+            CreateGridIntCalculations();
         }
 
         private void CreateGridIntCalculations()

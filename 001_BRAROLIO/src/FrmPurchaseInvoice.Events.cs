@@ -16,6 +16,27 @@ namespace BRAROLIO
             }
         }
 
+        private void dateEdit_Leave(object sender, EventArgs e)
+        {
+            if (!check && IsDateChange)
+            {
+                if (dateEdit.DateTime.Date < FrmLogin.StartDate.Date || dateEdit.DateTime.Date > FrmLogin.EndDate.Date)
+                {
+                    XtraMessageBox.Show("Please Enter Valid Date", TransType);
+                    objFC.FinancialYearDateValidation(dateEdit);
+                    dateEdit.Focus();
+                    return;
+                }
+                if (!objTC.GetDateLock(dateEdit.DateTime.Date, FrmLogin.LogInRoleId, TransType))
+                {
+                    objFC.FinancialYearDateValidation(dateEdit);
+                    dateEdit.Focus();
+                    return;
+                }
+                IsDateChange = false;
+            }
+        }
+
         private void FrmPurchaseInvoice_Shown(object sender, EventArgs e)
         {
             foreach (Control ctrl in lstC)

@@ -27,6 +27,7 @@ namespace BRAROLIO
     /// <remarks></remarks>
     public partial class FrmSReceipt : DevExpress.XtraEditors.XtraForm
     {
+        RepositoryItemLookUpEdit repAccCol = new RepositoryItemLookUpEdit();
         int AllowMVSeries = 0;
         string ContextMemuClickedValue = string.Empty;
         bool IsDateChange;

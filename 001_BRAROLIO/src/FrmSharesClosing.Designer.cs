@@ -16,6 +16,8 @@ namespace BRAROLIO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.Signature = new DevExpress.XtraEditors.PictureEdit();
+            this.tbShareClosing = new DevExpress.XtraTab.XtraTabPage();
             this.Customer = new DevExpress.XtraEditors.PictureEdit();
             this.LUEVSeries = new DevExpress.XtraEditors.ComboBoxEdit();
             this.RepTAccountType = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
@@ -33,7 +35,7 @@ namespace BRAROLIO
             this.lblMVno = new DevExpress.XtraEditors.LabelControl();
             this.lueBranch = new DevExpress.XtraEditors.LookUpEdit();
             this.lueCu = new DevExpress.XtraEditors.LookUpEdit();
-            this.lueMemNo = new DevExpress.XtraEditors.LookUpEdit();
+            this.lueMemNo = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.lueType = new DevExpress.XtraEditors.LookUpEdit();
             this.repAccNo2 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.repAccType = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
@@ -60,8 +62,6 @@ namespace BRAROLIO
             this.tbtnReport = new DevExpress.XtraBars.BarButtonItem();
             this.btnAccountDetails = new DevExpress.XtraBars.BarButtonItem();
             this.ShareClosingGrid2 = new DevExpress.XtraBars.BarButtonItem();
-            this.Signature = new DevExpress.XtraEditors.PictureEdit();
-            this.tbShareClosing = new DevExpress.XtraTab.XtraTabPage();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
@@ -286,91 +286,91 @@ namespace BRAROLIO
             this.barDockControlRight.Manager = this.barManager1;
             this.barDockControlRight.Size = new System.Drawing.Size(0, 546);
             // 
+            // Signature
+            // 
+            this.Signature.Location = new System.Drawing.Point(12, 35);
+            this.Signature.Name = "Signature";
+            this.Signature.Size = new System.Drawing.Size(315, 60);
+            this.Signature.TabIndex = 0;
+            // 
             // Customer
             // 
-            this.Customer.Location = new System.Drawing.Point(12, 35);
+            this.Customer.Location = new System.Drawing.Point(12, 101);
             this.Customer.Name = "Customer";
             this.Customer.Size = new System.Drawing.Size(315, 60);
-            this.Customer.TabIndex = 0;
+            this.Customer.TabIndex = 1;
             // 
             // LUEVSeries
             // 
-            this.LUEVSeries.Location = new System.Drawing.Point(12, 101);
+            this.LUEVSeries.Location = new System.Drawing.Point(12, 167);
             this.LUEVSeries.Name = "LUEVSeries";
             this.LUEVSeries.Size = new System.Drawing.Size(315, 20);
-            this.LUEVSeries.TabIndex = 1;
+            this.LUEVSeries.TabIndex = 2;
             this.LUEVSeries.SelectedIndexChanged += new System.EventHandler(this.LUEVSeries_SelectedIndexChanged);
             // 
             // dateEdit1
             // 
-            this.dateEdit1.Location = new System.Drawing.Point(342, 101);
+            this.dateEdit1.Location = new System.Drawing.Point(342, 167);
             this.dateEdit1.Name = "dateEdit1";
             this.dateEdit1.Size = new System.Drawing.Size(315, 20);
-            this.dateEdit1.TabIndex = 2;
+            this.dateEdit1.TabIndex = 3;
             this.dateEdit1.EditValueChanged += new System.EventHandler(this.dateEdit1_EditValueChanged);
             // 
             // lblMVno
             // 
-            this.lblMVno.Location = new System.Drawing.Point(12, 226);
+            this.lblMVno.Location = new System.Drawing.Point(672, 226);
             this.lblMVno.Name = "lblMVno";
             this.lblMVno.Size = new System.Drawing.Size(110, 17);
-            this.lblMVno.TabIndex = 3;
+            this.lblMVno.TabIndex = 4;
             this.lblMVno.Text = "MVno";
             // 
             // lueBranch
             // 
-            this.lueBranch.Location = new System.Drawing.Point(672, 101);
+            this.lueBranch.Location = new System.Drawing.Point(672, 167);
             this.lueBranch.Name = "lueBranch";
             this.lueBranch.Size = new System.Drawing.Size(315, 20);
-            this.lueBranch.TabIndex = 4;
+            this.lueBranch.TabIndex = 5;
             this.lueBranch.EditValueChanged += new System.EventHandler(this.lueBranch_EditValueChanged);
             // 
             // lueCu
             // 
-            this.lueCu.Location = new System.Drawing.Point(12, 129);
+            this.lueCu.Location = new System.Drawing.Point(12, 195);
             this.lueCu.Name = "lueCu";
             this.lueCu.Size = new System.Drawing.Size(315, 20);
-            this.lueCu.TabIndex = 5;
+            this.lueCu.TabIndex = 6;
             this.lueCu.Leave += new System.EventHandler(this.lueCu_Leave);
             this.lueCu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.lueCu_KeyDown);
             // 
             // lueMemNo
             // 
-            this.lueMemNo.Location = new System.Drawing.Point(342, 129);
+            this.lueMemNo.Location = new System.Drawing.Point(342, 195);
             this.lueMemNo.Name = "lueMemNo";
             this.lueMemNo.Size = new System.Drawing.Size(315, 20);
-            this.lueMemNo.TabIndex = 6;
+            this.lueMemNo.TabIndex = 7;
             // 
             // lueType
             // 
-            this.lueType.Location = new System.Drawing.Point(672, 129);
+            this.lueType.Location = new System.Drawing.Point(672, 195);
             this.lueType.Name = "lueType";
             this.lueType.Size = new System.Drawing.Size(315, 20);
-            this.lueType.TabIndex = 7;
+            this.lueType.TabIndex = 8;
             // 
             // txtVNumber
             // 
-            this.txtVNumber.Location = new System.Drawing.Point(12, 157);
+            this.txtVNumber.Location = new System.Drawing.Point(12, 223);
             this.txtVNumber.Name = "txtVNumber";
             this.txtVNumber.Size = new System.Drawing.Size(315, 20);
-            this.txtVNumber.TabIndex = 8;
+            this.txtVNumber.TabIndex = 9;
             this.txtVNumber.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtVNumber_KeyDown);
             this.txtVNumber.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtVNumber_KeyPress);
             this.txtVNumber.Leave += new System.EventHandler(this.txtVNumber_Leave);
             // 
             // txtVSeries
             // 
-            this.txtVSeries.Location = new System.Drawing.Point(342, 157);
+            this.txtVSeries.Location = new System.Drawing.Point(342, 223);
             this.txtVSeries.Name = "txtVSeries";
             this.txtVSeries.Size = new System.Drawing.Size(315, 20);
-            this.txtVSeries.TabIndex = 9;
-            // 
-            // Signature
-            // 
-            this.Signature.Location = new System.Drawing.Point(672, 157);
-            this.Signature.Name = "Signature";
-            this.Signature.Size = new System.Drawing.Size(315, 60);
-            this.Signature.TabIndex = 10;
+            this.txtVSeries.TabIndex = 10;
             // 
             // xtraTabControl1
             // 
@@ -467,7 +467,6 @@ namespace BRAROLIO
             this.Controls.Add(this.gridSC);
             this.Controls.Add(this.gridReceipts);
             this.Controls.Add(this.xtraTabControl1);
-            this.Controls.Add(this.Signature);
             this.Controls.Add(this.txtVSeries);
             this.Controls.Add(this.txtVNumber);
             this.Controls.Add(this.lueType);
@@ -478,6 +477,7 @@ namespace BRAROLIO
             this.Controls.Add(this.dateEdit1);
             this.Controls.Add(this.LUEVSeries);
             this.Controls.Add(this.Customer);
+            this.Controls.Add(this.Signature);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
@@ -494,6 +494,8 @@ namespace BRAROLIO
 
         #endregion
 
+        private DevExpress.XtraEditors.PictureEdit Signature;
+        private DevExpress.XtraTab.XtraTabPage tbShareClosing;
         private DevExpress.XtraEditors.PictureEdit Customer;
         private DevExpress.XtraEditors.ComboBoxEdit LUEVSeries;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit RepTAccountType;
@@ -511,7 +513,7 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.LabelControl lblMVno;
         private DevExpress.XtraEditors.LookUpEdit lueBranch;
         private DevExpress.XtraEditors.LookUpEdit lueCu;
-        private DevExpress.XtraEditors.LookUpEdit lueMemNo;
+        private DevExpress.XtraEditors.SearchLookUpEdit lueMemNo;
         private DevExpress.XtraEditors.LookUpEdit lueType;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repAccNo2;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repAccType;
@@ -538,8 +540,6 @@ namespace BRAROLIO
         private DevExpress.XtraBars.BarButtonItem tbtnReport;
         private DevExpress.XtraBars.BarButtonItem btnAccountDetails;
         private DevExpress.XtraBars.BarButtonItem ShareClosingGrid2;
-        private DevExpress.XtraEditors.PictureEdit Signature;
-        private DevExpress.XtraTab.XtraTabPage tbShareClosing;
         private DevExpress.XtraBars.BarManager barManager1;
         private DevExpress.XtraBars.Bar bar1;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;

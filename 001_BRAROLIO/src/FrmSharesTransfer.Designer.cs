@@ -25,8 +25,9 @@ namespace BRAROLIO
             this.lblBranch = new DevExpress.XtraEditors.LabelControl();
             this.lueBranch = new DevExpress.XtraEditors.LookUpEdit();
             this.lblFrom = new DevExpress.XtraEditors.LabelControl();
-            this.lbltxtFromMembershipNo = new DevExpress.XtraEditors.LabelControl();
-            this.txtFromMembershipNo = new DevExpress.XtraEditors.TextEdit();
+            this.lblTo = new DevExpress.XtraEditors.LabelControl();
+            this.lbllueFromMemNo = new DevExpress.XtraEditors.LabelControl();
+            this.lueFromMemNo = new DevExpress.XtraEditors.LookUpEdit();
             this.lbllueFrmCustomer = new DevExpress.XtraEditors.LabelControl();
             this.lueFrmCustomer = new DevExpress.XtraEditors.LookUpEdit();
             this.lbllueFrmCategory = new DevExpress.XtraEditors.LabelControl();
@@ -37,8 +38,8 @@ namespace BRAROLIO
             this.txtFromShareValue = new DevExpress.XtraEditors.TextEdit();
             this.lbltxtFromTotalSharesShares = new DevExpress.XtraEditors.LabelControl();
             this.txtFromTotalSharesShares = new DevExpress.XtraEditors.TextEdit();
-            this.lbltxToMembershipNo = new DevExpress.XtraEditors.LabelControl();
-            this.txToMembershipNo = new DevExpress.XtraEditors.TextEdit();
+            this.lbllueToMemNo = new DevExpress.XtraEditors.LabelControl();
+            this.lueToMemNo = new DevExpress.XtraEditors.LookUpEdit();
             this.lbllueToCustomer = new DevExpress.XtraEditors.LabelControl();
             this.lueToCustomer = new DevExpress.XtraEditors.LookUpEdit();
             this.lbllueToCategory = new DevExpress.XtraEditors.LabelControl();
@@ -133,9 +134,13 @@ namespace BRAROLIO
             // 
             this.lblFrom.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblFrom.Text = "From";
-            this.txtFromMembershipNo.Leave += new System.EventHandler(this.txtFromMembershipNo_Leave);
+            this.lueFromMemNo.EditValueChanged += new System.EventHandler(this.lueFromMemNo_EditValueChanged);
+            this.lueToMemNo.EditValueChanged += new System.EventHandler(this.lueToMemNo_EditValueChanged);
             this.txTransferShares.Leave += new System.EventHandler(this.txTransferShares_Leave);
+            this.lueFrmCustomer.Properties.ReadOnly = true;
+            this.lueFrmCategory.Properties.ReadOnly = true;
             this.txtFromNoOfShares.Properties.ReadOnly = true;
+            this.txtFromShareValue.Properties.ReadOnly = true;
             this.txtFromTotalSharesShares.Properties.ReadOnly = true;
             this.txtToTotalShare.Properties.ReadOnly = true;
             this.lblFrom.Location = new System.Drawing.Point(15, 45);
@@ -143,231 +148,240 @@ namespace BRAROLIO
             this.lblFrom.Size = new System.Drawing.Size(100, 16);
             this.lblFrom.TabIndex = 9;
             // 
-            // lbltxtFromMembershipNo
+            // lblTo
             // 
-            this.lbltxtFromMembershipNo.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbltxtFromMembershipNo.Text = "Membership No";
-            this.lbltxtFromMembershipNo.Location = new System.Drawing.Point(15, 53);
-            this.lbltxtFromMembershipNo.Name = "lbltxtFromMembershipNo";
-            this.lbltxtFromMembershipNo.Size = new System.Drawing.Size(110, 16);
-            this.lbltxtFromMembershipNo.TabIndex = 10;
+            this.lblTo.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblTo.Text = "To";
+            this.lblTo.Location = new System.Drawing.Point(400, 45);
+            this.lblTo.Name = "lblTo";
+            this.lblTo.Size = new System.Drawing.Size(100, 16);
+            this.lblTo.TabIndex = 10;
             // 
-            // txtFromMembershipNo
+            // lbllueFromMemNo
             // 
-            this.txtFromMembershipNo.Location = new System.Drawing.Point(130, 50);
-            this.txtFromMembershipNo.Name = "txtFromMembershipNo";
-            this.txtFromMembershipNo.Size = new System.Drawing.Size(200, 20);
-            this.txtFromMembershipNo.TabIndex = 11;
+            this.lbllueFromMemNo.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbllueFromMemNo.Text = "Membership No";
+            this.lbllueFromMemNo.Location = new System.Drawing.Point(15, 73);
+            this.lbllueFromMemNo.Name = "lbllueFromMemNo";
+            this.lbllueFromMemNo.Size = new System.Drawing.Size(110, 16);
+            this.lbllueFromMemNo.TabIndex = 11;
+            // 
+            // lueFromMemNo
+            // 
+            this.lueFromMemNo.Location = new System.Drawing.Point(130, 70);
+            this.lueFromMemNo.Name = "lueFromMemNo";
+            this.lueFromMemNo.Size = new System.Drawing.Size(200, 20);
+            this.lueFromMemNo.TabIndex = 12;
             // 
             // lbllueFrmCustomer
             // 
             this.lbllueFrmCustomer.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbllueFrmCustomer.Text = "Member";
-            this.lbllueFrmCustomer.Location = new System.Drawing.Point(15, 83);
+            this.lbllueFrmCustomer.Location = new System.Drawing.Point(15, 103);
             this.lbllueFrmCustomer.Name = "lbllueFrmCustomer";
             this.lbllueFrmCustomer.Size = new System.Drawing.Size(110, 16);
-            this.lbllueFrmCustomer.TabIndex = 12;
+            this.lbllueFrmCustomer.TabIndex = 13;
             // 
             // lueFrmCustomer
             // 
-            this.lueFrmCustomer.Location = new System.Drawing.Point(130, 80);
+            this.lueFrmCustomer.Location = new System.Drawing.Point(130, 100);
             this.lueFrmCustomer.Name = "lueFrmCustomer";
             this.lueFrmCustomer.Size = new System.Drawing.Size(200, 20);
-            this.lueFrmCustomer.TabIndex = 13;
+            this.lueFrmCustomer.TabIndex = 14;
             // 
             // lbllueFrmCategory
             // 
             this.lbllueFrmCategory.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbllueFrmCategory.Text = "Category";
-            this.lbllueFrmCategory.Location = new System.Drawing.Point(15, 113);
+            this.lbllueFrmCategory.Location = new System.Drawing.Point(15, 133);
             this.lbllueFrmCategory.Name = "lbllueFrmCategory";
             this.lbllueFrmCategory.Size = new System.Drawing.Size(110, 16);
-            this.lbllueFrmCategory.TabIndex = 14;
+            this.lbllueFrmCategory.TabIndex = 15;
             // 
             // lueFrmCategory
             // 
-            this.lueFrmCategory.Location = new System.Drawing.Point(130, 110);
+            this.lueFrmCategory.Location = new System.Drawing.Point(130, 130);
             this.lueFrmCategory.Name = "lueFrmCategory";
             this.lueFrmCategory.Size = new System.Drawing.Size(200, 20);
-            this.lueFrmCategory.TabIndex = 15;
+            this.lueFrmCategory.TabIndex = 16;
             // 
             // lbltxtFromNoOfShares
             // 
             this.lbltxtFromNoOfShares.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbltxtFromNoOfShares.Text = "Shares Held";
-            this.lbltxtFromNoOfShares.Location = new System.Drawing.Point(15, 143);
+            this.lbltxtFromNoOfShares.Location = new System.Drawing.Point(15, 163);
             this.lbltxtFromNoOfShares.Name = "lbltxtFromNoOfShares";
             this.lbltxtFromNoOfShares.Size = new System.Drawing.Size(110, 16);
-            this.lbltxtFromNoOfShares.TabIndex = 16;
+            this.lbltxtFromNoOfShares.TabIndex = 17;
             // 
             // txtFromNoOfShares
             // 
-            this.txtFromNoOfShares.Location = new System.Drawing.Point(130, 140);
+            this.txtFromNoOfShares.Location = new System.Drawing.Point(130, 160);
             this.txtFromNoOfShares.Name = "txtFromNoOfShares";
             this.txtFromNoOfShares.Size = new System.Drawing.Size(200, 20);
-            this.txtFromNoOfShares.TabIndex = 17;
+            this.txtFromNoOfShares.TabIndex = 18;
             // 
             // lbltxtFromShareValue
             // 
             this.lbltxtFromShareValue.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbltxtFromShareValue.Text = "Share Value";
-            this.lbltxtFromShareValue.Location = new System.Drawing.Point(15, 173);
+            this.lbltxtFromShareValue.Location = new System.Drawing.Point(15, 193);
             this.lbltxtFromShareValue.Name = "lbltxtFromShareValue";
             this.lbltxtFromShareValue.Size = new System.Drawing.Size(110, 16);
-            this.lbltxtFromShareValue.TabIndex = 18;
+            this.lbltxtFromShareValue.TabIndex = 19;
             // 
             // txtFromShareValue
             // 
-            this.txtFromShareValue.Location = new System.Drawing.Point(130, 170);
+            this.txtFromShareValue.Location = new System.Drawing.Point(130, 190);
             this.txtFromShareValue.Name = "txtFromShareValue";
             this.txtFromShareValue.Size = new System.Drawing.Size(200, 20);
-            this.txtFromShareValue.TabIndex = 19;
+            this.txtFromShareValue.TabIndex = 20;
             // 
             // lbltxtFromTotalSharesShares
             // 
             this.lbltxtFromTotalSharesShares.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbltxtFromTotalSharesShares.Text = "Total Value";
-            this.lbltxtFromTotalSharesShares.Location = new System.Drawing.Point(15, 203);
+            this.lbltxtFromTotalSharesShares.Location = new System.Drawing.Point(15, 223);
             this.lbltxtFromTotalSharesShares.Name = "lbltxtFromTotalSharesShares";
             this.lbltxtFromTotalSharesShares.Size = new System.Drawing.Size(110, 16);
-            this.lbltxtFromTotalSharesShares.TabIndex = 20;
+            this.lbltxtFromTotalSharesShares.TabIndex = 21;
             // 
             // txtFromTotalSharesShares
             // 
-            this.txtFromTotalSharesShares.Location = new System.Drawing.Point(130, 200);
+            this.txtFromTotalSharesShares.Location = new System.Drawing.Point(130, 220);
             this.txtFromTotalSharesShares.Name = "txtFromTotalSharesShares";
             this.txtFromTotalSharesShares.Size = new System.Drawing.Size(200, 20);
-            this.txtFromTotalSharesShares.TabIndex = 21;
+            this.txtFromTotalSharesShares.TabIndex = 22;
             // 
-            // lbltxToMembershipNo
+            // lbllueToMemNo
             // 
-            this.lbltxToMembershipNo.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbltxToMembershipNo.Text = "Membership No";
-            this.lbltxToMembershipNo.Location = new System.Drawing.Point(400, 53);
-            this.lbltxToMembershipNo.Name = "lbltxToMembershipNo";
-            this.lbltxToMembershipNo.Size = new System.Drawing.Size(110, 16);
-            this.lbltxToMembershipNo.TabIndex = 22;
+            this.lbllueToMemNo.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbllueToMemNo.Text = "Membership No";
+            this.lbllueToMemNo.Location = new System.Drawing.Point(400, 73);
+            this.lbllueToMemNo.Name = "lbllueToMemNo";
+            this.lbllueToMemNo.Size = new System.Drawing.Size(110, 16);
+            this.lbllueToMemNo.TabIndex = 23;
             // 
-            // txToMembershipNo
+            // lueToMemNo
             // 
-            this.txToMembershipNo.Location = new System.Drawing.Point(515, 50);
-            this.txToMembershipNo.Name = "txToMembershipNo";
-            this.txToMembershipNo.Size = new System.Drawing.Size(200, 20);
-            this.txToMembershipNo.TabIndex = 23;
+            this.lueToMemNo.Location = new System.Drawing.Point(515, 70);
+            this.lueToMemNo.Name = "lueToMemNo";
+            this.lueToMemNo.Size = new System.Drawing.Size(200, 20);
+            this.lueToMemNo.TabIndex = 24;
             // 
             // lbllueToCustomer
             // 
             this.lbllueToCustomer.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbllueToCustomer.Text = "Member";
-            this.lbllueToCustomer.Location = new System.Drawing.Point(400, 83);
+            this.lbllueToCustomer.Location = new System.Drawing.Point(400, 103);
             this.lbllueToCustomer.Name = "lbllueToCustomer";
             this.lbllueToCustomer.Size = new System.Drawing.Size(110, 16);
-            this.lbllueToCustomer.TabIndex = 24;
+            this.lbllueToCustomer.TabIndex = 25;
             // 
             // lueToCustomer
             // 
-            this.lueToCustomer.Location = new System.Drawing.Point(515, 80);
+            this.lueToCustomer.Location = new System.Drawing.Point(515, 100);
             this.lueToCustomer.Name = "lueToCustomer";
             this.lueToCustomer.Size = new System.Drawing.Size(200, 20);
-            this.lueToCustomer.TabIndex = 25;
+            this.lueToCustomer.TabIndex = 26;
             // 
             // lbllueToCategory
             // 
             this.lbllueToCategory.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbllueToCategory.Text = "Category";
-            this.lbllueToCategory.Location = new System.Drawing.Point(400, 113);
+            this.lbllueToCategory.Location = new System.Drawing.Point(400, 133);
             this.lbllueToCategory.Name = "lbllueToCategory";
             this.lbllueToCategory.Size = new System.Drawing.Size(110, 16);
-            this.lbllueToCategory.TabIndex = 26;
+            this.lbllueToCategory.TabIndex = 27;
             // 
             // lueToCategory
             // 
-            this.lueToCategory.Location = new System.Drawing.Point(515, 110);
+            this.lueToCategory.Location = new System.Drawing.Point(515, 130);
             this.lueToCategory.Name = "lueToCategory";
             this.lueToCategory.Size = new System.Drawing.Size(200, 20);
-            this.lueToCategory.TabIndex = 27;
+            this.lueToCategory.TabIndex = 28;
             // 
             // lbltxTransferShares
             // 
             this.lbltxTransferShares.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbltxTransferShares.Text = "Transfer Shares";
-            this.lbltxTransferShares.Location = new System.Drawing.Point(400, 143);
+            this.lbltxTransferShares.Location = new System.Drawing.Point(400, 163);
             this.lbltxTransferShares.Name = "lbltxTransferShares";
             this.lbltxTransferShares.Size = new System.Drawing.Size(110, 16);
-            this.lbltxTransferShares.TabIndex = 28;
+            this.lbltxTransferShares.TabIndex = 29;
             // 
             // txTransferShares
             // 
-            this.txTransferShares.Location = new System.Drawing.Point(515, 140);
+            this.txTransferShares.Location = new System.Drawing.Point(515, 160);
             this.txTransferShares.Name = "txTransferShares";
             this.txTransferShares.Size = new System.Drawing.Size(200, 20);
-            this.txTransferShares.TabIndex = 29;
+            this.txTransferShares.TabIndex = 30;
             // 
             // lbltxtToShareValue
             // 
             this.lbltxtToShareValue.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbltxtToShareValue.Text = "Share Value";
-            this.lbltxtToShareValue.Location = new System.Drawing.Point(400, 173);
+            this.lbltxtToShareValue.Location = new System.Drawing.Point(400, 193);
             this.lbltxtToShareValue.Name = "lbltxtToShareValue";
             this.lbltxtToShareValue.Size = new System.Drawing.Size(110, 16);
-            this.lbltxtToShareValue.TabIndex = 30;
+            this.lbltxtToShareValue.TabIndex = 31;
             // 
             // txtToShareValue
             // 
-            this.txtToShareValue.Location = new System.Drawing.Point(515, 170);
+            this.txtToShareValue.Location = new System.Drawing.Point(515, 190);
             this.txtToShareValue.Name = "txtToShareValue";
             this.txtToShareValue.Size = new System.Drawing.Size(200, 20);
-            this.txtToShareValue.TabIndex = 31;
+            this.txtToShareValue.TabIndex = 32;
             // 
             // lbltxtToTotalShare
             // 
             this.lbltxtToTotalShare.Appearance.Font = new System.Drawing.Font("Georgia", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lbltxtToTotalShare.Text = "Total Value";
-            this.lbltxtToTotalShare.Location = new System.Drawing.Point(400, 203);
+            this.lbltxtToTotalShare.Location = new System.Drawing.Point(400, 223);
             this.lbltxtToTotalShare.Name = "lbltxtToTotalShare";
             this.lbltxtToTotalShare.Size = new System.Drawing.Size(110, 16);
-            this.lbltxtToTotalShare.TabIndex = 32;
+            this.lbltxtToTotalShare.TabIndex = 33;
             // 
             // txtToTotalShare
             // 
-            this.txtToTotalShare.Location = new System.Drawing.Point(515, 200);
+            this.txtToTotalShare.Location = new System.Drawing.Point(515, 220);
             this.txtToTotalShare.Name = "txtToTotalShare";
             this.txtToTotalShare.Size = new System.Drawing.Size(200, 20);
-            this.txtToTotalShare.TabIndex = 33;
+            this.txtToTotalShare.TabIndex = 34;
             // 
             // btnSave
             // 
             this.btnSave.Text = "&Save";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
-            this.btnSave.Location = new System.Drawing.Point(15, 290);
+            this.btnSave.Location = new System.Drawing.Point(15, 320);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(80, 25);
-            this.btnSave.TabIndex = 34;
+            this.btnSave.TabIndex = 35;
             this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             // 
             // btnClear
             // 
             this.btnClear.Text = "&Clear";
             this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
-            this.btnClear.Location = new System.Drawing.Point(105, 290);
+            this.btnClear.Location = new System.Drawing.Point(105, 320);
             this.btnClear.Name = "btnClear";
             this.btnClear.Size = new System.Drawing.Size(80, 25);
-            this.btnClear.TabIndex = 35;
+            this.btnClear.TabIndex = 36;
             this.btnClear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             // 
             // btnDelete
             // 
             this.btnDelete.Text = "&Delete";
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
-            this.btnDelete.Location = new System.Drawing.Point(195, 290);
+            this.btnDelete.Location = new System.Drawing.Point(195, 320);
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.Size = new System.Drawing.Size(80, 25);
-            this.btnDelete.TabIndex = 36;
+            this.btnDelete.TabIndex = 37;
             this.btnDelete.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             // 
             // FrmSharesTransfer
             // 
-            this.ClientSize = new System.Drawing.Size(820, 330);
+            this.ClientSize = new System.Drawing.Size(820, 360);
             this.Controls.Add(this.lblVSeries);
             this.Controls.Add(this.txtVSeries);
             this.Controls.Add(this.lblVNumber);
@@ -378,8 +392,9 @@ namespace BRAROLIO
             this.Controls.Add(this.lblBranch);
             this.Controls.Add(this.lueBranch);
             this.Controls.Add(this.lblFrom);
-            this.Controls.Add(this.lbltxtFromMembershipNo);
-            this.Controls.Add(this.txtFromMembershipNo);
+            this.Controls.Add(this.lblTo);
+            this.Controls.Add(this.lbllueFromMemNo);
+            this.Controls.Add(this.lueFromMemNo);
             this.Controls.Add(this.lbllueFrmCustomer);
             this.Controls.Add(this.lueFrmCustomer);
             this.Controls.Add(this.lbllueFrmCategory);
@@ -390,8 +405,8 @@ namespace BRAROLIO
             this.Controls.Add(this.txtFromShareValue);
             this.Controls.Add(this.lbltxtFromTotalSharesShares);
             this.Controls.Add(this.txtFromTotalSharesShares);
-            this.Controls.Add(this.lbltxToMembershipNo);
-            this.Controls.Add(this.txToMembershipNo);
+            this.Controls.Add(this.lbllueToMemNo);
+            this.Controls.Add(this.lueToMemNo);
             this.Controls.Add(this.lbllueToCustomer);
             this.Controls.Add(this.lueToCustomer);
             this.Controls.Add(this.lbllueToCategory);
@@ -423,8 +438,9 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.LabelControl lblBranch;
         private DevExpress.XtraEditors.LookUpEdit lueBranch;
         private DevExpress.XtraEditors.LabelControl lblFrom;
-        private DevExpress.XtraEditors.LabelControl lbltxtFromMembershipNo;
-        private DevExpress.XtraEditors.TextEdit txtFromMembershipNo;
+        private DevExpress.XtraEditors.LabelControl lblTo;
+        private DevExpress.XtraEditors.LabelControl lbllueFromMemNo;
+        private DevExpress.XtraEditors.LookUpEdit lueFromMemNo;
         private DevExpress.XtraEditors.LabelControl lbllueFrmCustomer;
         private DevExpress.XtraEditors.LookUpEdit lueFrmCustomer;
         private DevExpress.XtraEditors.LabelControl lbllueFrmCategory;
@@ -435,8 +451,8 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.TextEdit txtFromShareValue;
         private DevExpress.XtraEditors.LabelControl lbltxtFromTotalSharesShares;
         private DevExpress.XtraEditors.TextEdit txtFromTotalSharesShares;
-        private DevExpress.XtraEditors.LabelControl lbltxToMembershipNo;
-        private DevExpress.XtraEditors.TextEdit txToMembershipNo;
+        private DevExpress.XtraEditors.LabelControl lbllueToMemNo;
+        private DevExpress.XtraEditors.LookUpEdit lueToMemNo;
         private DevExpress.XtraEditors.LabelControl lbllueToCustomer;
         private DevExpress.XtraEditors.LookUpEdit lueToCustomer;
         private DevExpress.XtraEditors.LabelControl lbllueToCategory;

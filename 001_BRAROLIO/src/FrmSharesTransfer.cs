@@ -25,6 +25,8 @@ namespace BRAROLIO
         private string VSeries = "ST";
         private string TransId = string.Empty;
         private bool IsUpdate = false;
+        private string FromCustomerCode = string.Empty;
+        private string ToCustomerCode = string.Empty;
 
         public FrmSharesTransfer()
         {
@@ -46,6 +48,11 @@ namespace BRAROLIO
                 objTC.loadMasterLookUpEdits(lstMDEnt, 1301, lue, TransType);
                 objTC.HideMasterLookUpEditColumns(lue);
             }
+            foreach (LookUpEdit lue in new LookUpEdit[] { lueFromMemNo, lueToMemNo })
+            {
+                objTC.loadMasterLookUpEdits(lstMDEnt, (int)MasterType.MemberShipNo, lue, TransType);
+                objTC.HideMasterLookUpEditColumns(lue);
+            }
             Clear();
         }
 
@@ -56,9 +63,11 @@ namespace BRAROLIO
             txtVSeries.Text = VSeries;
             txtVNumber.Text = string.Empty;
             dateEdit.DateTime = DateTime.Today;
-            foreach (TextEdit txt in new TextEdit[] { txtFromMembershipNo, txtFromNoOfShares, txtFromShareValue, txtFromTotalSharesShares, txToMembershipNo, txTransferShares, txtToShareValue, txtToTotalShare })
+            FromCustomerCode = string.Empty;
+            ToCustomerCode = string.Empty;
+            foreach (TextEdit txt in new TextEdit[] { txtFromNoOfShares, txtFromShareValue, txtFromTotalSharesShares, txTransferShares, txtToShareValue, txtToTotalShare })
                 txt.Text = string.Empty;
-            foreach (LookUpEdit lue in new LookUpEdit[] { lueFrmCustomer, lueFrmCategory, lueToCustomer, lueToCategory })
+            foreach (LookUpEdit lue in new LookUpEdit[] { lueFromMemNo, lueFrmCustomer, lueFrmCategory, lueToMemNo, lueToCustomer, lueToCategory })
                 lue.EditValue = -1;
         }
 
@@ -80,15 +89,20 @@ namespace BRAROLIO
         }
 
         /// <summary>
-        /// Member, category, held shares and share value of the giving membership number, from
-        /// its share ledger (allotments debit, closings and transfers out credit).
+        /// Member, customer code, category, held shares and share value of a membership number,
+        /// from its share ledger (allotments debit, closings and transfers out credit).
         /// </summary>
-        private void txtFromMembershipNo_Leave(object sender, EventArgs e)
+        private DataTable MemberShares(string MemberShipNo)
         {
-            if (IsUpdate || txtFromMembershipNo.Text.Trim() == string.Empty)
+            return objTC.GetDataTableUsingParams(" select Customer,CustomerCode,Category,sum(Debit-Credit) Shares,max(ShareValue) ShareValue from [13001_SharesLedgerDetails] where MemberShipNo=@MemberShipNo group by Customer,CustomerCode,Category ",
+                new SqlParameter("@MemberShipNo", MemberShipNo));
+        }
+
+        private void lueFromMemNo_EditValueChanged(object sender, EventArgs e)
+        {
+            if (IsUpdate || Value(lueFromMemNo) == "-1")
                 return;
-            DataTable dt = objTC.GetDataTableUsingParams(" select Customer,Category,sum(Debit-Credit) Shares,max(ShareValue) ShareValue from [13001_SharesLedgerDetails] where MemberShipNo=@MemberShipNo group by Customer,Category ",
-                new SqlParameter("@MemberShipNo", txtFromMembershipNo.Text.Trim()));
+            DataTable dt = MemberShares(Value(lueFromMemNo));
             if (dt.Rows.Count == 0)
             {
                 XtraMessageBox.Show("No shares for this Membership No", this.Text);
@@ -96,10 +110,23 @@ namespace BRAROLIO
             }
             lueFrmCustomer.EditValue = Convert.ToInt32(dt.Rows[0]["Customer"]);
             lueFrmCategory.EditValue = Convert.ToInt32(dt.Rows[0]["Category"]);
+            FromCustomerCode = Convert.ToString(dt.Rows[0]["CustomerCode"]);
             txtFromNoOfShares.Text = Convert.ToString(dt.Rows[0]["Shares"]);
             txtFromShareValue.Text = Convert.ToString(dt.Rows[0]["ShareValue"]);
             txtToShareValue.Text = txtFromShareValue.Text;
             txtFromTotalSharesShares.Text = (ToInt(txtFromNoOfShares.Text) * ToDecimal(txtFromShareValue.Text)).ToString();
+        }
+
+        private void lueToMemNo_EditValueChanged(object sender, EventArgs e)
+        {
+            if (IsUpdate || Value(lueToMemNo) == "-1")
+                return;
+            DataTable dt = MemberShares(Value(lueToMemNo));
+            if (dt.Rows.Count == 0)
+                return;
+            lueToCustomer.EditValue = Convert.ToInt32(dt.Rows[0]["Customer"]);
+            lueToCategory.EditValue = Convert.ToInt32(dt.Rows[0]["Category"]);
+            ToCustomerCode = Convert.ToString(dt.Rows[0]["CustomerCode"]);
         }
 
         private void txTransferShares_Leave(object sender, EventArgs e)
@@ -109,9 +136,9 @@ namespace BRAROLIO
 
         private bool Validation()
         {
-            if (Value(lueBranch) == "-1" || Value(lueFrmCustomer) == "-1" || Value(lueToCustomer) == "-1" || txToMembershipNo.Text.Trim() == string.Empty)
+            if (Value(lueBranch) == "-1" || Value(lueFromMemNo) == "-1" || Value(lueToMemNo) == "-1" || Value(lueFrmCustomer) == "-1" || Value(lueToCustomer) == "-1" || Value(lueFromMemNo) == Value(lueToMemNo))
             {
-                XtraMessageBox.Show("Select the Branch, both Members and the Membership No", this.Text);
+                XtraMessageBox.Show("Select the Branch and two different Members", this.Text);
                 return false;
             }
             if (ToInt(txTransferShares.Text) <= 0 || (!IsUpdate && ToInt(txTransferShares.Text) > ToInt(txtFromNoOfShares.Text)))
@@ -164,14 +191,14 @@ namespace BRAROLIO
             }
             JObject jObject = HeaderObject(IsUpdate ? "103" : "101", IsUpdate ? Convert.ToInt32(txtVNumber.Text) : 0, comment);
             C10001_GeneralInfoDetailsEntity objGeneralInfo = objTC.InsertGeneralInfoDetail(TransId, dateEdit.DateTime, Value(lueBranch), FrmLogin.ComCurrency, 1, "-1", "-1", "", "", IsUpdate);
-            C13001_ShareTransferDetailsEntity objShareTransfer = objTC.InsertShareTransferSP(TransId, Value(lueFrmCustomer), Value(lueFrmCategory), txtFromMembershipNo.Text.Trim(), Value(lueFrmCustomer),
+            C13001_ShareTransferDetailsEntity objShareTransfer = objTC.InsertShareTransferSP(TransId, FromCustomerCode, Value(lueFrmCategory), Value(lueFromMemNo), Value(lueFrmCustomer),
                 ToInt(txtFromNoOfShares.Text).ToString(), ToDecimal(txtFromShareValue.Text).ToString(), ToDecimal(txtFromTotalSharesShares.Text).ToString(),
-                Value(lueToCustomer), Value(lueToCategory), txToMembershipNo.Text.Trim(), Value(lueToCustomer),
+                ToCustomerCode, Value(lueToCategory), Value(lueToMemNo), Value(lueToCustomer),
                 ToDecimal(txtToShareValue.Text).ToString(), ToInt(txTransferShares.Text).ToString(), ToDecimal(txtToTotalShare.Text).ToString(), IsUpdate);
             // The giver's share ledger is credited and the receiver's debited by the shares moved.
             List<C13001_SharesLedgerDetailsEntity> lstSharesLedger = new List<C13001_SharesLedgerDetailsEntity>();
-            lstSharesLedger = objTC.InsertShareLedgerShareTransfer(TransId, dateEdit.DateTime.Date, Value(lueFrmCategory), Value(lueFrmCustomer), Value(lueFrmCustomer), txtFromMembershipNo.Text.Trim(), 0, ToInt(txTransferShares.Text), ToDecimal(txtFromShareValue.Text), Guid.NewGuid().ToString(), 0, lstSharesLedger);
-            lstSharesLedger = objTC.InsertShareLedgerShareTransfer(TransId, dateEdit.DateTime.Date, Value(lueToCategory), Value(lueToCustomer), Value(lueToCustomer), txToMembershipNo.Text.Trim(), ToInt(txTransferShares.Text), 0, ToDecimal(txtToShareValue.Text), Guid.NewGuid().ToString(), 1, lstSharesLedger);
+            lstSharesLedger = objTC.InsertShareLedgerShareTransfer(TransId, dateEdit.DateTime.Date, Value(lueFrmCategory), Value(lueFrmCustomer), FromCustomerCode, Value(lueFromMemNo), 0, ToInt(txTransferShares.Text), ToDecimal(txtFromShareValue.Text), Guid.NewGuid().ToString(), 0, lstSharesLedger);
+            lstSharesLedger = objTC.InsertShareLedgerShareTransfer(TransId, dateEdit.DateTime.Date, Value(lueToCategory), Value(lueToCustomer), ToCustomerCode, Value(lueToMemNo), ToInt(txTransferShares.Text), 0, ToDecimal(txtToShareValue.Text), Guid.NewGuid().ToString(), 1, lstSharesLedger);
 
             jObject.Add("GeneralInfoDetails", JsonConvert.SerializeObject(objGeneralInfo));
             jObject.Add("ShareTransferDetails", JsonConvert.SerializeObject(objShareTransfer));
@@ -219,19 +246,21 @@ namespace BRAROLIO
             dateEdit.EditValue = objGeneralInfo.Date;
             lueBranch.EditValue = Convert.ToInt32(objGeneralInfo.Branch);
             C13001_ShareTransferDetailsEntity objShareTransfer = GeneralController.DataTableToList<C13001_ShareTransferDetailsEntity>(dtTransfer)[0];
+            IsUpdate = true;
+            lueFromMemNo.EditValue = Convert.ToInt32(objShareTransfer.FromMembershipNo);
             lueFrmCustomer.EditValue = Convert.ToInt32(objShareTransfer.FromCustomer);
             lueFrmCategory.EditValue = Convert.ToInt32(objShareTransfer.FromCategory);
-            txtFromMembershipNo.Text = objShareTransfer.FromMembershipNo;
+            FromCustomerCode = objShareTransfer.FromCustomerCode;
             txtFromNoOfShares.Text = Convert.ToString(objShareTransfer.NoOfShares);
             txtFromShareValue.Text = Convert.ToString(objShareTransfer.ShareValue);
             txtFromTotalSharesShares.Text = Convert.ToString(objShareTransfer.FromTotalShareValue);
+            lueToMemNo.EditValue = Convert.ToInt32(objShareTransfer.ToMembershipNo);
             lueToCustomer.EditValue = Convert.ToInt32(objShareTransfer.ToCustomer);
             lueToCategory.EditValue = Convert.ToInt32(objShareTransfer.ToCategory);
-            txToMembershipNo.Text = objShareTransfer.ToMembershipNo;
+            ToCustomerCode = objShareTransfer.ToCustomerCode;
             txTransferShares.Text = Convert.ToString(objShareTransfer.TransferShares);
             txtToShareValue.Text = Convert.ToString(objShareTransfer.ToShareValue);
             txtToTotalShare.Text = Convert.ToString(objShareTransfer.ToTotalShareValue);
-            IsUpdate = true;
         }
 
         private void DeleteInfo()

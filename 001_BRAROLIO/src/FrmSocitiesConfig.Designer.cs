@@ -16,6 +16,11 @@ namespace BRAROLIO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.repacct1 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repshareAc = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.gridSeries = new DevExpress.XtraGrid.GridControl();
+            this.gridMemSeries = new DevExpress.XtraGrid.GridControl();
+            this.gcMultiple = new DevExpress.XtraGrid.GridControl();
             this.GCLockerType = new DevExpress.XtraGrid.GridControl();
             this.GVLockerType = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gdCategory = new DevExpress.XtraGrid.GridControl();
@@ -69,11 +74,6 @@ namespace BRAROLIO
             this.btnOrnamentPath = new DevExpress.XtraEditors.SimpleButton();
             this.btnDocumentPath = new DevExpress.XtraEditors.SimpleButton();
             this.btnPropertypath = new DevExpress.XtraEditors.SimpleButton();
-            this.repacct1 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.repshareAc = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
-            this.gridSeries = new DevExpress.XtraGrid.GridControl();
-            this.gridMemSeries = new DevExpress.XtraGrid.GridControl();
-            this.gcMultiple = new DevExpress.XtraGrid.GridControl();
             this.SuspendLayout();
             // 
             // lueBranch
@@ -364,49 +364,14 @@ namespace BRAROLIO
             this.btnPropertypath.Text = "Propertypath";
             this.btnPropertypath.Click += new System.EventHandler(this.btnPropertypath_Click);
             // 
-            // GCLockerType
-            // 
-            this.GCLockerType.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.GCLockerType.Location = new System.Drawing.Point(12, 394);
-            this.GCLockerType.MainView = this.GVLockerType;
-            this.GCLockerType.Name = "GCLockerType";
-            this.GCLockerType.Size = new System.Drawing.Size(976, 53);
-            this.GCLockerType.TabIndex = 35;
-            this.GCLockerType.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.GVLockerType});
-            // 
-            // GVLockerType
-            // 
-            this.GVLockerType.GridControl = this.GCLockerType;
-            this.GVLockerType.Name = "GVLockerType";
-            this.GVLockerType.OptionsView.ShowGroupPanel = false;
-            // 
-            // gdCategory
-            // 
-            this.gdCategory.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gdCategory.Location = new System.Drawing.Point(12, 453);
-            this.gdCategory.MainView = this.gvcategory;
-            this.gdCategory.Name = "gdCategory";
-            this.gdCategory.Size = new System.Drawing.Size(976, 53);
-            this.gdCategory.TabIndex = 36;
-            this.gdCategory.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gvcategory});
-            this.gdCategory.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gdCategory_ProcessGridKey);
-            // 
-            // gvcategory
-            // 
-            this.gvcategory.GridControl = this.gdCategory;
-            this.gvcategory.Name = "gvcategory";
-            this.gvcategory.OptionsView.ShowGroupPanel = false;
-            // 
             // gridSeries
             // 
             this.gridSeries.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gridSeries.Location = new System.Drawing.Point(12, 512);
+            this.gridSeries.Location = new System.Drawing.Point(12, 394);
             this.gridSeries.MainView = this.gridViewSeries;
             this.gridSeries.Name = "gridSeries";
             this.gridSeries.Size = new System.Drawing.Size(976, 53);
-            this.gridSeries.TabIndex = 37;
+            this.gridSeries.TabIndex = 35;
             this.gridSeries.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridViewSeries});
             // 
@@ -420,11 +385,11 @@ namespace BRAROLIO
             // gridMemSeries
             // 
             this.gridMemSeries.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gridMemSeries.Location = new System.Drawing.Point(12, 571);
+            this.gridMemSeries.Location = new System.Drawing.Point(12, 453);
             this.gridMemSeries.MainView = this.gridViewMemSeries;
             this.gridMemSeries.Name = "gridMemSeries";
             this.gridMemSeries.Size = new System.Drawing.Size(976, 53);
-            this.gridMemSeries.TabIndex = 38;
+            this.gridMemSeries.TabIndex = 36;
             this.gridMemSeries.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gridViewMemSeries});
             // 
@@ -437,11 +402,11 @@ namespace BRAROLIO
             // gcMultiple
             // 
             this.gcMultiple.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.gcMultiple.Location = new System.Drawing.Point(12, 630);
+            this.gcMultiple.Location = new System.Drawing.Point(12, 512);
             this.gcMultiple.MainView = this.gvMultiple;
             this.gcMultiple.Name = "gcMultiple";
             this.gcMultiple.Size = new System.Drawing.Size(976, 53);
-            this.gcMultiple.TabIndex = 39;
+            this.gcMultiple.TabIndex = 37;
             this.gcMultiple.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gvMultiple});
             // 
@@ -450,6 +415,41 @@ namespace BRAROLIO
             this.gvMultiple.GridControl = this.gcMultiple;
             this.gvMultiple.Name = "gvMultiple";
             this.gvMultiple.OptionsView.ShowGroupPanel = false;
+            // 
+            // GCLockerType
+            // 
+            this.GCLockerType.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.GCLockerType.Location = new System.Drawing.Point(12, 571);
+            this.GCLockerType.MainView = this.GVLockerType;
+            this.GCLockerType.Name = "GCLockerType";
+            this.GCLockerType.Size = new System.Drawing.Size(976, 53);
+            this.GCLockerType.TabIndex = 38;
+            this.GCLockerType.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.GVLockerType});
+            // 
+            // GVLockerType
+            // 
+            this.GVLockerType.GridControl = this.GCLockerType;
+            this.GVLockerType.Name = "GVLockerType";
+            this.GVLockerType.OptionsView.ShowGroupPanel = false;
+            // 
+            // gdCategory
+            // 
+            this.gdCategory.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.gdCategory.Location = new System.Drawing.Point(12, 630);
+            this.gdCategory.MainView = this.gvcategory;
+            this.gdCategory.Name = "gdCategory";
+            this.gdCategory.Size = new System.Drawing.Size(976, 53);
+            this.gdCategory.TabIndex = 39;
+            this.gdCategory.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvcategory});
+            this.gdCategory.ProcessGridKey += new System.Windows.Forms.KeyEventHandler(this.gdCategory_ProcessGridKey);
+            // 
+            // gvcategory
+            // 
+            this.gvcategory.GridControl = this.gdCategory;
+            this.gvcategory.Name = "gvcategory";
+            this.gvcategory.OptionsView.ShowGroupPanel = false;
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmNewMaster_KeyDown);
             this.gvcategory.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.Gvcategory_InitNewRow);
             this.gvcategory.RowCellDefaultAlignment += new DevExpress.XtraGrid.Views.Base.RowCellAlignmentEventHandler(this.Gvcategory_RowCellDefaultAlignment);
@@ -460,11 +460,11 @@ namespace BRAROLIO
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 704);
+            this.Controls.Add(this.gdCategory);
+            this.Controls.Add(this.GCLockerType);
             this.Controls.Add(this.gcMultiple);
             this.Controls.Add(this.gridMemSeries);
             this.Controls.Add(this.gridSeries);
-            this.Controls.Add(this.gdCategory);
-            this.Controls.Add(this.GCLockerType);
             this.Controls.Add(this.btnPropertypath);
             this.Controls.Add(this.btnDocumentPath);
             this.Controls.Add(this.btnOrnamentPath);
@@ -510,6 +510,11 @@ namespace BRAROLIO
 
         #endregion
 
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repacct1;
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repshareAc;
+        private DevExpress.XtraGrid.GridControl gridSeries;
+        private DevExpress.XtraGrid.GridControl gridMemSeries;
+        private DevExpress.XtraGrid.GridControl gcMultiple;
         private DevExpress.XtraGrid.GridControl GCLockerType;
         private DevExpress.XtraGrid.Views.Grid.GridView GVLockerType;
         private DevExpress.XtraGrid.GridControl gdCategory;
@@ -563,10 +568,5 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.SimpleButton btnOrnamentPath;
         private DevExpress.XtraEditors.SimpleButton btnDocumentPath;
         private DevExpress.XtraEditors.SimpleButton btnPropertypath;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repacct1;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repshareAc;
-        private DevExpress.XtraGrid.GridControl gridSeries;
-        private DevExpress.XtraGrid.GridControl gridMemSeries;
-        private DevExpress.XtraGrid.GridControl gcMultiple;
     }
 }

@@ -26,6 +26,7 @@ namespace BRAROLIO
         string TransType = string.Empty;
         bool _Status;
         bool IsFromTransaction;
+        bool CheckEdit;
         TransactionController objTC = new TransactionController();
         UsersController objUC = new UsersController();
         FrmNewMaster newMst = new FrmNewMaster();

@@ -16,6 +16,7 @@ namespace BRAROLIO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.repaccountname = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.LUEVSeries = new DevExpress.XtraEditors.ComboBoxEdit();
             this.ShowScrollDetails = new DevExpress.XtraBars.BarButtonItem();
             this.brGeneratedScrollDetails = new DevExpress.XtraBars.BarButtonItem();
@@ -38,7 +39,6 @@ namespace BRAROLIO
             this.txtScrollNo = new DevExpress.XtraEditors.TextEdit();
             this.txtVNumber = new DevExpress.XtraEditors.TextEdit();
             this.txtVSeries = new DevExpress.XtraEditors.TextEdit();
-            this.repaccountname = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.bar1 = new DevExpress.XtraBars.Bar();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
@@ -303,6 +303,7 @@ namespace BRAROLIO
 
         #endregion
 
+        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repaccountname;
         private DevExpress.XtraEditors.ComboBoxEdit LUEVSeries;
         private DevExpress.XtraBars.BarButtonItem ShowScrollDetails;
         private DevExpress.XtraBars.BarButtonItem brGeneratedScrollDetails;
@@ -325,7 +326,6 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.TextEdit txtScrollNo;
         private DevExpress.XtraEditors.TextEdit txtVNumber;
         private DevExpress.XtraEditors.TextEdit txtVSeries;
-        private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repaccountname;
         private DevExpress.XtraBars.BarManager barManager1;
         private DevExpress.XtraBars.Bar bar1;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;

@@ -12,7 +12,7 @@ using DevExpress.XtraEditors;
 
 namespace BRAROLIO
 {
-    public class ImportController : TransactionController
+    public partial class ImportController : TransactionController
     {
         #region "SPMSRTransactionInsertImagesDetails"
         /// <summary>

@@ -15,7 +15,6 @@ using Newtonsoft.Json;
 using System.Net.Http;
 using System.Windows.Forms.VisualStyles;
 using System.Runtime.InteropServices.ComTypes;
-using CrystalDecisions.CrystalReports.Engine;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Dynamic;

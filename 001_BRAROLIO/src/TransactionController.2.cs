@@ -514,7 +514,7 @@ namespace BRAROLIO
         /// mode only Clear and Edit are enabled.
         /// </summary>
         public void ViewEditButton(TextEdit txtVNumber, BarButtonItem tbtnSave, BarButtonItem tbtnClear, BarSubItem tbtnPrint,
-            BarSubItem tbtnCofigure, BarSubItem tbtnHelp, BarButtonItem tbtnRefresh, BarSubItem tbtnSMS, BarButtonItem btnEdit, string bt)
+            BarItem tbtnCofigure, BarSubItem tbtnHelp, BarButtonItem tbtnRefresh, BarItem tbtnSMS, BarButtonItem btnEdit, string bt)
         {
             switch (bt)
             {

@@ -44,12 +44,23 @@ namespace BRAROLIO
         #endregion
 
         /// <summary>
+        /// The company database's SQL connection string: the provider part of the entity
+        /// connection string that the login sets.
+        /// </summary>
+        public static string SqlConnectionString()
+        {
+            string cs = ConnectionDetails.ConnectionString;
+            return cs != null && cs.IndexOf("provider connection string", StringComparison.OrdinalIgnoreCase) >= 0
+                ? new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder(cs).ProviderConnectionString : cs;
+        }
+
+        /// <summary>
         /// Runs a query whose values travel as SqlParameters, on the company connection.
         /// </summary>
         public DataTable GetDataTableUsingParams(string Qry, params SqlParameter[] Params)
         {
             DataTable dt = new DataTable();
-            using (SqlConnection con = new SqlConnection(ConnectionDetails.ConnectionString))
+            using (SqlConnection con = new SqlConnection(SqlConnectionString()))
             using (SqlDataAdapter da = new SqlDataAdapter(Qry, con))
             {
                 da.SelectCommand.CommandTimeout = 3000;

@@ -18,7 +18,7 @@ namespace BRAROLIO
         /// </summary>
         public int ExecuteUsingParams(string Qry, params SqlParameter[] Params)
         {
-            using (SqlConnection con = new SqlConnection(ConnectionDetails.ConnectionString))
+            using (SqlConnection con = new SqlConnection(SqlConnectionString()))
             using (SqlCommand cmd = new SqlCommand(Qry, con))
             {
                 cmd.CommandTimeout = 3000;

@@ -140,9 +140,17 @@ namespace BRAROLIO
             return RetriveTransactionGeneralInfo(TransId, dt, date, branch, currency, exchangeRate, accountId, executive, billReference, remarks, IsUpdate);
         }
 
-        public bool RetriveTransactionGeneralInfoNewAsset(String TransId, DataTable dt, DateEdit date, LookUpEdit branch, LookUpEdit currency, TextEdit exchangeRate, LookUpEdit accountId, LookUpEdit executive, TextEdit billReference, MemoEdit remarks, bool IsUpdate)
+        /// <summary>
+        /// As RetriveTransactionGeneralInfoNew, for asset screens whose party is chosen in a
+        /// search lookup.
+        /// </summary>
+        public bool RetriveTransactionGeneralInfoNewAsset(String TransId, DataTable dt, DateEdit date, LookUpEdit branch, LookUpEdit currency, TextEdit exchangeRate, SearchLookUpEdit accountId, LookUpEdit executive, TextEdit billReference, MemoEdit remarks, bool IsUpdate)
         {
-            return RetriveTransactionGeneralInfo(TransId, dt, date, branch, currency, exchangeRate, accountId, executive, billReference, remarks, IsUpdate);
+            bool result = RetriveTransactionGeneralInfo(TransId, dt, date, branch, currency, exchangeRate, new LookUpEdit(), executive, billReference, remarks, IsUpdate);
+            List<C10001_GeneralInfoDetailsEntity> lst = GeneralController.DataTableToList<C10001_GeneralInfoDetailsEntity>(dt);
+            if (lst.Count > 0)
+                accountId.EditValue = accountId.Properties.GetKeyValueByDisplayText(accountId.Properties.GetDisplayText(lst[0].AccountId));
+            return result;
         }
 
         public bool RetriveTransactionGeneralInfoNewRecAndPay(DataTable dt, DateEdit date, LookUpEdit branch, LookUpEdit currency, TextEdit exchangeRate, LookUpEdit accountId, SearchLookUpEdit executive, TextEdit billReference, TextEdit remarks, bool IsUpdate)

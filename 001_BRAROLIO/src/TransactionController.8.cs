@@ -14,9 +14,7 @@ using System.Transactions;
 using System.Windows;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using CrystalDecisions.Windows.Forms;
 using DevExpress.XtraBars;
-using CrystalDecisions.CrystalReports.Engine;
 using BRAROLIO;
 
 namespace BRAROLIO

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using Newtonsoft.Json;
 using System.Net.Http;
 using Entities;
-using TestWebApi.Models;
 using System.Data.Entity.Validation;
 using DevExpress.LookAndFeel;
 

@@ -19,5 +19,11 @@ namespace TestWebApi
             GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
             return ConnectionController.Get<CMilInterestCalculationDetails>().RetriveData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber);
         }
+
+        public DataSet GetFormLoadMilkInterestCalculation(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CMilInterestCalculationDetails>().GetFormLoadMilkInterestCalculation(Header.VNumber, Header.Action, Header.UserId, Header.TransType, Header.UpdateCommment);
+        }
     }
 }

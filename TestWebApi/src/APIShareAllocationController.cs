@@ -19,5 +19,11 @@ namespace TestWebApi
             GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
             return ConnectionController.Get<CShareAllocationServiceDetails>().RetriveData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber);
         }
+
+        public DataSet GetFormLoadShareAllocation(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CShareAllocationServiceDetails>().GetFormLoadShareAllocation(Header.VNumber, Header.Action, Header.UserId, Header.TransType, Header.UpdateCommment);
+        }
     }
 }

@@ -71,5 +71,12 @@ namespace TestWebApi
             ReportGeneralEntity Header = JsonData.Get<ReportGeneralEntity>(data, "Header");
             return ConnectionController.Get<ReportDataServices>().RetriveReportTypeLoadData(Header.MasterNames, Header.UserId, Header.ReportName);
         }
+
+        // The report viewer sends the settings without an action: 102 reads, as on the other screens.
+        public DataSet RetrivePassBookSettingsData(JObject data)
+        {
+            PrintPassBookSettingEntity Header = JsonData.Get<PrintPassBookSettingEntity>(data, "Header");
+            return ConnectionController.Get<ReportDataServices>().RetrivePassBookSettingsData("102", Header.FormatType, Header.SetDefault, Header.DateLength, Header.ParticularsLength, Header.DebitLength, Header.CreditLength, Header.BalanceLength, Header.MidBreakLength, Header.bottomBreakLength, Header.UseHeader, Header.DoNotUseHeader, Header.DoNotUseHeaderLength, Header.PageWidth, Header.PageHeight);
+        }
     }
 }

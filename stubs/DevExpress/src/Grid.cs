@@ -236,29 +236,11 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
+    // Read when a cell of the column is to be edited.
     public class OptionsColumn
     {
-        private readonly GridColumn column;
-        private bool allowEdit = true;
-        private bool readOnly;
-
-        internal OptionsColumn(GridColumn column)
-        {
-            this.column = column;
-        }
-
-        public bool AllowEdit
-        {
-            get { return allowEdit; }
-            set { allowEdit = value; column.Changed(); }
-        }
-
-        public bool ReadOnly
-        {
-            get { return readOnly; }
-            set { readOnly = value; column.Changed(); }
-        }
-
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
         public bool AllowMove { get; set; } = true;
     }
 
@@ -273,14 +255,22 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumn()
         {
-            OptionsColumn = new OptionsColumn(this);
+            OptionsColumn = new OptionsColumn();
             Summary = new GridColumnSummaryItemCollection(this);
         }
 
         // The view whose Columns hold this column.
         internal ColumnView View { get; set; }
 
-        internal void Changed() => View?.ColumnsChanged();
+        // A change of what the view shows of the column: which columns, in which order and how (structure),
+        // or only a header's text or width.
+        internal void Changed(bool structure = true)
+        {
+            if (structure)
+                View?.ColumnsChanged();
+            else
+                View?.ColumnHeaderChanged(this);
+        }
 
         public string Name { get; set; } = "";
         public object Tag { get; set; }
@@ -310,7 +300,7 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption
         {
             get { return caption ?? fieldName; }
-            set { caption = value; Changed(); }
+            set { caption = value; Changed(false); }
         }
 
         public bool Visible
@@ -335,7 +325,7 @@ namespace DevExpress.XtraGrid.Columns
         public int Width
         {
             get { return width; }
-            set { width = value; Changed(); }
+            set { width = value; Changed(false); }
         }
 
         public RepositoryItem ColumnEdit

@@ -108,7 +108,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public DataRow GetDataRow(int rowHandle) => (RowAt(rowHandle) as DataRowView)?.Row;
 
-        public object DataSource => GridControl?.DataSource ?? list;
+        // The list the view shows: a DataTable's default view, or the list itself.
+        public object DataSource => list;
 
         public event CellValueChangedEventHandler CellValueChanged;
         public event InitNewRowEventHandler InitNewRow;
@@ -192,6 +193,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
         }
 
+        internal virtual void ColumnHeaderChanged(GridColumn column)
+        {
+        }
+
         // One column for each field of the data source.
         internal void PopulateColumns()
         {
@@ -229,8 +234,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsNewItemRow(int rowHandle) => rowHandle == NewItemRowHandle || (NewRowItem != null && RowAt(rowHandle) == NewRowItem);
         public bool IsFilterRow(int rowHandle) => rowHandle == AutoFilterRowHandle;
 
-        // Group rows have negative handles other than the new item and filter rows; this view has none.
-        public bool IsGroupRow(int rowHandle) => rowHandle < 0 && rowHandle != NewItemRowHandle && rowHandle != InvalidRowHandle && rowHandle != AutoFilterRowHandle && rowHandle > -Rows.Count - 1;
+        // Group rows are those with the negative handles that are not the new item, filter or invalid row's.
+        public bool IsGroupRow(int rowHandle) => rowHandle < 0 && rowHandle != NewItemRowHandle && rowHandle != InvalidRowHandle && rowHandle != AutoFilterRowHandle;
 
         public object GetRowCellValue(int rowHandle, string fieldName)
         {

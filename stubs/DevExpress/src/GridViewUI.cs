@@ -274,10 +274,25 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override void OnEndInit() => ColumnsChanged();
 
         // One DataGridView column for each visible column, in visible order.
+        internal override void ColumnHeaderChanged(GridColumn column)
+        {
+            if (table == null)
+                return;
+            foreach (DataGridViewColumn dc in table.Columns)
+                if (dc.Tag == column)
+                {
+                    dc.HeaderText = column.Caption;
+                    dc.Width = Math.Max(column.Width, 20);
+                }
+        }
+
         internal override void ColumnsChanged()
         {
             if (table == null || building || Initializing)
                 return;
+            // The focused cell stays focused across the rebuild when its row and column are still shown.
+            int row = table.CurrentCell?.RowIndex ?? -1;
+            GridColumn focused = table.CurrentCell == null ? null : ColumnAt(table.CurrentCell.ColumnIndex);
             building = true;
             try
             {
@@ -307,6 +322,20 @@ namespace DevExpress.XtraGrid.Views.Grid
                 building = false;
             }
             RowsChanged();
+            if (row >= 0 && row < table.RowCount && focused != null)
+            {
+                building = true;
+                try
+                {
+                    foreach (DataGridViewColumn dc in table.Columns)
+                        if (dc.Tag == focused)
+                            table.CurrentCell = table[dc.Index, row];
+                }
+                finally
+                {
+                    building = false;
+                }
+            }
         }
 
         internal override void RowsChanged()
@@ -445,7 +474,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridViewMenu menu = hit.Type == DataGridViewHitTestType.ColumnHeader ? new GridViewColumnMenu(this, ColumnAt(hit.ColumnIndex)) : new GridViewMenu(this);
             var args = new PopupMenuShowingEventArgs(menu, hit.Type == DataGridViewHitTestType.ColumnHeader ? GridMenuType.Column : GridMenuType.Row);
             PopupMenuShowing?.Invoke(this, args);
-            menu.ShowPopup(table, e.Location);
+            if (args.Allow)
+                menu.ShowPopup(table, e.Location);
         }
 
         private int lastRow = -1;
@@ -770,6 +800,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridViewMenu Menu { get; }
         public GridMenuType MenuType { get; }
+        public bool Allow { get; set; } = true;
     }
 
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);

@@ -1,0 +1,215 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraSplashScreen;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace BRAROLIO
+{
+    public partial class FrmImportAllLoans : DevExpress.XtraEditors.XtraForm
+    {
+        #region Guarantors
+        /// <summary>
+        /// The guarantor rows pass only when every row has a loan account, a member number and a
+        /// customer that were found (btnBrowse leaves an ErrorText on those it could not find).
+        /// </summary>
+        private bool GaurantorsValidation()
+        {
+            if (dgvGaurantor.Rows.Count == 0 || (dgvGaurantor.Rows.Count == 1 && dgvGaurantor.Rows[0].IsNewRow))
+            {
+                XtraMessageBox.Show("Please Enter Data");
+                return false;
+            }
+            return RowsWithoutErrors(dgvGaurantor, "ANO", "MNO", "C");
+        }
+
+        /// <summary>
+        /// Fills dtGaurantorSaveData in the columns of the guarantor import type: the loan's
+        /// TransId, the guarantor's member number and customer, and the description.
+        /// </summary>
+        private void GetGaurantorsRowIndex()
+        {
+            dtGaurantorSaveData = NewImportTable("TransId", "MemberNo", "MemberName", "Description");
+            foreach (DataGridViewRow row in dgvGaurantor.Rows)
+            {
+                if (row.IsNewRow)
+                    continue;
+                dtGaurantorSaveData.Rows.Add(Convert.ToString(row.Cells["TransId"].Value), Convert.ToString(row.Cells["MNO"].Tag),
+                    Convert.ToString(row.Cells["C"].Tag), Convert.ToString(row.Cells["D"].Value));
+            }
+        }
+        #endregion
+
+        #region Loan tabs
+        /// <summary>
+        /// Ornament rows, and one summary per loan taken from its first row.
+        /// </summary>
+        private void SaveGoldDetails()
+        {
+            if (!ConfirmTabImport(dgvGoldDetails, "ON", "ANO"))
+                return;
+            DataTable dtOrnaments = NewImportTable("TransId", "OrnamentName", "GrossWeight", "NetWeight", "Description");
+            DataTable dtSummery = NewImportTable("TransId", "NoOfItems", "GrossWeight", "NetWeight", "Rate", "Apprisedvalue", "LoanSanction", "ApprisalCharges", "InsuranceCharges");
+            foreach (DataGridViewRow row in dgvGoldDetails.Rows)
+            {
+                if (row.IsNewRow)
+                    continue;
+                string TransId = Convert.ToString(row.Cells["TID"].Value);
+                dtOrnaments.Rows.Add(TransId, Convert.ToString(row.Cells["ON"].Tag), CellDecimal(row, "GG"), CellDecimal(row, "GN"), Convert.ToString(row.Cells["D"].Value));
+                DataRow[] summery = dtSummery.Select("TransId = '" + TransId.Replace("'", "''") + "'");
+                if (summery.Length > 0)
+                {
+                    summery[0]["NoOfItems"] = Convert.ToInt32(summery[0]["NoOfItems"]) + 1;
+                }
+                else
+                {
+                    dtSummery.Rows.Add(TransId, 1, CellDecimal(row, "TGW"), CellDecimal(row, "TNW"), CellDecimal(row, "R"), CellDecimal(row, "AV"), CellDecimal(row, "LS"), DBNull.Value, DBNull.Value);
+                }
+            }
+            JObject JsonData = new JObject();
+            JsonData.Add("TempOrnamentDetails", JsonConvert.SerializeObject(dtOrnaments));
+            JsonData.Add("TempOrnamentsSummeryDetails", JsonConvert.SerializeObject(dtSummery));
+            ShowImportResult(objTC.ImportGoldLoanDetails(JsonData));
+        }
+
+        private void SaveMortagazeDetails()
+        {
+            if (!ConfirmTabImport(dgvWinMortagaze, "PN", "ANO"))
+                return;
+            DataTable dt = NewImportTable("TransId", "PropertyName", "Description");
+            foreach (DataGridViewRow row in dgvWinMortagaze.Rows)
+            {
+                if (!row.IsNewRow)
+                    dt.Rows.Add(Convert.ToString(row.Cells["TID"].Value), Convert.ToString(row.Cells["PN"].Tag), Convert.ToString(row.Cells["D"].Value));
+            }
+            JObject JsonData = new JObject();
+            JsonData.Add("TempMortigageDetails", JsonConvert.SerializeObject(dt));
+            ShowImportResult(objTC.ImportMortigageDetails(JsonData));
+        }
+
+        private void SaveVehicleDetails()
+        {
+            if (!ConfirmTabImport(dgvWinVehicleDetails, "VN", "C", "ANO"))
+                return;
+            DataTable dt = NewImportTable("TransId", "VehicleName", "Colour", "ChassisNo", "EngineNo", "Model", "Other", "VehicleNo");
+            foreach (DataGridViewRow row in dgvWinVehicleDetails.Rows)
+            {
+                if (!row.IsNewRow)
+                    dt.Rows.Add(Convert.ToString(row.Cells["TID"].Value), Convert.ToString(row.Cells["VN"].Tag), Convert.ToString(row.Cells["C"].Tag), Convert.ToString(row.Cells["CNO"].Value),
+                        Convert.ToString(row.Cells["ENO"].Value), Convert.ToString(row.Cells["M"].Value), Convert.ToString(row.Cells["O"].Value), Convert.ToString(row.Cells["VNO"].Value));
+            }
+            JObject JsonData = new JObject();
+            JsonData.Add("TempLoanVehicleDetails", JsonConvert.SerializeObject(dt));
+            ShowImportResult(objTC.ImportVehicleLoanDetails(JsonData));
+        }
+
+        private void SaveInsuranceDetails()
+        {
+            if (!ConfirmTabImport(dgvInsuranceDetails, "CN", "ANO"))
+                return;
+            DataTable dt = NewImportTable("TransId", "CompanyName", "InsuranceNumber", "StartDate", "EndDate");
+            foreach (DataGridViewRow row in dgvInsuranceDetails.Rows)
+            {
+                if (!row.IsNewRow)
+                    dt.Rows.Add(Convert.ToString(row.Cells["TID"].Value), Convert.ToString(row.Cells["CN"].Tag), Convert.ToString(row.Cells["INO"].Value), CellDate(row, "SD"), CellDate(row, "ED"));
+            }
+            JObject JsonData = new JObject();
+            JsonData.Add("TempLoanInsuranceInfo", JsonConvert.SerializeObject(dt));
+            ShowImportResult(objTC.ImportLoanInsuranceInfo(JsonData));
+        }
+
+        private void SaveDepositDetails()
+        {
+            if (!ConfirmTabImport(dgvDepositDetails, "DNO", "DT", "ANO"))
+                return;
+            DataTable dt = NewImportTable("TransId", "DepositNo", "DepositAmount", "DepositType", "MaturityAmount", "StartDate", "MaturityDate", "ROI", "AlreadyAdjustedAmount", "AdjustedAmount");
+            foreach (DataGridViewRow row in dgvDepositDetails.Rows)
+            {
+                if (!row.IsNewRow)
+                    dt.Rows.Add(Convert.ToString(row.Cells["TID"].Value), Convert.ToString(row.Cells["DNO"].Tag), CellDecimal(row, "DAmt"), Convert.ToString(row.Cells["DT"].Tag), CellDecimal(row, "MAmt"),
+                        CellDate(row, "SD"), CellDate(row, "MD"), Convert.ToString(row.Cells["ROI"].Value), CellDecimal(row, "AAAMT"), CellDecimal(row, "AAMT"));
+            }
+            JObject JsonData = new JObject();
+            JsonData.Add("TempLoanDepositDetails", JsonConvert.SerializeObject(dt));
+            ShowImportResult(objTC.ImportLoanDepositDetails(JsonData));
+        }
+        #endregion
+
+        #region Helpers
+        private DataTable NewImportTable(params string[] columns)
+        {
+            DataTable dt = new DataTable();
+            foreach (string column in columns)
+            {
+                dt.Columns.Add(column);
+            }
+            return dt;
+        }
+
+        private bool RowsWithoutErrors(DataGridView grid, params string[] cells)
+        {
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (row.IsNewRow)
+                    continue;
+                foreach (string cell in cells)
+                {
+                    if (!string.IsNullOrEmpty(row.Cells[cell].ErrorText))
+                        return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A tab's rows are sent only when they hold data, every looked-up cell was found and the
+        /// user agrees.
+        /// </summary>
+        private bool ConfirmTabImport(DataGridView grid, params string[] cells)
+        {
+            if (grid.Rows.Count == 0 || (grid.Rows.Count == 1 && grid.Rows[0].IsNewRow))
+            {
+                XtraMessageBox.Show("Please Enter Data");
+                return false;
+            }
+            if (!RowsWithoutErrors(grid, cells))
+            {
+                XtraMessageBox.Show("Invalid Data,Please verify once", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
+            if (XtraMessageBox.Show("Do you want to Import?", Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return false;
+            SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            return true;
+        }
+
+        private void ShowImportResult(string result)
+        {
+            SplashScreenManager.CloseForm(false);
+            if (result == "Success")
+            {
+                XtraMessageBox.Show("Data Saved", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                this.Close();
+            }
+            else
+            {
+                XtraMessageBox.Show("Data not Saved", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private decimal CellDecimal(DataGridViewRow row, string cell)
+        {
+            object value = row.Cells[cell].Value;
+            return value == null || value == DBNull.Value || Convert.ToString(value) == string.Empty ? 0m : Convert.ToDecimal(value);
+        }
+
+        private object CellDate(DataGridViewRow row, string cell)
+        {
+            object value = row.Cells[cell].Value;
+            return value == null || value == DBNull.Value || Convert.ToString(value) == string.Empty ? (object)DBNull.Value : Convert.ToDateTime(value);
+        }
+        #endregion
+    }
+}
