@@ -38,9 +38,19 @@ namespace BRAROLIO
             cmb.EditValue = SelectValue;
         }
 
-        public void LoadCustomSearchLookUpMumberNumbersonlyAS(DataTable dt, CustomSearchLookUpEditEdit cmb, string SelectValue)
+        public void LoadCustomSearchLookUpMumberNumbersonlyAS(DataTable dt, SearchLookUpEdit cmb, string SelectValue)
         {
-            LoadMumberNumbersForCustom(cmb, dt);
+            DataRow newRow = dt.NewRow();
+            newRow["Id"] = "-1";
+            newRow["CustomerNo"] = "Select";
+            newRow["Name"] = "Select";
+            dt.Rows.InsertAt(newRow, 0);
+            cmb.Properties.DisplayMember = "CustomerNo";
+            cmb.Properties.ValueMember = "Id";
+            cmb.Properties.DataSource = dt;
+            cmb.Properties.PopulateViewColumns();
+            cmb.Properties.View.Columns["Id"].Visible = false;
+            cmb.Properties.View.OptionsFind.FindFilterColumns = "*";
             cmb.EditValue = SelectValue;
         }
 

@@ -16,7 +16,7 @@ namespace BRAROLIO
         /// Period months (a quarter when the account type sets no period). A last part period earns
         /// its days over 365.
         /// </summary>
-        decimal CalQuaterWise(decimal Amount, decimal Rate, DateTime dtFromDate, DateTime dtToDate, int Period)
+        internal static decimal CalQuaterWise(decimal Amount, decimal Rate, DateTime dtFromDate, DateTime dtToDate, int Period)
         {
             int Months = Period > 0 ? Period : 3;
             decimal Balance = Amount;
@@ -42,7 +42,7 @@ namespace BRAROLIO
         decimal GerRDInterestCal(DateTime dtDepositDate, decimal Rate, decimal MonthlyInstallment)
         {
             decimal Interest = 0;
-            for (DateTime dtInstallment = dtDepositDate.Date; dtInstallment <= deMaturityDate.DateTime.Date; dtInstallment = dtInstallment.AddMonths(1))
+            for (DateTime dtInstallment = dtDepositDate.Date; dtInstallment < deMaturityDate.DateTime.Date; dtInstallment = dtInstallment.AddMonths(1))
             {
                 Interest += CalQuaterWise(MonthlyInstallment, Rate, dtInstallment, deMaturityDate.DateTime.Date, objC13001_AccountTypeDetailsEntitty.Period);
             }

@@ -137,7 +137,7 @@ namespace BRAROLIO
         /// When feature 120022 is switched off, a non-empty display filter is wrapped in double
         /// quotes. Find returns null if no entry has that Id, and reading Status would then throw.
         /// </summary>
-        private void OnUpdateDisplayFilter(object sender, DevExpress.XtraGrid.FilterEditor.DisplayFilterEventArgs e)
+        private void OnUpdateDisplayFilter(object sender, DisplayFilterEventArgs e)
         {
 
             if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 120022).Status)

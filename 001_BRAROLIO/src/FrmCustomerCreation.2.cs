@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using Entities;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
+using TestWebApi.Controllers;
 
 namespace BRAROLIO
 {
@@ -20,7 +21,7 @@ namespace BRAROLIO
     {
         int AllowMVSeries = 0, NodeId, MNNodeId, VNumber, ScrollNumber;
         bool IsClearData = false, IsDateChange, IsDelete = false, IsUpdate = false, check = false;
-        bool isValueChanged, DOBChange, NomineDOBChange, IsMemberShipChange;
+        bool isValueChanged, IsMemberShipChange;
         string TransId = string.Empty;
         string TransType = "230019";
         string VSeries = "CC";
@@ -546,7 +547,7 @@ namespace BRAROLIO
 
         private void tbtnEdit_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (!objTC.GetEditStatusForms(TransType))
+            if (!objUC.GetEditStatusForms(TransType))
             {
                 XtraMessageBox.Show("No Rights to Edit", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -569,7 +570,7 @@ namespace BRAROLIO
 
         private void tbtnDelete_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (!objTC.GetDeleteStatusForms(TransType))
+            if (!objUC.GetDeleteStatusForms(TransType))
             {
                 XtraMessageBox.Show("No Rights to Delete", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -626,14 +627,6 @@ namespace BRAROLIO
         {
             FrmCreateSMSType frmSmsType = new FrmCreateSMSType(TransType, true);
             frmSmsType.ShowDialog();
-        }
-
-        private void brtnFixSizeAllCOlumns_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            if (XtraMessageBox.Show("Do you want to FixSize ? ", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                objFC.InsertFixAllColumnsSizes(tableLayoutPanel1, TransType, FrmLogin.LogInUserId);
-            }
         }
 
         private void ImportMembers(string TabName)
@@ -835,14 +828,6 @@ namespace BRAROLIO
             IsMemberShipChange = false;
         }
 
-        private void txtRemarks_EditValueChanged(object sender, EventArgs e)
-        {
-            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100011).Status)
-            {
-                objTC.RetriveTanslateText(txtRemarks.Text, txtCustomer);
-            }
-        }
-
         private void txtRemarks_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (txtRemarks.Text.Length > 100)
@@ -850,11 +835,6 @@ namespace BRAROLIO
                 XtraMessageBox.Show("Maximum Limit Reached");
                 txtRemarks.Focus();
             }
-        }
-
-        private void txtRemarks_Leave(object sender, EventArgs e)
-        {
-            xtraTabControl1.SelectedTabPage = tbAddressDetails;
         }
 
         private void Customer_DoubleClick(object sender, EventArgs e)
@@ -972,11 +952,7 @@ namespace BRAROLIO
             {
                 XtraMessageBox.Show("Please Enter Valid DOB");
                 deDOB.EditValue = deDate.DateTime;
-                return;
             }
-            int age = deDate.DateTime.Year - deDOB.DateTime.Year - (deDate.DateTime.DayOfYear < deDOB.DateTime.DayOfYear ? 1 : 0);
-            txtAge.Text = age.ToString();
-            txAge.Text = txtAge.Text;
         }
 
         private void deDateOfBirth_Leave(object sender, EventArgs e)

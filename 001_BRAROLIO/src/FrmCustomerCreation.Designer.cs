@@ -1866,7 +1866,6 @@ namespace BRAROLIO
             this.Customer.Properties.ZoomAccelerationFactor = 1D;
             this.Customer.Size = new System.Drawing.Size(159, 179);
             this.Customer.TabIndex = 48;
-            this.Customer.EditValueChanged += new System.EventHandler(this.Customer_EditValueChanged);
             this.Customer.DoubleClick += new System.EventHandler(this.Customer_DoubleClick);
             // 
             // labelControl27
@@ -1979,7 +1978,6 @@ namespace BRAROLIO
             this.txtMemberShip.TabIndex = 6;
             this.txtMemberShip.EditValueChanged += new System.EventHandler(this.txtMemberShip_EditValueChanged);
             this.txtMemberShip.TextChanged += new System.EventHandler(this.txtMemberShip_TextChanged);
-            this.txtMemberShip.Layout += new System.Windows.Forms.LayoutEventHandler(this.txtMemberShip_Layout);
             this.txtMemberShip.Leave += new System.EventHandler(this.txtMemberShip_Leave);
             // 
             // lblRemarks
@@ -2027,9 +2025,7 @@ namespace BRAROLIO
             this.txtRemarks.Properties.MaxLength = 100;
             this.txtRemarks.Size = new System.Drawing.Size(158, 42);
             this.txtRemarks.TabIndex = 20;
-            this.txtRemarks.EditValueChanged += new System.EventHandler(this.txtRemarks_EditValueChanged);
             this.txtRemarks.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtRemarks_KeyPress);
-            this.txtRemarks.Leave += new System.EventHandler(this.txtRemarks_Leave);
             // 
             // lblBranch
             // 
@@ -2292,7 +2288,6 @@ namespace BRAROLIO
             this.brtnFixSizeAllCOlumns.Id = 16;
             this.brtnFixSizeAllCOlumns.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.F));
             this.brtnFixSizeAllCOlumns.Name = "brtnFixSizeAllCOlumns";
-            this.brtnFixSizeAllCOlumns.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.brtnFixSizeAllCOlumns_ItemClick);
             // 
             // btnImport
             // 

@@ -28,7 +28,6 @@ namespace BRAROLIO
                 cols[i].FieldName = fields[i];
                 cols[i].ColumnEdit = reps[i];
                 cols[i].Visible = fields[i] != "ID";
-                cols[i].VisibleIndex = i;
                 reps[i].ReadOnly = true;
                 objCol.Add(cols[i]);
                 dt.Columns.Add(fields[i], fields[i] == "ID" ? typeof(DateTime) : typeof(string));

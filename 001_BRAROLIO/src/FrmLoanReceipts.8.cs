@@ -34,7 +34,7 @@ namespace BRAROLIO
             lstLoanRC = new List<Control>() { txtloanDate, txtloanAmt, TxtEmiAmt, deStart, deenddate, txtBP, txtEmiBalance, txtEMIPrinciple, deLICD, deIntCalculateddate,
                 txtNoOfDays, txtIntRate, txtBalnceIn, txtPendingInterest, txtSINt, txtSubsidy1, txtSubsidy2, luePenalInterestType, txtPenalInterest, txtPreclosingCharges,
                 txtTotalInterest, txtActualAmount, txtAmount, txtAdjusPr, txtAdjusInt, txtAdjustedPenalInt, txtAdjustedPreclosingCharges, txtEMIAdjustedAmount, txtRebateAmount,
-                txtChargesAmount, lueChargesAccount, txtDiscountAmount, lueDiscountAccount, txtTotalAmount, txtFinalBalance, chkClose };
+                txtChargesAmount, lueChargesAccount, txtDiscountAmount, lueDiscountAccount, txtTotalAmount, txtFinalBalance };
             tabLst = new List<DevExpress.XtraTab.XtraTabPage>();
             foreach (DevExpress.XtraTab.XtraTabPage page in xtraTabControl1.TabPages)
             {
@@ -99,7 +99,7 @@ namespace BRAROLIO
             return new List<LabelControl>() { lblLoanDate, lblLoanamou, lblEmiAm, lblStartdate, lblEnddate, lblBalanceprinciple, lblEmiBalance, lblEMIPrinciple, lblLICD, lblIntCalculateddate,
                 lblNoOfDays, lblinterestRate, lblbalanceinterest, lblPendingInterest, lblsubInt, lblSubsidy1, lblSubsidy2, lblPenalInterestType, lblPenalInterest, lblPreclosingCharges,
                 lblTotalInterest, lblActualAmount, lblAdjusAmt, lblAdjustprin, lblAdjustint, lblAdjustedPenalInt, lblAdjustedPreclosingCharges, lblEMIAdjustedAmount, lblRebateAmount,
-                lblChargesAmount, lblChargesAccount, lblDiscountAmount, lblDiscountAccount, lblTotalAmount, lblFinalBalance, lblAc };
+                lblChargesAmount, lblChargesAccount, lblDiscountAmount, lblDiscountAccount, lblTotalAmount, lblFinalBalance };
         }
 
         private void GIGenerateControls(List<LabelControl> lstl, List<Control> lstC, int NoofRows)
@@ -229,6 +229,7 @@ namespace BRAROLIO
             {
                 c.Enabled = true;
             }
+            chkClose.Enabled = true;
             dateEdit.Enabled = objUC.GetUserRoleDateConfigureDetail(FrmLogin.LogInRoleId);
             gViewReceipts.OptionsBehavior.ReadOnly = false;
             gvTransfers.OptionsBehavior.ReadOnly = false;
@@ -258,6 +259,7 @@ namespace BRAROLIO
             {
                 c.Enabled = false;
             }
+            chkClose.Enabled = false;
             gViewReceipts.OptionsBehavior.ReadOnly = true;
             gvTransfers.OptionsBehavior.ReadOnly = true;
             LUEVSeries.Enabled = false;
@@ -491,7 +493,7 @@ namespace BRAROLIO
             check = true;
             string acc = Convert.ToString(lueAccountNo.EditValue);
             objTC.GetLoantsDetailsForOtherSociitiesLoanReceipts(acc, dateEdit.DateTime.Date, lueMemberNo, lueMemName, lueAccountType, txtBP, deLICD, txtloanDate,
-                txtloanAmt, txtIntRate, TxtEmiAmt, deStart, deenddate, txtEMIPrinciple, txtBalnceIn, lueAccountBranch);
+                txtloanAmt, txtIntRate, TxtEmiAmt, deStart, deenddate, txtEmiBalance, txtBalnceIn, lueAccountBranch);
             objTC.GetLoantsDetailsForEMILoanReceipts(acc, dateEdit.DateTime.Date, txtEmiBalance);
             objC13001_AccountTypeDetailsEntitty = objMC.RetriveAccountTypeDetails(Convert.ToString(lueAccountType.EditValue));
             deIntCalculateddate.DateTime = dateEdit.DateTime.Date;

@@ -281,14 +281,14 @@ namespace BRAROLIO
                                 // only beyond the second decimal still post the loan line.
                                 if (drnADAmt.ToString("0.00") == TotalPAmt.ToString("0.00"))
                                 {
-                                    objTC.IorULedgerTableOnlySingleLine(lueLoanType.EditValue.ToString(), "777777", Convert.ToDecimal(txtLoanAmount.Text), 0, TransId, 0, TransId, deDate.DateTime.Date, deDate.DateTime.Date, TransType, false, "-1", "-1", Convert.ToString(lueMemberName.EditValue), NodeId.ToString(), city, txtRemarks.Text);
+                                    objTC.IorULedgerTableOnlySingleLine(lueLoanType.EditValue.ToString(), "777777", Convert.ToDecimal(txtLoanAmount.Text), 0, TransId, 0, TransId, deDate.DateTime.Date, deDate.DateTime.Date, TransType, false, "-1", "-1", Convert.ToString(lueMemberName.EditValue), NodeId.ToString(), city, txtRemarks.Text, string.Empty);
                                     objTC.InsertAccountLedger(TransId, deDate.DateTime.Date, NodeId.ToString(), lueLoanType.EditValue.ToString(), lueMemberName.EditValue.ToString(), Convert.ToDecimal(txtLoanAmount.Text), 0, string.Empty, TransId);
 
 
                                 }
                                 if (Convert.ToDecimal(txtDownPayment.Text) > 0)
                                 {
-                                    objTC.IorULedgerTableOnlySingleLine(objC13001_AccountTypeDetailsEntitty.InterestPayableAccount, "777777", Convert.ToDecimal(txtDownPayment.Text), 0, TransId, 0, TransId, deDate.DateTime.Date, deDate.DateTime.Date, TransType, false, "-1", "-1", Convert.ToString(lueMemberName.EditValue), NodeId.ToString(), city, txtRemarks.Text);
+                                    objTC.IorULedgerTableOnlySingleLine(objC13001_AccountTypeDetailsEntitty.InterestPayableAccount, "777777", Convert.ToDecimal(txtDownPayment.Text), 0, TransId, 0, TransId, deDate.DateTime.Date, deDate.DateTime.Date, TransType, false, "-1", "-1", Convert.ToString(lueMemberName.EditValue), NodeId.ToString(), city, txtRemarks.Text, string.Empty);
                                 }
                                 // This exact decimal comparison can differ from the rounded one
                                 // above, so the loan line may be posted while the receipt lines

@@ -169,10 +169,10 @@ namespace BRAROLIO
             gviewreceipt.Name = "Receipts";
             gridreceipt.MainView = gviewreceipt;
             objRecCol = new List<GridColumn>();
-            GridColumn[] cols = { billno, billdate, billref, billamount, AlreadyAdjusted, discountaccount1, discountamount1, discountaccount2, discountamount2, adjustamount, balanceamount, comment1, comment2, comment3, comment4, comment5, Trowid, TTransId, Refrowid };
-            string[] names = { "BillNo", "BillDate", "BillRef", "BillAmount", "AlreadyAdjusted", "DiscountAccount1", "DiscountAmount1", "DiscountAccount2", "DiscountAmount2", "AdjustAmount", "BalanceAmount", "Comment1", "Comment2", "Comment3", "Comment4", "Comment5", "Trowid", "TTransId", "Refrowid" };
-            string[] fields = { "BillNo", "BDate", "BillRef", "BAmt", "AA", "DA1", "DAmt1", "DA2", "DAmt2", "ADAmt", "BalAmt", "C1", "C2", "C3", "C4", "C5", "Trowid", "TTransId", "Refrowid" };
-            DevExpress.XtraEditors.Repository.RepositoryItem[] reps = { repbillno, repbilldate, repbillref, repbillamount, repAlreadyAdjusted, repdiscountaccount1, repdiscountamount1, repdiscountaccount2, repdiscountamount2, repadjustamount, repbalanceamount, repcomment1, repcomment2, repcomment3, repcomment4, repcomment5, repTrowid, repTTransId, repRefrowid };
+            GridColumn[] cols = { billno, billdate, billref, billamount, AlreadyAdjusted, discountaccount1, discountamount1, discountaccount2, discountamount2, adjustamount, balanceamount, comment1, comment2, comment3, comment4, comment5, rowidcol, Trowid, TTransId, Refrowid };
+            string[] names = { "BillNo", "BillDate", "BillRef", "BillAmount", "AlreadyAdjusted", "DiscountAccount1", "DiscountAmount1", "DiscountAccount2", "DiscountAmount2", "AdjustAmount", "BalanceAmount", "Comment1", "Comment2", "Comment3", "Comment4", "Comment5", "RowID", "Trowid", "TTransId", "Refrowid" };
+            string[] fields = { "BillNo", "BDate", "BillRef", "BAmt", "AA", "DA1", "DAmt1", "DA2", "DAmt2", "ADAmt", "BalAmt", "C1", "C2", "C3", "C4", "C5", "RowId", "Trowid", "TTransId", "Refrowid" };
+            DevExpress.XtraEditors.Repository.RepositoryItem[] reps = { repbillno, repbilldate, repbillref, repbillamount, repAlreadyAdjusted, repdiscountaccount1, repdiscountamount1, repdiscountaccount2, repdiscountamount2, repadjustamount, repbalanceamount, repcomment1, repcomment2, repcomment3, repcomment4, repcomment5, null, repTrowid, repTTransId, repRefrowid };
             for (int i = 0; i < cols.Length; i++)
             {
                 cols[i].Caption = names[i];
@@ -470,7 +470,26 @@ namespace BRAROLIO
                     lueExecutive.EditValue = lueExecutive.Properties.GetKeyValueByDisplayText(lueExecutive.Properties.GetDisplayText(gi.Executive));
                     txtRemarks.Text = gi.Remarks;
                 }
-                objTC.RetriveLoanGeneralDetail(TransId, deLoanDate, lueLoanType, lueMemberNo, txtAccountNo, lueEMIType, txtLoanAmount, txtTenure, lueIntType, lueIntRate, txtEMI, deEMIDAte, txtRoundOffEMI, lueDirector, txtDownPayment, txtIRR);
+                // SaveInfo stores the sanctioned loan account picked in lueMemberNo as the loan's
+                // AccountNo, so the general details are read back field by field.
+                foreach (C13001_LoanGeneralDetailsEntity lg in objTCS.GettingLoanGeneraLDetails(TransId) ?? new List<C13001_LoanGeneralDetailsEntity>())
+                {
+                    deLoanDate.EditValue = lg.LoanDate;
+                    lueLoanType.EditValue = lueLoanType.Properties.GetKeyValueByDisplayText(lueLoanType.Properties.GetDisplayText(lg.LoanType));
+                    lueMemberNo.EditValue = lg.AccountNo;
+                    lueEMIType.EditValue = lueEMIType.Properties.GetKeyValueByDisplayText(lueEMIType.Properties.GetDisplayText(lg.EMIType));
+                    txtLoanAmount.Text = Convert.ToString(lg.LoanAmount);
+                    txtTenure.Text = Convert.ToString(lg.Tenure);
+                    lueIntType.EditValue = lueIntType.Properties.GetKeyValueByDisplayText(lueIntType.Properties.GetDisplayText(lg.InterestType));
+                    lueIntRate.EditValue = lueIntRate.Properties.GetKeyValueByDisplayText(lueIntRate.Properties.GetDisplayText(lg.InterestRate));
+                    txtEMI.Text = Convert.ToString(lg.EMI);
+                    txtRoundOffEMI.Text = Convert.ToString(lg.RoundOffEMI);
+                    lueDirector.EditValue = lueDirector.Properties.GetKeyValueByDisplayText(lueDirector.Properties.GetDisplayText(lg.Director));
+                    deEMIDAte.EditValue = lg.EMIDate;
+                    txtDownPayment.Text = Convert.ToString(lg.DownPayment);
+                    txtIRR.Text = lg.IRR.ToString();
+                    break;
+                }
                 objTC.RetriveLoanEMIDetails(TransId, txtRoundOffPrinciple, txtRoundOffIntrest);
                 objTC.RetriveLoanReceivedDetails(TransId, deFristEMIDate, deLoanEndDate, lueCreditor, txtAccountNo, txtLoanPercentage, luePintRate);
                 objTC.RetriveChargesDetail(TransId, gridcharges, gviewcharges);

@@ -1462,7 +1462,7 @@ namespace BRAROLIO
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 2033);
+            this.ClientSize = new System.Drawing.Size(1000, 700);
             this.Controls.Add(this.xtraTabControl1);
             this.Controls.Add(this.xtraScrollableControl1);
             this.Controls.Add(this.pedForward);

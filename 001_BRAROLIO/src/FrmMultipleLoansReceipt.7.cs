@@ -1,3 +1,5 @@
+using System.Data.SqlClient;
+using System.Text;
 using BRAROLIO;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.Controls;

@@ -23,23 +23,6 @@ namespace BRAROLIO
 {
     public partial class FrmReceipts
     {
-        private void brAddPrintFormat_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            StringBuilder rptQrystr = new StringBuilder();
-            rptQrystr.AppendLine(" select convert(nvarchar(50), g.Date,105)[Date],td.VSeries+' '+CONVERT(nvarchar(50),td.Vnumber)[VNO],dbo.GetNamebyId(g.Branch)[Branch] ");
-            rptQrystr.AppendLine(" ,dbo.GetNamebyId(g.AccountId)[Customer],dbo.GetNamebyId(ls.LoanType)[LoanType],ls.LoanAmount,ls.Tenure,convert(nvarchar(50),ls.LoanDate,105)[LoanDate],ls.EMI,g.Remarks ");
-            rptQrystr.AppendLine(" from [13001_LoanGeneralDetails] ls inner join [10001_TransIDDetails] td on ls.TransId=td.TransId inner join [10001_GeneralInfoDetails] g on g.TransId=ls.TransId ");
-            rptQrystr.AppendLine(" where td.Vseries=@VS and td.vnumber=@VN ");
-            int vno;
-            if (!int.TryParse(txtVNumber.Text, out vno))
-            {
-                vno = 1;
-            }
-            DataSet ds = new DataSet();
-            ds.Tables.Add(objTC.GetDataTableUsingParams(rptQrystr.ToString(), new SqlParameter("@VS", txtVSeries.Text ?? string.Empty), new SqlParameter("@VN", vno)));
-            objPD.CreateReportDesign(rptQrystr.ToString(), ds, TransType);
-        }
-
         private void brDeletePrintFormat_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             XFrmDeleteorUpdatePrintFormat Frm = new XFrmDeleteorUpdatePrintFormat(TransType);
@@ -64,34 +47,6 @@ namespace BRAROLIO
                     lblMVno.Text = objTC.GetMaxNumberDetails(TransType, VSeries).ToString();
                 }
             }
-        }
-
-        private void pedBackward_Click(object sender, EventArgs e)
-        {
-            int vno = string.IsNullOrEmpty(txtVNumber.Text) ? objTC.GetMaxNumberDetails(TransType, VSeries) + 1 : Convert.ToInt32(txtVNumber.Text);
-            if (vno > 1)
-            {
-                txtVNumber.Text = (vno - 1).ToString();
-                txtVNumber_Leave(txtVNumber, e);
-            }
-        }
-
-        private void pedForward_Click(object sender, EventArgs e)
-        {
-            int vno = string.IsNullOrEmpty(txtVNumber.Text) ? 0 : Convert.ToInt32(txtVNumber.Text);
-            if (vno < objTC.GetMaxNumberDetails(TransType, VSeries))
-            {
-                txtVNumber.Text = (vno + 1).ToString();
-                txtVNumber_Leave(txtVNumber, e);
-            }
-        }
-
-        private void tbtnReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            FrmMainForm.objFrmReportViewer = new FrmReportViewer("331016", "Loans Report");
-            FrmMainForm.objFrmReportViewer.Text = "Loans Report";
-            FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-            FrmMainForm.objFrmReportViewer.Show();
         }
     }
 }

@@ -51,13 +51,5 @@ namespace BRAROLIO
             FrmCreateSMSType frmCreateSMSType = new FrmCreateSMSType(TransType, true);
             frmCreateSMSType.ShowDialog();
         }
-
-        private void txtRemarks_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void txtVNumber_KeyDown(object sender, KeyEventArgs e)
-        {
-        }
     }
 }

@@ -357,5 +357,31 @@ namespace BRAROLIO
             }
             return lst;
         }
+
+        /// <summary>
+        /// The loan application: approver, amount applied for and status first (none yet on
+        /// entry), then the loan terms, as RetriveLoanApplicationDetails shows them.
+        /// </summary>
+        public C13001_LoanApplicationEntity InsertLoanApplicationDetails(string ApprovedBy, string ApplicationAmount, int ApplicationStatus, string LoanType, string MemberNo, string EMIType,
+            string LoanAmount, string Tenure, string InterestType, string InterestRate, string EMI, string RoundOffEMI, string Director, DateTime EMIDate, string Purpose)
+        {
+            C13001_LoanApplicationEntity objEnt = new C13001_LoanApplicationEntity();
+            objEnt.ApprovedBy = ApprovedBy;
+            objEnt.ApplicationAmount = TextDecimal(ApplicationAmount);
+            objEnt.ApplicationStatus = ApplicationStatus;
+            objEnt.LoanType = LoanType;
+            objEnt.MemberNo = MemberNo;
+            objEnt.EMIType = EMIType;
+            objEnt.LoanAmount = TextDecimal(LoanAmount);
+            objEnt.Tenure = string.IsNullOrEmpty(Tenure) ? 0 : Convert.ToInt32(Tenure);
+            objEnt.InterestType = InterestType;
+            objEnt.InterestRate = InterestRate;
+            objEnt.EMI = TextDecimal(EMI);
+            objEnt.RoundOffEMI = TextDecimal(RoundOffEMI);
+            objEnt.Director = Director;
+            objEnt.EMIDate = EMIDate;
+            objEnt.Purpose = Purpose;
+            return objEnt;
+        }
     }
 }

@@ -132,5 +132,17 @@ namespace BRAROLIO
         {
             LoadAccountDetailsGridWithMemberNoNewIC(cmb);
         }
+
+        /// <summary>
+        /// The imported receipt the voucher adjusts, from the loaded table; both boxes are cleared
+        /// when there is none, as the overload that reads the service does.
+        /// </summary>
+        public bool RetriveImportReceiptAdjustedDetails(string TransId, DataTable dtt, TextEdit txtTTransId, TextEdit txtTRowId)
+        {
+            List<C13001_ImportReceiptAdjustedDetailsEntity> IRADEntity = GeneralController.DataTableToList<C13001_ImportReceiptAdjustedDetailsEntity>(dtt);
+            txtTTransId.Text = IRADEntity.Count > 0 ? Convert.ToString(IRADEntity[0].TTransId) : "";
+            txtTRowId.Text = IRADEntity.Count > 0 ? Convert.ToString(IRADEntity[0].TRowId) : "";
+            return true;
+        }
     }
 }

@@ -15,7 +15,7 @@ using DevExpress.Utils.Menu;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarDockStyle { None, Left, Top, Right, Bottom }
+    public enum BarDockStyle { None, Top, Right, Bottom }
     public enum BarItemPaintStyle { Standard, CaptionInMenu, CaptionGlyph }
     public enum BarItemVisibility { Always, Never }
     public enum BarLinkUserDefines { None, PaintStyle }
@@ -547,7 +547,7 @@ namespace DevExpress.XtraBars
         }
 
         private static DockStyle ToDock(BarDockStyle style) =>
-            style == BarDockStyle.Left ? DockStyle.Left : style == BarDockStyle.Right ? DockStyle.Right : style == BarDockStyle.Bottom ? DockStyle.Bottom : DockStyle.Top;
+            style == BarDockStyle.Right ? DockStyle.Right : style == BarDockStyle.Bottom ? DockStyle.Bottom : DockStyle.Top;
     }
 
     public class BarDockControl : Panel

@@ -274,6 +274,24 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    // The editor of a button edit item: a text box with a button for the item's first button.
+    internal class ButtonEdit : TextEdit
+    {
+        private readonly Button button = new Button { Dock = DockStyle.Right, Width = 22, Text = "..." };
+
+        internal ButtonEdit()
+        {
+            Controls.Add(button);
+            button.Click += (s, e) =>
+            {
+                var item = (RepositoryItemButtonEdit)Properties;
+                item.RaiseButtonClick(this, item.Buttons.Count > 0 ? item.Buttons[0] : new EditorButton(ButtonPredefines.Glyph));
+            };
+        }
+
+        internal override RepositoryItem CreateProperties() => new RepositoryItemButtonEdit();
+    }
+
     public class MemoEdit : TextEdit
     {
         public MemoEdit() : base(new TextBoxMaskBox { Multiline = true, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true })

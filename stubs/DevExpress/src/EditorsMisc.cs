@@ -150,6 +150,13 @@ namespace DevExpress.XtraEditors.Calendar
 
     public class CustomDrawDayNumberCellEventArgs : EventArgs
     {
+        internal CustomDrawDayNumberCellEventArgs(DateTime date)
+        {
+            Date = date;
+        }
+
+        public DateTime Date { get; }
+        public AppearanceObject Style { get; } = new AppearanceObject();
     }
 }
 

@@ -474,8 +474,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridViewMenu menu = hit.Type == DataGridViewHitTestType.ColumnHeader ? new GridViewColumnMenu(this, ColumnAt(hit.ColumnIndex)) : new GridViewMenu(this);
             var args = new PopupMenuShowingEventArgs(menu, hit.Type == DataGridViewHitTestType.ColumnHeader ? GridMenuType.Column : GridMenuType.Row);
             PopupMenuShowing?.Invoke(this, args);
-            if (args.Allow)
-                menu.ShowPopup(table, e.Location);
+            menu.ShowPopup(table, e.Location);
         }
 
         private int lastRow = -1;
@@ -800,7 +799,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridViewMenu Menu { get; }
         public GridMenuType MenuType { get; }
-        public bool Allow { get; set; } = true;
     }
 
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);

@@ -131,8 +131,12 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public event EventHandler Click;
+        public event ButtonPressedEventHandler ButtonClick;
 
         internal void RaiseClick(object edit) => Click?.Invoke(edit, EventArgs.Empty);
+        internal void RaiseButtonClick(object edit, EditorButton button) => ButtonClick?.Invoke(edit, new ButtonPressedEventArgs(button));
+
+        internal override BaseEdit CreateDefaultEditor() => new ButtonEdit();
     }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
