@@ -210,6 +210,7 @@ namespace BRAROLIO
         Oranment = 1,
         Deposit = 2,
         Mortigage = 3,
+        CommitteeSurity = 4,
         ChilfseelaMal = 8,
         HireVehicle = 9
     }

@@ -160,7 +160,7 @@ namespace BRAROLIO
                             {
                                 DevExpress.XtraEditors.XtraMessageBox.Show("  Data " + txtVSeries.Text + " " + txtVNumber.Text + " is not deleted", this.Text);
                             }
-                            // IsClearData is set true inside DeleteInfo once the user confirms.
+                            // IsClearData is set true inside DeleteInfoNew once the user confirms.
                             // The form is cleared only under that flag, not just when the delete
                             // succeeds.
                             if (IsClearData)

@@ -219,7 +219,7 @@ namespace BRAROLIO
             jsonObject.Add("ScrollDetails", JsonConvert.SerializeObject(lstScroll));
             jsonObject.Add("TranslateTextDetails", JsonConvert.SerializeObject(new List<TranslateTextDetailsEntity>()));
             jsonObject.Add("AccountTransferDetails", JsonConvert.SerializeObject(lstAccountTransfer));
-            jsonObject.Add("PaymentDetails", JsonConvert.SerializeObject(new List<C10001_PaymentDetailsEntity>()));
+            jsonObject.Add("PaymentDetails", JsonConvert.SerializeObject(objTC.InsertPaymentDDetail(TransId, IsUpdate, Customer, gViewReceipts)));
             jsonObject.Add("AccountPaymentDetails", JsonConvert.SerializeObject(lstAccountPayment));
             jsonObject.Add("LedgerDetails", JsonConvert.SerializeObject(lstLedger));
             string InsertStatus = "";
@@ -276,7 +276,7 @@ namespace BRAROLIO
             SBQuery.AppendLine("	inner join [10001_HistoryDetails] h on h.TransId=a.TransId and h.[Type]='New'");
             SBQuery.AppendLine("	and modifiedDate =(select Max(ModifiedDate) from  [10001_HistoryDetails] hh where hh.TransId=h.TransID and Type='New')");
             SBQuery.AppendLine("	inner join companyDetails cn on cn.Companyid=h.CompanyId");
-            SBQuery.AppendLine("	where a.TransType='" + TransType + "' and a.Vseries=@VS and a.vnumber=@VN");
+            SBQuery.AppendLine("	where a.TransType='230002' and a.Vseries=@VS and a.vnumber=@VN");
             int VN;
             if (!int.TryParse(txtVNumber.Text, out VN))
                 VN = 1;

@@ -270,6 +270,22 @@ namespace BRAROLIO
 
         #region Events
 
+        private void tbtnSave_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (SaveInfo() && IsClearData)
+                Clear();
+        }
+
+        private void tbtnClear_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Clear();
+        }
+
+        private void tbtnRefresh_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            RefreshInfo();
+        }
+
         private void gviewJournal_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
         {
             if (e.MenuType == GridMenuType.Column)

@@ -143,6 +143,7 @@ namespace BRAROLIO
             this.tbtnSave.Id = 1;
             this.tbtnSave.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NSave;
             this.tbtnSave.Name = "tbtnSave";
+            this.tbtnSave.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbtnSave_ItemClick);
             // 
             // tbtnPrint
             // 
@@ -173,6 +174,7 @@ namespace BRAROLIO
             this.tbtnRefresh.Id = 5;
             this.tbtnRefresh.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NRefresh;
             this.tbtnRefresh.Name = "tbtnRefresh";
+            this.tbtnRefresh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbtnRefresh_ItemClick);
             // 
             // tbtnConfig
             // 
@@ -200,6 +202,7 @@ namespace BRAROLIO
             this.tbtnClear.Id = 9;
             this.tbtnClear.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NClear;
             this.tbtnClear.Name = "tbtnClear";
+            this.tbtnClear.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbtnClear_ItemClick);
             // 
             // brm1SMS
             // 

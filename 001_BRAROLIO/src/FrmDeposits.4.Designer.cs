@@ -459,6 +459,7 @@ namespace BRAROLIO
             this.btnDelete.Id = 57;
             this.btnDelete.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NDelete;
             this.btnDelete.Name = "btnDelete";
+            this.btnDelete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnDelete_ItemClick);
             // 
             // btnEdit
             // 
@@ -466,6 +467,7 @@ namespace BRAROLIO
             this.btnEdit.Id = 58;
             this.btnEdit.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NEdit;
             this.btnEdit.Name = "btnEdit";
+            this.btnEdit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnEdit_ItemClick);
             // 
             // btnSMS
             // 
@@ -512,6 +514,7 @@ namespace BRAROLIO
             this.tbtnClear.Id = 65;
             this.tbtnClear.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NClear;
             this.tbtnClear.Name = "tbtnClear";
+            this.tbtnClear.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbtnClear_ItemClick);
             // 
             // tbtnConfig
             // 
@@ -582,6 +585,7 @@ namespace BRAROLIO
             this.tbtnRefresh.Id = 72;
             this.tbtnRefresh.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NRefresh;
             this.tbtnRefresh.Name = "tbtnRefresh";
+            this.tbtnRefresh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbtnRefresh_ItemClick);
             // 
             // tbtnReport
             // 
@@ -596,6 +600,7 @@ namespace BRAROLIO
             this.tbtnSave.Id = 74;
             this.tbtnSave.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NSave;
             this.tbtnSave.Name = "tbtnSave";
+            this.tbtnSave.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbtnSave_ItemClick);
             // 
             // tbtnSMS
             // 

@@ -100,8 +100,7 @@ namespace BRAROLIO
             VSeries = string.IsNullOrEmpty(Vseries) ? "DP" : Vseries;
             txtVSeries.Text = VSeries;
             LUEVSeries.EditValue = VSeries;
-            txtVNumber.Text = "";
-            txtVNumber.ReadOnly = false;
+            objTC.ViewEditButton(txtVNumber, tbtnSave, tbtnClear, tbtnPrint, tbtnConfig, tbtnHelp, tbtnRefresh, btnSMS, btnEdit, "C");
             lblMVno.Text = objTC.GetMaxNumberDetails(TransType, VSeries).ToString();
             IsPeriodChange = IsAmountChange = IsRateChange = IsMaturityDateChange = IsOldAccountChange = IsDateChange = IsAccountTypeChange = false;
             FocusFirst();
@@ -315,6 +314,7 @@ namespace BRAROLIO
         private void FrmDeposits_Load(object sender, EventArgs e)
         {
             CreateDepositPaidDetailsGrid();
+            CreateDepositGrids();
             RefreshInfo();
             LoadItems(lueType, new string[,] { { "1", "New" }, { "3", "Renewal" } });
             LoadItems(lueOperativeType, new string[,] { { "1", "Solo" }, { "2", "Joint" }, { "3", "Either or Survival" }, { "4", "Society" }, { "5", "Minor Guardian" } });
@@ -444,7 +444,7 @@ namespace BRAROLIO
 
         private void txtAccountNo_TextChanged(object sender, EventArgs e)
         {
-            if (!check)
+            if (!check && !IsUpdate)
                 txtAccountNo.Tag = null;
         }
 

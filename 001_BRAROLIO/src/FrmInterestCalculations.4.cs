@@ -52,9 +52,9 @@ namespace BRAROLIO
             deFromDate.DateTime = DateTime.Today;
             deToDate.DateTime = DateTime.Today;
             deDate.Enabled = objCMC.GetUserRoleDateConfigureDetail(FrmLogin.LogInRoleId, dsDbData.Tables[2]);
-            lueAccountType.EditValue = lueAccountType.Properties.GetKeyValueByDisplayText("Select");
-            luePayableAccount.EditValue = luePayableAccount.Properties.GetKeyValueByDisplayText("Select");
-            lueContraAccount.EditValue = lueContraAccount.Properties.GetKeyValueByDisplayText("Select");
+            lueAccountType.EditValue = "-1";
+            luePayableAccount.EditValue = "-1";
+            lueContraAccount.EditValue = "-1";
             objTC.LoadRoundOffType(lueRoundOffType);
             txtFromAccountNo.Text = "";
             txtToAccountNo.Text = "";
@@ -420,8 +420,8 @@ namespace BRAROLIO
 
         private void tbtnReport_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FrmMainForm.objFrmReportViewer = new FrmReportViewer(TransType, this.Text);
-            FrmMainForm.objFrmReportViewer.Text = this.Text;
+            FrmMainForm.objFrmReportViewer = new FrmReportViewer("331010", "InterestCalculations Report");
+            FrmMainForm.objFrmReportViewer.Text = "InterestCalculations Report";
             FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
             FrmMainForm.objFrmReportViewer.Show();
         }

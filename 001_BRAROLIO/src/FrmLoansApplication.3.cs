@@ -173,6 +173,7 @@ namespace BRAROLIO
                         e.Menu.Items.Clear();
 
                     }
+                    ContextMemuClickedValue = Convert.ToString(view.GetFocusedRowCellValue("account"));
                     DXMenuItem menuItem1 = new DXMenuItem("Ledger Report", new EventHandler(RightClikViewLedger));
 
                     e.Menu.Items.Add(menuItem1);  

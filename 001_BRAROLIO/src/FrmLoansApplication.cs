@@ -157,6 +157,7 @@ namespace BRAROLIO
             CreateGridInstallments();
             CreateGridDocuments();
             CreateGridGurantors();
+            CreateGridChargesDetails();
             objTC.loadMasterLookUpEdits(dsLoadData.Tables[9], 1002, lueBranch, TransType);
             objTC.HideMasterLookUpEditColumns(lueBranch);
             this.objTC.GetUserDateFormat(this.deLoanEndDate);
@@ -168,6 +169,7 @@ namespace BRAROLIO
             objTC.GetUserSetDecimalRoundOffValueForGrid(repDemand);
             objTC.LoadMumberNumbersForCustom(dsLoadData.Tables[20], lueMemberNo, "-1", false);
             objTC.LoadLoansSearchCombo(dsLoadData.Tables[21], lueGIAccountNo);
+            objTC.loadMasterRepositoryItemLookUpEdit(dsLoadData.Tables[10], 1001, repaccount, "Accounts");
             tbtnMail.Visibility = BarItemVisibility.Never;
             tbtnDraft.Visibility = BarItemVisibility.Never;
             tbtnPrintPreview.Visibility = BarItemVisibility.Never;
@@ -182,9 +184,8 @@ namespace BRAROLIO
             lueMemberNo.TabIndex = 4;
         }
         /// <summary>
-        /// Opens the form with no preset account. This path also builds the charges grid and binds
-        /// the charges account lookup. Note that the member list here is read from a different
-        /// table position than in the account constructor.
+        /// Opens the form with no preset account. Note that the member list here is read from a
+        /// different table position than in the account constructor.
         /// </summary>
         public FrmLoansApplication()
         {

@@ -637,7 +637,7 @@ namespace BRAROLIO
         {
             // KeyData must equal Ctrl+N exactly, so Ctrl+Shift+N doesn't open the dialog. The
             // sender's Tag, converted to a string, tells FrmNewMaster what to create. ShowDialog
-            // blocks until the dialog closes, and RefreshInfo then reloads the data so a newly
+            // blocks until the dialog closes, and RefreshMaster then reloads the data so a newly
             // added record can be picked.
             if (e.KeyData == (Keys.Control | Keys.N))
             {
@@ -645,7 +645,7 @@ namespace BRAROLIO
                 // sender throws InvalidCastException.
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
         private void lueVOA_KeyDown(object sender, KeyEventArgs e)
@@ -654,7 +654,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
         private void lueSIA_KeyDown(object sender, KeyEventArgs e)
@@ -663,7 +663,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
         private void lueSOA_KeyDown(object sender, KeyEventArgs e)
@@ -672,7 +672,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
         private void lueCIA_KeyDown(object sender, KeyEventArgs e)
@@ -681,7 +681,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
         private void lueCOA_KeyDown(object sender, KeyEventArgs e)
@@ -690,7 +690,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
 
@@ -701,7 +701,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
 
@@ -711,7 +711,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
 
@@ -721,7 +721,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
 
@@ -731,7 +731,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
 
@@ -741,7 +741,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
 
@@ -756,7 +756,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
 
@@ -766,7 +766,7 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                RefreshInfo();
+                RefreshMaster();
             }
         }
 
@@ -776,8 +776,6 @@ namespace BRAROLIO
             {
                 FrmNewMaster NM = new FrmNewMaster(Convert.ToString(((DevExpress.XtraEditors.LookUpEdit)sender).Tag));
                 NM.ShowDialog();
-                // The address lookups (city, district, state, country) call RefreshMaster after
-                // the dialog instead of RefreshInfo.
                 RefreshMaster();
             }
         }

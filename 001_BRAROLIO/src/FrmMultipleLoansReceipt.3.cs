@@ -78,6 +78,7 @@ namespace BRAROLIO
                 List<C130001_MemberShipDetailsEntity> LstMembershipEntity = new List<C130001_MemberShipDetailsEntity>();
                 LstMembershipEntity = objTC.GetAllMemberShipDetalis();
                 lstMAT = objTC.RetriveMasterAccountType();
+                lstC13001_AccountTypeDetailsEntitty = objTC.RetriveAccountTypeDetails();
                 // All lookup lists above are loaded before the user confirms. Answering No
                 // discards them and returns false.
                 if (XtraMessageBox.Show("Do you want to save ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
@@ -115,7 +116,7 @@ namespace BRAROLIO
 
                     // With the voucher-number alert on, Yes lets the user pick a number for the
                     // same series in FrmVNumber. No fetches the number again with GetVnumber.
-                    if (FrmMainForm.lstURAlertDetails.Find(i => i.ElementId == ((int)AlertEntry.VoucherNumber) && i.FeatureID == FrmLogin.FetID && i.SubFeatureID == FrmLogin.SubFetID).Status == true)
+                    if (FrmMainForm.lstURAlertDetails.Find(i => i.AlertId == ((int)AlertEntry.VoucherNumber).ToString()).Status == true)
                     {
                         if (MessageBox.Show("Do you want to Save this Vnumber " + VNumber.ToString() + " Or with another VNumber  ? ", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Information) == System.Windows.Forms.DialogResult.Yes)
                         {
@@ -213,10 +214,10 @@ namespace BRAROLIO
                         objLedgerDetailsEntity = objTC.IorULedgerTableOnlySingleLinenew(Convert.ToString(gvMultipleLoanReceipts.GetRowCellValue(i, "AccType")), "777777", 0, Convert.ToString(gvMultipleLoanReceipts.GetRowCellValue(i, "AdjP")) == System.DBNull.Value.ToString() || gvMultipleLoanReceipts.GetRowCellValue(i, "AdjP") == null || Convert.ToString(gvMultipleLoanReceipts.GetRowCellValue(i, "AdjP")) == string.Empty ? 0 : Convert.ToDecimal(gvMultipleLoanReceipts.GetRowCellValue(i, "AdjP")), Convert.ToString(gvMultipleLoanReceipts.GetRowCellValue(i, "RowId")), i, TransId, dateEdit.DateTime.Date, dateEdit.DateTime.Date, TransType, false, "-1", "-1",
                             Convert.ToString(gvMultipleLoanReceipts.GetRowCellValue(i, "MName")), Convert.ToString(gvMultipleLoanReceipts.GetRowCellValue(i, "AccNo")), city, txtRemarks.Text, LedgerInstrumentNo);
                         lstLedgerEntity.Add(objLedgerDetailsEntity);
-                        // The grid's AccType must match a RowId in
+                        // The grid's AccType must match a MasterId in
                         // lstC13001_AccountTypeDetailsEntitty, because objACC is read without a
                         // null check.
-                        C13001_AccountTypeDetailsEntitty objACC = lstC13001_AccountTypeDetailsEntitty.Find(r => r.RowId.ToString() == gvMultipleLoanReceipts.GetRowCellValue(i, "AccType").ToString());
+                        C13001_AccountTypeDetailsEntitty objACC = lstC13001_AccountTypeDetailsEntitty.Find(r => r.MasterId == gvMultipleLoanReceipts.GetRowCellValue(i, "AccType").ToString());
                         objLedgerDetailsEntity = new C10001_LedgerDetailsEntity();
                         // The interest line is filled only when the account type has an interest
                         // account. When it has none, the fresh empty entity created above is what

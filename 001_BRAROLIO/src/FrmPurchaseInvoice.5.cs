@@ -116,7 +116,7 @@ namespace BRAROLIO
             }
         }
 
-        private void OnUpdateDisplayFilter(object sender, DevExpress.XtraBars.DisplayFilterEventArgs e)
+        private void OnUpdateDisplayFilter(object sender, DisplayFilterEventArgs e)
         {
             // Exact-phrase quoting is applied only while feature 120022 has a false Status. Find
             // returns null if that id is missing from the list.

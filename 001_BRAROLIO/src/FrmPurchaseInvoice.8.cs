@@ -350,7 +350,7 @@ namespace BRAROLIO
             for (int tab = 0; tab < xtraTabControl1.TabPages.Count; tab++)
             {
                 String tbPgName = xtraTabControl1.TabPages[tab].Name;
-                Control tabCtrl = xtraTabControl1.TabPages[tab].GetNextControl(xtraTabControl1.TabPages[tab].GetContainerControl(), true);
+                Control tabCtrl = xtraTabControl1.TabPages[tab].GetNextControl((Control)xtraTabControl1.TabPages[tab].GetContainerControl(), true);
                 switch (tabCtrl.Name)
                 {
                     case "Purchase Invoice":

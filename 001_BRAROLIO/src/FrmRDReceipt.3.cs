@@ -479,14 +479,14 @@ namespace BRAROLIO
             // numbers.
             dsDbData = objTC.GetFormLoadSharesClosing(headerEntity);
             //**************************************Branch**************************************
-            objCMC.loadMasterLookUpEdits(dsDbData.Tables[9], (int)CommonEnum.Client.MasterLookUp.MLBranch, lueBranch, TransType, Convert.ToString(lueBranch.EditValue));
+            objCMC.loadMasterLookUpEdits(dsDbData.Tables[9], (int)Masters.Branch, lueBranch, TransType, Convert.ToString(lueBranch.EditValue));
             objCMC.HideMasterLookUpEditColumns(lueBranch);
             //****************************Member Name******************************
-            objCMC.loadMasterLookUpEdits(dsDbData.Tables[10], (int)CommonEnum.Client.MasterLookUp.MLMemberName, lueMemberName, "Customer", Convert.ToString(lueMemberName.EditValue));
+            objCMC.loadMasterLookUpEdits(dsDbData.Tables[10], (int)Masters.C0101_Memberdetails, lueMemberName, "Customer", Convert.ToString(lueMemberName.EditValue));
             objCMC.HideMasterLookUpEditColumns(lueMemberName);
             objCMC.LoadRepositoryItemSearchLookUpEditAllAccountNosGrid(dsDbData.Tables[14], RepTAccountNo);
-            objCMC.loadMasterRepositoryItemLookUpEdit(dsDbData.Tables[12], (int)CommonEnum.Client.MasterLookUp.MLAccountType, RepTAccountType, TransType);
-            objCMC.loadMasterRepositoryItemLookUpEdit(dsDbData.Tables[10], (int)CommonEnum.Client.MasterLookUp.MLMemberName, RepTCustomerCol, TransType);
+            objCMC.loadMasterRepositoryItemLookUpEdit(dsDbData.Tables[12], (int)Masters.C13001_AccountTypeDetails, RepTAccountType, TransType);
+            objCMC.loadMasterRepositoryItemLookUpEdit(dsDbData.Tables[10], (int)Masters.C0101_Memberdetails, RepTCustomerCol, TransType);
             // EditValue must be non-null here, because ToString is called on it directly.
             objCMC.LoadCustomSearchLookUpMumberNumbersonlyAS(dsDbData.Tables[13], lueAccountNo, lueAccountNo.EditValue.ToString());
         }

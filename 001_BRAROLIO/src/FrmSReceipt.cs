@@ -102,6 +102,27 @@ namespace BRAROLIO
         {
             InitializeComponent();
             TransType = _TransType;
+            VSeries = DefaultVSeries();
+            LoadFormData();
+            CreateGridCashReceiptsCols();
+            objCMC.loadMasterLookUpEdits(dsDbData.Tables[9], 1002, lueBranch, TransType);
+            objCMC.HideMasterLookUpEditColumns(lueBranch);
+            LoadCashAccounts();
+            objTC.LoadPayment(luePaymentMode);
+            objTC.Loadcashmode(lueCashMode);
+            objTC.LoadTransfer(lueTransferType);
+            luePaymentMode.EditValue = IsReceipt() ? "1" : "2";
+            lueCashMode.EditValue = IsCash() ? "1" : "2";
+            objTC.GetUserDateFormat(dateEdit);
+            objTC.GetUserDateFormat(dateEdit1);
+            objTC.GetUserDateFormat(deLedgerDate);
+            objTC.GetUserSetDecimalRoundOffValueForGrid(repAmtCol);
+            dateEdit.DateTime = DateTime.Today;
+            dateEdit1.DateTime = DateTime.Today;
+            deLedgerDate.DateTime = DateTime.Today;
+            dtReceivedDenomination = new DataTable();
+            dtReturnDenomination = new DataTable();
+            check = false;
         }
 
         private void OnUpdateDisplayFilter(object sender, DisplayFilterEventArgs e)

@@ -9,6 +9,7 @@ namespace BRAROLIO
         public FrmSeizedProperties()
         {
             InitializeComponent();
+            InitializeAccountNo();
         }
 
         /// <summary>

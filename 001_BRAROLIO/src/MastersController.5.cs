@@ -118,12 +118,14 @@ namespace BRAROLIO
         #endregion
 
         #region Fixed lists
-        private static void LoadEnumLookUp(LookUpEdit cmb, Type EnumType)
+        private static void LoadEnumLookUp(LookUpEdit cmb, params Type[] EnumTypes)
         {
             List<MaterInfoEntity> lst = new List<MaterInfoEntity>();
             lst.Add(new MaterInfoEntity { Id = "-1", Name = "SELECT" });
-            foreach (object value in Enum.GetValues(EnumType))
-                lst.Add(new MaterInfoEntity { Id = Convert.ToString(Convert.ToInt32(value)), Name = value.ToString().Replace('_', ' ') });
+            foreach (Type EnumType in EnumTypes)
+                foreach (object value in Enum.GetValues(EnumType))
+                    if (!lst.Exists(p => p.Id == Convert.ToString(Convert.ToInt32(value))))
+                        lst.Add(new MaterInfoEntity { Id = Convert.ToString(Convert.ToInt32(value)), Name = value.ToString().Replace('_', ' ') });
             cmb.Properties.DisplayMember = "Name";
             cmb.Properties.ValueMember = "Id";
             cmb.Properties.DataSource = lst;
@@ -143,6 +145,15 @@ namespace BRAROLIO
         public void LoadLoanType(LookUpEdit cmb)
         {
             LoadEnumLookUp(cmb, typeof(EMILogic));
+        }
+
+        /// <summary>
+        /// The sub-loan types (C13001_AccountTypeDetails.SubLoanType) the loan screens act on,
+        /// for every loan category.
+        /// </summary>
+        public void LoadSubLoanType(LookUpEdit cmb, string LoanType)
+        {
+            LoadEnumLookUp(cmb, typeof(LmSubLoanTypes), typeof(SubLoanType));
         }
         #endregion
     }

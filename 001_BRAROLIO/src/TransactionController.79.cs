@@ -46,6 +46,15 @@ namespace BRAROLIO
         }
 
         /// <summary>
+        /// Saves a receipt or payment (IURD_SP_GeneralRecAndPay) through the controller that
+        /// already hands that save, with the same keys, to the general receipts and payments service.
+        /// </summary>
+        public string InsertGeneralReceiptsAndPayments(JObject data)
+        {
+            return new APIComissionPaymentsController().insertData(data);
+        }
+
+        /// <summary>
         /// Runs the header's action (Action, TransType, VSeries, VNumber) on a receipt or payment.
         /// </summary>
         public DataSet GetSocReceiptsAndPayments(JObject data)

@@ -183,7 +183,7 @@ namespace BRAROLIO
             cmb.Properties.DataSource = sle.Properties.DataSource;
             cmb.Properties.PopulateColumns();
             cmb.Properties.ForceInitialize();
-            cmb.Properties.Columns["Id"].Visible = false;
+            cmb.Properties.Columns[sle.Properties.ValueMember].Visible = false;
             cmb.EditValue = cmb.Properties.GetKeyValueByDisplayText("Select");
         }
 
