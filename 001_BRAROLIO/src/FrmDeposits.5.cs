@@ -274,6 +274,8 @@ namespace BRAROLIO
                 objTC.RetriveDepositRenewalAccountDetails(TransId, txtOABalance, txtCalculatedInt, txtOAInterestPayable, txtBalanceInt, txtTotalInt, txtTotal, txtOAMaturityAmount, txtAdditionalDaysInt,
                     deOAMaturityDate, deOALICD, chkOABalance, chkTotal, chkMaturityAmount, chkMaturityDate, lueIntAccount, lueIntContraAccount);
                 objTC.RetriveDepositIntPayDetails(TransId, lueIntAccountType, lue);
+                objTC.RetriveDepositPaidDetails(TransId, objTC.GetDataTableUsingParams("select * from [13001_DepositPaidDetails] where TransId=@TransId", new System.Data.SqlClient.SqlParameter("@TransId", TransId)), GCAdditionalAccounts, GVAdditionalAccounts);
+                RetriveTransfers();
                 pnlOldAccountDetails.Visible = Value(lueType) == "3";
             }
             catch (Exception)

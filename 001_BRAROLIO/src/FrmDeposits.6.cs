@@ -105,6 +105,16 @@ namespace BRAROLIO
             return Value == null || Value == DBNull.Value ? 0 : ToDecimal(Convert.ToString(Value));
         }
 
+        // The transfer rows of the voucher on screen, in the order they were saved.
+        private void RetriveTransfers()
+        {
+            DataTable dt = (DataTable)gcTransfers.DataSource;
+            dt.Rows.Clear();
+            foreach (DataRow dr in objTC.GetDataTableUsingParams("select AccountNo,Customer,AccountType,Amount,RowId from [13001_AccountTransferDetails] where TransId=@TransId order by BodySerialNo",
+                new System.Data.SqlClient.SqlParameter("@TransId", TransId)).Rows)
+                dt.Rows.Add(dr["AccountNo"], dr["Customer"], dr["AccountType"], dr["Amount"], dr["RowId"]);
+        }
+
         #endregion
 
         #region Save

@@ -5,13 +5,15 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Entities;
+using Services;
 using TestWebApi;
 
 namespace BRAROLIO
 {
     /// <summary>
     /// Seizing (230028) of a loan's vehicle: the voucher's general info, the seized details
-    /// (13001_SeizedDetails) and its other info.
+    /// (13001_SeizedDetails), the account's seize status (13001_SeizeStatusDetails, which the
+    /// release sets) and its other info.
     /// </summary>
     public partial class FrmSeizedProperties
     {
@@ -187,6 +189,11 @@ namespace BRAROLIO
                 }
                 bool isHeader = !string.IsNullOrEmpty(objTrans.InsertGeneralInfoDetailEntity(objTC.InsertGeneralInfoDetail(TransId, deDate.DateTime.Date, Value(lueBranch.EditValue), FrmLogin.ComCurrency, 1, Value(lueCustomer.EditValue), Value(lueExecutive.EditValue), txtBillRef.Text, txtRemarks.Text, IsUpdate)));
                 objTC.InsertSeizedDetailsDetail(TransId, txtAmount.Text, txtRatePerDay.Text, txtVehicleValue.Text, Value(lueSeizeAccount.EditValue), deSeizeDate.DateTime.Date, MemComment.Text, Value(cmbAccountNo.EditValue), Value(lueLoanType.EditValue), Value(lueCustomer.EditValue), IsUpdate);
+                if (IsUpdate)
+                {
+                    ConnectionController.Get<C13001_SeizeStatusDetailsServiceDetails>().DeleteSeizeStatusDetails(TransId);
+                }
+                ConnectionController.Get<C13001_SeizeStatusDetailsServiceDetails>().CreateSeizeStatusDetails(new C13001_SeizeStatusDetailsEntity() { TransId = TransId, AccountNo = Value(cmbAccountNo.EditValue), Date = deSeizeDate.DateTime.Date, Status = true, Sold = false, ReleaseTransId = "" });
                 objTC.InsertOtherInfoDetails(TransId, txtEdOther1.Text, txtEdOther2.Text, txtEdOther3.Text, txtEdOther4.Text, txtEdOther5.Text, txtEdOther6.Text, txtEdOther7.Text, txtEdOther8.Text, txtEdOther9.Text, txtEdOther10.Text, TransType, IsUpdate);
                 objTC.InsertHistoryDetails(FrmLogin.CompanyId, TransType, FrmLogin.LogInUserId, TransId, DateTime.Now, IsUpdate ? "Update" : "New", (byte)GeneralEnum.DataBase.Desktop, VSeries, VNumber);
                 if (!isHeader)
@@ -219,7 +226,7 @@ namespace BRAROLIO
         {
             VSeries = txtVSeries.Text;
             TransId = objTC.GetTransId(Convert.ToInt32(txtVNumber.Text), VSeries);
-            C10001_GeneralInfoDetailsEntity objGeneralInfo = ConnectionController.Get<Services.C10001_GeneralInfoDetailServices>().GetGeneralInfoDetailById(TransId);
+            C10001_GeneralInfoDetailsEntity objGeneralInfo = ConnectionController.Get<C10001_GeneralInfoDetailServices>().GetGeneralInfoDetailById(TransId);
             if (objGeneralInfo == null)
             {
                 return false;
@@ -255,6 +262,7 @@ namespace BRAROLIO
                 objTC.DeleteTransUserDetails(TransId);
                 objTC.DeleteGeneralInfoDetails(TransId);
                 objTC.DeleteSeizedDetailsDetails(TransId);
+                ConnectionController.Get<C13001_SeizeStatusDetailsServiceDetails>().DeleteSeizeStatusDetails(TransId);
                 objTC.DeleteOtherInfoDetails(TransId);
                 objTC.InsertHistoryDetails(FrmLogin.CompanyId, TransType, FrmLogin.LogInUserId, TransId, DateTime.Now, "Delete", (byte)GeneralEnum.DataBase.Desktop, VSeries, Convert.ToInt32(txtVNumber.Text));
                 objTC.Insertupdatecomment(TransId, objFrmUpdateComment.Comment, DateTime.Now, TransType);
