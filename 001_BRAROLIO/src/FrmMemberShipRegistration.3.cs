@@ -342,7 +342,7 @@ namespace BRAROLIO
                     // membership check.
                     if (ScrollNumber > 0)
                     {
-                        if (objTC.RetriveScrollAdjuseted(TransId) == true)
+                        if (objTC.RetriveScrollAdjuseted(TransId).Count > 0)
                         {
                             if (XtraMessageBox.Show("Scroll Already Adjusted,Do You Want To Edit the Data  ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
