@@ -707,6 +707,7 @@ namespace BRAROLIO
             this.tbIntAdjustment.ResumeLayout(false);
             this.tbIntAdjustment.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.lueIntAccountType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lueIntAccountNo.Properties)).EndInit();
             this.tbNomineeDetails.ResumeLayout(false);
             this.tbNomineeDetails.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pnlRlName)).EndInit();

@@ -151,6 +151,7 @@ namespace BRAROLIO
             this.lueGIAccountNo = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.lueIntAccount = new DevExpress.XtraEditors.LookUpEdit();
             this.lueIntAccountType = new DevExpress.XtraEditors.LookUpEdit();
+            this.lueIntAccountNo = new BRAROLIO.CustomSearchLookUpEditEdit();
             this.lueIntContraAccount = new DevExpress.XtraEditors.LookUpEdit();
             this.lueInterestRate = new DevExpress.XtraEditors.LookUpEdit();
             this.lueOldAccountNo = new DevExpress.XtraEditors.LookUpEdit();
@@ -280,6 +281,7 @@ namespace BRAROLIO
             ((System.ComponentModel.ISupportInitialize)(this.deMaturityDate.Properties.CalendarTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.deMaturityDate.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lueIntAccountType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lueIntAccountNo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pnlRlName)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtNomineeName.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSal.Properties)).BeginInit();
@@ -608,6 +610,21 @@ namespace BRAROLIO
             this.tbtnSMS.Id = 75;
             this.tbtnSMS.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NMessage;
             this.tbtnSMS.Name = "tbtnSMS";
+            // 
+            // lueIntAccountNo
+            // 
+            this.lueIntAccountNo.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.lueIntAccountNo.Location = new System.Drawing.Point(133, 17);
+            this.lueIntAccountNo.MenuManager = this.barManager1;
+            this.lueIntAccountNo.Name = "lueIntAccountNo";
+            this.lueIntAccountNo.Properties.Appearance.Font = new System.Drawing.Font("Palatino Linotype", 11.25F);
+            this.lueIntAccountNo.Properties.Appearance.Options.UseFont = true;
+            this.lueIntAccountNo.Properties.NullText = "Select";
+            this.lueIntAccountNo.Size = new System.Drawing.Size(279, 26);
+            this.lueIntAccountNo.TabIndex = 0;
+            this.lueIntAccountNo.EditValueChanged += new System.EventHandler(this.lueIntAccountNo_EditValueChanged);
+            this.lueIntAccountNo.Leave += new System.EventHandler(this.lueIntAccountNo_Leave);
+            this.tbIntAdjustment.Controls.Add(this.lueIntAccountNo);
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();
@@ -740,6 +757,7 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.LookUpEdit lueExecutive;
         private DevExpress.XtraEditors.SearchLookUpEdit lueGIAccountNo;
         private DevExpress.XtraEditors.LookUpEdit lueIntAccount;
+        private BRAROLIO.CustomSearchLookUpEditEdit lueIntAccountNo;
         private DevExpress.XtraEditors.LookUpEdit lueIntAccountType;
         private DevExpress.XtraEditors.LookUpEdit lueIntContraAccount;
         private DevExpress.XtraEditors.LookUpEdit lueInterestRate;

@@ -60,6 +60,8 @@ namespace BRAROLIO
             objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1304, lueInterestRate, TransType, Value(lueInterestRate));
             foreach (LookUpEdit lue in new LookUpEdit[] { lueBranch, lueAccountType, lueIntAccountType, lueIntAccount, lueIntContraAccount, lueExecutive, lueDirector, lueInterestRate })
                 objTC.HideMasterLookUpEditColumns(lue);
+            objTC.LoadAccountDetailsGridWithMemberNo(lueGIAccountNo);
+            objTC.LoadAccountDetailsGridWithMemberNo(lueIntAccountNo);
         }
 
         private void Clear()
@@ -77,6 +79,8 @@ namespace BRAROLIO
                 lue.EditValue = "-1";
             lueType.EditValue = "1";
             lueOperativeType.EditValue = "1";
+            lueGIAccountNo.EditValue = "-1";
+            lueIntAccountNo.EditValue = "-1";
             foreach (TextEdit txt in new TextEdit[] { txtAmount, txtMonthlyInstallment, txtMaturityAmount, txtOpeningBalance, txtInterestPayable, txtCitizenPercentage, txtOABalance, txtCalculatedInt, txtOAInterestPayable, txtBalanceInt, txtAdditionalDaysInt, txtTotalInt, txtTotal, txtOAMaturityAmount })
                 txt.Text = "0.00";
             txtYear.Text = "0";
@@ -96,6 +100,7 @@ namespace BRAROLIO
                 ctrl.Enabled = true;
             foreach (GridView view in new GridView[] { gviewDeposit, gViewReceipts, gvTransfers, GVAdditionalAccounts })
                 view.OptionsBehavior.ReadOnly = false;
+            gviewDeposit.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
             string Vseries = Value(lueBranch) == "-1" ? null : objTC.RetriveVoucherSeriesDetailsByNew(dateEdit, Value(lueBranch), FrmLogin.LogInRoleId, FrmLogin.LogInUserId, TransType);
             VSeries = string.IsNullOrEmpty(Vseries) ? "DP" : Vseries;
             txtVSeries.Text = VSeries;
@@ -273,8 +278,9 @@ namespace BRAROLIO
                 objTC.RetriveDepositRenewalDetails(TransId, lueType, lueOldAccountNo);
                 objTC.RetriveDepositRenewalAccountDetails(TransId, txtOABalance, txtCalculatedInt, txtOAInterestPayable, txtBalanceInt, txtTotalInt, txtTotal, txtOAMaturityAmount, txtAdditionalDaysInt,
                     deOAMaturityDate, deOALICD, chkOABalance, chkTotal, chkMaturityAmount, chkMaturityDate, lueIntAccount, lueIntContraAccount);
-                objTC.RetriveDepositIntPayDetails(TransId, lueIntAccountType, lue);
+                objTC.RetriveDepositIntPayDetails(TransId, objTC.GetDataTableUsingParams("select * from [13001_DepositInterestPayableDetails] where TransId=@TransId", new System.Data.SqlClient.SqlParameter("@TransId", TransId)), lueIntAccountType, lueIntAccountNo);
                 objTC.RetriveDepositPaidDetails(TransId, objTC.GetDataTableUsingParams("select * from [13001_DepositPaidDetails] where TransId=@TransId", new System.Data.SqlClient.SqlParameter("@TransId", TransId)), GCAdditionalAccounts, GVAdditionalAccounts);
+                objTC.RetrivePaymentDetails(TransId, objTC.GetDataTableUsingParams("select * from [10001_PaymentDetails] where TransId=@TransId order by BodySerialNo", new System.Data.SqlClient.SqlParameter("@TransId", TransId)), gViewReceipts, gridReceipts);
                 RetriveTransfers();
                 pnlOldAccountDetails.Visible = Value(lueType) == "3";
             }
@@ -321,7 +327,7 @@ namespace BRAROLIO
             LoadItems(lueType, new string[,] { { "1", "New" }, { "3", "Renewal" } });
             LoadItems(lueOperativeType, new string[,] { { "1", "Solo" }, { "2", "Joint" }, { "3", "Either or Survival" }, { "4", "Society" }, { "5", "Minor Guardian" } });
             lstC = new List<Control>() { dateEdit, lueBranch, lueAccountType, deOpenDate, lueOperativeType, txtAccountNo, lueType, txtAmount, txtMonthlyInstallment, txtYear, txtMonth, txtDays,
-                deMaturityDate, lueInterestRate, lueCitizenType, txtCitizenPercentage, txtMaturityAmount, lueExecutive, lueDirector, txtRemarks };
+                deMaturityDate, lueInterestRate, lueCitizenType, txtCitizenPercentage, txtMaturityAmount, lueExecutive, lueDirector, txtRemarks, lueIntAccountNo };
             objTC.GetUserDateFormat(dateEdit);
             objTC.GetUserDateFormat(deOpenDate);
             objTC.GetUserDateFormat(deMaturityDate);
@@ -426,7 +432,7 @@ namespace BRAROLIO
         private void lueOperativeType_EditValueChanged(object sender, EventArgs e)
         {
             if (!check)
-                gviewDeposit.OptionsBehavior.AllowAddRows = Value(lueOperativeType) == "1" ? DevExpress.Utils.DefaultBoolean.False : DevExpress.Utils.DefaultBoolean.True;
+                gviewDeposit.OptionsBehavior.AllowAddRows = Value(lueOperativeType) == "1" && gviewDeposit.DataRowCount > 0 ? DevExpress.Utils.DefaultBoolean.False : DevExpress.Utils.DefaultBoolean.True;
         }
 
         private void lueOperativeType_Leave(object sender, EventArgs e)
@@ -472,15 +478,23 @@ namespace BRAROLIO
         private void lueGIAccountNo_EditValueChanged(object sender, EventArgs e)
         {
             if (!check)
-                IsOldAccountChange = true;
+                IsGIAccountChange = true;
         }
 
+        // The deposit chosen in the account search is shown through its voucher series and number.
         private void lueGIAccountNo_Leave(object sender, EventArgs e)
         {
-            if (check || !IsOldAccountChange)
+            if (check || !IsGIAccountChange || IsUpdate || Convert.ToString(lueGIAccountNo.EditValue) == "-1")
                 return;
-            IsOldAccountChange = false;
-            objTC.GetDepositTypeAndMemberNo(Convert.ToString(lueGIAccountNo.EditValue), txtGIOldAccountNo, new TextEdit(), new TextEdit(), new TextEdit());
+            IsGIAccountChange = false;
+            DataTable dt = objTC.GetDataTableUsingParams("select td.VSeries,td.VNumber from [13001_DepositGeneralDetails] d inner join [10001_TransIDDetails] td on td.TransId=d.TransId where d.AccountNo=@AccountNo",
+                new System.Data.SqlClient.SqlParameter("@AccountNo", Convert.ToString(lueGIAccountNo.EditValue)));
+            if (dt.Rows.Count > 0)
+            {
+                VSeries = Convert.ToString(dt.Rows[0]["VSeries"]);
+                txtVSeries.Text = VSeries;
+                ShowVoucher(Convert.ToInt32(dt.Rows[0]["VNumber"]));
+            }
         }
 
         #endregion

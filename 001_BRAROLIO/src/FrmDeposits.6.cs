@@ -25,7 +25,7 @@ namespace BRAROLIO
         RepositoryItemLookUpEdit RepTAccountType = new RepositoryItemLookUpEdit();
         RepositoryItemSearchLookUpEdit RepTAccountNo = new RepositoryItemSearchLookUpEdit();
         RepositoryItemLookUpEdit RepTCustomer = new RepositoryItemLookUpEdit();
-        bool IsClearData = false;
+        bool IsClearData = false, IsGIAccountChange = false, IsIntAccountChange = false;
 
         #region Grids
 
@@ -64,7 +64,7 @@ namespace BRAROLIO
         {
             BindDepositGrid(gridDeposit, gviewDeposit, DepositGridColumn("MNo", "Member No", null), DepositGridColumn("MName", "Member Name*", RepMember),
                 DepositGridColumn("Status", "Status", RepStatus), DepositGridColumn("RowId", "RowID", null, false));
-            BindDepositGrid(gridReceipts, gViewReceipts, DepositGridColumn("Acc", "Account*", RepAccount), DepositGridColumn("Amt", "Amount*", RepAmount),
+            BindDepositGrid(gridReceipts, gViewReceipts, DepositGridColumn("AI", "Account*", RepAccount), DepositGridColumn("Amt", "Amount*", RepAmount),
                 DepositGridColumn("INo", "Instrument No", null), DepositGridColumn("ID", "Instrument Date", RepInsDate), DepositGridColumn("IDetails", "Instrument Details", null),
                 DepositGridColumn("RowId", "RowID", null, false));
             BindDepositGrid(gcTransfers, gvTransfers, DepositGridColumn("ANO", "Account No", RepTAccountNo), DepositGridColumn("MN", "Customer*", RepTCustomer),
@@ -124,9 +124,21 @@ namespace BRAROLIO
             string Message = Value(lueBranch) == "-1" ? "Please Select Branch" : Value(lueAccountType) == "-1" ? "Please Select Account Type"
                 : string.IsNullOrEmpty(txtAccountNo.Text) ? "Please Enter Account No" : ToDecimal(txtAmount.Text) <= 0 ? "Please Enter Amount"
                 : gviewDeposit.DataRowCount == 0 || CellText(gviewDeposit, 0, "MName") == "-1" ? "Please Enter Member Details"
+                : Value(lueOperativeType) == "1" && gviewDeposit.DataRowCount > 1 ? "Solo accounts have one member only"
                 : Value(lueType) == "3" && Value(lueOldAccountNo) == "-1" ? "Please Select Old Account No" : string.Empty;
             if (Message == string.Empty && !IsUpdate && FrmMainForm.lstMDEnt.Find(p => p.Name == txtAccountNo.Text && p.MasterType == 1312) != null)
                 Message = "Account No Already Exists";
+            // The starred columns of the receipt and transfer rows are required.
+            for (int i = 0; i < gViewReceipts.DataRowCount && Message == string.Empty; i++)
+            {
+                if (CellText(gViewReceipts, i, "AI") == "-1" || CellAmount(gViewReceipts, i) <= 0)
+                    Message = "Please Enter Account and Amount in Receipts row " + (i + 1).ToString();
+            }
+            for (int i = 0; i < gvTransfers.DataRowCount && Message == string.Empty; i++)
+            {
+                if (CellText(gvTransfers, i, "ANO") == "-1" || CellText(gvTransfers, i, "MN") == "-1" || CellAmount(gvTransfers, i) <= 0)
+                    Message = "Please Enter Account No, Customer and Amount in Transfers row " + (i + 1).ToString();
+            }
             if (Message != string.Empty)
             {
                 XtraMessageBox.Show(Message, this.Text);
@@ -144,7 +156,7 @@ namespace BRAROLIO
         /// </summary>
         private bool SaveInfo()
         {
-            if (!GIValidation())
+            if (!GIValidation() || !objTC.GetDateLock(dateEdit.DateTime.Date, FrmLogin.LogInRoleId, TransType))
                 return false;
             if (XtraMessageBox.Show("Do you want to save?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return false;
@@ -197,7 +209,7 @@ namespace BRAROLIO
                     IntAccount = Value(lueIntAccount), IntContraAccount = Value(lueIntContraAccount) };
             }
             C13001_DepositInterestPayableDetailsEntity objIntPayable = new C13001_DepositInterestPayableDetailsEntity { TransId = TransId, AccountType = Value(lueIntAccountType),
-                AccountNo = lueGIAccountNo.EditValue == null || Convert.ToString(lueGIAccountNo.EditValue) == "-1" ? "" : Convert.ToString(lueGIAccountNo.EditValue) };
+                AccountNo = lueIntAccountNo.EditValue == null || Convert.ToString(lueIntAccountNo.EditValue) == "-1" ? "" : Convert.ToString(lueIntAccountNo.EditValue) };
             C13001_NomineeDetailsEntity objNominee = objTC.InsertNomineeDetails(txtSal.Text, txtNomineeName.Text, (int)ToDecimal(txtAge.Text), deDOB.DateTime.Date, txtRelation.Text, txtOthers1.Text, txtOthers2.Text);
             objNominee.TransId = TransId;
             List<C13001_DepositPaidDetailsEntity> lstPaidDetails = new List<C13001_DepositPaidDetailsEntity>();
@@ -215,7 +227,7 @@ namespace BRAROLIO
             if (Contra == "777777")
             {
                 for (int i = 0; i < gViewReceipts.DataRowCount; i++)
-                    lstLedger.Add(objTC.IorULedgerTableOnlySingleLinenew(CellText(gViewReceipts, i, "Acc"), "777777", CellAmount(gViewReceipts, i), 0, Convert.ToString(gViewReceipts.GetRowCellValue(i, "RowId")), i + 1,
+                    lstLedger.Add(objTC.IorULedgerTableOnlySingleLinenew(CellText(gViewReceipts, i, "AI"), "777777", CellAmount(gViewReceipts, i), 0, Convert.ToString(gViewReceipts.GetRowCellValue(i, "RowId")), i + 1,
                         TransId, dtDate, dtDate, TransType, false, "-1", "-1", Customer, AccountNo, "-1", txtRemarks.Text, Convert.ToString(gViewReceipts.GetRowCellValue(i, "INo"))));
                 for (int i = 0; i < gvTransfers.DataRowCount; i++)
                 {
@@ -262,6 +274,27 @@ namespace BRAROLIO
             catch (Exception) { }
             XtraMessageBox.Show((IsUpdate ? "Updated" : "Saved") + " with Voucher Number " + VSeries + " " + (IsUpdate ? txtVNumber.Text : result), this.Text);
             return true;
+        }
+
+        #endregion
+
+        #region Interest account events
+
+        private void lueIntAccountNo_EditValueChanged(object sender, EventArgs e)
+        {
+            if (!check)
+                IsIntAccountChange = true;
+        }
+
+        // The account that takes the interest brings its account type.
+        private void lueIntAccountNo_Leave(object sender, EventArgs e)
+        {
+            if (check || !IsIntAccountChange)
+                return;
+            IsIntAccountChange = false;
+            TextEdit txtIntAccountType = new TextEdit();
+            objTC.GetDepositTypeAndMemberNo(Convert.ToString(lueIntAccountNo.EditValue), new TextEdit(), txtIntAccountType, new TextEdit(), new TextEdit());
+            lueIntAccountType.EditValue = string.IsNullOrEmpty(txtIntAccountType.Text) ? "-1" : txtIntAccountType.Text;
         }
 
         #endregion

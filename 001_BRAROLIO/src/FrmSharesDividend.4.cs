@@ -119,13 +119,19 @@ namespace BRAROLIO
                 ctrl.Enabled = true;
             gviewSD.OptionsBehavior.ReadOnly = false;
             objFC.FinancialYearDateValidation(deDate);
+            objTC.ViewEditButton(txtVNumber, tbtnSave, tbtnClear, brPrint, tbtnConfig, btnHelp, tbtnRefresh, brmSMS, tbtnEdit, "C");
+            SetVSeries();
+            deDate.Focus();
+        }
+
+        // The series of the branch on the voucher date, "SD" when it has none.
+        private void SetVSeries()
+        {
             string Series = Value(lueBranch) == "-1" ? null : objTC.RetriveVoucherSeriesDetailsByNew(deDate, Value(lueBranch), FrmLogin.LogInRoleId, FrmLogin.LogInUserId, TransType);
             VSeries = string.IsNullOrEmpty(Series) ? "SD" : Series;
             txtVSeries.Text = VSeries;
             LUEVSeries.Text = VSeries;
-            objTC.ViewEditButton(txtVNumber, tbtnSave, tbtnClear, brPrint, tbtnConfig, btnHelp, tbtnRefresh, brmSMS, tbtnEdit, "C");
             lblMVno.Text = objCMC.GetMaxNumberDetails(TransType, VSeries).ToString();
-            deDate.Focus();
         }
 
         private bool GIValidations()
@@ -287,11 +293,7 @@ namespace BRAROLIO
         private void lueBranch_EditValueChanged(object sender, EventArgs e)
         {
             if (!check && !IsUpdate)
-            {
-                IsDateChange = true;
-                deDate_Leave(sender, e);
-                lblMVno.Text = objCMC.GetMaxNumberDetails(TransType, VSeries).ToString();
-            }
+                SetVSeries();
         }
 
         private void lueFy_EditValueChanged(object sender, EventArgs e)

@@ -45,13 +45,9 @@ namespace BRAROLIO
             return new APIGeneralReceiptsAndPaymentsController().RetriveData(data);
         }
 
-        /// <summary>
-        /// Saves a receipt or payment (IURD_SP_GeneralRecAndPay) through the controller that
-        /// already hands that save, with the same keys, to the general receipts and payments service.
-        /// </summary>
         public string InsertGeneralReceiptsAndPayments(JObject data)
         {
-            return new APIComissionPaymentsController().insertData(data);
+            return new APIGeneralReceiptsAndPaymentsController().insertData(data);
         }
 
         /// <summary>

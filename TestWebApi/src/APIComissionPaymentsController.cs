@@ -11,13 +11,13 @@ namespace TestWebApi
         public string insertData(JObject data)
         {
             GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
-            return ConnectionController.Get<CGeneralReceiptsAndPayments>().InsertData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber, Header.CompanyId, Header.UpdateCommment, Header.UserId, Header.InDate, JsonData.Get<C10001_GeneralInfoDetailsEntity>(data, "GeneralInfoDetails"), JsonData.Get<C10001_PaymentDetailsEntity>(data, "PaymentDetails"), JsonData.Get<C10001_Segments_DetailsEntity>(data, "SegmentsDetails"), JsonData.Get<List<C10001_Comments_DetailsEntity>>(data, "CommentsDetails"), JsonData.Get<C10001_OtherInfoDetailsEntity>(data, "OtherInfoDetails"), JsonData.Get<List<C10001_TowardsBillAdjustedDetailsEntity>>(data, "TowardsBillAdjustedDetails"), JsonData.Get<List<C10001_BillPendingAdjustedDetailsEntity>>(data, "BillPendingAdjustedDetails"), JsonData.Get<List<C10001_LedgerDetailsEntity>>(data, "LedgerDetails"), JsonData.Get<List<C13001_AccountLedgerDetailsEntity>>(data, "AccountLedgerDetails"), JsonData.Get<C10001_BillsPendingDetailsEntity>(data, "BillsPendingDetails"));
+            return ConnectionController.Get<CComissionpaymentInfoService>().InsertData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber, Header.CompanyId, Header.UpdateCommment, Header.UserId, Header.ManuallyVNumber, JsonData.Get<C10001_GeneralInfoDetailsEntity>(data, "GeneralInfoDetails"), JsonData.Get<C13001_ComissionpaymentGeneralInfoEntity>(data, "ComissionpaymentGeneralInfo"), JsonData.Get<List<C13001_ComissionpaymentInfoEntity>>(data, "ComissionpaymentInfo"), JsonData.Get<List<C13001_AccountTransferDetailsEntity>>(data, "AccountTransferDetails"), JsonData.Get<List<C13001_ScrollDetailsEntity>>(data, "ScrollDetails"), JsonData.Get<List<C10001_LedgerDetailsEntity>>(data, "LedgerDetails"));
         }
 
         public DataSet RetriveData(JObject data)
         {
             GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
-            return ConnectionController.Get<CGeneralReceiptsAndPayments>().RetriveData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber, Header.InDate);
+            return ConnectionController.Get<CComissionpaymentInfoService>().RetriveData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber);
         }
 
         public DataSet GetFormLoadComissionpaymentInfo(JObject data)

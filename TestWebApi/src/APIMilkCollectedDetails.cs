@@ -19,5 +19,11 @@ namespace TestWebApi
             GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
             return ConnectionController.Get<CMilkCollectedServiceDetails>().RetriveData(Header.Action, Header.TransType, Header.VSeries, Header.VNumber);
         }
+
+        public DataSet GetFormLoadMilkCollected(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<CMilkCollectedServiceDetails>().GetFormLoadMilkCollected(Header.VNumber, Header.Action, Header.UserId, Header.TransType, Header.UpdateCommment);
+        }
     }
 }

@@ -33,11 +33,6 @@ namespace DevExpress.XtraBars
         public BarItem Item { get; }
     }
 
-    public class DisplayFilterEventArgs : EventArgs
-    {
-        public string FilterText { get; set; }
-    }
-
     public class BarShortcut
     {
         public BarShortcut(Keys key)

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraGrid, .Columns, .Registrator, .Menu, .FilterEditor and .Views.Grid.ViewInfo:
+// Stand-in for DevExpress.XtraGrid, .Columns, .Registrator, .Menu and .Views.Grid.ViewInfo:
 // the grid control hosts a DataGridView that shows its main view's rows; columns, summaries and hit
 // information are plain objects read and kept by the view.
 using System;
@@ -144,10 +144,12 @@ namespace DevExpress.XtraGrid
                 }
                 sheet.Append("</row>");
             };
+            foreach (object[] header in options.SheetHeader())
+                row(header);
             if (options.ShowColumnHeaders != DefaultBoolean.False)
                 row(cols.Select(c => (object)c.Caption));
             for (int i = 0; view != null && i < view.DataRowCount; i++)
-                row(cols.Select(c => options.RawDataMode ? view.GetRowCellValue(i, c) : view.GetRowCellDisplayText(i, c)));
+                row(cols.Select(c => options.Cell(options.RawDataMode ? view.GetRowCellValue(i, c) : view.GetRowCellDisplayText(i, c))).ToList());
             sheet.Append("</sheetData></worksheet>");
             var parts = new Dictionary<string, string>
             {
@@ -426,14 +428,6 @@ namespace DevExpress.XtraGrid.Menu
         }
 
         public GridColumn Column { get; }
-    }
-}
-
-namespace DevExpress.XtraGrid.FilterEditor
-{
-    public class DisplayFilterEventArgs : EventArgs
-    {
-        public string FilterText { get; set; }
     }
 }
 

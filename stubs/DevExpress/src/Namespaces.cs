@@ -31,6 +31,7 @@ namespace DevExpress.XtraGrid.Blending { internal static class NamespaceMarker {
 namespace DevExpress.XtraGrid.Controls { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Editors { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Export { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.FilterEditor { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Localization { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Locations { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Printing { internal static class NamespaceMarker { } }
@@ -56,7 +57,6 @@ namespace DevExpress.XtraReports.Configuration { internal static class Namespace
 namespace DevExpress.XtraReports.Design { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports.Extensions { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports.Native { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraReports.Parameters { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports.Serialization { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports.UserDesigner { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports.UserDesigner.Native { internal static class NamespaceMarker { } }
@@ -72,4 +72,3 @@ namespace DevExpress.XtraTreeList.Columns { internal static class NamespaceMarke
 namespace DevExpress.XtraTreeList.Menu { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraTreeList.Nodes { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraTreeList.Nodes.Operations { internal static class NamespaceMarker { } }
-namespace DevExpress.XtraReports.UI { internal static class NamespaceMarker { } }

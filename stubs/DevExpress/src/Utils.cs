@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.Utils
@@ -207,4 +208,44 @@ namespace DevExpress.Export
 {
     public enum ExportType { Default }
     public enum LayoutMode { Standard }
+
+    public delegate void CustomizeSheetHeaderEventHandler(ContextEventArgs e);
+    public delegate void CustomizeCellEventHandler(CustomizeCellEventArgs e);
+
+    public class CellObject
+    {
+        public object Value { get; set; }
+    }
+
+    // The sheet being written: rows added here go above the exported data.
+    public class ExportContext
+    {
+        internal List<object[]> Rows { get; } = new List<object[]>();
+
+        public void AddRow(CellObject[] cells) => Rows.Add(cells.Select(c => c?.Value).ToArray());
+
+        public void AddRow() => Rows.Add(new object[0]);
+    }
+
+    public class ContextEventArgs : EventArgs
+    {
+        public ExportContext ExportContext { get; } = new ExportContext();
+    }
+
+    public class XlFormattingObject
+    {
+        public string NumberFormat { get; set; }
+    }
+
+    public class CustomizeCellEventArgs : EventArgs
+    {
+        internal CustomizeCellEventArgs(object value)
+        {
+            Value = value;
+        }
+
+        public object Value { get; }
+        public XlFormattingObject Formatting { get; } = new XlFormattingObject();
+        public bool Handled { get; set; }
+    }
 }

@@ -284,14 +284,42 @@ namespace DevExpress.XtraPrinting
         public DefaultBoolean AllowFixedColumnHeaderPanel { get; set; }
         public DefaultBoolean AllowSortingAndFiltering { get; set; }
         public DefaultBoolean ShowColumnHeaders { get; set; }
-        public object CustomizeCell { get; set; }
-        public object CustomizeSheetHeader { get; set; }
         public XlsxExportMode ExportMode { get; set; }
         public ExportType ExportType { get; set; }
         public LayoutMode LayoutMode { get; set; }
         public bool RawDataMode { get; set; }
         public bool ShowGridLines { get; set; } = true;
         public TextExportMode TextExportMode { get; set; }
+
+        public event CustomizeSheetHeaderEventHandler CustomizeSheetHeader;
+        public event CustomizeCellEventHandler CustomizeCell;
+
+        // The rows the handlers put above the data.
+        internal System.Collections.Generic.List<object[]> SheetHeader()
+        {
+            var e = new ContextEventArgs();
+            CustomizeSheetHeader?.Invoke(e);
+            return e.ExportContext.Rows;
+        }
+
+        // A data cell as the handlers format it: its value, or the text of that value in their format.
+        internal object Cell(object value)
+        {
+            var e = new CustomizeCellEventArgs(value);
+            CustomizeCell?.Invoke(e);
+            if (e.Handled && !string.IsNullOrEmpty(e.Formatting.NumberFormat) && value is IFormattable formattable)
+            {
+                try
+                {
+                    return formattable.ToString(e.Formatting.NumberFormat, null);
+                }
+                catch (FormatException)
+                {
+                    return value;
+                }
+            }
+            return value;
+        }
     }
 }
 
