@@ -106,9 +106,9 @@ namespace BRAROLIO
                         GetVnumber();
                     }
 
-                    // With alert feature 15 on, the user may replace the generated number through
-                    // FrmVNumber; answering No renumbers via GetVnumber instead.
-                    if (FrmMainForm.lstURAlertDetails.Find(p => p.FeatureId == 15).Status)
+                    // With the voucher-number alert (140001) on, the user may replace the generated number
+                    // through FrmVNumber; answering No renumbers via GetVnumber instead.
+                    if (FrmMainForm.lstURAlertDetails.Find(p => p.AlertId == "140001").Status)
                     {
                         if (MessageBox.Show("Do you want to Save this Vnumber " + VNumber.ToString() + " Or with another VNumber  ? ", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                         {

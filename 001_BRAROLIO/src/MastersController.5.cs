@@ -155,6 +155,20 @@ namespace BRAROLIO
         {
             LoadEnumLookUp(cmb, typeof(LmSubLoanTypes), typeof(SubLoanType));
         }
+
+        /// <summary>
+        /// The product types already assigned to products ([10001_AssignHSNCode].ProductType), for the
+        /// product master's product type lookup.
+        /// </summary>
+        public void LoadProductType(LookUpEdit cmb)
+        {
+            DataTable dt = GetDataTableUsingParams("select distinct ProductType as Id, ProductType as Name from [10001_AssignHSNCode] where isnull(ProductType,'') <> ''");
+            cmb.Properties.DisplayMember = "Name";
+            cmb.Properties.ValueMember = "Id";
+            cmb.Properties.DataSource = dt;
+            cmb.Properties.PopulateColumns();
+            cmb.Properties.ForceInitialize();
+        }
         #endregion
     }
 }

@@ -50,6 +50,16 @@ namespace BRAROLIO
             return new APIGeneralReceiptsAndPaymentsController().insertData(data);
         }
 
+        public DataSet GetFormLoadSocReceiptsAndPayments(JObject data)
+        {
+            return new APISocReceiptsAndPaymentsController().GetFormLoadSocReceiptsAndPayments(data);
+        }
+
+        public string InsertSocReceiptsAndPayments(JObject data)
+        {
+            return new APISocReceiptsAndPaymentsController().insertData(data);
+        }
+
         /// <summary>
         /// Runs the header's action (Action, TransType, VSeries, VNumber) on a receipt or payment.
         /// </summary>
