@@ -123,7 +123,7 @@ namespace BRAROLIO
             this.lueTaluk = new DevExpress.XtraEditors.LookUpEdit();
             this.lueVehicleName = new DevExpress.XtraEditors.LookUpEdit();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.panelControl2 = new System.Windows.Forms.Panel();
+            this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
             this.peEncumburanceCertificate = new DevExpress.XtraEditors.PictureEdit();
             this.peIImg1 = new DevExpress.XtraEditors.PictureEdit();
             this.peIImg2 = new DevExpress.XtraEditors.PictureEdit();
@@ -407,7 +407,7 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.LookUpEdit lueTaluk;
         private DevExpress.XtraEditors.LookUpEdit lueVehicleName;
         private DevExpress.XtraEditors.PanelControl panelControl1;
-        private System.Windows.Forms.Panel panelControl2;
+        private DevExpress.XtraEditors.PanelControl panelControl2;
         private DevExpress.XtraEditors.PictureEdit peEncumburanceCertificate;
         private DevExpress.XtraEditors.PictureEdit peIImg1;
         private DevExpress.XtraEditors.PictureEdit peIImg2;

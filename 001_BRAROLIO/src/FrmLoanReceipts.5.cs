@@ -78,12 +78,12 @@ namespace BRAROLIO
                     lstBranchPostAccounts = objMC.GetAllBranchPostAccounts();
 
 
-                    // When no row matches the pair of account branch and main branch, Find returns
-                    // null and reading Accounts_Payable throws. The catch turns that into the "-1"
+                    // When no row matches the account branch, Find returns null and reading
+                    // Accounts_Payable throws. The catch turns that into the "-1"
                     // marker.
                     try
                     {
-                        AccountBranchPayableAccount = lstBranchPostAccounts.Find(p => p.AcccountBranchId == lueAccountBranch.EditValue.ToString() && p.MainBranchId == lueBranch.EditValue.ToString()).Accounts_Payable.ToString();
+                        AccountBranchPayableAccount = lstBranchPostAccounts.Find(IsSelectedAccountBranch).Accounts_Payable.ToString();
 
                     }
                     catch (Exception ex)
@@ -103,11 +103,11 @@ namespace BRAROLIO
                     }
 
 
-                    // The receivable side uses the same branch pair as the payable side, so one
-                    // missing row fails both checks and the user sees two messages.
+                    // The receivable side reads the main branch's row; each missing row fails its
+                    // own check with its own message.
                     try
                     {
-                        AccountMainBranchReceivableAccount = lstBranchPostAccounts.Find(p => p.AcccountBranchId == lueAccountBranch.EditValue.ToString() && p.MainBranchId == lueBranch.EditValue.ToString()).Accounts_Receivable.ToString();
+                        AccountMainBranchReceivableAccount = lstBranchPostAccounts.Find(IsSelectedBranch).Accounts_Receivable.ToString();
 
                     }
                     catch (Exception ex)
@@ -841,7 +841,7 @@ namespace BRAROLIO
                                     // Despite the variable's name, the account read here is
                                     // Accounts_Payable. When no row is found, the posting goes to
                                     // "-1".
-                                    AccountBranchReceivableAccount = lstBranchPostAccounts.Find(p => p.AcccountBranchId == lueAccountBranch.EditValue.ToString() && p.MainBranchId == lueBranch.EditValue.ToString()).Accounts_Payable.ToString();
+                                    AccountBranchReceivableAccount = lstBranchPostAccounts.Find(IsSelectedAccountBranchAgain).Accounts_Payable.ToString();
 
                                 }
                                 catch (Exception ex)
@@ -1294,7 +1294,7 @@ namespace BRAROLIO
                                 {
                                     try
                                     {
-                                        customer = lstDepositDetails.Find(p => p.TransId == TTTransId && p.AccountNo == Convert.ToString(this.gViewReceipts.GetRowCellValue(i, "AccNo"))).MemberName.ToString();
+                                        customer = lstDepositDetails.Find(new TransactionMatcher { TTTransId = TTTransId }.MatchesDepositHeader).MemberName.ToString();
                                     }
                                     catch (Exception ex)
                                     {

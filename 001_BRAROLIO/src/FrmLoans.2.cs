@@ -1062,7 +1062,7 @@ namespace BRAROLIO
                                             try
                                             {
                                                 ReceiptCustomer = lst13001Dwnedit.Find(delegate (C13001_DepositDetailsEntity DGENT)
-                                                { return DGENT.TransId == TTTransId && DGENT.AcNo == Convert.ToString(gViewReceipts.GetRowCellValue(i, "AccNo")); }).MemberName.ToString();
+                                                { return DGENT.TransId == TTTransId && DGENT.BodySerialNo == 0; }).MemberName.ToString();
                                             }
                                             catch (Exception ex)
                                             {

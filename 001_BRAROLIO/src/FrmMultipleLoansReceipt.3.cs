@@ -321,7 +321,7 @@ namespace BRAROLIO
                                 // The instrument number INO is matched against deposit instruments
                                 // first. A hit sets the customer to the deposit row's member name,
                                 // whose RowId equals that TransId.
-                                TTTransId = lstgeneraldetails.Find(p => p.BankInstrumentNo == gViewReceipts.GetRowCellValue(i, "INO").ToString()).TransId.ToString();
+                                TTTransId = lstgeneraldetails.Find(p => p.TransId == gViewReceipts.GetRowCellValue(i, "INO").ToString()).TransId.ToString();
 
                             }
                             catch (Exception)
@@ -342,7 +342,7 @@ namespace BRAROLIO
                                     // When no deposit matches, the same INO is tried against loan
                                     // instruments. A hit sets the customer to the AccountId from
                                     // the general-info record with that TransId.
-                                    TTTransId = lstloandetails.Find(p => p.BankInstrumentNo == gViewReceipts.GetRowCellValue(i, "INO").ToString()).TransId.ToString();
+                                    TTTransId = lstloandetails.Find(p => p.TransId == gViewReceipts.GetRowCellValue(i, "INO").ToString()).TransId.ToString();
 
                                 }
                                 catch (Exception)
@@ -391,7 +391,7 @@ namespace BRAROLIO
                             string TTTransId = "";
                             try
                             {
-                                TTTransId = lstgeneraldetails.Find(p => p.BankInstrumentNo == gViewReceipts.GetRowCellValue(i, "INO").ToString()).TransId.ToString();
+                                TTTransId = lstgeneraldetails.Find(p => p.TransId == gViewReceipts.GetRowCellValue(i, "INO").ToString()).TransId.ToString();
 
                             }
                             catch (Exception)
@@ -407,7 +407,7 @@ namespace BRAROLIO
 
                                 try
                                 {
-                                    TTTransId = lstloandetails.Find(p => p.BankInstrumentNo == gViewReceipts.GetRowCellValue(i, "INO").ToString()).TransId.ToString();
+                                    TTTransId = lstloandetails.Find(p => p.TransId == gViewReceipts.GetRowCellValue(i, "INO").ToString()).TransId.ToString();
 
                                 }
                                 catch (Exception)

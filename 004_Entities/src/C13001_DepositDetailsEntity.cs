@@ -11,9 +11,5 @@ namespace Entities
         public bool Status { get; set; }
         public string RowId { get; set; }
         public int BodySerialNo { get; set; }
-        // Fields, not properties, so that ToDataTable leaves them out of the table-valued parameter:
-        // read by the loan and loan receipt screens' member lookups.
-        public string AccountNo;
-        public string AcNo;
     }
 }

@@ -18,8 +18,5 @@ namespace Entities
         public string CertificateNo { get; set; }
         public string OldAccountNo { get; set; }
         public string CitizenType { get; set; }
-        // Fields, not properties, so that ToDataTable leaves them out of the table-valued parameter:
-        // read by the multiple loan receipt screen.
-        public string BankInstrumentNo;
     }
 }

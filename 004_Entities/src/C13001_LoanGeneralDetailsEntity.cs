@@ -37,8 +37,5 @@ namespace Entities
         public string PenalIntType { get; set; }
         public string OperativeType { get; set; }
         public string CoMemberName { get; set; }
-        // Fields, not properties, so that ToDataTable leaves them out of the table-valued parameter:
-        // read by the multiple loan receipt screen.
-        public string BankInstrumentNo;
     }
 }
