@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using Entities;
 using System;
@@ -8,11 +7,9 @@ using System.Resources;
 using System.Data;
 
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Editors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
 using System.Transactions;
-using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraReports.UI;
 

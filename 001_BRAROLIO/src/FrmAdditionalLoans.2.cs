@@ -11,7 +11,6 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
 using System.Transactions;
-using DevExpress.XtraPrinting.Drawing;
 
 namespace BRAROLIO
 {

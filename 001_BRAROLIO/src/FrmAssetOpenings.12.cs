@@ -7,9 +7,7 @@ using System.Net.Http;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.LookAndFeel;
-using DevExpress.Tutorials;
 using DevExpress.Utils;
-using DevExpress.Utils.Paint;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -25,7 +23,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using System.Drawing.Imaging;
 using System.Runtime.Remoting.Messaging;
 using System.Linq.Expressions;
-using DevExpress.XtraGrid.Views.Layout;
 namespace BRAROLIO
 {
 	public partial class FrmAssetOpenings : DevExpress.XtraEditors.XtraForm

@@ -3,9 +3,7 @@ using System.Data;
 using System.Net.NetworkInformation;
 using System.Security.Principal;
 using System.Windows.Forms;
-using DevExpress.Accessibility;
 using DevExpress.Utils;
-using DevExpress.Utils.Drawing;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -25,13 +23,10 @@ using TestWebApi;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Drawing;
-using DevExpress.CodeParser;
 
 
 

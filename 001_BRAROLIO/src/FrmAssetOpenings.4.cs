@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using DevExpress.XtraGrid.Repository;
-using DevExpress.DataAccess.Sql;
 using TestWebApi;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
@@ -12,8 +10,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraGrid.Editors;
 using Entities;
 
 

@@ -10,11 +10,9 @@ using DevExpress.XtraGrid;
 using Newtonsoft.Json;
 using System.Net.Http;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.FilterEditor;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraTreeList.Nodes;
 using System.Net.Http.Headers;
 using DevExpress.XtraEditors;
 

@@ -9,8 +9,6 @@ using Newtonsoft.Json.Linq;
 using Entities;
 using System.Transactions;
 using DevExpress.XtraSplashScreen;
-using DevExpress.XtraSpellChecker;
-using DevExpress.XtraSpellChecker.Native;
 using DevExpress.XtraGrid.Columns;
 
 

@@ -11,7 +11,6 @@ using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using DevExpress.Accessibility;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -29,9 +28,6 @@ using Newtonsoft.Json.Linq;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
-using DevExpress.XtraGrid.Controls;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 using System.Drawing.Text;
 using Entities;

@@ -19,11 +19,9 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraCharts;
 using BRAROLIO.Properties;
 using System.Net.Mail;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraCharts.Native;
 
 namespace BRAROLIO
 {

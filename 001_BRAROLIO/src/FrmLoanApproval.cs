@@ -13,7 +13,6 @@ using Entities;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraTreeList;

@@ -12,14 +12,10 @@ using Entities;
 using System.Net.Http;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
-using DevExpress.Utils.Drawing;
-using DevExpress.Utils.Controls;
 using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraEditors.Drawing;                             
-using DevExpress.Utils.Paint;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;using System.IO;
+using System.IO;
 namespace BRAROLIO
 {
     public partial class FrmLoanReceipts : DevExpress.XtraEditors.XtraForm

@@ -20,7 +20,6 @@ using DevExpress.XtraBars;
 
 using System.Drawing.Drawing2D;
 
-using DevExpress.XtraSpellChecker;
 using System.Windows;
 using System.Drawing.Printing;
 using DevExpress.Utils.Menu;
@@ -30,7 +29,6 @@ using System.Linq.Expressions;
 using DevExpress.XtraSplashScreen;
 using System.Transactions;
 using System.Data.SqlClient;
-using DevExpress.XtraGrid.StyleFormatConditions;
 using System.Net.Mail;
 
 namespace BRAROLIO

@@ -14,7 +14,6 @@ using System.Web.UI;
 using System.Web;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSpellChecker.Forms;
 using DevExpress.XtraEditors.Repository;
 using System.Transactions;
 using System.Net.Http;

@@ -3,8 +3,6 @@ using System;
 using Entities;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using DevExpress.DataAccess.Sql;
-using DevExpress.Printing;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.Parameters;
 namespace BRAROLIO

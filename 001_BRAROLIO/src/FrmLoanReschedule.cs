@@ -8,7 +8,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraTab.Buttons;
 using DevExpress.XtraPrinting;
 using System.Transactions;
 

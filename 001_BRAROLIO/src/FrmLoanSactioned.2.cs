@@ -7,8 +7,6 @@ using Entities;
 using System.Data.SqlClient;
 using System.Transactions;
 using DevExpress.XtraReports.UI;
-using DevExpress.UserSkins;
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraPrinting;
 using System.Windows.Forms;
@@ -17,9 +15,7 @@ using DevExpress.XtraBars;
 using System.Data.SqlClient;
 using Entities;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraTreeList.Columns;
 
 namespace BRAROLIO
 {

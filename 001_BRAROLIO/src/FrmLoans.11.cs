@@ -4,18 +4,15 @@ using System.Linq;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Nodes;
 using Entities;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using System.Transactions;
 using DevExpress.XtraGrid.Views.Grid;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Web.Script.Serialization;
-using DevExpress.XtraGrid.Views.Layout;
 namespace BRAROLIO
 {
     public partial class FrmLoans : DevExpress.XtraEditors.XtraForm

@@ -5,26 +5,20 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Transactions;
 
-using DevExpress.Skins;
 using DevExpress.LookAndFeel;
-using DevExpress.UserSkins;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.Accessibility;
 using DevExpress.XtraEditors.Repository;
 
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrintingLinks;
-using DevExpress.XtraPrinting.BarCode;
 using DevExpress.XtraPrinting.Preview;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views;
-using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace BRAROLIO
 {

@@ -8,12 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using System.Transactions;
 using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Wizard;
-using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraReports.Extensions;
-using DevExpress.XtraReports.Design;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Drawing;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Blending;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
 

@@ -1,5 +1,3 @@
-using DevExpress.CodeParser;
-using DevExpress.DataAccess.Sql;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;

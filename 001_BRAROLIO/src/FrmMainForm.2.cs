@@ -17,9 +17,6 @@ using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using BRAROLIO.Properties;
-using DevExpress.XtraCharts;
-using DevExpress.XtraSpellChecker;
-using DevExpress.XtraPrintDesigner;
 using Newtonsoft.Json.Linq;
 
 namespace BRAROLIO

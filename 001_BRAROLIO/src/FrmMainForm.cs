@@ -1,6 +1,4 @@
 using DevExpress.LookAndFeel;
-using DevExpress.Skins;
-using DevExpress.UserSkins;
 using DevExpress.XtraBars.Docking2010;
 using Entities;
 using System;

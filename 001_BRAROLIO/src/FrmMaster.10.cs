@@ -5,7 +5,6 @@ using System.Net.Http.Headers;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime;
-using DevExpress.XtraCharts;
 using DevExpress.Utils;
 using Newtonsoft.Json;
 

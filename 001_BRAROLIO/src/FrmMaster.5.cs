@@ -19,7 +19,6 @@ using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using System.Net.Http;
 using DevExpress.LookAndFeel;
-using DevExpress.XtraCharts;
 
 
 namespace BRAROLIO

@@ -7,10 +7,8 @@ namespace BRAROLIO
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraSpellChecker;
     using DevExpress.XtraTab;
     using DevExpress.XtraTreeList;
-    using DevExpress.XtraTreeList.Columns;
     using System;
     using System.Collections.Generic;
     using System.Resources;

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using TestWebApi;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Mask;

@@ -9,8 +9,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Control;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;

@@ -8,13 +8,9 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
 using DevExpress.XtraReports.UI;
 using Entities;
-using DevExpress.XtraSpellChecker.Forms;
-using DevExpress.XtraSpellChecker.Native;
 using System.Net.Http;
 using System.Transactions;
 using System.Drawing.Imaging;
-using DevExpress.XtraSpellChecker;
-using DevExpress.XtraSpellChecker.Parts;
 
 namespace BRAROLIO
 {

@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Base;
 using Newtonsoft.Json;
 using System.Web;
 using Newtonsoft.Json.Linq;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraPrinting;
 using TestWebApi;
 using System.Linq;

@@ -17,14 +17,10 @@ using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using TestWebApi;
-using DevExpress.XtraSpellChecker;
 using DevExpress.XtraReports.UI;
-using DevExpress.Data.Mask;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
-using DevExpress.XtraPrinting.Export;
 
 namespace BRAROLIO
 {

@@ -9,7 +9,6 @@ using DevExpress.XtraGrid;
 using Entities;
 using DevExpress.Data;
 using BRAROLIO;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraSplashScreen;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;

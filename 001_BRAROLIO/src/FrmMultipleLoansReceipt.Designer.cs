@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Views.Grid;
 using System.ComponentModel;
-using DevExpress.Data.Utils;
 using System.Linq;
 using System;
 using BRAROLIO;

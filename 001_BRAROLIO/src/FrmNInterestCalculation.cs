@@ -17,11 +17,9 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors.Repository;
 using Entities;
 using DevExpress.XtraBars;
-using DevExpress.XtraDataLayout;
 using System.Data.Entity.Core.EntityClient;
 using Newtonsoft.Json;
 using System.Net.Http;
-using DevExpress.XtraTreeList.Nodes;
 using System.Transactions;
 
 namespace BRAROLIO

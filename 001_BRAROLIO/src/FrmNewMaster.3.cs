@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Registrator;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid.EditForm.Helpers;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.Utils.Menu;

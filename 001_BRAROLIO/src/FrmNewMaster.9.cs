@@ -12,8 +12,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using Newtonsoft.Json;
 using System.Windows;
-using DevExpress.XtraTab.ViewInfo;
-using DevExpress.XtraTab.Buttons;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
 using Newtonsoft.Json.Linq;

@@ -20,7 +20,6 @@ using DevExpress.XtraGrid;
 using BRAROLIO.Properties;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Menu;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraReports.UI;
 namespace BRAROLIO
 {

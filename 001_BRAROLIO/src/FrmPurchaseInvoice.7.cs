@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Repository;
 using System.Transactions;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraReports.Extensions;
 using Newtonsoft.Json;
 using System.Net.Http;
 using DevExpress.XtraEditors;

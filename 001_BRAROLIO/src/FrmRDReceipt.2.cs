@@ -19,7 +19,6 @@ using DevExpress.XtraEditors;
 using System.Linq;
 using System.Transactions;
 using DevExpress.Utils;
-using DevExpress.XtraReports.UserDesigner.Native;
 using System.Drawing.Drawing2D;
 using System.Drawing;
 #endregion

@@ -2,8 +2,6 @@ using BRAROLIO.Loans.Common;
 using BRAROLIO.Loans.Common.ReportInterfaces;
 using BRAROLIO.Properties;
 using DevExpress.LookAndFeel;
-using DevExpress.Skins;
-using DevExpress.UserSkins;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

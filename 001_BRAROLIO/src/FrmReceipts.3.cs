@@ -7,7 +7,6 @@
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.Utils;
-    using DevExpress.XtraPrinting.Localization;
     
     using BRAROLIO.Properties;
 

@@ -13,7 +13,6 @@ using TestWebApi;
 using Entities;
 using DevExpress.XtraBars;
 using System.Drawing.Drawing2D;
-using DevExpress.XtraGrid.Localization;
 using Newtonsoft.Json;
 
 namespace BRAROLIO

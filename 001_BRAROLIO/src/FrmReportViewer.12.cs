@@ -13,20 +13,11 @@ using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraBars.ToolbarForm;
-using DevExpress.XtraReports.UserDesigner;
 using System.Net.Http;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Printing;
-using DevExpress.XtraSpellChecker.Repository;
-using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraPrinting;
 
 namespace BRAROLIO

@@ -1,4 +1,3 @@
-using DevExpress.DataAccess.Sql;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -11,16 +11,13 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraReports.Configuration;
 using Entities;
 using BRAROLIO;
-using DevExpress.XtraCharts;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Http;
-using DevExpress.XtraSpellChecker;
 
 
 namespace BRAROLIO

@@ -15,7 +15,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraReports.UI;
 using System.Web;
-using DevExpress.XtraGrid.Export;
 using DevExpress.XtraGrid;
 using DevExpress.XtraSplashScreen;
 

@@ -13,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraSpellChecker.Forms;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010;

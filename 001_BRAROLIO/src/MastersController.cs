@@ -12,14 +12,10 @@ using Entities;
 using Newtonsoft.Json.Linq;
 
 using Newtonsoft.Json;
-using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
 using System.Security.Cryptography;
-using DevExpress.XtraCharts.Designer.Native;
-using DevExpress.XtraReports.Serialization;
 using DevExpress.XtraReports.UI;
 using System.Web;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraSplashScreen;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;

@@ -9,8 +9,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data.SqlClient;
 using System.Data.Sql;
-using DevExpress.DataAccess.Sql;
-using DevExpress.DataAccess.ConnectionParameters;
 using TestWebApi;
 using Entities;
 using Newtonsoft.Json.Linq;

@@ -9,7 +9,6 @@ using TestWebApi.Controllers;
 using System.Text;
 using DevExpress.XtraBars;
 using DevExpress.XtraTab;
-using DevExpress.XtraTreeList.Nodes;
 using System.Windows.Forms;
 
 namespace BRAROLIO

@@ -11,17 +11,13 @@ using System.Windows.Forms;
 using System.Dynamic;
 using DevExpress.XtraPrinting;
 using DevExpress.LookAndFeel;
-using DevExpress.UserSkins;
-using DevExpress.Skins;
 using System.Net.Mail;
 using System.Net.Mime;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;
 
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 
 

@@ -7,11 +7,9 @@ namespace BRAROLIO
     using System.Text;
     using System.Windows.Forms;
     using TestWebApi;
-    using DevExpress.Pdf;  
     using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraCharts.Designer.Native;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors;
     using System.Transactions;

@@ -9,8 +9,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TestWebApi;
 using Entities;
-using DevExpress.XtraPrintingLinks;
-using DevExpress.Printing;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 

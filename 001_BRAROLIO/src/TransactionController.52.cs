@@ -9,7 +9,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System.Drawing;
-using DevExpress.Accessibility;
 using BRAROLIO;
 using TestWebApi;
 using DevExpress.XtraPrinting;

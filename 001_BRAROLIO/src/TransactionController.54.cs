@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using TestWebApi;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors;
 
 namespace BRAROLIO

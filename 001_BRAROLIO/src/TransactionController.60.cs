@@ -9,13 +9,10 @@ using System.Transactions;
 using System.Data.SqlClient;
 using System.Data.Sql;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using System.Text;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using BRAROLIO;
 
 namespace BRAROLIO

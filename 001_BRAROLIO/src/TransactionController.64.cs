@@ -12,8 +12,6 @@ using System.Drawing;
 using System.Text;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Repository;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid;
 #endregion
 

@@ -12,7 +12,6 @@ using System.Drawing.Imaging;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Web;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
 using TestWebApi;
 using Newtonsoft.Json;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Data.SqlClient;
 using Newtonsoft.Json;
