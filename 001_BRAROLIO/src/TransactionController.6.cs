@@ -249,7 +249,7 @@ namespace BRAROLIO
             objRoundOff.Id = "2";
             objRoundOff.Name = "Round Up";
 
-            objList.Add(objAll);
+            objList.Add(objStandard);
             objList.Add(objRoundOff);
             objList.Insert(0, objAll);
             // Here DataSource is set before the member names, unlike the other loaders.
