@@ -220,6 +220,8 @@ namespace DevExpress.XtraEditors
 
         internal TextEdit(TextBoxMaskBox box) : base(box)
         {
+            // The repository item is made now: made on the first change of the text, it would show the old value over it.
+            _ = Properties;
             // A number mask takes digits, the decimal separator and the sign only.
             box.KeyPress += (s, e) =>
             {
@@ -296,6 +298,8 @@ namespace DevExpress.XtraEditors
     {
         public MemoEdit() : base(new TextBoxMaskBox { Multiline = true, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true })
         {
+            // Mono sizes the box to one line when its handle is made: lay it out again to fill the memo.
+            Inner.HandleCreated += (s, e) => BeginInvoke((Action)PerformLayout);
         }
 
         internal override RepositoryItem CreateProperties() => new RepositoryItemMemoEdit();
