@@ -65,33 +65,9 @@ namespace BRAROLIO
             decimal Interest = 0;
             for (DateTime dtInstallment = deDate.DateTime.Date; dtInstallment < DeDue.DateTime.Date; dtInstallment = dtInstallment.AddMonths(1))
             {
-                Interest += CalQuaterWise(Installment, Rate, dtInstallment, DeDue.DateTime.Date, objC13001_AccountTypeDetailsEntitty.Period);
+                Interest += FrmAccountClosing.CalQuaterWise(Installment, Rate, dtInstallment, DeDue.DateTime.Date, objC13001_AccountTypeDetailsEntitty.Period);
             }
             return Interest;
-        }
-
-        /// <summary>
-        /// Interest on Amount from dtFromDate to dtToDate, added to the balance at the end of every
-        /// Period months (a quarter when the account type sets no period), as FrmAccountClosing
-        /// works it out.
-        /// </summary>
-        decimal CalQuaterWise(decimal Amount, decimal Rate, DateTime dtFromDate, DateTime dtToDate, int Period)
-        {
-            int Months = Period > 0 ? Period : 3;
-            decimal Balance = Amount;
-            DateTime dtStart = dtFromDate.Date;
-            while (dtStart <= dtToDate.Date)
-            {
-                DateTime dtEnd = dtStart.AddMonths(Months).AddDays(-1);
-                if (dtEnd > dtToDate.Date)
-                {
-                    Balance += Balance * Rate * ((dtToDate.Date - dtStart).Days + 1) / 36500;
-                    break;
-                }
-                Balance += Balance * Rate * Months / 1200;
-                dtStart = dtEnd.AddDays(1);
-            }
-            return Balance - Amount;
         }
 
         /// <summary>

@@ -358,7 +358,7 @@ namespace BRAROLIO
                 {
                     // For DepositType "1", interest comes from CalQuaterWise. The isIntCaled flag
                     // makes the maturity simply principal plus that interest.
-                    CalInterestamount = CalQuaterWise(P, rate, deDate.DateTime.Date, DeDue.DateTime.Date, objC13001_AccountTypeDetailsEntitty.Period);
+                    CalInterestamount = FrmAccountClosing.CalQuaterWise(P, rate, deDate.DateTime.Date, DeDue.DateTime.Date, objC13001_AccountTypeDetailsEntitty.Period);
                     isIntCaled = true;
                 }
                 else if (objC13001_AccountTypeDetailsEntitty.DepositType == "4")
