@@ -120,6 +120,14 @@ namespace BRAROLIO
             try
             {
                 UseDataBase(objCompany.DBName);
+                // A database set up by an older release is brought up to date first: the procedure reruns
+                // the scripts when its stored release differs; its last table holds Success or Failed.
+                DataSet dsRelease = ConnectionController.Get<CGeneralServiceDetails>().CheckModifyLoginDetails(ConnectionDetails.ReleaseNumber, ConnectionDetails.DropFunction(), ConnectionDetails.CreateTables(), ConnectionDetails.DropStoredProcedures(), ConnectionDetails.DropUserDefinedTypes(), ConnectionDetails.CreateUserDefinedTypes(), ConnectionDetails.CreateStoredProcedures(), ConnectionDetails.CreateLoginDefualtValues(objCompany.CompanyId));
+                if (dsRelease.Tables.Count > 0 && dsRelease.Tables[dsRelease.Tables.Count - 1].Rows.Count > 0 && Convert.ToString(dsRelease.Tables[dsRelease.Tables.Count - 1].Rows[0][0]) == "Failed")
+                {
+                    XtraMessageBox.Show("The company's database could not be brought up to release " + ConnectionDetails.ReleaseNumber, this.Text);
+                    return;
+                }
                 CheckLoginUserDetailsEntity objCLUDE = new CheckLoginUserDetailsEntity
                 {
                     Action = "101",

@@ -577,7 +577,7 @@ namespace BRAROLIO
             if (objMaster == null)
                 return;
             GeneralMasterEntity objGM = new GeneralMasterEntity();
-            objGM.Action = "104";
+            objGM.Action = "102";
             objGM.MasterId = objMaster.NodeID;
             objGM.MasterType = MasterType.ToString();
             objGM.Name = objMaster.Name;

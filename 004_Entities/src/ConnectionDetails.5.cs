@@ -214,6 +214,9 @@ namespace Entities
             // The last statement needs no special terminator. The trailing newline from AppendLine
             // is harmless when the script is executed as a single batch.
             strDropStoredProcedures.AppendLine(" IF OBJECT_ID('IURD_SP_ComissionPaymentDetails') IS NOT NULL BEGIN DROP PROC IURD_SP_ComissionPaymentDetails END ");
+            strDropStoredProcedures.AppendLine(" IF OBJECT_ID('CHMD_sp_CreateLoginDetails') IS NOT NULL BEGIN DROP PROC CHMD_sp_CreateLoginDetails END ");
+            strDropStoredProcedures.AppendLine(" IF OBJECT_ID('IURD_SP_DeleteLedgerTable') IS NOT NULL BEGIN DROP PROC IURD_SP_DeleteLedgerTable END ");
+            strDropStoredProcedures.AppendLine(" IF OBJECT_ID('sp_GetFormLoadRDReceipt') IS NOT NULL BEGIN DROP PROC sp_GetFormLoadRDReceipt END ");
             // AppendLine ends every statement with Environment.NewLine, and each string also
             // starts and ends with a space. Statements therefore stay apart even if the line
             // breaks are removed when the text is passed on.

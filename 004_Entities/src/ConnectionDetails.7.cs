@@ -1,25 +1,24 @@
-using System;
+using System.Text;
 
 namespace Entities
 {
     public partial class ConnectionDetails
     {
-        // The table, stored-procedure and login-default scripts are not in this program yet: they come with
-        // the database issue. Nothing calls UnitOfWork.CreateTables, CreateStoredProcedures or
-        // CreateLoginDefualtValues yet (the company-creation screen is missing), so these say so loudly.
-        public static string CreateTables()
-        {
-            throw new NotSupportedException("The table script is not part of this build yet.");
-        }
-
+        /// <summary>
+        /// The database's functions and stored procedures, one group a piece file (ConnectionDetails.9.cs to .14.cs),
+        /// functions first. Each CREATE runs through sp_executesql, so the whole text is one batch; DropFunction and
+        /// DropStoredProcedures drop each of them first on a release upgrade.
+        /// </summary>
         public static string CreateStoredProcedures()
         {
-            throw new NotSupportedException("The stored-procedure script is not part of this build yet.");
-        }
-
-        public static string CreateLoginDefualtValues(string CompanyId)
-        {
-            throw new NotSupportedException("The login default-values script is not part of this build yet.");
+            StringBuilder script = new StringBuilder();
+            script.AppendLine(CreateFunctions());
+            script.AppendLine(CreateGeneralProcedures());
+            script.AppendLine(CreateMasterProcedures());
+            script.AppendLine(CreateMemberDepositProcedures());
+            script.AppendLine(CreateAccountProcedures());
+            script.AppendLine(CreateLoanReportProcedures());
+            return script.ToString();
         }
     }
 }

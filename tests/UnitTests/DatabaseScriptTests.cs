@@ -1,0 +1,281 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Text.RegularExpressions;
+using System.Xml.Linq;
+using Entities;
+using Microsoft.SqlServer.TransactSql.ScriptDom;
+using Xunit;
+
+namespace UnitTests
+{
+    /// <summary>
+    /// The database's scripts (ConnectionDetails), checked without a server: each script and each text that a script
+    /// hands to sp_executesql parses as T-SQL, and the scripts hold what the model and the services' calls need.
+    /// </summary>
+    public class DatabaseScriptTests
+    {
+        static readonly Lazy<Catalog> Scripts = new Lazy<Catalog>(Catalog.Read);
+        static readonly Lazy<Dictionary<string, Call>> Calls = new Lazy<Dictionary<string, Call>>(Call.ReadFromSource);
+
+        static readonly Dictionary<string, string[]> Groups = new Dictionary<string, string[]>
+        {
+            ["general"] = new[] { "CHMD_sp_CheckLoginDetails", "CHMD_sp_CreateLoginDetails", "Get_sp_MainMenuDetails", "IURD_FinacialYearDetails", "IURD_MenuRenameDetails", "IURD_SP_13001_ExportToCloudDetails", "IURD_SP_Alerts", "IURD_SP_AssetsOpeningDetails", "IURD_SP_ConfigarationLanguageValues", "IURD_SP_DebtorProvisions", "IURD_SP_DeleteLedgerTable", "IURD_SP_FeatureConfigarationDetails", "IURD_SP_FMAssignDefaults", "IURD_SP_FromConfigurationDetails", "IURD_SP_InterestPayableProvision", "IURD_SP_InterestReceivableProvision", "IURD_SP_NPAProvisions", "IURD_SP_PLOpeningBalance", "IURD_SP_PLTransferDetails", "IURD_SP_SMSAPIConfiguration", "IURD_SP_SMSReportsDetails", "IURD_SP_SMSTransactionDetails", "IURD_SP_UserDetails", "IURD_SP_UserRoles", "IURD_SP_VerifyVouchers", "IURD_SP_WeightedAssetsRisk", "IURD_VoucherSeriesConfigurations", "Sp_GetAccountDetailsData", "sp_GetLoadDashBordDetails", "sp_GetLoadMainMenuData", "Sp_GetMemberNameAndOpenDateAndBranchBasedonAccountnoORMemberNo", "Sp_GetMemberNamebasedonMemberNo", "Sp_GetMemberNoData", "Sp_GetMemberNoGridBalanceNew", "sp_GetMenuDetails", "Sp_GetMilkData", "Sp_LoadAccountNos" },
+            ["masters"] = new[] { "IURD_SP_AccountMasterDetails", "IURD_SP_AddressInfoDetails", "IURD_SP_AssetCategoryMasterDetails", "IURD_SP_BINSMasterDetails", "IURD_SP_BranchesMasterDetails", "IURD_SP_CATEGORIESMasterDetails", "IURD_SP_CITIESMasterDetails", "IURD_SP_CITIZENTYPESMasterDetails", "IURD_SP_CommonMasterDetails", "IURD_SP_CURRENCIESMasterDetails", "IURD_SP_CustomerBankDetails", "IURD_SP_CustomerNomineeDetails", "IURD_SP_CustomerPropertyDetails", "IURD_SP_CUSTOMERSMasterDetails", "IURD_SP_DIRECTORSMasterDetails", "IURD_SP_DISTRICTSMasterDetails", "IURD_SP_EXECUTIVESMasterDetails", "IURD_SP_HSNCategoriesMasterDetails", "IURD_SP_HSNSANCODESMasterDetails", "IURD_SP_ImportLoanDepositDetails", "IURD_SP_ImportLoanInsuranceInfo", "IURD_SP_ImportMortigageDetails", "IURD_SP_ImportVehicleLoanDetails", "IURD_SP_INTERESTRATESMasterDetails", "IURD_SP_LOCATIONSMasterDetails", "IURD_SP_LOOKERNOSMasterDetails", "IURD_SP_NOTICESMasterDetails", "IURD_SP_PersonalInfoDetails", "IURD_SP_PRODUCTBATCHESMasterDetails", "IURD_SP_PRODUCTSMasterDetails", "IURD_SP_ScheduleMasterDetails", "IURD_SP_SerialNoDetails", "IURD_SP_StatesMasterDetails", "IURD_SP_TALUKAMasterDetails", "IURD_SP_TAXRATESMasterDetails", "IURD_SP_UOMSMasterDetails", "SP_GetMasterDetails", "sp_GetMasterLoad" },
+            ["members-deposits"] = new[] { "IURD_SP_AdditionalSharesDetails", "IURD_SP_DepositDetails", "IURD_SP_FixDateDetails", "IURD_SP_ImportDepositDetails", "IURD_SP_ImportDepositIntAdjustDetails", "IURD_SP_ImportDepositPaidLedgers", "IURD_SP_ImportGaurantors", "IURD_SP_ImportGoldLoanDetails", "IURD_SP_ImportLoansOpeningBalance", "IURD_SP_ImportMemberShipDetails", "IURD_SP_ImportNidhiCustomerOpeningLiters", "IURD_SP_ImportNomineeDetails", "IURD_SP_ImportOpeningLedgerDetails", "IURD_SP_ImportTranslateText", "IURD_SP_LockerAccessDetails", "IURD_SP_LockerAllotment", "IURD_SP_LockerReceiptDetails", "IURD_SP_MemberShipDetails", "IURD_SP_MilInterestCalculationDetails", "IURD_SP_MilkCollectedDetails", "IURD_SP_MilkOpeningBalanceDetails", "IURD_SP_MilkRecoveryDetails", "IURD_SP_ShareClosingDetails", "IURD_SP_ShareDividendDetails", "IURD_SP_ShareTransfersDetails", "IURD_SP_StudentOpeningBalance", "IURD_SP_StudentRegistration", "sp_GetFormLoadDeposits", "sp_GetFormLoadLockerAccess", "sp_GetFormLoadLockerAllotment", "sp_GetFormLoadMemberShipRegistration", "sp_GetFormLoadMilkCollected", "sp_GetFormLoadMilkInterestCalculation", "sp_GetFormLoadMilkRecovery", "sp_GetFormLoadNidhiOpeningBalance", "sp_GetFormLoadPigmy", "sp_GetFormLoadRDReceipt", "sp_GetFormLoadSahreAllocation", "sp_GetFormLoadSahreClosing", "sp_GetFormLoadSahreDivedend", "sp_GetFormLoadSahreTransfer", "sp_GetFormLoadSocietiesReceiptsAndPayments", "sp_GetFormLoadStudentOpeningBalance", "sp_GetFormLoadStudentRegistration" },
+            ["accounts"] = new[] { "IURD_SP_AccountClosingDetails", "IURD_SP_AdditionalCharges", "IURD_SP_AssetInventoryDetails", "IURD_SP_AssigExecutives", "IURD_SP_BankReconciliation", "IURD_SP_ComissionPaymentDetails", "IURD_SP_ContraDetails", "IURD_SP_DashBoardLedgerAccounts", "IURD_SP_DebitAndCreditNote", "IURD_SP_DepreciationDetails", "IURD_SP_GeneralRecAndPay", "IURD_SP_InventoryDetails", "IURD_SP_JournalDetails", "IURD_SP_LeaseInDetails", "IURD_SP_LeaseOutDetails", "IURD_SP_MeetingMinutes", "IURD_SP_NoticeDetails", "IURD_SP_OpeningBalanceDetails", "IURD_SP_SocReceiptsAndPayments", "IURD_SP_TransfersDetails", "sp_GetFormLeaseOut", "sp_GetFormLoadAccountClosing", "sp_GetFormLoadAdditionalCharges", "sp_GetFormLoadComissionpaymentInfo", "sp_GetFormLoadGeneralRecPay", "sp_GetFormLoadInventory", "sp_GetFormLoadOpeningBalances", "sp_GetFormLoadTransfersDetails", "Sp_GetMemberNoGridBalance", "sp_LoadMastersbasedonTypes" },
+            ["loans-reports"] = new[] { "Get_SP_CustomerSheetReport", "IURD_SP_AddFormulaColumns", "IURD_SP_CreditApprovalDetails", "IURD_SP_ImportLoanDetails", "IURD_SP_InterestCalculationDetails", "IURD_SP_LoanApplicationDetails", "IURD_SP_LoanBorrowingDetails", "IURD_SP_LoanDetails", "IURD_SP_LoanReceipts", "IURD_SP_MultipleLoanReceipts", "IURD_SP_PassBookPrint", "IURD_SP_PassBookPrintSettings", "IURD_SP_ReportConfigurationDetails", "IURD_SP_ReportFontSettingDetails", "IURD_SP_ReportTypeDetails", "IURD_SP_SetCreditLimitDetails", "Sp_AccountfreezandUnfreez", "sp_GetBillPendingDetails", "sp_GetDuesListRenewalReport", "sp_GetDuesListReport", "sp_GetFormLoadInterestCalculations", "sp_GetFormLoadLoanApplication", "sp_GetFormLoadLoanReceipts", "sp_GetFormLoadLoans", "SP_GetNPAReport", "sp_GetOBDetails", "sp_GetOpeningBlanceReport", "sp_GetReceiptsDetails", "sp_GetReportLoad", "sp_GetReportTypeLoad", "Sp_UpdateDirectors", "Sp_UpdateLoansMemberNoAndName" },
+        };
+
+        [Fact]
+        public void EveryScriptAndEveryTextItHandsToSpExecutesqlParses()
+        {
+            Assert.Empty(Scripts.Value.Errors);
+        }
+
+        [Fact]
+        public void CreateTablesCreatesEachTableAndColumnOfTheModelsStoreSide()
+        {
+            var missing = new List<string>();
+            foreach (var table in StoreModelTables())
+            {
+                HashSet<string> columns;
+                if (!Scripts.Value.Tables.TryGetValue(table.Key, out columns))
+                    missing.Add(table.Key);
+                else
+                    missing.AddRange(table.Value.Where(c => !columns.Contains(c)).Select(c => table.Key + "." + c));
+            }
+            Assert.Empty(missing);
+            Assert.Empty(Scripts.Value.UnguardedTables);
+        }
+
+        [Fact]
+        public void EveryFunctionThatDropFunctionNamesIsCreated()
+        {
+            var dropped = Regex.Matches(ConnectionDetails.DropFunction(), @"OBJECT_ID\('(\w+)'\)").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+            Assert.Equal(24, dropped.Count);
+            Assert.Empty(dropped.Where(f => !Scripts.Value.Functions.Contains(f)));
+            Assert.Empty(Scripts.Value.Functions.Where(f => !dropped.Contains(f)));
+        }
+
+        [Theory]
+        [InlineData("general")]
+        [InlineData("masters")]
+        [InlineData("members-deposits")]
+        [InlineData("accounts")]
+        [InlineData("loans-reports")]
+        public void EachProcedureOfTheGroupTakesWhatItsCallersPass(string group)
+        {
+            Assert.Empty(Groups[group].SelectMany(ProcedureFaults));
+        }
+
+        [Fact]
+        public void EveryProcedureTheCodeCallsIsCreatedAndDroppedFirst()
+        {
+            var created = Scripts.Value.Upgraded;
+            var dropped = new HashSet<string>(Regex.Matches(ConnectionDetails.DropStoredProcedures(), @"OBJECT_ID\('(\w+)'\)").Cast<Match>().Select(m => m.Groups[1].Value), StringComparer.OrdinalIgnoreCase);
+            Assert.True(Calls.Value.Count > 170, "calls found in the source: " + Calls.Value.Count);
+            Assert.Empty(Calls.Value.Keys.SelectMany(ProcedureFaults));
+            Assert.Empty(created.Where(p => !dropped.Contains(p)));
+        }
+
+        // What is wrong with one procedure against its callers: missing, a parameter not declared, a table-valued
+        // parameter not typed with a type of CreateUserDefinedTypes.
+        static IEnumerable<string> ProcedureFaults(string name)
+        {
+            ProcedureParameters declared;
+            if (!Scripts.Value.Procedures.TryGetValue(name, out declared))
+            {
+                yield return name + ": not created";
+                yield break;
+            }
+            foreach (var typeName in declared.TableTypes.Values.Where(t => !Scripts.Value.Types.Contains(t)))
+                yield return name + ": type " + typeName + " is not created";
+            Call call;
+            if (!Calls.Value.TryGetValue(name, out call))
+                yield break;
+            foreach (var parameter in call.Parameters.Where(p => !declared.Names.Contains(p)))
+                yield return name + ": " + parameter + " not declared";
+            foreach (var parameter in call.TableParameters.Where(p => declared.Names.Contains(p) && !declared.TableTypes.ContainsKey(p)))
+                yield return name + ": " + parameter + " is not a table-valued parameter";
+        }
+
+        // Table name -> column names of the model's store side (.ssdl embedded in DataModel).
+        static Dictionary<string, List<string>> StoreModelTables()
+        {
+            var assembly = typeof(DataModel.WEBAPIDBEntities).Assembly;
+            string resource = assembly.GetManifestResourceNames().Single(n => n.EndsWith(".ssdl"));
+            XDocument ssdl = XDocument.Load(assembly.GetManifestResourceStream(resource));
+            var types = ssdl.Descendants().Where(e => e.Name.LocalName == "EntityType")
+                .ToDictionary(e => (string)e.Attribute("Name"), e => e.Elements().Where(p => p.Name.LocalName == "Property").Select(p => (string)p.Attribute("Name")).ToList());
+            return ssdl.Descendants().Where(e => e.Name.LocalName == "EntitySet")
+                .ToDictionary(e => (string)e.Attribute("Table") ?? (string)e.Attribute("Name"), e => types[((string)e.Attribute("EntityType")).Split('.').Last()], StringComparer.OrdinalIgnoreCase);
+        }
+
+        class ProcedureParameters
+        {
+            public HashSet<string> Names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public Dictionary<string, string> TableTypes = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        }
+
+        /// <summary>What the scripts create, read with ScriptDom from every script and every text handed to sp_executesql.</summary>
+        class Catalog : TSqlFragmentVisitor
+        {
+            public List<string> Errors = new List<string>();
+            public Dictionary<string, ProcedureParameters> Procedures = new Dictionary<string, ProcedureParameters>(StringComparer.OrdinalIgnoreCase);
+            public HashSet<string> Upgraded = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public HashSet<string> Functions = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public HashSet<string> Types = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public Dictionary<string, HashSet<string>> Tables = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
+            public List<string> UnguardedTables = new List<string>();
+            string label;
+
+            public static Catalog Read()
+            {
+                var catalog = new Catalog();
+                catalog.Parse("CreateUserDefinedTypes", ConnectionDetails.CreateUserDefinedTypes());
+                catalog.Parse("DropUserDefinedTypes", ConnectionDetails.DropUserDefinedTypes());
+                catalog.Parse("DropFunction", ConnectionDetails.DropFunction());
+                catalog.Parse("DropStoredProcedures", ConnectionDetails.DropStoredProcedures());
+                catalog.Parse("CreateTables", ConnectionDetails.CreateTables());
+                catalog.Parse("CreateStoredProcedures", ConnectionDetails.CreateStoredProcedures());
+                catalog.Parse("CreateLoginDefualtValues", ConnectionDetails.CreateLoginDefualtValues("1"));
+                catalog.Parse("CreateDefualtValues", ConnectionDetails.CreateDefualtValues("1", "Company", "DB1", "CO", "2026-2027", "Company", new DateTime(2026, 4, 1), new DateTime(2027, 3, 31)));
+                catalog.Parse("CreateUpdateModuleBases", ConnectionDetails.CreateUpdateModuleBases("1"));
+                return catalog;
+            }
+
+            void Parse(string name, string text)
+            {
+                IList<ParseError> errors;
+                TSqlFragment fragment = new TSql160Parser(true).Parse(new StringReader(text), out errors);
+                Errors.AddRange(errors.Select(e => name + " line " + e.Line + ": " + e.Message));
+                string outer = label;
+                label = name;
+                fragment.Accept(this);
+                label = outer;
+            }
+
+            // declare @sqlNAME nvarchar(max) = '...' exec sp_executesql @sqlNAME: the text is parsed as a script of its own.
+            public override void ExplicitVisit(DeclareVariableElement node)
+            {
+                var literal = node.Value as StringLiteral;
+                if (literal != null && Regex.IsMatch(literal.Value, @"^\s*(create|alter)\s", RegexOptions.IgnoreCase))
+                    Parse(label + "/" + node.VariableName.Value, literal.Value);
+                base.ExplicitVisit(node);
+            }
+
+            public override void ExplicitVisit(CreateProcedureStatement node)
+            {
+                var parameters = new ProcedureParameters();
+                foreach (var p in node.Parameters)
+                {
+                    parameters.Names.Add(p.VariableName.Value);
+                    if (p.Modifier == ParameterModifier.ReadOnly)
+                        parameters.TableTypes[p.VariableName.Value] = p.DataType.Name.BaseIdentifier.Value;
+                }
+                Procedures[node.ProcedureReference.Name.BaseIdentifier.Value] = parameters;
+                if (label.StartsWith("CreateStoredProcedures"))
+                    Upgraded.Add(node.ProcedureReference.Name.BaseIdentifier.Value);
+                base.ExplicitVisit(node);
+            }
+
+            public override void ExplicitVisit(CreateFunctionStatement node)
+            {
+                Functions.Add(node.Name.BaseIdentifier.Value);
+                base.ExplicitVisit(node);
+            }
+
+            public override void ExplicitVisit(CreateTypeTableStatement node)
+            {
+                Types.Add(node.Name.BaseIdentifier.Value);
+                base.ExplicitVisit(node);
+            }
+
+            public override void ExplicitVisit(IfStatement node)
+            {
+                guards++;
+                base.ExplicitVisit(node);
+                guards--;
+            }
+            int guards;
+
+            public override void ExplicitVisit(CreateTableStatement node)
+            {
+                if (label == "CreateTables")
+                {
+                    string table = node.SchemaObjectName.BaseIdentifier.Value;
+                    Tables[table] = new HashSet<string>(node.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value), StringComparer.OrdinalIgnoreCase);
+                    if (guards == 0)
+                        UnguardedTables.Add(table);
+                }
+                base.ExplicitVisit(node);
+            }
+        }
+
+        /// <summary>The procedures that the code calls, and the parameters that each caller passes, read from the source.</summary>
+        class Call
+        {
+            public HashSet<string> Parameters = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public HashSet<string> TableParameters = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+            static readonly Regex Member = new Regex(@"^\s*(public|private|protected|internal)\b[^;=\n]*\(", RegexOptions.Multiline);
+            static readonly Regex ProcedureName = new Regex(@"""((IURD|CHMD_sp|Get_sp|Get_SP|sp|Sp|SP)_\w+)""");
+
+            public static Dictionary<string, Call> ReadFromSource()
+            {
+                string root = RepositoryRoot();
+                var calls = new Dictionary<string, Call>(StringComparer.OrdinalIgnoreCase);
+                var chooser = new Dictionary<string, List<string>>();
+                var bodies = new List<string>();
+                foreach (string file in Directory.GetFiles(Path.Combine(root, "003_Services", "src"), "*.cs"))
+                {
+                    string text = File.ReadAllText(file);
+                    var starts = Member.Matches(text).Cast<Match>().Select(m => m.Index).Concat(new[] { text.Length }).ToList();
+                    for (int i = 0; i + 1 < starts.Count; i++)
+                    {
+                        string body = text.Substring(starts[i], starts[i + 1] - starts[i]);
+                        var chooserName = Regex.Match(body, @"private string (GetMasterSPName|GetReportSPNames)\(");
+                        if (chooserName.Success)
+                            chooser[chooserName.Groups[1].Value] = ProcedureName.Matches(body).Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+                        else if (body.Contains("ExecWithStoreProcedure("))
+                            bodies.Add(body);
+                    }
+                }
+                foreach (string body in bodies)
+                {
+                    var names = ProcedureName.Matches(body).Cast<Match>().Select(m => m.Groups[1].Value)
+                        .Concat(chooser.Where(c => body.Contains(c.Key + "(")).SelectMany(c => c.Value));
+                    var parameters = Regex.Matches(body, @"""(@\w+)""").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+                    var tables = Regex.Matches(body, @"ParameterName\s*=\s*""(@\w+)""(?:(?!ParameterName)[\s\S])*?SqlDbType\.Structured").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+                    foreach (string name in names)
+                        Add(calls, name, parameters, tables);
+                }
+                // The procedures that DataModel runs: the function imports of WEBAPIDBEntities, and the repository's exec texts.
+                string dataModel = Path.Combine(root, "002_DataModel", "src");
+                foreach (Match m in Regex.Matches(File.ReadAllText(Path.Combine(dataModel, "WEBAPIDBEntities.cs")), @"ExecuteFunction<\w+>\(""(\w+)"""))
+                    Add(calls, m.Groups[1].Value, new string[0], new string[0]);
+                foreach (Match m in Regex.Matches(File.ReadAllText(Path.Combine(dataModel, "GenericRepository", "GenericRepository.cs")), @"""exec (\w+) ([^""]*)"""))
+                    Add(calls, m.Groups[1].Value, Regex.Matches(m.Groups[2].Value, @"(@\w+) =").Cast<Match>().Select(p => p.Groups[1].Value), new string[0]);
+                return calls;
+            }
+
+            // The folder that holds BRAROLIO.sln: two above this source file, wherever the tests were built to.
+            static string RepositoryRoot([CallerFilePath] string thisFile = null)
+            {
+                return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(thisFile), "..", ".."));
+            }
+
+            static void Add(Dictionary<string, Call> calls, string name, IEnumerable<string> parameters, IEnumerable<string> tables)
+            {
+                Call call;
+                if (!calls.TryGetValue(name, out call))
+                    calls[name] = call = new Call();
+                call.Parameters.UnionWith(parameters);
+                call.TableParameters.UnionWith(tables);
+            }
+        }
+    }
+}
