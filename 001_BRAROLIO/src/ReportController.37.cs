@@ -85,7 +85,7 @@ namespace BRAROLIO
             List<SqlParameter> prms = DateParams(FromDate, Todate);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(" select g.Date,t.VSeries+' '+cast(t.VNumber as varchar(10))[VNo],dbo.GetNameById(g.Branch)Branch,dbo.GetNameById(h.FinancialYear)[Financial Year],dbo.GetNameById(d.MemberShipNo)[Member No],d.CustomerCode[Customer Code],dbo.GetNameById(d.CustomerName)Customer, ");
-            sb.AppendLine(" dbo.GetNameById(d.Category)Category,d.ShareAmount[Share Amount],d.Dividend__[Dividend %],d.DividendAmount[Dividend Amount],dbo.GetNameById(d.PostAccount)[Post Account] ");
+            sb.AppendLine(" dbo.GetNameById(d.Category)Category,d.ShareAmount[Share Amount],d.[Dividend %],d.DividendAmount[Dividend Amount],dbo.GetNameById(d.PostAccount)[Post Account] ");
             sb.AppendLine(" from [130001_ShareDividendDetails] d inner join [10001_GeneralInfoDetails] g on g.TransId=d.TransId inner join [10001_TransIDDetails] t on t.TransId=d.TransId ");
             sb.AppendLine(" left join [130001_SharesDividendGeneralDetails] h on h.TransId=d.TransId ");
             sb.AppendLine(" where g.Date between @FromDate and @ToDate " + InFilter("g.Branch", Branch, SBranchs, prms) + " order by g.Date ");

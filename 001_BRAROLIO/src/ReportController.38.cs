@@ -215,7 +215,7 @@ namespace BRAROLIO
             List<SqlParameter> prms = DateParams(FromDate, Todate);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(" select g.Date,t.VSeries+' '+cast(t.VNumber as varchar(10))[VNo],isnull(mn.MenuName,t.TransType)[Transaction],dbo.GetNameById(g.Branch)Branch,dbo.GetNameById(g.AccountId)[Account],ar.GSTNo, ");
-            sb.AppendLine(" tx.SGST_Rate,tx.SGST_Amount,tx.CGST_Rate,tx.CGST_Amount,tx.IGST_Rate,tx.IGST_Amount,tx.Cess_Rate,tx.Cess_Amount,isnull(tx.SGST_Amount,0)+isnull(tx.CGST_Amount,0)+isnull(tx.IGST_Amount,0)+isnull(tx.Cess_Amount,0)[Total Tax] ");
+            sb.AppendLine(" tx.[SGST Rate],tx.[SGST Amount],tx.[CGST Rate],tx.[CGST Amount],tx.[IGST Rate],tx.[IGST Amount],tx.[Cess Rate],tx.[Cess Amount],isnull(tx.[SGST Amount],0)+isnull(tx.[CGST Amount],0)+isnull(tx.[IGST Amount],0)+isnull(tx.[Cess Amount],0)[Total Tax] ");
             sb.AppendLine(" from [10001_TaxTable] tx inner join [10001_GeneralInfoDetails] g on g.TransId=tx.TransId inner join [10001_TransIDDetails] t on t.TransId=tx.TransId left join MenuItemDetails mn on mn.MenuId=t.TransType ");
             sb.AppendLine(" left join [10001_AccountRegInfoDetails] ar on ar.MasterName=g.AccountId ");
             sb.AppendLine(" where g.Date between @FromDate and @ToDate " + InFilter("g.Branch", Branch, SBranchs, prms) + InFilter("t.TransType", TransTypes, STransTypes, prms));

@@ -12,8 +12,8 @@ namespace Entities
         {
             StringBuilder script = new StringBuilder();
             string[] gi = MdT("@TempGeneralInfoDetails", "Temp_10001_GeneralInfoDetails", "10001_GeneralInfoDetails", "TransId,Date,Branch,Currency,ExchangeRate,AccountId,Executive,BillReference,Remarks,PartyCode,SubTypeCode");
+            // The reads also name the columns whose names are no property names as the screens' entities call them (", x AS Name").
             string[] ms = MdT("@TempMemberShipDetails", "Temp_130001_MemberShipDetails", "130001_MemberShipDetails", "TransId,PurchaseDate,CustomerType,MemberShipNo,CustomerCode,Director,No.OfShares=NoOfShares,Category,ShareValue,EntranceFee,Amount1,Amount2,CompanyId,RowId,Salutation,Name,OpeningDivident,OldMemberNo,MemberNo", null, null, ", [No.OfShares] AS NoOfShares");
-            // The reads name the columns whose names are no property names as the screens' entities call them (", x AS Name").
             string[] sl = MdT("@TempSharesLedgerDetails", "Temp_13001_SharesLedgerDetails", "13001_SharesLedgerDetails", "TransId,CustomerCode,MemberShipNo,Customer,Category,Credit,Debit,ShareValue,RowId,Date,BodySerialNo");
             string[] sc = MdT("@TempScrollDetails", "Temp_13001_ScrollDetails", "13001_ScrollDetails", "TransId,Date,ScrollNo,Account,ContraAccount,Credit,Debit,RowId,AccountNo,Customer,AccountBranch,BodyName");
             // Translations are not rows of a voucher: a save replaces the texts it sends, a read returns none.
@@ -284,15 +284,12 @@ namespace Entities
             foreach (string n in new string[] { "sp_GetFormLoadMilkInterestCalculation", "sp_GetFormLoadMilkRecovery", "sp_GetFormLoadNidhiOpeningBalance" })
                 script.AppendLine(MdFormLoad(n, fl, MdHead(MdHide), milk));
             script.AppendLine(MdFormLoad("sp_GetFormLoadMilkCollected", fl, MdHead(MdHide), new string[] { MdM(1002), MdM(1302), MdM(1010), MdM(1001), MdMemberNos,
-                MdMasters("-1", "m.NodeID IN (SELECT CONVERT(int,d.MasterName) FROM [dbo].[10001_DivisionAccountDetails] d WHERE d.MC=1)"), MdSeriesDetails, MdSeries }));
+                MdMasters("-1", "m.NodeID IN (SELECT TRY_CONVERT(int,d.MasterName) FROM [dbo].[10001_DivisionAccountDetails] d WHERE d.MC=1)"), MdSeriesDetails, MdSeries }));
             // Membership: 9 branches, then directors, villages, states, districts, taluks, categories, farmer types,
             // castes, religions, citizen types, countries and sub castes (master types as the screens load them).
             script.AppendLine(MdFormLoad("sp_GetFormLoadMemberShipRegistration",
                 " @Action int=0, @RoleId nvarchar(50)=NULL, @UserId nvarchar(50)=NULL, @TransType nvarchar(50)=NULL, @Date nvarchar(50)=NULL, @Branch nvarchar(50)=NULL, @Category nvarchar(50)=NULL",
-                MdHead(MdHide), new string[] { MdM(1002), MdM(1303), MdM(1010), MdM(1008), MdM(1009), MdM(1012), MdM(1301), MdM(1305), MdM(1306), MdM(1308), MdM(1313), MdM(1011), MdM(1307),
-                    // 22: the category's accounts (share, entrance) as of @Date for @Branch, 23 voucher series, 24 series list.
-                    " SELECT * FROM [dbo].[10001_CategoryAcctDetails] WHERE (ISNULL(@Category,'')='' OR Category=@Category) AND (ISNULL(@Date,'')='' OR WEF<=CONVERT(datetime,@Date,101)) ",
-                    MdSeriesDetails, MdSeries }));
+                MdHead(MdHide), new string[] { MdM(1002), MdM(1303), MdM(1010), MdM(1008), MdM(1009), MdM(1012), MdM(1301), MdM(1305), MdM(1306), MdM(1308), MdM(1313), MdM(1011), MdM(1307) }));
             // Students: FrmStudentRegistration reads the voucher series at 20 (and nothing else); 9 to 16 as the shares screens,
             // 17 to 19 customers, categories and accounts again, 21 the series list.
             string[] students = { MdM(1002), MdM(1302), MdM(1301), MdM(1001), MdMemberNos, MdAccountNos, MdSeriesDetails, MdSeries, MdM(1302), MdM(1301), MdM(1001), MdSeriesDetails, MdSeries };
@@ -408,8 +405,8 @@ namespace Entities
         }
 
         /// <summary>
-        /// A voucher save/read by @Action: 101 adds (TransId of the first parameter's rows, VNumber the next free one
-        /// when 0 is passed and not typed), 102 returns each parameter's table in the given order, 103 replaces the
+        /// A voucher save/read by @Action: 101 adds (TransId of the first parameter's rows, VNumber the typed one or
+        /// the next free one when 0 is passed), 102 returns each parameter's table in the given order, 103 replaces the
         /// voucher's rows, 104 removes them. The reply is Tables[0] (VNumber, TransId) and Tables[1] (Success/Faild).
         /// </summary>
         static string MdVoucher(string name, bool manual, string onSave, string onRemove, params string[][] tvps)
@@ -434,7 +431,9 @@ namespace Entities
             b.AppendLine(" SELECT TOP 1 @TransId=TransId FROM " + tvps[0][0] + " ");
             // A save that sends no header rows still gets a voucher id.
             b.AppendLine(" IF @TransId IS NULL SET @TransId=CONVERT(nvarchar(50),NEWID()) ");
-            b.AppendLine(" IF " + (manual ? "ISNULL(@ManuallyVNumber,0)=0 AND " : "") + "ISNULL(@VNumber,0)=0 SELECT @VNumber=ISNULL(MAX(VNumber),0)+1 FROM [dbo].[10001_TransIDDetails] WHERE TransType=@TransType AND VSeries=@VSeries ");
+            // The screens send 0 and, where the user chose the number, that number in @ManuallyVNumber.
+            if (manual) b.AppendLine(" IF ISNULL(@ManuallyVNumber,0)<>0 SET @VNumber=@ManuallyVNumber ");
+            b.AppendLine(" IF ISNULL(@VNumber,0)=0 SELECT @VNumber=ISNULL(MAX(VNumber),0)+1 FROM [dbo].[10001_TransIDDetails] WHERE TransType=@TransType AND VSeries=@VSeries ");
             b.AppendLine(" INSERT INTO [dbo].[10001_TransIDDetails] (TransId,TransType,VSeries,VNumber,UserId,CompanyId,InDate) VALUES (@TransId,@TransType,@VSeries,@VNumber,@UserId,@CompanyId,GETDATE()) ");
             b.AppendLine(" END ");
             b.AppendLine(" ELSE ");

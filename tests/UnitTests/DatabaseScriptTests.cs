@@ -81,6 +81,17 @@ namespace UnitTests
             Assert.Empty(created.Where(p => !dropped.Contains(p)));
         }
 
+        [Fact]
+        public void LoginDefaultsHoldAMenuRowForEachTagThatTheMainFormsHandlersOpen()
+        {
+            var tags = new List<string>();
+            foreach (string file in Directory.GetFiles(Path.Combine(Call.RepositoryRoot(), "001_BRAROLIO", "src"), "FrmMainForm*.cs"))
+                foreach (string body in Call.Members(File.ReadAllText(file)).Where(b => Regex.IsMatch(b, @"void (MastersBarButtonItemClick|TransactionsGalleryButtonItemClick|OpenSettings)\(")))
+                    tags.AddRange(Regex.Matches(body, @"case ""(\d+)"":").Cast<Match>().Select(m => m.Groups[1].Value).Where(t => t != "00000000"));
+            Assert.True(tags.Count > 60, "tags found: " + tags.Count);
+            Assert.Empty(tags.Where(t => !Scripts.Value.MenuIds.Contains(t)));
+        }
+
         // What is wrong with one procedure against its callers: missing, a parameter not declared, a table-valued
         // parameter not typed with a type of CreateUserDefinedTypes.
         static IEnumerable<string> ProcedureFaults(string name)
@@ -130,6 +141,7 @@ namespace UnitTests
             public HashSet<string> Types = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public Dictionary<string, HashSet<string>> Tables = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
             public List<string> UnguardedTables = new List<string>();
+            public HashSet<string> MenuIds = new HashSet<string>();
             string label;
 
             public static Catalog Read()
@@ -179,6 +191,18 @@ namespace UnitTests
                 Procedures[node.ProcedureReference.Name.BaseIdentifier.Value] = parameters;
                 if (label.StartsWith("CreateStoredProcedures"))
                     Upgraded.Add(node.ProcedureReference.Name.BaseIdentifier.Value);
+                base.ExplicitVisit(node);
+            }
+
+            // The MenuId of each row that CreateLoginDefualtValues inserts into MenuItemDetails.
+            public override void ExplicitVisit(InsertStatement node)
+            {
+                var spec = node.InsertSpecification;
+                var target = (spec.Target as NamedTableReference)?.SchemaObject.BaseIdentifier.Value;
+                int column = spec.Columns.ToList().FindIndex(c => c.MultiPartIdentifier.Identifiers.Last().Value == "MenuId");
+                var rows = spec.InsertSource as ValuesInsertSource;
+                if (label == "CreateLoginDefualtValues" && target == "MenuItemDetails" && column >= 0 && rows != null)
+                    MenuIds.UnionWith(rows.RowValues.Select(r => (r.ColumnValues[column] as Literal)?.Value));
                 base.ExplicitVisit(node);
             }
 
@@ -233,10 +257,8 @@ namespace UnitTests
                 foreach (string file in Directory.GetFiles(Path.Combine(root, "003_Services", "src"), "*.cs"))
                 {
                     string text = File.ReadAllText(file);
-                    var starts = Member.Matches(text).Cast<Match>().Select(m => m.Index).Concat(new[] { text.Length }).ToList();
-                    for (int i = 0; i + 1 < starts.Count; i++)
+                    foreach (string body in Members(text))
                     {
-                        string body = text.Substring(starts[i], starts[i + 1] - starts[i]);
                         var chooserName = Regex.Match(body, @"private string (GetMasterSPName|GetReportSPNames)\(");
                         if (chooserName.Success)
                             chooser[chooserName.Groups[1].Value] = ProcedureName.Matches(body).Cast<Match>().Select(m => m.Groups[1].Value).ToList();
@@ -248,7 +270,8 @@ namespace UnitTests
                 {
                     var names = ProcedureName.Matches(body).Cast<Match>().Select(m => m.Groups[1].Value)
                         .Concat(chooser.Where(c => body.Contains(c.Key + "(")).SelectMany(c => c.Value));
-                    var parameters = Regex.Matches(body, @"""(@\w+)""").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+                    // SqlClient adds a missing @ to a parameter's name, so "RoleId" is passed as @RoleId.
+                    var parameters = Regex.Matches(body, @"""(@\w+)""|SqlParameter\(""(\w+)""").Cast<Match>().Select(m => "@" + (m.Groups[1].Value + m.Groups[2].Value).TrimStart('@')).ToList();
                     var tables = Regex.Matches(body, @"ParameterName\s*=\s*""(@\w+)""(?:(?!ParameterName)[\s\S])*?SqlDbType\.Structured").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
                     foreach (string name in names)
                         Add(calls, name, parameters, tables);
@@ -262,8 +285,16 @@ namespace UnitTests
                 return calls;
             }
 
+            // A source file cut at each member's header: each piece is one member's text.
+            public static IEnumerable<string> Members(string text)
+            {
+                var starts = Member.Matches(text).Cast<Match>().Select(m => m.Index).Concat(new[] { text.Length }).ToList();
+                for (int i = 0; i + 1 < starts.Count; i++)
+                    yield return text.Substring(starts[i], starts[i + 1] - starts[i]);
+            }
+
             // The folder that holds BRAROLIO.sln: two above this source file, wherever the tests were built to.
-            static string RepositoryRoot([CallerFilePath] string thisFile = null)
+            public static string RepositoryRoot([CallerFilePath] string thisFile = null)
             {
                 return Path.GetFullPath(Path.Combine(Path.GetDirectoryName(thisFile), "..", ".."));
             }

@@ -2716,7 +2716,8 @@ namespace DataModel.UnitOfWork
         public int CreateDataBase(string DBName)
         {
             var sqlQuery2 = @"Create Database [" + QuoteDatabaseName(DBName) + "]";
-            return _context.Database.ExecuteSqlCommand(sqlQuery2);
+            // SQL Server refuses CREATE DATABASE inside a transaction, which ExecuteSqlCommand opens by default.
+            return _context.Database.ExecuteSqlCommand(TransactionalBehavior.DoNotEnsureTransaction, sqlQuery2);
         }
         public int CreateTables(string DBName)
         {
