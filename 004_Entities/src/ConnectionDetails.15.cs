@@ -198,7 +198,106 @@ namespace Entities
             foreach (int id in LoginFeatures)
                 script.AppendLine(" IF NOT EXISTS (select * from [FeatureConfigarationDetails] where Id=" + id + ") INSERT INTO [dbo].[FeatureConfigarationDetails]([Id],[Name],[Status],[ParentId],[DefaultValue],[ModuleId]) VALUES (" + id + ",'" + FeatureName(id) + "',0,NULL,'" + FeatureDefaultValue(id) + "'," + (100 + (id / 10000 - 10)) + ") ");
             script.AppendLine(" SET IDENTITY_INSERT [dbo].[FeatureConfigarationDetails] OFF ");
+            AppendLoginAccountGroups(script);
             return script.ToString();
+        }
+
+        // The account groups (MasterDetails, MasterType 1001, NodeType 1) that the code reads by id:
+        // { NodeID, Name, ParentId, NodeLevel, account type or 0 }. Root level 0 (ReportController.2); level 2 the
+        // sides of the T-forms (debit 004/025/040, credit 014/033/045), level 3 their groups (as CreateUpdateModuleBases
+        // adds 018/023 under 014), the only ones that take accounts (NodeLevel>2, MastersController). Each level-3
+        // group carries the type of its rank in the reports' fixed orders (liabilities 001..003, assets 005..004,
+        // incomes 012..014, then the debit types 011..022 of FrmSReceipt, trading 015/017/019/028 then 016/018/027),
+        // as the renames of CreateUpdateModuleBases bear out (016/034, 021/037, 011/041). GetDisplay walks to level 2,
+        // so the P&L sides there take names that the reports test. Chosen: 001-003 (the tree needs a root), which
+        // P&L side takes which tested name, and each name the code does not show.
+        static readonly object[][] LoginAccountGroups =
+        {
+            new object[] { 100000001, "Account Groups", 0, 0, 0 },
+            new object[] { 100000002, "Balance Sheet", 100000001, 1, 0 },
+            new object[] { 100000003, "Profit & Loss", 100000001, 1, 0 },
+            new object[] { 100000004, "Assets", 100000002, 2, 0 },
+            new object[] { 100000005, "Current Assets", 100000004, 3, 199000005 },
+            new object[] { 100000006, "Cash in Hand", 100000004, 3, 199000002 },
+            new object[] { 100000007, "Bank Accounts", 100000004, 3, 199000007 },
+            new object[] { 100000008, "Investments", 100000004, 3, 199000040 },
+            new object[] { 100000009, "Loans and Advances", 100000004, 3, 199000021 },
+            new object[] { 100000010, "Fixed Assets", 100000004, 3, 199000024 },
+            new object[] { 100000011, "Receivables from Govt", 100000004, 3, 199000041 },
+            new object[] { 100000012, "Other Assets", 100000004, 3, 199000042 },
+            new object[] { 100000013, "Debtor Accounts", 100000004, 3, 199000004 },
+            new object[] { 100000014, "Liabilities", 100000002, 2, 0 },
+            new object[] { 100000015, "Share Capital", 100000014, 3, 199000001 },
+            new object[] { 100000016, "Funds", 100000014, 3, 199000034 },
+            new object[] { 100000017, "Borrowings", 100000014, 3, 199000020 },
+            new object[] { 100000018, "Govt Grants & Subsidies", 100000014, 3, 199000035 },
+            new object[] { 100000019, "Deposits", 100000014, 3, 199000036 },
+            new object[] { 100000020, "Current Liabilities", 100000014, 3, 199000025 },
+            new object[] { 100000021, "Provisions", 100000014, 3, 199000037 },
+            new object[] { 100000022, "Affiliated Entities", 100000014, 3, 199000038 },
+            new object[] { 100000023, "NABARD Provisions", 100000014, 3, 199000039 },
+            new object[] { 100000024, "Creditor Accounts", 100000014, 3, 199000003 },
+            new object[] { 100000025, "Expenses", 100000003, 2, 0 },
+            new object[] { 100000026, "Interest Paid", 100000025, 3, 199000011 },
+            new object[] { 100000027, "Salaries and Allowances", 100000025, 3, 199000031 },
+            new object[] { 100000028, "Establishment Expenses", 100000025, 3, 199000032 },
+            new object[] { 100000029, "Office Expenses", 100000025, 3, 199000010 },
+            new object[] { 100000030, "Bank Charges", 100000025, 3, 199000033 },
+            new object[] { 100000031, "Taxes Paid", 100000025, 3, 199000013 },
+            new object[] { 100000032, "Depreciations", 100000025, 3, 199000022 },
+            new object[] { 100000033, "Incomes", 100000003, 2, 0 },
+            new object[] { 100000034, "Interest Received", 100000033, 3, 199000012 },
+            new object[] { 100000035, "Commission Received", 100000033, 3, 199000009 },
+            new object[] { 100000036, "Taxes Collected", 100000033, 3, 199000029 },
+            new object[] { 100000037, "Fees Received", 100000033, 3, 199000030 },
+            new object[] { 100000038, "Appreciations", 100000033, 3, 199000008 },
+            new object[] { 100000039, "Other Receipts", 100000033, 3, 199000014 },
+            new object[] { 100000040, "Other Expenses", 100000003, 2, 0 },
+            new object[] { 100000041, "Purchases", 100000040, 3, 199000015 },
+            new object[] { 100000042, "Direct Expenses", 100000040, 3, 199000017 },
+            new object[] { 100000043, "Freight and Carriage", 100000040, 3, 199000019 },
+            new object[] { 100000044, "Duties on Purchases", 100000040, 3, 199000028 },
+            new object[] { 100000045, "Other Incomes", 100000003, 2, 0 },
+            new object[] { 100000046, "Sales", 100000045, 3, 199000016 },
+            new object[] { 100000047, "Direct Incomes", 100000045, 3, 199000018 },
+            new object[] { 100000048, "Duties on Sales", 100000045, 3, 199000027 },
+            new object[] { 100000049, "Miscellaneous Incomes", 100000045, 3, 199000043 },
+        };
+
+        // The account types that the code reads by id and no group above carries (MasterType 1000, flat as
+        // CreateUpdateModuleBases adds them); names chosen, 199000006 after FrmNewMaster's comment. 199000045 and
+        // 053-055 are left to CreateUpdateModuleBases, which adds them with their groups. 100000050-052 are left out:
+        // no type is left for them, and a ledger takes its group's type (IURD_SP_AccountMasterDetails).
+        static readonly object[][] LoginOtherAccountTypes =
+        {
+            new object[] { 199000006, "Expense Heads" },
+            new object[] { 199000044, "Miscellaneous Expenses" },
+        };
+
+        /// <summary>
+        /// The account groups, the account types (each named as the group that carries it) with the link of
+        /// group to type (MasterAccountType, MasterType 1001, as CreateUpdateModuleBases links them), and the
+        /// cash account 100000099 (FrmImportReceipts preselects it as the cash account; FrmPurchaseInvoice
+        /// reads it by id). New masters take MAX(NodeID)+1, so it also keeps 100000053-099 (100000053 the
+        /// reports read, 057 and 064-066 that CreateUpdateModuleBases adds) from new accounts.
+        /// </summary>
+        static void AppendLoginAccountGroups(StringBuilder script)
+        {
+            const string master = " INSERT INTO [dbo].[MasterDetails]([NodeID],[Name],[ParentId],[NodeLevel],[NodeType],[MasterType],[CompanyId],[status]) VALUES (";
+            const string link = " INSERT INTO [dbo].[MasterAccountType]([MasterName],[AccountType],[MasterType]) VALUES ('";
+            foreach (object[] g in LoginAccountGroups)
+            {
+                script.AppendLine(" IF NOT EXISTS (select * from [MasterDetails] where NodeID=" + g[0] + ")" + master + g[0] + ",'" + g[1] + "'," + g[2] + "," + g[3] + ",1,1001,0,1) ");
+                if ((int)g[4] == 0)
+                    continue;
+                script.AppendLine(" IF NOT EXISTS (select * from [MasterDetails] where NodeID=" + g[4] + ")" + master + g[4] + ",'" + g[1] + "',0,0,0,1000,0,1) ");
+                script.AppendLine(" IF NOT EXISTS (select * from [MasterAccountType] where MasterName='" + g[0] + "')" + link + g[0] + "','" + g[4] + "','1001') ");
+            }
+            foreach (object[] t in LoginOtherAccountTypes)
+                script.AppendLine(" IF NOT EXISTS (select * from [MasterDetails] where NodeID=" + t[0] + ")" + master + t[0] + ",'" + t[1] + "',0,0,0,1000,0,1) ");
+            // The account: NodeType 0 under its group, one level below, with the group's type (as a new account takes it).
+            script.AppendLine(" IF NOT EXISTS (select * from [MasterDetails] where NodeID=100000099)" + master + "100000099,'Cash',100000006,4,0,1001,0,1) ");
+            script.AppendLine(" IF NOT EXISTS (select * from [MasterAccountType] where MasterName='100000099')" + link + "100000099','199000002','1001') ");
         }
     }
 }
