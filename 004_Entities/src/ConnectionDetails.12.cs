@@ -131,14 +131,15 @@ namespace Entities
                 MdT("@TempTowardsBillAdjustedDetails", "Temp_10001_TowardsBillAdjustedDetails", "10001_TowardsBillAdjustedDetails", "TransId,BillDate,BillNo,BillRef,BillAmt,AlreadyAdjusted,Disc1A/C,Disc1Amt,Disc2A/C,Disc2Amt,AdjustedAmt,BalanceAmt,RowId,TRowId,RefRowId,BodySerialNo,CompanyId,TTransId", null, null, ", [Disc1A/C] AS Disc1A_C, [Disc2A/C] AS Disc2A_C"),
                 MdT("@TempBillPendingAdjustedDetails", "Temp_10001_BillPendingAdjustedDetails", "10001_BillPendingAdjustedDetails", "TransId,RowId,TRowId,TTransId,AdjustedAmount"),
                 ld));
-            // The student tables have only their type's columns, no TransId: a fee row keeps its voucher's TransId in RowId
-            // (the screens only carry RowId along), a student's details are replaced by StudentID, and neither those nor
-            // the address can be found from the voucher.
-            string[] fees = MdT("@TempStudentRegistrationFeesInfo", "Temp_13001_StudentRegistrationFeesInfo", "13001_StudentRegistrationFeesInfo", "FeeType,Amount,RowId=@TransId", "RowId=@TransId");
+            // The student tables carry the voucher's TransId beside their type's columns (the code's SQL joins fees and
+            // general info on it); the address is the student's, keyed by the student master (the voucher's AccountId),
+            // as TransactionController.68 joins it, and a save replaces it.
+            string[] fees = MdT("@TempStudentRegistrationFeesInfo", "Temp_13001_StudentRegistrationFeesInfo", "13001_StudentRegistrationFeesInfo", "TransId,FeeType,Amount,RowId");
             script.AppendLine(MdVoucher("IURD_SP_StudentOpeningBalance", true, "", "", gi, fees));
             script.AppendLine(MdVoucher("IURD_SP_StudentRegistration", true, "", "", gi,
-                MdT("@TempStudentRegistrationGeneralInfo", "Temp_13001_StudentRegistrationGeneralInfo", "13001_StudentRegistrationGeneralInfo", "StudentName,FatherName,LastName,BirthPlace,StudentID,DateOfBirth,Medeum,Section,TutionType,AdmissionType,StudentType,Class", "1=0", "StudentID IN (SELECT StudentID FROM @TempStudentRegistrationGeneralInfo)"),
-                MdT("@TempStudentAddressInfoDetails", "Temp_13001_StudentAddressInfoDetails", "13001_StudentAddressInfoDetails", "Address1,Address2,Address3,City,Mandal,PIN,District,Mobile,Email", "1=0", ""),
+                MdT("@TempStudentRegistrationGeneralInfo", "Temp_13001_StudentRegistrationGeneralInfo", "13001_StudentRegistrationGeneralInfo", "TransId,StudentName,FatherName,LastName,BirthPlace,StudentID,DateOfBirth,Medeum,Section,TutionType,AdmissionType,StudentType,Class"),
+                MdT("@TempStudentAddressInfoDetails", "Temp_13001_StudentAddressInfoDetails", "13001_StudentAddressInfoDetails", "TransId=(SELECT TOP 1 AccountId FROM @TempGeneralInfoDetails),Address1,Address2,Address3,City,Mandal,PIN,District,Mobile,Email",
+                    "TransId IN (SELECT AccountId FROM [dbo].[10001_GeneralInfoDetails] WHERE TransId=@TransId)", "TransId IN (SELECT AccountId FROM @TempGeneralInfoDetails)"),
                 fees));
             script.AppendLine(CreateMemberDepositFormLoads());
             script.AppendLine(CreateMemberDepositImports());

@@ -103,7 +103,8 @@ namespace Entities
             // The display group of an account type, which the P&L, balance sheet and creditors reports test
             // ('Expenses', 'Interest Paid', 'Debtor Accounts' ...): the account type's group (MasterAccountType
             // MasterType 1001 maps group to type, as CreateDefualtValues does) walked up to the NodeLevel 2 group
-            // (where 'Deposit Interest' sits under its group 100000025). Without a group it is the type's own name.
+            // (where 'Deposit Interest' sits under its group 100000025), stopping early at a group whose own name the reports
+            // test ('Creditor Accounts' and 'Debtor Accounts' sit at level 3). Without a group it is the type's own name.
             FnAppend(script, "GetDisplay",
                 "CREATE FUNCTION [dbo].[GetDisplay](@AccountType nvarchar(100))",
                 "RETURNS nvarchar(500)",
@@ -114,7 +115,7 @@ namespace Entities
                 "  ORDER BY CASE WHEN MasterType='1001' THEN 0 ELSE 1 END, MasterName",
                 " SELECT @Name=Name,@Parent=ParentId,@Level=NodeLevel FROM [dbo].[MasterDetails] WHERE NodeID=@Node",
                 " IF @Name IS NULL RETURN [dbo].[GetNameById](@AccountType)",
-                " WHILE @Level>2 AND @Parent>0 AND @Steps<50",
+                " WHILE @Level>2 AND @Parent>0 AND @Steps<50 AND @Name NOT IN ('Creditor Accounts','Debtor Accounts','Interest Paid','Depreciations','Interest Received','Appreciations')",
                 " BEGIN",
                 "  SET @Node=@Parent",
                 "  SET @Level=NULL",
