@@ -25,7 +25,7 @@ namespace BRAROLIO
     {
         /// <summary>
         /// Saves the loan as one JSON package. Returns true only when the backend result is not
-        /// "Failed". It returns false when validation fails, the user declines the save prompt, no
+        /// "Faild". It returns false when validation fails, the user declines the save prompt, no
         /// scroll number can be obtained, or the update comment dialog is cancelled. Several fields
         /// and text boxes may already have been changed before any of those early returns.
         /// </summary>
@@ -1270,11 +1270,11 @@ namespace BRAROLIO
 
                     jsonObj.Add("LoanInstallments", JsonConvert.SerializeObject(lstLoanInstallments));
 
-                    // Only the literal "Failed" is treated as failure. Any other returned text
+                    // Only the service's "Faild" is treated as failure. Any other returned text
                     // counts as success, and exceptions from the call propagate to the caller.
                     var result = objTC.InsertLoanDetails(jsonObj);
 
-                    if (result!="Failed")
+                    if (result!="Faild")
                     {
                         //For security reason update user role menys in case of new branch/role added is in table:
                         try

@@ -9,7 +9,7 @@ namespace BRAROLIO
     {
         /// <summary>
         /// Saves the loan application as one JSON bundle and returns true only when the store call
-        /// does not return "Failed". It returns false, with nothing saved, when validation fails,
+        /// does not return "Faild". It returns false, with nothing saved, when validation fails,
         /// the user declines a prompt, no scroll number is obtained, or the update comment is
         /// cancelled.
         /// </summary>
@@ -273,7 +273,7 @@ namespace BRAROLIO
             main.Add("ScrollDetails", Newtonsoft.Json.JsonConvert.SerializeObject(lstSDEntity));
 
 
-            if (objTC.InsertLoanApplicationDetails(main) != "Failed")
+            if (objTC.InsertLoanApplicationDetails(main) != "Faild")
             {
 
                 try

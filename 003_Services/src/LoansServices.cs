@@ -185,14 +185,6 @@ namespace Services
                 paramlstLoanAdditionalAccounts.SqlDbType = SqlDbType.Structured;
                 param.Add(paramlstLoanAdditionalAccounts);
             }
-            if (lstLoanAdditionalAccounts.Count > 0)
-            {
-                SqlParameter paramlstLoanAdditionalAccounts = new SqlParameter();
-                paramlstLoanAdditionalAccounts.ParameterName = "@TempLoanAdditionalAccounts";
-                paramlstLoanAdditionalAccounts.Value = UnitOfWork.ToDataTable(lstLoanAdditionalAccounts);
-                paramlstLoanAdditionalAccounts.SqlDbType = SqlDbType.Structured;
-                param.Add(paramlstLoanAdditionalAccounts);
-            }
             if (lstCommentsDetails.Count > 0)
             {
                 SqlParameter paramlstCommentsDetails = new SqlParameter();
