@@ -685,6 +685,8 @@ namespace Entities
                 // Chosen: the caller passes no company; the voucher takes the database's (one company a database).
                 "INSERT INTO [dbo].[10001_TransIDDetails] (TransId, TransType, VSeries, VNumber, UserId, CompanyId, InDate)",
                 " VALUES (@TransId, @TransType, @VSeries, @VNumber, @UserId, (SELECT TOP 1 CompanyId FROM [dbo].[CompanyDetails]), getdate())",
+                // The voucher's user, as the screens record it for their own saves (the user's scroll numbers join it).
+                "INSERT INTO [dbo].[10001_TransUserDetails] (TransId, UserId) VALUES (@TransId, @UserId)",
                 "END",
                 "IF @Action IN (''103'', ''104'')",
                 "BEGIN",
@@ -694,6 +696,7 @@ namespace Entities
                 "DELETE FROM [dbo].[TransSummeryDetails] WHERE TransId = @TransId",
                 "END",
                 "IF @Action = ''104'' DELETE FROM [dbo].[10001_TransIDDetails] WHERE TransId = @TransId",
+                "IF @Action = ''104'' DELETE FROM [dbo].[10001_TransUserDetails] WHERE TransId = @TransId",
                 "IF @Action IN (''101'', ''103'')",
                 "BEGIN",
                 "IF @TransId IS NULL RAISERROR(''No voucher'', 16, 1)",

@@ -236,6 +236,7 @@ namespace Entities
                 + " SELECT @LastNode=ISNULL(MAX(NodeID)," + nodeType + "00000) FROM [dbo].[MasterDetails] WHERE MasterType=" + nodeType
                 + " SELECT t.RowIndex, CONVERT(nvarchar(50),NEWID()) AS TransId, @Last+ROW_NUMBER() OVER (ORDER BY t.RowIndex) AS VNumber, @LastNode+ROW_NUMBER() OVER (ORDER BY t.RowIndex) AS NodeID INTO #MdV FROM " + tvp + " t "
                 + " INSERT INTO [dbo].[10001_TransIDDetails] (TransId,TransType,VSeries,VNumber,UserId,CompanyId,InDate) SELECT TransId,@TransType,@VSeries,VNumber,@UserId,@CompanyId,GETDATE() FROM #MdV "
+                + " INSERT INTO [dbo].[10001_TransUserDetails] (TransId,UserId) SELECT TransId,@UserId FROM #MdV "
                 // An import has no exchange rate of its own: 1.
                 + " INSERT INTO [dbo].[10001_GeneralInfoDetails] (TransId,Date,Branch,Currency,ExchangeRate,AccountId,Executive,BillReference,Remarks,PartyCode,SubTypeCode) "
                 + " SELECT v.TransId,ISNULL(t.Date,t." + dateCol + ")," + branch + ",t.CurrencyID,1," + accountId + "," + executive + ",'',ISNULL(@UpdateCommment,''),'','' FROM " + tvp + " t JOIN #MdV v ON v.RowIndex=t.RowIndex "
@@ -436,6 +437,8 @@ namespace Entities
             if (manual) b.AppendLine(" IF ISNULL(@ManuallyVNumber,0)<>0 SET @VNumber=@ManuallyVNumber ");
             b.AppendLine(" IF ISNULL(@VNumber,0)=0 SELECT @VNumber=ISNULL(MAX(VNumber),0)+1 FROM [dbo].[10001_TransIDDetails] WHERE TransType=@TransType AND VSeries=@VSeries ");
             b.AppendLine(" INSERT INTO [dbo].[10001_TransIDDetails] (TransId,TransType,VSeries,VNumber,UserId,CompanyId,InDate) VALUES (@TransId,@TransType,@VSeries,@VNumber,@UserId,@CompanyId,GETDATE()) ");
+            // The voucher's user, as the screens record it for their own saves (the user's scroll numbers join it).
+            b.AppendLine(" INSERT INTO [dbo].[10001_TransUserDetails] (TransId,UserId) VALUES (@TransId,@UserId) ");
             b.AppendLine(" END ");
             b.AppendLine(" ELSE ");
             b.AppendLine(" BEGIN ");
@@ -445,6 +448,7 @@ namespace Entities
                 if (tvps[i][5] == null) b.AppendLine(" DELETE FROM [dbo].[" + tvps[i][2] + "] WHERE " + (tvps[i][4] ?? "TransId=@TransId") + " ");
             b.AppendLine(" IF @Action='103' INSERT INTO [dbo].[10001_UpdateComment] (TransId,Comment,ModifiedDate,TransType) VALUES (@TransId,@UpdateCommment,GETDATE(),@TransType) ");
             b.AppendLine(" IF @Action='104' DELETE FROM [dbo].[10001_TransIDDetails] WHERE TransId=@TransId ");
+            b.AppendLine(" IF @Action='104' DELETE FROM [dbo].[10001_TransUserDetails] WHERE TransId=@TransId ");
             b.AppendLine(" END ");
             b.AppendLine(" IF @Action IN ('101','103') ");
             b.AppendLine(" BEGIN ");

@@ -78,12 +78,15 @@ namespace Entities
             b.AppendLine(" IF @TransId IS NULL SET @TransId=CONVERT(nvarchar(50),NEWID()) ");
             b.AppendLine(" IF ISNULL(@VNumber,0)=0 SELECT @VNumber=ISNULL(MAX(VNumber),0)+1 FROM [dbo].[10001_TransIDDetails] WHERE TransType=@TransType AND VSeries=@VSeries ");
             b.AppendLine(" INSERT INTO [dbo].[10001_TransIDDetails] (TransId,TransType,VSeries,VNumber,UserId,CompanyId,InDate) VALUES (@TransId,@TransType,@VSeries,@VNumber,@UserId,@CompanyId,GETDATE()) ");
+            // The voucher's user, as the screens record it for their own saves (the user's scroll numbers join it).
+            b.AppendLine(" INSERT INTO [dbo].[10001_TransUserDetails] (TransId,UserId) VALUES (@TransId,@UserId) ");
             b.AppendLine(" END ELSE IF @Action IN ('103','104') BEGIN ");
             b.AppendLine(" IF @TransId IS NULL RAISERROR('The voucher does not exist',16,1) ");
             foreach (string[] t in tvps)
                 b.AppendLine(" DELETE FROM [dbo].[" + t[2] + "] WHERE " + t[4]);
             b.AppendLine(" IF @Action='103' INSERT INTO [dbo].[10001_UpdateComment] (TransId,Comment,ModifiedDate,TransType) VALUES (@TransId,@UpdateCommment,GETDATE(),@TransType) ");
             b.AppendLine(" IF @Action='104' DELETE FROM [dbo].[10001_TransIDDetails] WHERE TransId=@TransId ");
+            b.AppendLine(" IF @Action='104' DELETE FROM [dbo].[10001_TransUserDetails] WHERE TransId=@TransId ");
             b.AppendLine(" END ");
             b.AppendLine(" IF @Action IN ('101','103') BEGIN ");
             foreach (string[] t in tvps)
@@ -229,6 +232,7 @@ namespace Entities
             b.AppendLine(" INSERT INTO [dbo].[MasterDetails] ([NodeID],[Name],[ParentId],[NodeLevel],[NodeType],[MasterType],[CompanyId],[status]) SELECT @Node+Rn,[Account No],131200000,1,0,1312,TRY_CONVERT(int,@CompanyId),1 FROM #imp ");
             b.AppendLine(" INSERT INTO [dbo].[10001_AssignBrachesToMasters] ([MasterName],[AssignBranch],[MasterType]) SELECT @Node+Rn,TRY_CONVERT(int,BranchID),1312 FROM #imp ");
             b.AppendLine(" INSERT INTO [dbo].[10001_TransIDDetails] (TransId,TransType,VSeries,VNumber,UserId,CompanyId,InDate) SELECT TransId,@TransType,@VSeries,@VNo+Rn,@UserId,@CompanyId,GETDATE() FROM #imp ");
+            b.AppendLine(" INSERT INTO [dbo].[10001_TransUserDetails] (TransId,UserId) SELECT TransId,@UserId FROM #imp ");
             b.AppendLine(" INSERT INTO [dbo].[10001_GeneralInfoDetails] ([TransId],[Date],[Branch],[Currency],[ExchangeRate],[AccountId],[Executive],[BillReference],[Remarks]) SELECT TransId,[Date],BranchID,CurrencyID,1,MemNameID,ExecutiveID,'',Remarks FROM #imp ");
             b.AppendLine(" INSERT INTO [dbo].[13001_LoanGeneralDetails] ([TransId],[LoanDate],[LoanType],[MemberNo],[AccountNo],[EMIType],[LoanAmount],[Tenure],[InterestType],[InterestRate],[EMI],[RoundOffEMI],[Director],[EMIDate],[DownPayment],[IRR],[OldAccountNo],[Season],[FarmType],[Purpose],[Security],[PenalIntRate],[PenalIntType]) ");
             b.AppendLine(" SELECT TransId,[Loan Date],LoantypeID,MemNoID,CONVERT(nvarchar(50),@Node+Rn),[EMI Type],[Loan Amount],[Tenure],[Interest Type],IntRateID,[EMI],[Round Off EMI],DirectorID,[EMI Date],0,0,OldAccountNo,Season,FarmType,Purpose,Security,PenalIntRate,PenalIntType FROM #imp ");
