@@ -52,6 +52,23 @@ namespace UnitTests
         }
 
         [Fact]
+        public void EveryInsertOfTheScriptsNamesColumnsThatCreateTablesCreates()
+        {
+            var unknown = Scripts.Value.Inserts.Where(i => !i.Item2.StartsWith("#") && !Scripts.Value.Tables.ContainsKey(i.Item2)
+                    || Scripts.Value.Tables.ContainsKey(i.Item2) && i.Item3.Any(c => !Scripts.Value.Tables[i.Item2].Contains(c)))
+                .Select(i => i.Item1 + ": " + i.Item2 + "(" + string.Join(",", i.Item3) + ")").Distinct().ToList();
+            Assert.True(Scripts.Value.Inserts.Count > 500, "inserts found: " + Scripts.Value.Inserts.Count);
+            Assert.Empty(unknown);
+        }
+
+        [Fact]
+        public void EveryVariableAndTableThatAProcedureOrFunctionReadsIsDeclaredOrCreated()
+        {
+            Assert.Empty(Scripts.Value.UndeclaredVariables);
+            Assert.Empty(Scripts.Value.UnknownTables.Where(t => !Scripts.Value.Tables.ContainsKey(t.Split(':')[1].Trim())));
+        }
+
+        [Fact]
         public void EveryFunctionThatDropFunctionNamesIsCreated()
         {
             var dropped = Regex.Matches(ConnectionDetails.DropFunction(), @"OBJECT_ID\('(\w+)'\)").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
@@ -142,6 +159,9 @@ namespace UnitTests
             public Dictionary<string, HashSet<string>> Tables = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
             public List<string> UnguardedTables = new List<string>();
             public HashSet<string> MenuIds = new HashSet<string>();
+            public List<string> UndeclaredVariables = new List<string>();
+            public List<string> UnknownTables = new List<string>();
+            public List<Tuple<string, string, List<string>>> Inserts = new List<Tuple<string, string, List<string>>>();
             string label;
 
             public static Catalog Read()
@@ -179,8 +199,37 @@ namespace UnitTests
                 base.ExplicitVisit(node);
             }
 
+            // SQL Server refuses a CREATE whose body reads a variable that it doesn't declare.
+            void CheckVariables(TSqlFragment node, string name)
+            {
+                var variables = new Variables();
+                node.Accept(variables);
+                UndeclaredVariables.AddRange(variables.Read.Where(v => !variables.Declared.Contains(v)).Distinct().Select(v => name + ": " + v));
+                UnknownTables.AddRange(variables.Tables.Where(t => !t.StartsWith("#") && !variables.Declared.Contains(t)).Distinct().Select(t => name + ": " + t));
+            }
+
+            class Variables : TSqlFragmentVisitor
+            {
+                public HashSet<string> Declared = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+                public List<string> Read = new List<string>();
+                public override void Visit(ProcedureParameter node) { Declared.Add(node.VariableName.Value); }
+                public override void Visit(DeclareVariableElement node) { Declared.Add(node.VariableName.Value); }
+                public override void Visit(DeclareTableVariableBody node) { Declared.Add(node.VariableName.Value); }
+                public override void Visit(VariableReference node) { Read.Add(node.Name); }
+                public override void Visit(VariableTableReference node) { Read.Add(node.Variable.Name); }
+                public List<string> Tables = new List<string>();
+                public override void Visit(CommonTableExpression node) { Declared.Add(node.ExpressionName.Value); }
+                public override void Visit(TableReferenceWithAlias node) { if (node.Alias != null) Declared.Add(node.Alias.Value); }
+                public override void Visit(NamedTableReference node)
+                {
+                    if (node.SchemaObject.SchemaIdentifier?.Value != "sys" && node.SchemaObject.DatabaseIdentifier == null)
+                        Tables.Add(node.SchemaObject.BaseIdentifier.Value);
+                }
+            }
+
             public override void ExplicitVisit(CreateProcedureStatement node)
             {
+                CheckVariables(node, node.ProcedureReference.Name.BaseIdentifier.Value);
                 var parameters = new ProcedureParameters();
                 foreach (var p in node.Parameters)
                 {
@@ -201,6 +250,8 @@ namespace UnitTests
                 var target = (spec.Target as NamedTableReference)?.SchemaObject.BaseIdentifier.Value;
                 int column = spec.Columns.ToList().FindIndex(c => c.MultiPartIdentifier.Identifiers.Last().Value == "MenuId");
                 var rows = spec.InsertSource as ValuesInsertSource;
+                if (target != null && !label.StartsWith("CreateTables"))
+                    Inserts.Add(Tuple.Create(label, target, spec.Columns.Select(c => c.MultiPartIdentifier.Identifiers.Last().Value).ToList()));
                 if (label == "CreateLoginDefualtValues" && target == "MenuItemDetails" && column >= 0 && rows != null)
                     MenuIds.UnionWith(rows.RowValues.Select(r => (r.ColumnValues[column] as Literal)?.Value));
                 base.ExplicitVisit(node);
@@ -208,6 +259,7 @@ namespace UnitTests
 
             public override void ExplicitVisit(CreateFunctionStatement node)
             {
+                CheckVariables(node, node.Name.BaseIdentifier.Value);
                 Functions.Add(node.Name.BaseIdentifier.Value);
                 base.ExplicitVisit(node);
             }
