@@ -59,6 +59,7 @@ namespace UnitTests
                 .Select(i => i.Item1 + ": " + i.Item2 + "(" + string.Join(",", i.Item3) + ")").Distinct().ToList();
             Assert.True(Scripts.Value.Inserts.Count > 500, "inserts found: " + Scripts.Value.Inserts.Count);
             Assert.Empty(unknown);
+            Assert.Empty(Scripts.Value.UnevenInserts);
         }
 
         [Fact]
@@ -160,6 +161,7 @@ namespace UnitTests
             public List<string> UnguardedTables = new List<string>();
             public HashSet<string> MenuIds = new HashSet<string>();
             public List<string> UndeclaredVariables = new List<string>();
+            public List<string> UnevenInserts = new List<string>();
             public List<string> UnknownTables = new List<string>();
             public List<Tuple<string, string, List<string>>> Inserts = new List<Tuple<string, string, List<string>>>();
             string label;
@@ -252,6 +254,14 @@ namespace UnitTests
                 var rows = spec.InsertSource as ValuesInsertSource;
                 if (target != null && !label.StartsWith("CreateTables"))
                     Inserts.Add(Tuple.Create(label, target, spec.Columns.Select(c => c.MultiPartIdentifier.Identifiers.Last().Value).ToList()));
+                // As many values or selected columns as the insert names (SQL Server refuses the CREATE otherwise).
+                var query = (spec.InsertSource as SelectInsertSource)?.Select;
+                while (query is BinaryQueryExpression)
+                    query = ((BinaryQueryExpression)query).FirstQueryExpression;
+                var selected = (query as QuerySpecification)?.SelectElements;
+                if (spec.Columns.Count > 0 && (rows != null && rows.RowValues.Any(r => r.ColumnValues.Count != spec.Columns.Count)
+                        || selected != null && !selected.OfType<SelectStarExpression>().Any() && selected.Count != spec.Columns.Count))
+                    UnevenInserts.Add(label + ": " + target + " line " + node.StartLine);
                 if (label == "CreateLoginDefualtValues" && target == "MenuItemDetails" && column >= 0 && rows != null)
                     MenuIds.UnionWith(rows.RowValues.Select(r => (r.ColumnValues[column] as Literal)?.Value));
                 base.ExplicitVisit(node);
