@@ -63,10 +63,12 @@ namespace UnitTests
         }
 
         [Fact]
-        public void EveryVariableAndTableThatAProcedureOrFunctionReadsIsDeclaredOrCreated()
+        public void EveryVariableTableAndUpdatedColumnThatAProcedureOrFunctionNamesExists()
         {
             Assert.Empty(Scripts.Value.UndeclaredVariables);
             Assert.Empty(Scripts.Value.UnknownTables.Where(t => !Scripts.Value.Tables.ContainsKey(t.Split(':')[1].Trim())));
+            Assert.Empty(Scripts.Value.Updates.Where(u => Scripts.Value.Tables.ContainsKey(u.Item2) && !Scripts.Value.Tables[u.Item2].Contains(u.Item3))
+                .Select(u => u.Item1 + ": " + u.Item2 + "." + u.Item3));
         }
 
         [Fact]
@@ -163,6 +165,7 @@ namespace UnitTests
             public List<string> UndeclaredVariables = new List<string>();
             public List<string> UnevenInserts = new List<string>();
             public List<string> UnknownTables = new List<string>();
+            public List<Tuple<string, string, string>> Updates = new List<Tuple<string, string, string>>();
             public List<Tuple<string, string, List<string>>> Inserts = new List<Tuple<string, string, List<string>>>();
             string label;
 
@@ -208,6 +211,11 @@ namespace UnitTests
                 node.Accept(variables);
                 UndeclaredVariables.AddRange(variables.Read.Where(v => !variables.Declared.Contains(v)).Distinct().Select(v => name + ": " + v));
                 UnknownTables.AddRange(variables.Tables.Where(t => !t.StartsWith("#") && !variables.Declared.Contains(t)).Distinct().Select(t => name + ": " + t));
+                foreach (var set in variables.Sets)
+                {
+                    string table;
+                    Updates.Add(Tuple.Create(name, variables.Aliases.TryGetValue(set.Item1, out table) ? table : set.Item1, set.Item2));
+                }
             }
 
             class Variables : TSqlFragmentVisitor
@@ -222,8 +230,19 @@ namespace UnitTests
                 public List<string> Tables = new List<string>();
                 public override void Visit(CommonTableExpression node) { Declared.Add(node.ExpressionName.Value); }
                 public override void Visit(TableReferenceWithAlias node) { if (node.Alias != null) Declared.Add(node.Alias.Value); }
+                public Dictionary<string, string> Aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                public List<Tuple<string, string>> Sets = new List<Tuple<string, string>>();
+                // The columns that an UPDATE of a table (or of an alias of one) sets.
+                public override void Visit(UpdateSpecification node)
+                {
+                    var target = (node.Target as NamedTableReference)?.SchemaObject.BaseIdentifier.Value;
+                    if (target != null)
+                        Sets.AddRange(node.SetClauses.OfType<AssignmentSetClause>().Where(c => c.Column != null).Select(c => Tuple.Create(target, c.Column.MultiPartIdentifier.Identifiers.Last().Value)));
+                }
                 public override void Visit(NamedTableReference node)
                 {
+                    if (node.Alias != null)
+                        Aliases[node.Alias.Value] = node.SchemaObject.BaseIdentifier.Value;
                     if (node.SchemaObject.SchemaIdentifier?.Value != "sys" && node.SchemaObject.DatabaseIdentifier == null)
                         Tables.Add(node.SchemaObject.BaseIdentifier.Value);
                 }
