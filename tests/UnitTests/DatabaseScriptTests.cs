@@ -63,10 +63,12 @@ namespace UnitTests
         }
 
         [Fact]
-        public void EveryVariableTableAndUpdatedColumnThatAProcedureOrFunctionNamesExists()
+        public void EveryVariableTableAndColumnThatAProcedureOrFunctionNamesExists()
         {
             Assert.Empty(Scripts.Value.UndeclaredVariables);
             Assert.Empty(Scripts.Value.UnknownTables.Where(t => !Scripts.Value.Tables.ContainsKey(t.Split(':')[1].Trim())));
+            Assert.Empty(Scripts.Value.QualifiedColumns.Where(c => c.Item2.Any(t => Scripts.Value.Tables.ContainsKey(t)) && !c.Item2.Any(t => Scripts.Value.Tables.ContainsKey(t) && Scripts.Value.Tables[t].Contains(c.Item3)))
+                .Select(c => c.Item1 + ": " + string.Join("/", c.Item2) + "." + c.Item3).Distinct());
             Assert.Empty(Scripts.Value.Updates.Where(u => Scripts.Value.Tables.ContainsKey(u.Item2) && !Scripts.Value.Tables[u.Item2].Contains(u.Item3))
                 .Select(u => u.Item1 + ": " + u.Item2 + "." + u.Item3));
         }
@@ -166,6 +168,7 @@ namespace UnitTests
             public List<string> UnevenInserts = new List<string>();
             public List<string> UnknownTables = new List<string>();
             public List<Tuple<string, string, string>> Updates = new List<Tuple<string, string, string>>();
+            public List<Tuple<string, List<string>, string>> QualifiedColumns = new List<Tuple<string, List<string>, string>>();
             public List<Tuple<string, string, List<string>>> Inserts = new List<Tuple<string, string, List<string>>>();
             string label;
 
@@ -211,10 +214,13 @@ namespace UnitTests
                 node.Accept(variables);
                 UndeclaredVariables.AddRange(variables.Read.Where(v => !variables.Declared.Contains(v)).Distinct().Select(v => name + ": " + v));
                 UnknownTables.AddRange(variables.Tables.Where(t => !t.StartsWith("#") && !variables.Declared.Contains(t)).Distinct().Select(t => name + ": " + t));
+                // A column read through a table's name or alias (an alias may stand for several tables in one body).
+                foreach (var column in variables.Columns)
+                    QualifiedColumns.Add(Tuple.Create(name, variables.Aliases.Where(a => a.Key.Equals(column.Item1, StringComparison.OrdinalIgnoreCase)).Select(a => a.Value)
+                        .DefaultIfEmpty(column.Item1).Where(t => !variables.Declared.Contains(t) || variables.Aliases.Any(a => a.Key.Equals(column.Item1, StringComparison.OrdinalIgnoreCase))).ToList(), column.Item2));
                 foreach (var set in variables.Sets)
                 {
-                    string table;
-                    Updates.Add(Tuple.Create(name, variables.Aliases.TryGetValue(set.Item1, out table) ? table : set.Item1, set.Item2));
+                    Updates.Add(Tuple.Create(name, variables.Aliases.FirstOrDefault(a => a.Key.Equals(set.Item1, StringComparison.OrdinalIgnoreCase)).Value ?? set.Item1, set.Item2));
                 }
             }
 
@@ -230,7 +236,14 @@ namespace UnitTests
                 public List<string> Tables = new List<string>();
                 public override void Visit(CommonTableExpression node) { Declared.Add(node.ExpressionName.Value); }
                 public override void Visit(TableReferenceWithAlias node) { if (node.Alias != null) Declared.Add(node.Alias.Value); }
-                public Dictionary<string, string> Aliases = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+                public List<KeyValuePair<string, string>> Aliases = new List<KeyValuePair<string, string>>();
+                public List<Tuple<string, string>> Columns = new List<Tuple<string, string>>();
+                public override void Visit(ColumnReferenceExpression node)
+                {
+                    var parts = node.MultiPartIdentifier?.Identifiers;
+                    if (parts != null && parts.Count >= 2)
+                        Columns.Add(Tuple.Create(parts[parts.Count - 2].Value, parts[parts.Count - 1].Value));
+                }
                 public List<Tuple<string, string>> Sets = new List<Tuple<string, string>>();
                 // The columns that an UPDATE of a table (or of an alias of one) sets.
                 public override void Visit(UpdateSpecification node)
@@ -242,7 +255,7 @@ namespace UnitTests
                 public override void Visit(NamedTableReference node)
                 {
                     if (node.Alias != null)
-                        Aliases[node.Alias.Value] = node.SchemaObject.BaseIdentifier.Value;
+                        Aliases.Add(new KeyValuePair<string, string>(node.Alias.Value, node.SchemaObject.BaseIdentifier.Value));
                     if (node.SchemaObject.SchemaIdentifier?.Value != "sys" && node.SchemaObject.DatabaseIdentifier == null)
                         Tables.Add(node.SchemaObject.BaseIdentifier.Value);
                 }
