@@ -122,7 +122,8 @@ namespace BRAROLIO
 
         private void SaveDepositDetails()
         {
-            if (!ConfirmTabImport(dgvDepositDetails, "DNO", "DT", "ANO"))
+            MarkEmptyDates(dgvDepositDetails, "SD", "MD");
+            if (!ConfirmTabImport(dgvDepositDetails, "DNO", "DT", "ANO", "SD", "MD"))
                 return;
             DataTable dt = NewImportTable("TransId", "DepositNo", "DepositAmount", "DepositType", "MaturityAmount", "StartDate", "MaturityDate", "ROI", "AlreadyAdjustedAmount", "AdjustedAmount");
             foreach (DataGridViewRow row in dgvDepositDetails.Rows)
@@ -203,6 +204,21 @@ namespace BRAROLIO
         {
             object value = row.Cells[cell].Value;
             return value == null || value == DBNull.Value || Convert.ToString(value) == string.Empty ? 0m : Convert.ToDecimal(value);
+        }
+
+        /// <summary>
+        /// An empty date cell is marked for ConfirmTabImport (the deposit rows' dates are not nullable), a filled
+        /// one unmarked.
+        /// </summary>
+        private void MarkEmptyDates(DataGridView grid, params string[] cells)
+        {
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (row.IsNewRow)
+                    continue;
+                foreach (string cell in cells)
+                    row.Cells[cell].ErrorText = Convert.ToString(row.Cells[cell].Value) == string.Empty ? "Please Enter Date" : "";
+            }
         }
 
         private object CellDate(DataGridViewRow row, string cell)

@@ -46,6 +46,19 @@ namespace BRAROLIO
         public FrmImportAllLoans()
         {
             InitializeComponent();
+            // dtData takes the columns of Temp_ImportLoans with their types, in the type's order (the table-valued
+            // parameter binds them by position), under the names GetRowIndex writes (PaidPenal for PaidPenalty).
+            Type s = typeof(string), d = typeof(DateTime), m = typeof(decimal);
+            object[] columns = { "RowIndex", typeof(int), "Date", d, "Loan Date", d, "Branch", s, "Loan Type", s, "MemberShipNo", s, "Name", s, "Director", s,
+                "Account No", s, "EMI Type", s, "Loan Amount", m, "Tenure", m, "Interest Rate", s, "Interest Type", s, "EMI Date", d, "EMI", m, "Round Off EMI", m,
+                "Opening Principle", m, "Paid Principle", m, "PaidPenal", m, "Last IntCalDate", d, "Round Off Principle", m, "Round Off Interest", m, "Remarks", s,
+                "MemNameID", s, "MemNoID", s, "LoantypeID", s, "IntRateID", s, "DirectorID", s, "ExecutiveID", s, "TypeID", s, "CurrencyID", s, "BranchID", s, "RowID", s,
+                "Amount1", m, "Date1", d, "Amount2", m, "Date2", d, "Amount3", m, "Date3", d, "Amount4", m, "Date4", d, "Amount5", m, "Date5", d,
+                "OldAccountNo", s, "Paid Interest", m, "Season", s, "FarmType", s, "OpeningPenalInterest", m, "LICDate1", d, "LICDate2", d, "LICDate3", d, "LICDate4", d,
+                "LICDate5", d, "Purpose", s, "Security", s, "PenalIntRate", m, "PenalIntType", s, "PenalLastIntCalDate", d,
+                "EMIBalance1", m, "EMIBalance2", m, "EMIBalance3", m, "EMIBalance4", m, "EMIBalance5", m };
+            for (int i = 0; i < columns.Length; i += 2)
+                dtData.Columns.Add((string)columns[i], (Type)columns[i + 1]);
         }
         /// <summary>
         /// Rebuilds the grid's columns for the loan kind held in LoanType, and for EMI loans also

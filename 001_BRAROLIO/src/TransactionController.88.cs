@@ -160,6 +160,9 @@ namespace BRAROLIO
                 objEnt.IntCalculateddate = GridDate(gview, i, "ICD");
                 objEnt.LoanDate = GridDate(gview, i, "LDt");
                 objEnt.EndDate = GridDate(gview, i, "EDt");
+                objEnt.AdjustedSubsidy = 0;
+                objEnt.ChargesAccount = string.Empty;
+                objEnt.DiscountAccount = string.Empty;
                 objEnt.RowId = Convert.ToString(gview.GetRowCellValue(i, "RowId")) == string.Empty ? Guid.NewGuid().ToString() : Convert.ToString(gview.GetRowCellValue(i, "RowId"));
                 lst.Add(objEnt);
             }

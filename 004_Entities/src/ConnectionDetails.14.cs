@@ -237,6 +237,8 @@ namespace Entities
             b.AppendLine(" INSERT INTO [dbo].[13001_LoanGeneralDetails] ([TransId],[LoanDate],[LoanType],[MemberNo],[AccountNo],[EMIType],[LoanAmount],[Tenure],[InterestType],[InterestRate],[EMI],[RoundOffEMI],[Director],[EMIDate],[DownPayment],[IRR],[OldAccountNo],[Season],[FarmType],[Purpose],[Security],[PenalIntRate],[PenalIntType]) ");
             b.AppendLine(" SELECT TransId,[Loan Date],LoantypeID,MemNoID,CONVERT(nvarchar(50),@Node+Rn),[EMI Type],[Loan Amount],[Tenure],[Interest Type],IntRateID,[EMI],[Round Off EMI],DirectorID,[EMI Date],0,0,OldAccountNo,Season,FarmType,Purpose,Security,PenalIntRate,PenalIntType FROM #imp ");
             b.AppendLine(" INSERT INTO [dbo].[13001_LoanEMIDetails] ([TransId],[RoundOffPrinciple],[RoundOffIntrest]) SELECT TransId,[Round Off Principle],[Round Off Interest] FROM #imp ");
+            // Each loan is open (Status 1) from the voucher's date, as FrmLoans records each loan it saves.
+            b.AppendLine(" INSERT INTO [dbo].[13001_AccountStatusDetails] ([TransId],[AccountNo],[Date],[Status]) SELECT TransId,CONVERT(nvarchar(50),@Node+Rn),CONVERT(date,[Date]),1 FROM #imp ");
             // The import's paid principle and paid interest fill the opening's pending principle and interest.
             b.AppendLine(" INSERT INTO [dbo].[13001_LoanOpeningDetails] ([TransId],[OpeningBalance],[PendingInstallments],[PrinciplePending],[IntesestPending],[LastIntCalDate],[PaidPenalty],[OpeningPenalInterest],[PenalLastIntCalDate]) ");
             b.AppendLine(" SELECT TransId,[Opening Principle],0,[Paid Principle],[Paid Interest],[Last IntCalDate],ISNULL(PaidPenalty,0),ISNULL(OpeningPenalInterest,0),PenalLastIntCalDate FROM #imp ");
