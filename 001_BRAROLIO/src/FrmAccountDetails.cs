@@ -25,7 +25,7 @@ namespace BRAROLIO
 
         private void ShowAccountDetails()
         {
-            string strMemberNo = lueMemberNo.EditValue == null || lueMemberNo.EditValue == DBNull.Value || Convert.ToString(lueMemberNo.EditValue) == "-1" ? string.Empty : lueMemberNo.Text;
+            string strMemberNo = lueMemberNo.EditValue == null || lueMemberNo.EditValue == DBNull.Value || Convert.ToString(lueMemberNo.EditValue) == "-1" ? string.Empty : Convert.ToString(lueMemberNo.EditValue);
             if (strMemberNo == string.Empty && string.IsNullOrWhiteSpace(txtMemberName.Text))
             {
                 XtraMessageBox.Show("Please Select MemberShip No or Enter Member Name", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

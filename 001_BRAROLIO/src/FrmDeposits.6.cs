@@ -192,7 +192,7 @@ namespace BRAROLIO
                 OpeningBalanceAmount = ToDecimal(txtOpeningBalance.Text), InterestPayableAmount = ToDecimal(txtInterestPayable.Text), Amount = ToDecimal(txtAmount.Text),
                 PeriodYear = (int)ToDecimal(txtYear.Text), PeriodMonths = (int)ToDecimal(txtMonth.Text), PeriodDays = (int)ToDecimal(txtDays.Text), MaturityAmount = ToDecimal(txtMaturityAmount.Text),
                 MaturityDate = deMaturityDate.DateTime.Date, lastIntCalDate = deIntCalDate.DateTime.Date, MonthlyInstallment = ToDecimal(txtMonthlyInstallment.Text),
-                InterestRate = Value(lueInterestRate), AccountStartDate = deAccountStartDate.DateTime.Date };
+                InterestRate = Value(lueInterestRate), AccountStartDate = deAccountStartDate.DateTime.Date, CitizenPercentage = ToDecimal(txtCitizenPercentage.Text) };
             List<C13001_DepositDetailsEntity> lstDepositDetails = new List<C13001_DepositDetailsEntity>();
             for (int i = 0; i < gviewDeposit.DataRowCount; i++)
                 lstDepositDetails.Add(new C13001_DepositDetailsEntity { TransId = TransId, MemberNo = Convert.ToString(gviewDeposit.GetRowCellValue(i, "MNo")), MemberName = CellText(gviewDeposit, i, "MName"),

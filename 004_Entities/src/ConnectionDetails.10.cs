@@ -755,12 +755,14 @@ namespace Entities
             const string lookUpHead = "(@Action nvarchar(20) = NULL, @TransType nvarchar(50) = NULL, @VSeries nvarchar(50) = NULL, @VNumber bigint = NULL, " +
                 "@CompanyId nvarchar(50) = NULL, @UpdateCommment nvarchar(max) = NULL, @UserId nvarchar(50) = NULL)";
 
-            // The next membership number (GetMemberNo: Tables[0].Rows[0][0] when above 0; the membership screens pass 230001).
+            // The next membership number (GetMemberNo: Tables[0].Rows[0][0] when above 0; the membership screens pass 230001):
+            // the number the user sees is the name of the master (1312) whose NodeID a membership keeps in MemberShipNo.
             AppendProcedure(script, "Sp_GetMemberNoData", lookUpHead,
                 "AS",
                 "BEGIN",
                 "SET NOCOUNT ON",
-                "SELECT isnull(max(try_cast(MemberShipNo AS bigint)), 0) + 1 AS MemberNo FROM [dbo].[130001_MemberShipDetails]",
+                "SELECT isnull(max(try_cast(d.Name AS bigint)), 0) + 1 AS MemberNo FROM [dbo].[130001_MemberShipDetails] m",
+                " INNER JOIN [dbo].[MasterDetails] d ON cast(d.NodeID AS nvarchar(50)) = m.MemberShipNo AND d.MasterType = 1312",
                 "END");
 
             // A member by number (GetMemberShipDetailsNew reads PurchaseDate, RowId (the customer), Category, Mobile1, DirectorName).

@@ -104,12 +104,12 @@ namespace Entities
                 "MasterId=@Node|MasterType|Loan|Deposit|LoanType|DepositType|Period|InterestPayableAccount|InterestAccount|EMIType|IntRate|IntType|SeniorCitizen|PostAccount|Calculations|Percentage1|Percentage2|Percentage3|PostInterestSeperatly|Days|AddIntRate|SubLoanType|AddIntCalType|IsCumulative|PostInterestPayableAccount|SubsidyPercentage2|SubsidyPercentage3|SubsidyAccount2|SubsidyAccount3|PreClosingAccount|PreClosingIntRate", null } },
             { "InterestRateDetails", new[] { "Temp_13001_InterestRateDetails", "[dbo].[13001_InterestRateDetails]", "MasterId=@Node", "MasterId=@Node|MasterType|FromDays|ToDays|InterestRate|WEF", null } },
             { "AddressInfoDetails", new[] { "Temp_10001_AddressInfoDetails", "[dbo].[10001_AddressInfoDetails]", "MasterName=@Node",
-                "MasterName=@Node|MasterType|Salutation|RelationType|RelationName|Address1|Address2|Address3|Address4|City|District|State|Country|PIN|ContactPerson|Telephone|Mobile1|Mobile2|Email|AddressType|CompanyId|RowId=isnull([RowId],CAST(NEWID() AS nvarchar(50)))", null } },
+                "MasterName=@Node|MasterType|Salutation|RelationType|RelationName|Address1|Address2|Address3|Address4|City|District|State|Country|PIN|ContactPerson|Telephone|Mobile1|Mobile2|Email|AddressType|CompanyId|RowId=isnull(NULLIF([RowId],''''),CAST(NEWID() AS nvarchar(50)))", null } },
             { "AccountRegInfoDetails", new[] { "Temp_10001_AccountRegInfoDetails", "[dbo].[10001_AccountRegInfoDetails]", "MasterName=@Node",
                 "MasterName=@Node|MasterType|TANNo|PANNo|GSTNo|GSTStateCode|Other1|Other2|Other3|Other4|Other5|AadharNo|TradeLicenseNo|MunicipalLicenseNo|CROLicenseNo|ExplosiveLicenseNo", null } },
             { "AccountLimitDetails", new[] { "Temp_10001_AccountLimitDetails", "[dbo].[10001_AccountLimitDetails]", "MasterName=@Node", "MasterName=@Node|MasterType|CreditLimit|CreditPeriod|Other1|Other2|SubLedger", null } },
             { "AccountBankDetails", new[] { "Temp_10001_AccountBankDetails", "[dbo].[10001_AccountBankDetails]", "MasterName=@Node",
-                "MasterName=@Node|MasterType|BankName|BankType|BankA_CNo=[BankAccountNo]|IFSCCode|BankBranch|BankPhoneNo|BodySerialNo", null } },
+                "MasterName=@Node|MasterType|BankName|BankType|BankA_CNo=[BankAccountNo]|IFSCCode|BankBranch|BankPhoneNo|BodySerialNo|BankAccountNo", null } },
             { "DivisionAccountDetails", new[] { "Temp_10001_DivisionAccountDetails", "[dbo].[10001_DivisionAccountDetails]", "MasterName=@Node",
                 "MasterName=@Node|MasterType|Account1|Account2|Account3|Amount1|Amount2|Amount3|MC|InterestRate|InterestAccount", null } },
             // MasterId is the branch; the account type is this master, which the screen sends empty (the node is not known yet).
@@ -128,7 +128,8 @@ namespace Entities
             { "AssignHSNCode", new[] { "Temp_10001_AssignHSNCode", "[dbo].[10001_AssignHSNCode]", "MasterId=@Node", "MasterId=@Node|Code|MasterType|ProductType", null } },
             { "ExchangeRateDetails", new[] { "Temp_10001_ExchangeRateDetails", "[dbo].[10001_ExchangeRateDetails]", "MasterId=@Node", "MasterId=@Node|MasterType|ExchangeRate|WEF|RowId", null } },
             { "DirectorDetails", new[] { "Temp_13001_DirectorDetails", "[dbo].[13001_DirectorDetails]", "MasterName=@NodeID", "MasterName=@NodeID|Designation|JoinDate|ReliveDate|Type|MemberNo", null } },
-            { "PercentageDetails", new[] { "Temp_10001_PercentageDetails", "[dbo].[10001_PercentageDetails]", "MasterId=@Node", "MasterId=@Node|Percentage|MasterType", null } },
+            // An empty percentage box sends an empty entity (no MasterType): it is not inserted.
+            { "PercentageDetails", new[] { "Temp_10001_PercentageDetails", "[dbo].[10001_PercentageDetails]", "MasterId=@Node", "MasterId=@Node|Percentage|MasterType", "isnull([MasterType],'''')<>''''" } },
             { "TaxPostAccounts", new[] { "Temp_10001_TaxPostAccounts", "[dbo].[10001_TaxPostAccounts]", "MasterId=@Node",
                 "MasterId=@Node|Vat In Account=[Vat_In_Account]|Vat Out Account=[Vat_Out_Account]|SGST In Account=[SGST_In_Account]|SGST Out Account=[SGST_Out_Account]|CGST In Account=[CGST_In_Account]|CGST Out Account=[CGST_Out_Account]|IGST In Account=[IGST_In_Account]|IGST Out Account=[IGST_Out_Account]|Cess In Account=[Cess_In_Account]|Cess Out Account=[Cess_Out_Account]", null } },
             { "HSNTaxDetails", new[] { "Temp_10001_HSNTaxDetails", "[dbo].[10001_HSNTaxDetails]", "MasterId=@Node", "MasterId=@Node|Type|FromValue|Tovalue|WEF|TaxRate|Cess", null } },
@@ -150,7 +151,8 @@ namespace Entities
                 "MasterName=@Node|MasterType|CasteCategory|SubCasteCategory|Religion|BloodGroup|DateOfBirth|DateOfMarriage|AadharNo|PANNo|SeniorCitizen|Age|CompanyId|RowId=isnull([RowId],CAST(NEWID() AS nvarchar(50)))|Gender|FarmerType|CitizenType|RationNumber|Voterimage|Aadharimage|PanNoimage|RationNoimage", null } },
             { "CustomerPropertyDetails", new[] { "Temp_13001_CustomerPropertyDetails", "[dbo].[13001_CustomerPropertyDetails]", "MasterName=@Node",
                 "MasterName=@Node|MasterType|SurveyNo|NoOfAcers|Others1|Others2|Others3|VillageName|PassBookNo|East|West|North|South|MemberNo|MemberName|Relation|ValueOfProperty", null } },
-            { "Images", new[] { "Temp_10001_Images", "[dbo].[10001_Images]", "MasterName=@Node", "MasterName=@Node|MasterType|Image1|Image2", null } },
+            // FrmNewMaster sends an empty images entity (no MasterType): it is not inserted.
+            { "Images", new[] { "Temp_10001_Images", "[dbo].[10001_Images]", "MasterName=@Node", "MasterName=@Node|MasterType|Image1|Image2", "isnull([MasterType],'''')<>''''" } },
             { "ScheduleAccountTypeDetails", new[] { "Temp_10001_ScheduleAccountTypeDetails", "[dbo].[10001_ScheduleAccountTypeDetails]", "MasterName=@NodeID", "MasterName=@NodeID|AccountType", null } },
             // The loan import's rows, tied to their loan by TransId (used by the bulk saves only).
             { "LoanDepositDetails", new[] { "Temp_13001_LoanDepositDetails", "[dbo].[13001_LoanDepositDetails]", "TransId=@Node",

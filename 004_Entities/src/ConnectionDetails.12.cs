@@ -13,7 +13,7 @@ namespace Entities
             StringBuilder script = new StringBuilder();
             string[] gi = MdT("@TempGeneralInfoDetails", "Temp_10001_GeneralInfoDetails", "10001_GeneralInfoDetails", "TransId,Date,Branch,Currency,ExchangeRate,AccountId,Executive,BillReference,Remarks,PartyCode,SubTypeCode");
             // The reads also name the columns whose names are no property names as the screens' entities call them (", x AS Name").
-            string[] ms = MdT("@TempMemberShipDetails", "Temp_130001_MemberShipDetails", "130001_MemberShipDetails", "TransId,PurchaseDate,CustomerType,MemberShipNo,CustomerCode,Director,No.OfShares=NoOfShares,Category,ShareValue,EntranceFee,Amount1,Amount2,CompanyId,RowId,Salutation,Name,OpeningDivident,OldMemberNo,MemberNo", null, null, ", [No.OfShares] AS NoOfShares");
+            string[] ms = MdT("@TempMemberShipDetails", "Temp_130001_MemberShipDetails", "130001_MemberShipDetails", "TransId,PurchaseDate,CustomerType,MemberShipNo,CustomerCode,Director,No.OfShares=NoOfShares,Category,ShareValue,EntranceFee,Amount1,Amount2,CompanyId,RowId,Salutation,Name,OpeningDivident,OldMemberNo,MemberNo,NoOfShares");
             string[] sl = MdT("@TempSharesLedgerDetails", "Temp_13001_SharesLedgerDetails", "13001_SharesLedgerDetails", "TransId,CustomerCode,MemberShipNo,Customer,Category,Credit,Debit,ShareValue,RowId,Date,BodySerialNo");
             string[] sc = MdT("@TempScrollDetails", "Temp_13001_ScrollDetails", "13001_ScrollDetails", "TransId,Date,ScrollNo,Account,ContraAccount,Credit,Debit,RowId,AccountNo,Customer,AccountBranch,BodyName");
             // Translations are not rows of a voucher: a save replaces the texts it sends, a read returns none.
@@ -48,12 +48,13 @@ namespace Entities
                 // A removed membership keeps its customer and number (other vouchers name them).
                 "",
                 MdT("@TempGeneralInfoDetails", "Temp_10001_GeneralInfoDetails", "10001_GeneralInfoDetails", "TransId,Date,Branch,Currency,ExchangeRate,AccountId=ISNULL(@Cust,[AccountId]),Executive,BillReference,Remarks,PartyCode,SubTypeCode"),
-                MdT("@TempMemberShipDetails", "Temp_130001_MemberShipDetails", "130001_MemberShipDetails", "TransId,PurchaseDate,CustomerType,MemberShipNo=ISNULL(@MNo,[MemberShipNo]),CustomerCode,Director,No.OfShares=NoOfShares,Category,ShareValue,EntranceFee,Amount1,Amount2,CompanyId,RowId=ISNULL(@Cust,[RowId]),Salutation,Name,OpeningDivident,OldMemberNo,MemberNo", null, null, ", [No.OfShares] AS NoOfShares"),
+                MdT("@TempMemberShipDetails", "Temp_130001_MemberShipDetails", "130001_MemberShipDetails", "TransId,PurchaseDate,CustomerType,MemberShipNo=ISNULL(@MNo,[MemberShipNo]),CustomerCode,Director,No.OfShares=NoOfShares,Category,ShareValue,EntranceFee,Amount1,Amount2,CompanyId,RowId=ISNULL(@Cust,[RowId]),Salutation,Name,OpeningDivident,OldMemberNo,MemberNo,NoOfShares"),
                 MdT("@TempAddressInfoDetails", "Temp_10001_AddressInfoDetails", "10001_AddressInfoDetails", "MasterName=@Cust,MasterType,Salutation,RelationType,RelationName,Address1,Address2,Address3,Address4,City,District,State,Country,PIN,ContactPerson,Telephone,Mobile1,Mobile2,Email,AddressType,CompanyId,RowId", cust, mine),
                 MdT("@TempPersonalInfoDetails", "Temp_10001_PersonalInfoDetails", "10001_PersonalInfoDetails", "MasterName=@Cust,MasterType,CasteCategory,SubCasteCategory,Religion,BloodGroup,DateOfBirth,DateOfMarriage,AadharNo,PANNo,SeniorCitizen,Age,CompanyId,RowId,Gender,FarmerType,CitizenType,RationNumber,Voterimage,Aadharimage,PanNoimage,RationNoimage", cust, mine),
-                MdT("@TempImages", "Temp_10001_Images", "10001_Images", "MasterName=@Cust,MasterType,Image1,Image2", cust, mine),
+                // With setting 130010 the screen keeps the images in files and sends an empty images entity (no MasterType): it is not inserted.
+                MdT("@TempImages", "Temp_10001_Images", "10001_Images", "MasterName=@Cust,MasterType,Image1,Image2", cust, mine, "", "ISNULL(MasterType,'')<>''"),
                 MdT("@TempCustomerPropertyDetails", "Temp_13001_CustomerPropertyDetails", "13001_CustomerPropertyDetails", "MasterName=@Cust,MasterType,SurveyNo,NoOfAcers,Others1,Others2,Others3,VillageName,PassBookNo,East,West,North,South,MemberNo,MemberName,Relation,ValueOfProperty", cust, mine),
-                MdT("@TempAccountBankDetails", "Temp_10001_AccountBankDetails", "10001_AccountBankDetails", "MasterName=@Cust,MasterType,BankName,BankType,BankA_CNo=BankAccountNo,IFSCCode,BankBranch,BankPhoneNo,BodySerialNo", cust, mine, ", BankA_CNo AS BankAccountNo"),
+                MdT("@TempAccountBankDetails", "Temp_10001_AccountBankDetails", "10001_AccountBankDetails", "MasterName=@Cust,MasterType,BankName,BankType,BankA_CNo=BankAccountNo,IFSCCode,BankBranch,BankPhoneNo,BodySerialNo,BankAccountNo", cust, mine),
                 nm,
                 MdT("@TempScrollDetails", "Temp_13001_ScrollDetails", "13001_ScrollDetails", "TransId,Date,ScrollNo,Account,ContraAccount,Credit,Debit,RowId,AccountNo=CASE WHEN ISNULL([AccountNo],'0')='0' THEN @MNo ELSE [AccountNo] END,Customer=CASE WHEN ISNULL([Customer],'0')='0' THEN @Cust ELSE [Customer] END,AccountBranch,BodyName"),
                 MdT("@TempSharesLedgerDetails", "Temp_13001_SharesLedgerDetails", "13001_SharesLedgerDetails", "TransId,CustomerCode,MemberShipNo=@MNo,Customer=@Cust,Category,Credit,Debit,ShareValue,RowId,Date,BodySerialNo"),
@@ -78,9 +79,9 @@ namespace Entities
                 // A removed deposit takes its account master and the account's branches with it.
                 MdReopen() + " IF @Action='104' BEGIN DELETE FROM [dbo].[10001_AssignBrachesToMasters] WHERE MasterType=1312 AND CONVERT(nvarchar(50),MasterName) IN (SELECT AccountNo FROM [dbo].[13001_DepositGeneralDetails] WHERE TransId=@TransId) "
                 + " DELETE FROM [dbo].[MasterDetails] WHERE MasterType=1312 AND CONVERT(nvarchar(50),NodeID) IN (SELECT AccountNo FROM [dbo].[13001_DepositGeneralDetails] WHERE TransId=@TransId) END ", gi,
-                MdT("@TempDepositGeneralDetails", "Temp_13001_DepositGeneralDetails", "13001_DepositGeneralDetails", "TransId,OpenDate,OperativeType,Director,AccountNo,CertificateNo,OldAccountNo"),
+                MdT("@TempDepositGeneralDetails", "Temp_13001_DepositGeneralDetails", "13001_DepositGeneralDetails", "TransId,OpenDate,OperativeType,Director,AccountNo,CertificateNo,OldAccountNo,CitizenType"),
                 MdT("@TempDepositDetails", "Temp_13001_DepositDetails", "13001_DepositDetails", "TransId,MemberNo,MemberName,Status,RowId,BodySerialNo"),
-                MdT("@TempDepositNumberDetails", "Temp_13001_DepositNumberDetails", "13001_DepositNumberDetails", "TransId,Type,OpeningBalanceAmount,InterestPayableAmount,Amount,PeriodYear,PeriodMonths,PeriodDays,MaturityAmount,MaturityDate,lastIntCalDate,MonthlyInstallment,InterestRate,AccountStartDate"),
+                MdT("@TempDepositNumberDetails", "Temp_13001_DepositNumberDetails", "13001_DepositNumberDetails", "TransId,Type,OpeningBalanceAmount,InterestPayableAmount,Amount,PeriodYear,PeriodMonths,PeriodDays,MaturityAmount,MaturityDate,lastIntCalDate,MonthlyInstallment,InterestRate,AccountStartDate,CitizenPercentage"),
                 MdT("@TempDepositRenewalDetails", "Temp_13001_DepositRenewalDetails", "13001_DepositRenewalDetails", "TransId,OldAccountNo,DateType,AmountType"),
                 MdT("@TempAssignAccountToCustomer", "Temp_13001_AssignAccountToCustomer", "13001_AssignAccountToCustomer", "TransId,AccountNo,Customer,Executive,WEF,TTransId"),
                 pd, ap,
@@ -199,8 +200,8 @@ namespace Entities
                 MdImportVouchers("@TempImportMemberShipDetails", "[Purchase Date]", "t.BranchId", "t.NameID", "''", 1312)
                 + " INSERT INTO [dbo].[MasterDetails] (NodeID,Name,ParentId,NodeLevel,NodeType,MasterType,CompanyId,status) SELECT v.NodeID,t.MemberShipNo,131200000,1,0,1312,TRY_CONVERT(int,@CompanyId),1" + m
                 // Imported members are customers (type 1, as the registration screen's default).
-                + " INSERT INTO [dbo].[130001_MemberShipDetails] (TransId,PurchaseDate,CustomerType,MemberShipNo,CustomerCode,Director,[No.OfShares],Category,ShareValue,EntranceFee,CompanyId,RowId,Salutation,Name,OpeningDivident,OldMemberNo,MemberNo) "
-                + " SELECT v.TransId,t.[Purchase Date],1,CONVERT(nvarchar(50),v.NodeID),t.CustomerCode,t.DirectorID,t.NoOfShares,t.CategoryId,t.ShareValue,t.EntranceFee,@CompanyId,t.NameID,t.Salutation,t.Name,t.OpeningDivident,t.OldMemberNo,t.MemberShipNo" + m
+                + " INSERT INTO [dbo].[130001_MemberShipDetails] (TransId,PurchaseDate,CustomerType,MemberShipNo,CustomerCode,Director,[No.OfShares],Category,ShareValue,EntranceFee,CompanyId,RowId,Salutation,Name,OpeningDivident,OldMemberNo,MemberNo,NoOfShares) "
+                + " SELECT v.TransId,t.[Purchase Date],1,CONVERT(nvarchar(50),v.NodeID),t.CustomerCode,t.DirectorID,t.NoOfShares,t.CategoryId,t.ShareValue,t.EntranceFee,@CompanyId,t.NameID,t.Salutation,t.Name,t.OpeningDivident,t.OldMemberNo,t.MemberShipNo,t.NoOfShares" + m
                 + " INSERT INTO [dbo].[13001_SharesLedgerDetails] (TransId,CustomerCode,MemberShipNo,Customer,Category,Credit,Debit,ShareValue,RowId,Date,BodySerialNo) "
                 + " SELECT v.TransId,t.CustomerCode,CONVERT(nvarchar(50),v.NodeID),t.NameID,t.CategoryId,t.NoOfShares,0,t.ShareValue,t.RowId,t.[Purchase Date],1" + m
                 + MdImportPosting("t.[Share Account]", "t.NoOfShares*t.ShareValue", "t.[Purchase Date]", m, 1)
@@ -216,8 +217,9 @@ namespace Entities
                 // Operative type 1 (single), as the import screen sets it.
                 + " INSERT INTO [dbo].[13001_DepositGeneralDetails] (TransId,OpenDate,OperativeType,Director,AccountNo,CertificateNo,OldAccountNo) "
                 + " SELECT v.TransId,t.[Open Date],'1',ISNULL(NULLIF(t.DirectorID,''),'-1')," + acc + ",'',t.OldAccountNo" + d
-                + " INSERT INTO [dbo].[13001_DepositNumberDetails] (TransId,Type,OpeningBalanceAmount,InterestPayableAmount,Amount,PeriodYear,PeriodMonths,PeriodDays,MaturityAmount,MaturityDate,lastIntCalDate,MonthlyInstallment,InterestRate,AccountStartDate) "
-                + " SELECT v.TransId,t.TypeID,ISNULL(t.[Opening Balance Amount],0),ISNULL(t.[Interest Payable Amount],0),t.Amount,t.[Period Year],t.[Period Months],t.[Period Days],ISNULL(t.[Maturity Amount],0),t.[Maturity Date],t.[last IntCalDate],ISNULL(t.[Monthly Installment],0),t.IntRateID,t.[Open Date]" + d
+                + " INSERT INTO [dbo].[13001_DepositNumberDetails] (TransId,Type,OpeningBalanceAmount,InterestPayableAmount,Amount,PeriodYear,PeriodMonths,PeriodDays,MaturityAmount,MaturityDate,lastIntCalDate,MonthlyInstallment,InterestRate,AccountStartDate,CitizenPercentage) "
+                // An imported deposit has no citizen type: no citizen rate is added to its interest rate.
+                + " SELECT v.TransId,t.TypeID,ISNULL(t.[Opening Balance Amount],0),ISNULL(t.[Interest Payable Amount],0),t.Amount,t.[Period Year],t.[Period Months],t.[Period Days],ISNULL(t.[Maturity Amount],0),t.[Maturity Date],t.[last IntCalDate],ISNULL(t.[Monthly Installment],0),t.IntRateID,t.[Open Date],0" + d
                 + " INSERT INTO [dbo].[13001_DepositDetails] (TransId,MemberNo,MemberName,Status,RowId,BodySerialNo) SELECT v.TransId,t.MemNoID,t.MemNameID,1,CONVERT(nvarchar(50),NEWID()),0" + d
                 + " INSERT INTO [dbo].[13001_AssignAccountToCustomer] (TransId,AccountNo,Customer,Executive,WEF,TTransId) SELECT v.TransId," + acc + ",t.MemNameID,t.ExecutiveID,t.[Open Date],v.TransId" + d
                 + " INSERT INTO [dbo].[13001_AccountStatusDetails] (TransId,AccountNo,Date,Status) SELECT v.TransId," + acc + ",t.[Open Date],1" + d
@@ -351,11 +353,12 @@ namespace Entities
         /// <summary>
         /// One table-valued parameter of a voucher: parameter, type, table, the columns (Col or Col=expression over the
         /// parameter; TransId takes the voucher's), where a read finds its rows (default TransId=@TransId), which rows a
-        /// save replaces when they are not the voucher's own (without it they go with the voucher), extra read columns.
+        /// save replaces when they are not the voucher's own (without it they go with the voucher), extra read columns,
+        /// which of the parameter's rows a save inserts (default all).
         /// </summary>
-        static string[] MdT(string param, string type, string table, string cols, string where = null, string replace = null, string read = "")
+        static string[] MdT(string param, string type, string table, string cols, string where = null, string replace = null, string read = "", string filter = null)
         {
-            return new string[] { param, type, table, cols, where, replace, read };
+            return new string[] { param, type, table, cols, where, replace, read, filter };
         }
 
         /// <summary>Wraps a procedure as the batch needs it; quotes of the body are doubled here.</summary>
@@ -389,7 +392,7 @@ namespace Entities
                 c.Append(c.Length > 0 ? "," : "").Append("[" + p[0] + "]");
                 v.Append(v.Length > 0 ? "," : "").Append(p.Length > 1 ? p[1] : (voucherRows && p[0] == "TransId" ? "@TransId" : "[" + p[0] + "]"));
             }
-            return " INSERT INTO [dbo].[" + t[2] + "] (" + c + ") SELECT " + v + " FROM " + t[0] + " ";
+            return " INSERT INTO [dbo].[" + t[2] + "] (" + c + ") SELECT " + v + " FROM " + t[0] + (t[7] == null ? "" : " WHERE " + t[7]) + " ";
         }
 
         /// <summary>Splits a column list at the commas that are outside parentheses.</summary>

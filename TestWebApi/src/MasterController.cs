@@ -167,7 +167,19 @@ namespace TestWebApi.Controllers
 
         public string InsertCUSTOMERSMasterData(JObject data)
         {
-            return ConnectionController.Get<MasterServices>().InsertCUSTOMERSMasterData(JsonData.Get<GeneralMasterEntity>(data, "Header"), JsonData.Get<MasterCodeDetailEntity>(data, "MasterCodeDetail"), JsonData.Get<MasterGeneralDetailEntity>(data, "MasterGeneralDetail"), JsonData.Get<C10001_OtherInfoDetailsEntity>(data, "OtherInfoDetails"), JsonData.Get<C10001_AddressInfoDetailsEntity>(data, "AddressInfoDetails"), JsonData.Get<C13001_NomineeDetailsEntity>(data, "NomineeDetails"), JsonData.Get<C10001_AssignMasterDetailsEntity>(data, "AssignMasterDetails"), JsonData.Get<C10001_MilkOpeningLitersEntity>(data, "MilkOpeningLiters"), JsonData.Get<C10001_PersonalInfoDetailsEntity>(data, "PersonalInfoDetails"), JsonData.Get<List<SPC10001_AccountBankDetailsEntity>>(data, "AccountBankDetails"), JsonData.Get<List<C13001_CustomerPropertyDetailsEntity>>(data, "CustomerPropertyDetails"), JsonData.Get<C10001_ImagesEntity>(data, "Images"), JsonData.Get<List<TranslateTextDetailsEntity>>(data, "TranslateTextDetails"));
+            GeneralMasterEntity Header = JsonData.Get<GeneralMasterEntity>(data, "Header");
+            string Result = ConnectionController.Get<MasterServices>().InsertCUSTOMERSMasterData(Header, JsonData.Get<MasterCodeDetailEntity>(data, "MasterCodeDetail"), JsonData.Get<MasterGeneralDetailEntity>(data, "MasterGeneralDetail"), JsonData.Get<C10001_OtherInfoDetailsEntity>(data, "OtherInfoDetails"), JsonData.Get<C10001_AddressInfoDetailsEntity>(data, "AddressInfoDetails"), JsonData.Get<C13001_NomineeDetailsEntity>(data, "NomineeDetails"), JsonData.Get<C10001_AssignMasterDetailsEntity>(data, "AssignMasterDetails"), JsonData.Get<C10001_MilkOpeningLitersEntity>(data, "MilkOpeningLiters"), JsonData.Get<C10001_PersonalInfoDetailsEntity>(data, "PersonalInfoDetails"), JsonData.Get<List<SPC10001_AccountBankDetailsEntity>>(data, "AccountBankDetails"), JsonData.Get<List<C13001_CustomerPropertyDetailsEntity>>(data, "CustomerPropertyDetails"), JsonData.Get<C10001_ImagesEntity>(data, "Images"), JsonData.Get<List<TranslateTextDetailsEntity>>(data, "TranslateTextDetails"));
+            // The customer's bank (FrmNewMaster's MasterInfoDetails; empty, without a MasterType, for menu 150001) is kept by
+            // MasterInfoDetailServices under the saved node: the header's on a modify, the type's newest on a create.
+            SPMasterInfoDetailEntity Bank = JsonData.Get<SPMasterInfoDetailEntity>(data, "MasterInfoDetails");
+            if (Result == "Success" && Bank != null && !string.IsNullOrEmpty(Bank.MasterType))
+            {
+                string MasterId = Header.Action == "101" ? ConnectionController.Get<MasterDetailServices>().getMasterNodeId(Convert.ToInt32(Header.MasterType)).ToString() : Header.MasterId.ToString();
+                MasterInfoDetailServices objMasterInfo = ConnectionController.Get<MasterInfoDetailServices>();
+                objMasterInfo.DeleteMasterInfoDetails(MasterId);
+                objMasterInfo.CreateMasterInfoDetails(new MasterInfoDetailEntity { MasterId = MasterId, MasterType = Bank.MasterType, BankName = Bank.BankName, AccountNumber = Bank.AccountNumber, Branch = Bank.Branch, IFSC_Code = Bank.IFSCCode });
+            }
+            return Result;
         }
 
         public string InsertDIRECTORSMasterData(JObject data)
