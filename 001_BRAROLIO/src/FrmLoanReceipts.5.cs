@@ -202,9 +202,9 @@ namespace BRAROLIO
                         GetVnumber();
                     }
 
-                    // Find returns the first alert entry whose Status is true. When none has it,
-                    // Find returns null and reading .Status throws.
-                    if (FrmMainForm.lstURAlertDetails.Find(p => p.Status).Status)
+                    // Alert 140001 (the role's voucher number alert): when on, the user may pick
+                    // another voucher number.
+                    if (FrmMainForm.lstURAlertDetails.Find(p => p.AlertId == "140001").Status)
                     {
                         // The user is asked about the number just assigned. Answering Yes opens
                         // FrmVNumber so another number can be picked. Answering No fetches a

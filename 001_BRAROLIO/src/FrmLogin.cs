@@ -30,8 +30,9 @@ namespace BRAROLIO
         public static DateTime StartDate;
         public static DateTime EndDate;
         public static int SubModuleId;
-        public static int FetID;
-        public static int SubFetID;
+        // The feature that FrmMultipleLoansReceipt finds by FeatureId and SubFeatureId: 130002, Enable Scroll.
+        public static int FetID = 130002;
+        public static int SubFetID = 0;
         /// <summary>
         /// The main window, the MDI parent of every screen.
         /// </summary>

@@ -255,6 +255,9 @@ namespace Entities
             140001, 140002,
         };
 
+        // The features that FrmLoanReceipts reads by Name, not by Id (ModuleId 103, the screen's Societies menu).
+        static readonly string[] LoginNamedFeatures = { "SlideGrginUpdation", "SlideNoVouNoMisMatch", "SlideLedgerDate", "SlideAccountBranch" };
+
         static string FeatureName(int Id)
         {
             switch (Id)
@@ -291,7 +294,7 @@ namespace Entities
         /// The rows that a company needs before and after its first login, each inserted only where it is
         /// missing (the release upgrade reruns this script): the first role with the rights of every
         /// screen, saved as IURD_SP_UserRoles saves a role; the first user, saved as IURD_SP_UserDetails
-        /// saves one; the menu rows; the feature rows and the role alert that the screens read by id.
+        /// saves one; the menu rows; the feature rows and the role alert that the screens read by id or name.
         /// </summary>
         public static string CreateLoginDefualtValues(string CompanyId)
         {
@@ -331,6 +334,9 @@ namespace Entities
             foreach (int id in LoginFeatures)
                 script.AppendLine(" IF NOT EXISTS (select * from [FeatureConfigarationDetails] where Id=" + id + ") INSERT INTO [dbo].[FeatureConfigarationDetails]([Id],[Name],[Status],[ParentId],[DefaultValue],[ModuleId]) VALUES (" + id + ",'" + FeatureName(id) + "',0,NULL,'" + FeatureDefaultValue(id) + "'," + (100 + (id / 10000 - 10)) + ") ");
             script.AppendLine(" SET IDENTITY_INSERT [dbo].[FeatureConfigarationDetails] OFF ");
+            // The features read by Name, off as the others start (their Id from the table's identity: none is read by Id).
+            foreach (string name in LoginNamedFeatures)
+                script.AppendLine(" IF NOT EXISTS (select * from [FeatureConfigarationDetails] where Name='" + name + "') INSERT INTO [dbo].[FeatureConfigarationDetails]([Name],[Status],[ParentId],[DefaultValue],[ModuleId]) VALUES ('" + name + "',0,NULL,'',103) ");
             AppendLoginAccountGroups(script);
             return script.ToString();
         }

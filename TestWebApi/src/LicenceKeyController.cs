@@ -8,8 +8,9 @@ namespace BRAROLIO
     public class LicenceKeyController
     {
         /// <summary>
-        /// Lists the module entries of Module.ini that match this system's code, read as the rights
-        /// screen reads them; with no readable licence the list is empty.
+        /// Lists the ids of the modules that Module.ini licenses for this system's code, read as the rights
+        /// screen reads them (Val*123 Inventory 102, Val*321 Societies 103); a licensed company also gets
+        /// General 100 and Finance 101, which the licence has no word for. With no readable licence the list is empty.
         /// </summary>
         public ArrayList VerifyRights()
         {
@@ -24,9 +25,13 @@ namespace BRAROLIO
             int Val = Rint(Convert.ToChar(strSystemCode.Substring(5, 1).ToLower()));
             foreach (string Word in DataString.Split(','))
             {
-                if (Val != 0 && (Word == (Val * 123).ToString() || Word == (Val * 321).ToString()))
-                    Al.Add(Word);
+                if (Val != 0 && Word == (Val * 123).ToString())
+                    Al.Add("102");
+                else if (Val != 0 && Word == (Val * 321).ToString())
+                    Al.Add("103");
             }
+            if (Al.Count > 0)
+                Al.InsertRange(0, new[] { "100", "101" });
             return Al;
         }
 

@@ -111,7 +111,7 @@ namespace BRAROLIO
                 if (objEntity != null)
                 {
                     gv.SetRowCellValue(i, "Rename", objEntity.Rename);
-                    gv.SetRowCellValue(i, "TanslateText", objEntity.TanslateText);
+                    gv.SetRowCellValue(i, "TT", objEntity.TanslateText);
                 }
             }
         }
@@ -186,16 +186,16 @@ namespace BRAROLIO
             return GeneralController.DataTableToList<UseRoleRightDetailEntity>(dt);
         }
 
-        // Reads the renamed menus off the grid (MName the menu id, Rename and TanslateText the new texts).
+        // Reads the renamed menus off the grid (MName the menu id, Rename and TT the new texts).
         public List<C10001_MenuRenameDetailsEntity> InsertMenuRenameDetail(GridControl grid, string MenuId)
         {
             GridView gv = (GridView)grid.MainView;
             List<C10001_MenuRenameDetailsEntity> lst = new List<C10001_MenuRenameDetailsEntity>();
             for (int i = 0; i < gv.RowCount; i++)
             {
-                if (string.IsNullOrEmpty(Convert.ToString(gv.GetRowCellValue(i, "Rename"))) && string.IsNullOrEmpty(Convert.ToString(gv.GetRowCellValue(i, "TanslateText"))))
+                if (string.IsNullOrEmpty(Convert.ToString(gv.GetRowCellValue(i, "Rename"))) && string.IsNullOrEmpty(Convert.ToString(gv.GetRowCellValue(i, "TT"))))
                     continue;
-                lst.Add(new C10001_MenuRenameDetailsEntity { MenuId = Convert.ToString(gv.GetRowCellValue(i, "MName")), Rename = Convert.ToString(gv.GetRowCellValue(i, "Rename")), TanslateText = Convert.ToString(gv.GetRowCellValue(i, "TanslateText")) });
+                lst.Add(new C10001_MenuRenameDetailsEntity { MenuId = Convert.ToString(gv.GetRowCellValue(i, "MName")), Rename = Convert.ToString(gv.GetRowCellValue(i, "Rename")), TanslateText = Convert.ToString(gv.GetRowCellValue(i, "TT")) });
             }
             return lst;
         }
