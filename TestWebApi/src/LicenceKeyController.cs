@@ -37,8 +37,9 @@ namespace BRAROLIO
 
         int Rint(char ab)
         {
-            string Chars = "abcdefghijklmn56789";
-            int[] Values = { 53, 54, 55, 56, 57, 58, 59, 61, 62, 63, 64, 65, 66, 67, 36, 37, 38, 39, 41 };
+            // FrmUpdateRights.Rint's table: a to z, then 0 to 9, count from 53 on, skipping each multiple of ten.
+            string Chars = "abcdefghijklmnopqrstuvwxyz0123456789";
+            int[] Values = { 53, 54, 55, 56, 57, 58, 59, 61, 62, 63, 64, 65, 66, 67, 68, 69, 71, 72, 73, 74, 75, 76, 77, 78, 79, 81, 82, 83, 84, 85, 86, 87, 88, 89, 91, 92 };
             return Chars.IndexOf(ab) < 0 ? 0 : Values[Chars.IndexOf(ab)];
         }
     }
