@@ -173,13 +173,30 @@ namespace BRAROLIO
             objGeneralHeaderEntity.UpdateCommment = IsUpdate ? Comment : "";
             LstSaveGeneralInfoDetails = ObjImp.InsertGeneralInfoDetail(TransId, deDate.DateTime.Date, Convert.ToString(lueBranch.EditValue), FrmLogin.ComCurrency, 1, "", "", txtScrollNo.Text, txtRemarks.Text, IsUpdate);
             LstSaveTransferDetails = objTC.InsertTransferDaetails(TransId, gviewTransfer);
+            // The ledger and account ledger rows, as the other voucher screens build them: a row's Debit moves from the
+            // account (and its account number) to the contra account (and its account number), its Credit the other way.
+            List<C10001_LedgerDetailsEntity> lstLedger = new List<C10001_LedgerDetailsEntity>();
+            List<C13001_AccountLedgerDetailsEntity> lstAccountLedger = new List<C13001_AccountLedgerDetailsEntity>();
+            foreach (C13001_TransferDetailsEntity t in LstSaveTransferDetails)
+            {
+                lstLedger = objTC.IorULedgerTableSingleLine(t.Account, t.ContraAccount, t.Debit, t.RowId, t.BodySerialNo, TransId, deLedgerDate.DateTime.Date, deDate.DateTime.Date, TransType, false, "-1", "-1", "-1", "-1", "-1", txtRemarks.Text, "", lstLedger);
+                lstLedger = objTC.IorULedgerTableSingleLine(t.ContraAccount, t.Account, t.Credit, t.RowId, t.BodySerialNo, TransId, deLedgerDate.DateTime.Date, deDate.DateTime.Date, TransType, false, "-1", "-1", "-1", "-1", "-1", txtRemarks.Text, "", lstLedger);
+                if (t.FromAccountNo != string.Empty && t.FromAccountNo != "-1")
+                    objTC.InsertAccountLedgerNew(TransId, deLedgerDate.DateTime.Date, t.FromAccountNo, t.Account, t.FromCustomer, t.Debit, t.Credit, txtRemarks.Text, t.RowId, lstAccountLedger);
+                if (t.ToAccountNo != string.Empty && t.ToAccountNo != "-1")
+                    objTC.InsertAccountLedgerNew(TransId, deLedgerDate.DateTime.Date, t.ToAccountNo, t.ContraAccount, t.ToCustomer, t.Credit, t.Debit, txtRemarks.Text, t.RowId, lstAccountLedger);
+            }
             JObject pObj = new JObject();
             pObj.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
             pObj.Add("GeneralInfoDetails", JsonConvert.SerializeObject(LstSaveGeneralInfoDetails));
             pObj.Add("TransferDetails", JsonConvert.SerializeObject(LstSaveTransferDetails));
-            if (objTC.InsertTransfers(pObj) == "Success")
+            pObj.Add("LedgerDetails", JsonConvert.SerializeObject(lstLedger));
+            pObj.Add("AccountLedgerDetails", JsonConvert.SerializeObject(lstAccountLedger));
+            // The service answers the voucher's number, or "Faild".
+            string Result = objTC.InsertTransfers(pObj);
+            if (Result != "Faild")
             {
-                XtraMessageBox.Show((IsUpdate ? "Updated" : "Saved") + " with Voucher Number " + txtVSeries.Text + " " + (IsUpdate ? txtVNumber.Text : VNumber.ToString()), this.Text);
+                XtraMessageBox.Show((IsUpdate ? "Updated" : "Saved") + " with Voucher Number " + txtVSeries.Text + " " + (IsUpdate ? txtVNumber.Text : Result), this.Text);
                 return true;
             }
             XtraMessageBox.Show("Data not Saved", this.Text);

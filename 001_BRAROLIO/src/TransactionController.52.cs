@@ -131,10 +131,8 @@ namespace BRAROLIO
             sb.AppendLine(" select dbo.getnamebyid(account)[Account],sum(isnull(Debit,0))[Debit],sum(isnull(Credit,0))[Credit]  ");
             sb.AppendLine(" from[10001_ledgerdetails]  l ");
             sb.AppendLine("inner join[10001_GeneralInfoDetails] g on l.TransId = g.TransId inner join[10001_TransIDDetails] t on t.TransId = l.TransId ");
-            // The subquery uses select *, so DashBoardLedgerAccounts must have exactly one column;
-            // SQL Server rejects an IN subquery with more. The inner joins leave out ledger rows
-            // whose TransId has no general-info or trans-id row.
-            sb.AppendLine(" where Account in (select * from DashBoardLedgerAccounts) ");
+            // The inner joins leave out ledger rows whose TransId has no general-info or trans-id row.
+            sb.AppendLine(" where Account in (select Account from DashBoardLedgerAccounts) ");
             sb.AppendLine(" group by account ");
             return objTC.GetDataTableUsingQry(sb.ToString());
 

@@ -135,7 +135,7 @@ namespace BRAROLIO
         /// </summary>
         public int VerifyMemberSeries(string MemberNo, DateTime dtDate, string Category, string Branch)
         {
-            DataTable dt = GetDataTableUsingParams("select top 1 Series from [13001_AccountSeriesDetails] where MasterId=@Branch and Account_Type=@Category and WEF<=@Date order by WEF desc",
+            DataTable dt = GetDataTableUsingParams("select top 1 Series from [13001_AccountSeriesDetails] where MasterId=@Branch and [Account Type]=@Category and WEF<=@Date order by WEF desc",
                 new SqlParameter("@Branch", Branch ?? string.Empty), new SqlParameter("@Category", Category ?? string.Empty), new SqlParameter("@Date", dtDate.Date));
             if (dt.Rows.Count == 0)
                 return 0;

@@ -99,14 +99,14 @@ namespace BRAROLIO
         /// </summary>
         public Boolean VerifyDepositSeriesExisitsorNot(string Series, string AccountType)
         {
-            DataTable dt = GetDataTableUsingParams("select count(*) from [13001_AccountSeriesDetails] s inner join [13001_AccountTypeDetails] t on t.MasterId=cast(s.MasterId as varchar(50)) where t.Deposit=1 and s.Series=@Series and s.Account_Type<>@AccountType",
+            DataTable dt = GetDataTableUsingParams("select count(*) from [13001_AccountSeriesDetails] s inner join [13001_AccountTypeDetails] t on t.MasterId=s.[Account Type] where t.Deposit=1 and s.Series=@Series and s.[Account Type]<>@AccountType",
                 new SqlParameter("@Series", Series ?? string.Empty), new SqlParameter("@AccountType", AccountType ?? string.Empty));
             return Convert.ToInt32(dt.Rows[0][0]) > 0;
         }
 
         public Boolean VerifyLoansSeriesExisitsorNot(string Series, string AccountType)
         {
-            DataTable dt = GetDataTableUsingParams("select count(*) from [13001_AccountSeriesDetails] s inner join [13001_AccountTypeDetails] t on t.MasterId=cast(s.MasterId as varchar(50)) where t.Loan=1 and s.Series=@Series and s.Account_Type<>@AccountType",
+            DataTable dt = GetDataTableUsingParams("select count(*) from [13001_AccountSeriesDetails] s inner join [13001_AccountTypeDetails] t on t.MasterId=s.[Account Type] where t.Loan=1 and s.Series=@Series and s.[Account Type]<>@AccountType",
                 new SqlParameter("@Series", Series ?? string.Empty), new SqlParameter("@AccountType", AccountType ?? string.Empty));
             return Convert.ToInt32(dt.Rows[0][0]) > 0;
         }

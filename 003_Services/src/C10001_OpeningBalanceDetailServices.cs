@@ -20,14 +20,13 @@ namespace Services
         }
 
         /// <summary>
-        /// Copies every field, including ID and RowId, from the entity, so the caller supplies the
-        /// row identifiers. Returns the TransId of the row that was inserted.
+        /// Copies every field, including RowId, from the entity (ID is the table's identity), so the
+        /// caller supplies the row identifier. Returns the TransId of the row that was inserted.
         /// </summary>
         public string CreateOpeningBalanceDetail(C10001_OpeningBalanceDetailsEntity OpeningBalanceDetailsEntity)
         {
             C10001_OpeningBalanceDetails objData = new C10001_OpeningBalanceDetails()
             {
-                ID = OpeningBalanceDetailsEntity.ID,
                 TransId = OpeningBalanceDetailsEntity.TransId,
                 Account = OpeningBalanceDetailsEntity.Account,
                 BillDate = OpeningBalanceDetailsEntity.BillDate,

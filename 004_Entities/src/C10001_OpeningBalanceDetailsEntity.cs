@@ -7,7 +7,6 @@ namespace Entities
     /// </summary>
     public class C10001_OpeningBalanceDetailsEntity
     {
-        public int ID { get; set; }
         public string TransId { get; set; }
         public string Account { get; set; }
         public decimal Debit { get; set; }

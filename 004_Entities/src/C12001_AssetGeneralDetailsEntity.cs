@@ -16,8 +16,8 @@ namespace Entities
         public string PurchaseAccount { get; set; }
         public string TaxType { get; set; }
         public string AgstType { get; set; }
-        public string DoctorName { get; set; }
         public string CustomerName { get; set; }
         public string MobileNo { get; set; }
+        public string DoctorName { get; set; }
     }
 }

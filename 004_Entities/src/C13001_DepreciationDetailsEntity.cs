@@ -7,7 +7,6 @@ namespace Entities
     /// </summary>
     public class C13001_DepreciationDetailsEntity
     {
-        public long Id { get; set; }
         public string TransId { get; set; }
         public string AssetName { get; set; }
         public decimal Depreciation { get; set; }

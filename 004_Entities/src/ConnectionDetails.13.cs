@@ -324,14 +324,15 @@ namespace Entities
                 + " WHERE CONVERT(nvarchar(20),b.MasterType)=@Action AND b.NodeType=0 AND b.status=1 AND '',''+ISNULL(@AccountType,'''')+'','' LIKE ''%,''+c.AccountType+'',%'') m ORDER BY CASE WHEN NodeID=-1 THEN 0 ELSE 1 END,Name ");
             // Account closing (@Action 102 from FrmAccountClosing): 0 the deposit's details, 1 its ledger balance, 2 the
             // default interest (Int: simple interest on the amount at its rate from the last interest date to @Date or the
-            // maturity date; AddInt: the account type's additional rate from maturity to @Date).
+            // maturity date; AddInt: the account type's additional rate from maturity to @Date; the type is the account's own
+            // (its general info's AccountId) when @AccountType comes empty, as FrmAccountClosing sends it).
             AcProcedure(script, "sp_GetFormLoadAccountClosing", " @Action int=NULL,@RoleId nvarchar(50)=NULL,@UserId nvarchar(50)=NULL,@TransType nvarchar(50)=NULL,@Date nvarchar(50)=NULL,@Branch nvarchar(50)=NULL,@AccountType nvarchar(50)=NULL,@AccountNo nvarchar(50)=NULL,@Customer nvarchar(50)=NULL ",
                 " DECLARE @OnDate date=CONVERT(date,@Date,110) \r\n"
                 + " SELECT TOP 1 dn.* INTO #d FROM [dbo].[13001_DepositNumberDetails] dn INNER JOIN [dbo].[13001_DepositGeneralDetails] g ON g.TransId=dn.TransId WHERE g.AccountNo=@AccountNo \r\n"
                 + " SELECT * FROM #d \r\n"
                 + " SELECT @AccountNo AS AccountNo,ISNULL(SUM(ISNULL(Credit,0)-ISNULL(Debit,0)),0) AS Balance FROM [dbo].[13001_AccountLedgerDetails] WHERE AccountNo=@AccountNo \r\n"
                 + " SELECT ISNULL((SELECT ROUND(ISNULL(Amount,0)*ISNULL(TRY_CONVERT(decimal(18,6),InterestRate),0)*(SELECT MAX(x) FROM (VALUES(0),(DATEDIFF(day,ISNULL(lastIntCalDate,AccountStartDate),CASE WHEN MaturityDate<@OnDate THEN MaturityDate ELSE @OnDate END))) v(x))/36500,2) FROM #d),0) AS [Int], "
-                + " ISNULL((SELECT TOP 1 ROUND(ISNULL(d.Amount,0)*ISNULL(t.AddIntRate,0)*DATEDIFF(day,d.MaturityDate,@OnDate)/36500,2) FROM #d d INNER JOIN [dbo].[13001_AccountTypeDetails] t ON t.MasterId=@AccountType WHERE d.MaturityDate<@OnDate),0) AS AddInt \r\n"
+                + " ISNULL((SELECT TOP 1 ROUND(ISNULL(d.Amount,0)*ISNULL(t.AddIntRate,0)*DATEDIFF(day,d.MaturityDate,@OnDate)/36500,2) FROM #d d INNER JOIN [dbo].[10001_GeneralInfoDetails] g ON g.TransId=d.TransId INNER JOIN [dbo].[13001_AccountTypeDetails] t ON t.MasterId=ISNULL(NULLIF(@AccountType,''''),g.AccountId) WHERE d.MaturityDate<@OnDate),0) AS AddInt \r\n"
                 + " DROP TABLE #d ");
             // Replaces the dashboard's ledger accounts of the users in the list; the caller reads 'Success' in table 0.
             AcProcedure(script, "IURD_SP_DashBoardLedgerAccounts", " @TempDashBoardLedgerAccounts [dbo].[Temp_DashBoardLedgerAccounts] READONLY ",

@@ -103,6 +103,42 @@ namespace UnitTests
             Assert.Empty(created.Where(p => !dropped.Contains(p)));
         }
 
+        // A table-valued parameter is bound by position: the DTO that a service hands to UnitOfWork.ToDataTable gives
+        // its public properties in order, and they must be the columns of the procedure's type, as many and in order.
+        [Fact]
+        public void EachTableValuedParameterGivesTheColumnsOfItsTypeInOrder()
+        {
+            var faults = new List<string>();
+            int held = 0;
+            foreach (var call in Calls.Value)
+                foreach (var table in call.Value.TableDtos)
+                {
+                    ProcedureParameters declared;
+                    string typeName;
+                    List<string> columns;
+                    if (!Scripts.Value.Procedures.TryGetValue(call.Key, out declared) || !declared.TableTypes.TryGetValue(table.Item1, out typeName)
+                            || !Scripts.Value.TypeColumns.TryGetValue(typeName, out columns))
+                        continue;
+                    Type dto = typeof(ConnectionDetails).Assembly.GetTypes().SingleOrDefault(t => t.Name == table.Item2);
+                    if (dto == null)
+                    {
+                        faults.Add(call.Key + " " + table.Item1 + ": DTO " + table.Item2 + " not found");
+                        continue;
+                    }
+                    held++;
+                    var properties = dto.GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).Select(p => p.Name).ToList();
+                    if (!properties.Select(Plain).SequenceEqual(columns.Select(Plain)))
+                        faults.Add(call.Key + " " + table.Item1 + ": " + dto.Name + " (" + string.Join(",", properties) + ") against " + typeName + " (" + string.Join(",", columns) + ")");
+                }
+            Assert.True(held > 300, "table-valued parameters held: " + held);
+            Assert.Empty(faults.Distinct());
+        }
+
+        static string Plain(string name)
+        {
+            return Regex.Replace(name, @"[^A-Za-z0-9]", "").ToLowerInvariant();
+        }
+
         [Fact]
         public void LoginDefaultsHoldAMenuRowForEachTagThatTheMainFormsHandlersOpen()
         {
@@ -161,6 +197,7 @@ namespace UnitTests
             public HashSet<string> Upgraded = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public HashSet<string> Functions = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public HashSet<string> Types = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            public Dictionary<string, List<string>> TypeColumns = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
             public Dictionary<string, HashSet<string>> Tables = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
             public List<string> UnguardedTables = new List<string>();
             public HashSet<string> MenuIds = new HashSet<string>();
@@ -309,6 +346,7 @@ namespace UnitTests
             public override void ExplicitVisit(CreateTypeTableStatement node)
             {
                 Types.Add(node.Name.BaseIdentifier.Value);
+                TypeColumns[node.Name.BaseIdentifier.Value] = node.Definition.ColumnDefinitions.Select(c => c.ColumnIdentifier.Value).ToList();
                 base.ExplicitVisit(node);
             }
 
@@ -338,6 +376,8 @@ namespace UnitTests
         {
             public HashSet<string> Parameters = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             public HashSet<string> TableParameters = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            // Each table-valued parameter with the DTO class whose list or object the caller hands to ToDataTable.
+            public HashSet<Tuple<string, string>> TableDtos = new HashSet<Tuple<string, string>>();
 
             static readonly Regex Member = new Regex(@"^\s*(public|private|protected|internal)\b[^;=\n]*\(", RegexOptions.Multiline);
             static readonly Regex ProcedureName = new Regex(@"""((IURD|CHMD_sp|Get_sp|Get_SP|sp|Sp|SP)_\w+)""");
@@ -367,8 +407,13 @@ namespace UnitTests
                     // SqlClient adds a missing @ to a parameter's name, so "RoleId" is passed as @RoleId.
                     var parameters = Regex.Matches(body, @"""(@\w+)""|SqlParameter\(""(\w+)""").Cast<Match>().Select(m => "@" + (m.Groups[1].Value + m.Groups[2].Value).TrimStart('@')).ToList();
                     var tables = Regex.Matches(body, @"ParameterName\s*=\s*""(@\w+)""(?:(?!ParameterName)[\s\S])*?SqlDbType\.Structured").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+                    var dtos = Regex.Matches(body, @"ParameterName\s*=\s*""(@\w+)""(?:(?!ParameterName)[\s\S])*?(?:ToDataTable(?:<(\w+)>)?\((\w+)\)|(\w+)\.ToDataTable(?:<(\w+)>)?\(\))").Cast<Match>()
+                        .Select(m => Tuple.Create(m.Groups[1].Value, m.Groups[2].Value + m.Groups[5].Value == "" ? DeclaredType(body, m.Groups[3].Value + m.Groups[4].Value) : m.Groups[2].Value + m.Groups[5].Value)).ToList();
                     foreach (string name in names)
+                    {
                         Add(calls, name, parameters, tables);
+                        calls[name].TableDtos.UnionWith(dtos);
+                    }
                 }
                 // The procedures that DataModel runs: the function imports of WEBAPIDBEntities, and the repository's exec texts.
                 string dataModel = Path.Combine(root, "002_DataModel", "src");
@@ -377,6 +422,13 @@ namespace UnitTests
                 foreach (Match m in Regex.Matches(File.ReadAllText(Path.Combine(dataModel, "GenericRepository", "GenericRepository.cs")), @"""exec (\w+) ([^""]*)"""))
                     Add(calls, m.Groups[1].Value, Regex.Matches(m.Groups[2].Value, @"(@\w+) =").Cast<Match>().Select(p => p.Groups[1].Value), new string[0]);
                 return calls;
+            }
+
+            // The class of a variable as the member declares it (List<T> name or T name, T with or without its namespace), or the name itself where it doesn't.
+            static string DeclaredType(string body, string variable)
+            {
+                Match declared = Regex.Match(body, @"(?:List<(?:\w+\.)?(\w+)>|(\w+))\s+" + variable + @"\b");
+                return declared.Success ? declared.Groups[1].Value + declared.Groups[2].Value : variable;
             }
 
             // A source file cut at each member's header: each piece is one member's text.
