@@ -140,7 +140,7 @@ namespace UnitTests
         }
 
         [Fact]
-        public void LoginDefaultsHoldAMenuRowForEachTagThatTheMainFormsHandlersOpen()
+        public void LoginDefaultsHoldAMenuRowForEachTagThatTheMainFormsHandlersOpenAndAFeatureForEachNameTheScreensFind()
         {
             var tags = new List<string>();
             foreach (string file in Directory.GetFiles(Path.Combine(Call.RepositoryRoot(), "001_BRAROLIO", "src"), "FrmMainForm*.cs"))
@@ -148,6 +148,11 @@ namespace UnitTests
                     tags.AddRange(Regex.Matches(body, @"case ""(\d+)"":").Cast<Match>().Select(m => m.Groups[1].Value).Where(t => t != "00000000"));
             Assert.True(tags.Count > 60, "tags found: " + tags.Count);
             Assert.Empty(tags.Where(t => !Scripts.Value.MenuIds.Contains(t)));
+            var names = new List<string>();
+            foreach (string file in Directory.GetFiles(Path.Combine(Call.RepositoryRoot(), "001_BRAROLIO", "src"), "*.cs", SearchOption.AllDirectories))
+                names.AddRange(Regex.Matches(File.ReadAllText(file), @"\.Find\(\s*(\w+)\s*=>\s*\1\.Name\s*==\s*""(\w+)""").Cast<Match>().Select(m => m.Groups[2].Value));
+            Assert.NotEmpty(names);
+            Assert.Empty(names.Distinct().Where(n => !Scripts.Value.FeatureNames.Contains(n)));
         }
 
         // What is wrong with one procedure against its callers: missing, a parameter not declared, a table-valued
@@ -201,6 +206,7 @@ namespace UnitTests
             public Dictionary<string, HashSet<string>> Tables = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
             public List<string> UnguardedTables = new List<string>();
             public HashSet<string> MenuIds = new HashSet<string>();
+            public HashSet<string> FeatureNames = new HashSet<string>();
             public List<string> UndeclaredVariables = new List<string>();
             public List<string> UnevenInserts = new List<string>();
             public List<string> UnknownTables = new List<string>();
@@ -314,7 +320,7 @@ namespace UnitTests
                 base.ExplicitVisit(node);
             }
 
-            // The MenuId of each row that CreateLoginDefualtValues inserts into MenuItemDetails.
+            // The MenuId of each row that CreateLoginDefualtValues inserts into MenuItemDetails, the Name of each feature.
             public override void ExplicitVisit(InsertStatement node)
             {
                 var spec = node.InsertSpecification;
@@ -333,6 +339,10 @@ namespace UnitTests
                     UnevenInserts.Add(label + ": " + target + " line " + node.StartLine);
                 if (label == "CreateLoginDefualtValues" && target == "MenuItemDetails" && column >= 0 && rows != null)
                     MenuIds.UnionWith(rows.RowValues.Select(r => (r.ColumnValues[column] as Literal)?.Value));
+                // The Name of each row that CreateLoginDefualtValues inserts into FeatureConfigarationDetails.
+                int name = spec.Columns.ToList().FindIndex(c => c.MultiPartIdentifier.Identifiers.Last().Value == "Name");
+                if (label == "CreateLoginDefualtValues" && target == "FeatureConfigarationDetails" && name >= 0 && rows != null)
+                    FeatureNames.UnionWith(rows.RowValues.Select(r => (r.ColumnValues[name] as Literal)?.Value));
                 base.ExplicitVisit(node);
             }
 
