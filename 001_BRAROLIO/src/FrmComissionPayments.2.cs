@@ -416,12 +416,12 @@ namespace BRAROLIO
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                // Every journal row must carry a chosen customer in column "C". Empty or "-1"
-                // fails, even when that column's caption has no '*'.
-                string accountId = dt.Rows[i]["C"].ToString();
+                // Every commission row must carry a chosen account in column "AT" (this grid has
+                // no customer column). Empty or "-1" fails, even when the caption has no '*'.
+                string accountId = dt.Rows[i]["AT"].ToString();
                 if (string.IsNullOrEmpty(accountId) || accountId.Equals("-1"))
                 {
-                    XtraMessageBox.Show("Please select Customer");
+                    XtraMessageBox.Show("Please select Account");
                     return false;
                 }
             }

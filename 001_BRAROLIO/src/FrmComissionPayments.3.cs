@@ -175,6 +175,57 @@ namespace BRAROLIO
             txtComissionPercent.Text = Collected == 0 ? "0.00" : (Comission * 100 / Collected).ToString("0.00");
         }
 
+        /// <summary>
+        /// Loads the voucher (102): tables 0 general info, 1 commission general info, 2 commission
+        /// rows, 3 account transfers. The commission account travels in BillReference.
+        /// </summary>
+        private bool GetViewData()
+        {
+            objGeneralHeaderEntity = new GeneralHeaderEntity();
+            objGeneralHeaderEntity.Action = "102";
+            objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
+            objGeneralHeaderEntity.TransType = TransType;
+            objGeneralHeaderEntity.VSeries = txtVSeries.Text;
+            objGeneralHeaderEntity.VNumber = Convert.ToInt32(txtVNumber.Text);
+            objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
+            objGeneralHeaderEntity.UpdateCommment = "";
+            JObject jsonObject = new JObject();
+            jsonObject.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
+            DataSet ds = objTC.GetComissionPayments(jsonObject);
+            if (ds.Tables.Count < 4 || ds.Tables[0].Rows.Count == 0)
+                return false;
+            // check stops the percent handler from recomputing the loaded commissions.
+            check = true;
+            TransId = Convert.ToString(ds.Tables[0].Rows[0]["TransId"]);
+            TextEdit txtBillReference = new TextEdit();
+            objTC.RetriveTransactionComissionPayments(ds.Tables[0], dateEdit, LUEBranch, new LookUpEdit(), new TextEdit(), lueAccount, lueExecutive, txtBillReference, memoRemarks, IsUpdate);
+            lueComissionAccount.EditValue = lueComissionAccount.Properties.GetKeyValueByDisplayText(lueComissionAccount.Properties.GetDisplayText(txtBillReference.Text));
+            objTC.RetriveComissionDetails(ds.Tables[2], gviewJournal, gridJournal);
+            objTC.RetrivAccountTransferDetails(TransId, ds.Tables[3], gcTransfers, gvTransfers);
+            // After the rows, whose changes recompute the totals.
+            if (ds.Tables[1].Rows.Count > 0)
+                objTC.RetriveTransactionComissionPaymentsgeneralinfo(ds.Tables[1], deFromDate, deToDate, txtCollectedAmount, txtComissionPercent, txtComissionAmount);
+            return true;
+        }
+
+        /// <summary>
+        /// A loaded voucher is shown read-only until Edit; the reverse of EditMode.
+        /// </summary>
+        private void ViewMode()
+        {
+            IsUpdate = true;
+            dateEdit.Enabled = false;
+            lueComissionAccount.Enabled = false;
+            memoRemarks.Enabled = false;
+            gviewJournal.OptionsBehavior.ReadOnly = true;
+            gviewJournal.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
+            gviewJournal.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
+            gvTransfers.OptionsBehavior.ReadOnly = true;
+            gvTransfers.OptionsBehavior.AllowDeleteRows = DevExpress.Utils.DefaultBoolean.False;
+            gvTransfers.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
+            objTC.ViewEditButton(txtVNumber, tbtnSave, tbtnClear, tbtnPrint, tbtnConfig, tbtnHelp, tbtnRefresh, brm1SMS, btnEdit, "V");
+        }
+
         private bool SaveInfo()
         {
             if (!GIValidation())
@@ -279,6 +330,35 @@ namespace BRAROLIO
         private void tbtnClear_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             Clear();
+        }
+
+        private void btnEdit_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (!objUC.GetEditStatusForms(TransType))
+            {
+                XtraMessageBox.Show("No Rights to Edit", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (!objTC.GetDateLock(dateEdit.DateTime.Date, FrmLogin.LogInRoleId, TransType))
+                return;
+            if (CheckView())
+            {
+                EditMode();
+                check = false;
+            }
+        }
+
+        /// <summary>
+        /// A voucher number typed in opens the saved voucher in view mode, with Edit enabled.
+        /// </summary>
+        public void txtVNumber_Leave(object sender, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(txtVNumber.Text) && !IsUpdate && CheckView() && GetViewData())
+            {
+                ViewMode();
+                if (btnEdit.Links.Count > 0)
+                    btnEdit.Links[0].Focus();
+            }
         }
 
         private void tbtnRefresh_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

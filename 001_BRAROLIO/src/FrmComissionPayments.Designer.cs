@@ -136,6 +136,7 @@ namespace BRAROLIO
             this.btnEdit.Id = 0;
             this.btnEdit.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NEdit;
             this.btnEdit.Name = "btnEdit";
+            this.btnEdit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnEdit_ItemClick);
             // 
             // tbtnSave
             // 
@@ -309,6 +310,7 @@ namespace BRAROLIO
             this.txtVNumber.Location = new System.Drawing.Point(790, 72);
             this.txtVNumber.Name = "txtVNumber";
             this.txtVNumber.Size = new System.Drawing.Size(200, 20);
+            this.txtVNumber.Leave += new System.EventHandler(this.txtVNumber_Leave);
             // 
             // labelControl3
             // 

@@ -88,8 +88,8 @@ namespace BRAROLIO
             string Batch = strBatch == "-1" ? string.Empty : strBatch;
             string Location = Convert.ToString(lueLocation.EditValue);
             string Bin = IsSelected(lueBin) ? Convert.ToString(lueBin.EditValue) : string.Empty;
-            List<C10001_AssignMasterDetailsEntity> lstProductUOM = objWMC.GetingAllAssignMasterDetails().ToList();
-            List<C10001_AssignHSNCodeEntity> lstAssignHSN = objWMC.GetAllAssignHSNCode().ToList();
+            List<C10001_AssignMasterDetailsEntity> lstProductUOM = (objWMC.GetingAllAssignMasterDetails() ?? Enumerable.Empty<C10001_AssignMasterDetailsEntity>()).ToList();
+            List<C10001_AssignHSNCodeEntity> lstAssignHSN = (objWMC.GetAllAssignHSNCode() ?? Enumerable.Empty<C10001_AssignHSNCodeEntity>()).ToList();
             C12001_InventoryDetailsEntity objInventory = objTC.InsertCreateOSSingleInvoiceOpeningStockDetails(TransId, RowId, 0, strProduct, Batch, Location, Bin, MRP, Rate, Quantity, lstProductUOM, lstAssignHSN);
             TransactionOptions options = new TransactionOptions();
             options.IsolationLevel = System.Transactions.IsolationLevel.ReadCommitted;

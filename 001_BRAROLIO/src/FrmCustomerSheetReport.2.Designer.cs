@@ -293,6 +293,7 @@ namespace BRAROLIO
             this.brPrint.ImageOptions.Image = global::BRAROLIO.Properties.Resources.Nprint;
             this.brPrint.ImageOptions.LargeImage = global::BRAROLIO.Properties.Resources.Nprint;
             this.brPrint.Name = "brPrint";
+            this.brPrint.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.brPrint_ItemClick);
             // 
             // brConfig
             // 
@@ -300,6 +301,7 @@ namespace BRAROLIO
             this.brConfig.ImageOptions.AllowGlyphSkinning = DevExpress.Utils.DefaultBoolean.False;
             this.brConfig.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NConfig1;
             this.brConfig.Name = "brConfig";
+            this.brConfig.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.brConfig_ItemClick);
             // 
             // barDockControlTop
             // 

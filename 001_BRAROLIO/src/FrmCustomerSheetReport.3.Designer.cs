@@ -287,6 +287,7 @@ namespace BRAROLIO
             this.gbMortigageDetails.SuspendLayout();
             this.gbSummary.SuspendLayout();
             this.SuspendLayout();
+            this.InitializeComponentPart1();
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();
             this.InitializeComponentPart4();

@@ -376,6 +376,7 @@ namespace BRAROLIO
             this.barNewImport.Caption = "Bar New Import";
             this.barNewImport.Id = 43;
             this.barNewImport.Name = "barNewImport";
+            this.barNewImport.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barNewImport_ItemClick);
             // 
             // brAddPrintFormat
             // 
@@ -485,6 +486,7 @@ namespace BRAROLIO
             this.Importing.Caption = "Importing";
             this.Importing.Id = 60;
             this.Importing.Name = "Importing";
+            this.Importing.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Importing_ItemClick);
             // 
             // IntAdjustment
             // 

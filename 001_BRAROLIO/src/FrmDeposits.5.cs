@@ -58,7 +58,8 @@ namespace BRAROLIO
             objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1004, lueExecutive, TransType, Value(lueExecutive));
             objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1303, lueDirector, TransType, Value(lueDirector));
             objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1304, lueInterestRate, TransType, Value(lueInterestRate));
-            foreach (LookUpEdit lue in new LookUpEdit[] { lueBranch, lueAccountType, lueIntAccountType, lueIntAccount, lueIntContraAccount, lueExecutive, lueDirector, lueInterestRate })
+            objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1313, lueCitizenType, TransType, Value(lueCitizenType));
+            foreach (LookUpEdit lue in new LookUpEdit[] { lueBranch, lueAccountType, lueIntAccountType, lueIntAccount, lueIntContraAccount, lueExecutive, lueDirector, lueInterestRate, lueCitizenType })
                 objTC.HideMasterLookUpEditColumns(lue);
             objTC.LoadAccountDetailsGridWithMemberNo(lueGIAccountNo);
             objTC.LoadAccountDetailsGridWithMemberNo(lueIntAccountNo);
@@ -272,8 +273,9 @@ namespace BRAROLIO
                 objTC.RetriveTransactionGeneralInfo(TransId, dtGeneralInfo, dateEdit, lueBranch, lue, txt, lueAccountType, lueExecutive, txt, memo, IsUpdate);
                 txtRemarks.Text = memo.Text;
                 objC13001_AccountTypeDetailsEntitty = objMC.RetriveAccountTypeDetails(Value(lueAccountType));
-                objTC.RetriveDepositGeneralDetails(TransId, deOpenDate, lueOperativeType, txtAccountNo, lueDirector, txtCertificateNo, txtGIOldAccountNo);
-                objTC.RetriveDepositnumberDetails(TransId, lueType, txtOpeningBalance, txtInterestPayable, txtAmount, txtYear, txtMonth, txtDays, txtMaturityAmount, deMaturityDate, deIntCalDate, txtMonthlyInstallment, lueInterestRate, deAccountStartDate);
+                // The table forms of these two also show the citizen type and its rate.
+                objTC.RetriveDepositGeneralDetails(TransId, objTC.GetDataTableUsingParams("select * from [13001_DepositGeneralDetails] where TransId=@TransId", new System.Data.SqlClient.SqlParameter("@TransId", TransId)), deOpenDate, lueOperativeType, txtAccountNo, lueDirector, txtCertificateNo, txtGIOldAccountNo, lueCitizenType);
+                objTC.RetriveDepositnumberDetails(TransId, objTC.GetDataTableUsingParams("select * from [13001_DepositNumberDetails] where TransId=@TransId", new System.Data.SqlClient.SqlParameter("@TransId", TransId)), lueType, txtOpeningBalance, txtInterestPayable, txtAmount, txtYear, txtMonth, txtDays, txtMaturityAmount, deMaturityDate, deIntCalDate, txtMonthlyInstallment, lueInterestRate, deAccountStartDate, txtCitizenPercentage);
                 objTC.RetriveDepositDetails(TransId, gridDeposit, gviewDeposit, Value(lueOperativeType));
                 objTC.RetriveDepositRenewalDetails(TransId, lueType, lueOldAccountNo);
                 objTC.RetriveDepositRenewalAccountDetails(TransId, txtOABalance, txtCalculatedInt, txtOAInterestPayable, txtBalanceInt, txtTotalInt, txtTotal, txtOAMaturityAmount, txtAdditionalDaysInt,

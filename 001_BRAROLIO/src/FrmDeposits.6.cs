@@ -353,6 +353,26 @@ namespace BRAROLIO
             Clear();
         }
 
+        // The deposits' own import (230006), and the import of all deposits with their paid,
+        // nominee and interest-adjustment sheets, as the loan screen opens its import.
+        private void Import_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            FrmImportDepositDetails frm = new FrmImportDepositDetails();
+            frm.ShowDialog();
+        }
+
+        private void barNewImport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            FrmImportAllDeposits frm = new FrmImportAllDeposits();
+            frm.ShowDialog();
+        }
+
+        private void Importing_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            FrmImportAllDeposits frm = new FrmImportAllDeposits();
+            frm.ShowDialog();
+        }
+
         #endregion
     }
 }

@@ -35,6 +35,7 @@ namespace BRAROLIO
             this.Import.Caption = "Import";
             this.Import.Id = 0x17;
             this.Import.Name = "Import";
+            this.Import.ItemClick += new ItemClickEventHandler(this.Import_ItemClick);
             this.barManager1.AllowQuickCustomization = false;
             this.barManager1.Bars.AddRange(new DevExpress.XtraBars.Bar[] { this.bar1 });
             this.barManager1.DockControls.Add(this.barDockControlTop);

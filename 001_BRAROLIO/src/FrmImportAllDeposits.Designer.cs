@@ -38,6 +38,7 @@ namespace BRAROLIO
             this.chkNomineeDetails = new DevExpress.XtraEditors.CheckEdit();
             this.chkIntAdjustmnet = new DevExpress.XtraEditors.CheckEdit();
             this.btnBrowse = new DevExpress.XtraEditors.SimpleButton();
+            this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.xtpDeposits = new DevExpress.XtraTab.XtraTabPage();
             this.xtpPaidDetails = new DevExpress.XtraTab.XtraTabPage();
@@ -160,6 +161,14 @@ namespace BRAROLIO
             this.btnBrowse.Text = "Browse";
             this.btnBrowse.Size = new System.Drawing.Size(318, 20);
             this.btnBrowse.Click += new System.EventHandler(this.btnBrowse_Click);
+            // 
+            // simpleButton1
+            // 
+            this.simpleButton1.Location = new System.Drawing.Point(12, 372);
+            this.simpleButton1.Name = "simpleButton1";
+            this.simpleButton1.Text = "Save";
+            this.simpleButton1.Size = new System.Drawing.Size(318, 20);
+            this.simpleButton1.Click += new System.EventHandler(this.simpleButton1_Click);
             // 
             // xtraTabControl1
             // 
@@ -552,6 +561,7 @@ namespace BRAROLIO
             this.panel1.Controls.Add(this.chkNomineeDetails);
             this.panel1.Controls.Add(this.chkIntAdjustmnet);
             this.panel1.Controls.Add(this.btnBrowse);
+            this.panel1.Controls.Add(this.simpleButton1);
             this.panel1.Controls.Add(this.xtraTabControl1);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Name = "panel1";
@@ -585,6 +595,7 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.CheckEdit chkNomineeDetails;
         private DevExpress.XtraEditors.CheckEdit chkIntAdjustmnet;
         private DevExpress.XtraEditors.SimpleButton btnBrowse;
+        private DevExpress.XtraEditors.SimpleButton simpleButton1;
         private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
         private DevExpress.XtraTab.XtraTabPage xtpDeposits;
         private DevExpress.XtraTab.XtraTabPage xtpPaidDetails;

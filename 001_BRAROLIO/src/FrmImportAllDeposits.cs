@@ -24,6 +24,10 @@ namespace BRAROLIO
         public FrmImportAllDeposits()
         {
             InitializeComponent();
+            // btnBrowse gives each new account the deposit account (master 1001) chosen here, and
+            // looks each member's name up in LstEnty.
+            objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1001, lueLoanType, TransType);
+            LstEnty = objTC.GetAllMemberShipDetalis();
         }
         /// <summary>
         /// Fills one review grid from a chosen spreadsheet. The first checked option wins, in this

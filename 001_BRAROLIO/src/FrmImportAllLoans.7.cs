@@ -144,7 +144,8 @@ namespace BRAROLIO
             DataTable dt = new DataTable();
             foreach (string column in columns)
             {
-                dt.Columns.Add(column);
+                // Dates (StartDate, MaturityDate, EndDate) travel as dates, not in the PC's own text format.
+                dt.Columns.Add(column, column.EndsWith("Date") ? typeof(DateTime) : typeof(string));
             }
             return dt;
         }

@@ -196,6 +196,7 @@ namespace BRAROLIO
             this.txtRatePerGram.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtRatePerGram.Size = new System.Drawing.Size(210, 26);
             this.txtRatePerGram.TabIndex = 2;
+            this.txtRatePerGram.TextChanged += new System.EventHandler(this.txtRatePerGram_TextChanged);
             // 
             // lblApprisedValue
             // 
@@ -280,6 +281,7 @@ namespace BRAROLIO
             this.txtLoanSanction.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtLoanSanction.Size = new System.Drawing.Size(210, 26);
             this.txtLoanSanction.TabIndex = 6;
+            this.txtLoanSanction.TextChanged += new System.EventHandler(this.txtLoanSanction_TextChanged);
             // 
             // peOrnamentImage
             // 
@@ -428,6 +430,8 @@ namespace BRAROLIO
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.deMeetingDate.Size = new System.Drawing.Size(230, 26);
             this.deMeetingDate.TabIndex = 5;
+            this.deMeetingDate.EditValueChanged += new System.EventHandler(this.deMeetingDate_EditValueChanged);
+            this.deMeetingDate.Leave += new System.EventHandler(this.deMeetingDate_Leave);
             // 
             // lblDetails
             // 
@@ -471,6 +475,7 @@ namespace BRAROLIO
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.deCreditLimitDate.Size = new System.Drawing.Size(230, 26);
             this.deCreditLimitDate.TabIndex = 7;
+            this.deCreditLimitDate.Leave += new System.EventHandler(this.deCreditLimitDate_Leave);
             // 
             // lblCreditLimitAmount
             // 
@@ -513,6 +518,7 @@ namespace BRAROLIO
             this.txtDrawalNo.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.txtDrawalNo.Size = new System.Drawing.Size(230, 26);
             this.txtDrawalNo.TabIndex = 9;
+            this.txtDrawalNo.Leave += new System.EventHandler(this.txtDrawalNo_Leave);
             // 
             // lblDeclarationNo
             // 

@@ -236,6 +236,34 @@ namespace BRAROLIO
                     OFrmLoanReschedule = new FrmLoanReschedule();
                     AddNewTabMasters(OFrmLoanReschedule, e.Item.Caption);
                     break;
+                case "230021":
+                    objInform = new FrmInformationScreen();
+                    AddNewTabMasters(objInform, e.Item.Caption);
+                    break;
+                case "230024":
+                    objFrmImportReceipts = new FrmImportReceipts();
+                    AddNewTabMasters(objFrmImportReceipts, e.Item.Caption);
+                    break;
+                case "230040":
+                    objFrmMeetingMinutes = new FrmMeetingMinutes();
+                    AddNewTabMasters(objFrmMeetingMinutes, e.Item.Caption);
+                    break;
+                case "230043":
+                    objFrmComissionPayments = new FrmComissionPayments();
+                    AddNewTabMasters(objFrmComissionPayments, e.Item.Caption);
+                    break;
+                case "230036":
+                    objFrmLockerAllotment = new FrmLockerAllotment();
+                    AddNewTabMasters(objFrmLockerAllotment, e.Item.Caption);
+                    break;
+                case "230026":
+                    objFrmStudentRegistration = new FrmStudentRegistration();
+                    AddNewTabMasters(objFrmStudentRegistration, e.Item.Caption);
+                    break;
+                case "230049":
+                    objFrmCustomerSheetReport = new FrmCustomerSheetReport();
+                    AddNewTabMasters(objFrmCustomerSheetReport, e.Item.Caption);
+                    break;
 
                 case "230018":
                     objFrmPigmy = new FrmPigmy();

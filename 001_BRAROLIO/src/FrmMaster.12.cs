@@ -135,6 +135,9 @@ namespace BRAROLIO
             txtMasterName.Text = tvMaster.SelectedNode.Text;
             txtShortName.Text = objTC.RetriveMasterGeneralShortName(NodeId);
             txtDescription.Text = objTC.RetriveMasterGeneralDescription(NodeId);
+            // The stored rate of a master that has one (tax rate, unit, interest rate, ...; an asset category's depreciation).
+            txtPercentage.Text = Convert.ToString(objTC.RetrivePercentageDetails(Name));
+            txtRateofDepriciation.Text = txtPercentage.Text;
             if (MasterType == 1001)
             {
                 string strAccountType = objMC.GetAccountType(Name);

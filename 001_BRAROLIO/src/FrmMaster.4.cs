@@ -1140,7 +1140,7 @@ namespace BRAROLIO
                             // An empty asset category account is sent as an empty string.
                             assignMasterDetailsInstructor = objMC.InsertAssignMasterDetails(lueAssetCatAccount.EditValue == DBNull.Value || lueAssetCatAccount.EditValue == null ? "" : Convert.ToString(lueAssetCatAccount.EditValue), MasterType.ToString());
                             Entities.C10001_PercentageDetailsEntities percentageDetailsEntitiesInstructor = new C10001_PercentageDetailsEntities();
-                            if (txtPercentage.Text != string.Empty)
+                            if (txtRateofDepriciation.Text != string.Empty)
                             {
                                 percentageDetailsEntitiesInstructor = objMC.InsertPercentageDetails(txtRateofDepriciation.Text == null || txtRateofDepriciation.Text == string.Empty ? 0 : Convert.ToDecimal(txtRateofDepriciation.Text), MasterType.ToString());
                             }

@@ -303,6 +303,7 @@ namespace BRAROLIO
             // lueLoanType
             // 
             this.lueLoanType.Name = "lueLoanType";
+            this.lueLoanType.EditValueChanged += new System.EventHandler(this.lueLoanTypeNew_EditValueChanged);
             // 
             // lblLoan
             // 

@@ -24,7 +24,7 @@ namespace BRAROLIO
 {
     public partial class FrmMeetingMinutes : DevExpress.XtraEditors.XtraForm
     {
-        string TransType = string.Empty, VSeries = string.Empty;
+        string TransType = "230040", VSeries = "MM", TransId = string.Empty;
         bool check = false, IsDelete = false, IsUpdate = false, IsDateChange;
         TransactionController objTC = new TransactionController();
         UsersController objUC = new UsersController();
@@ -61,6 +61,7 @@ namespace BRAROLIO
             IsUpdate = true;
             lblDisplayVNO.Visible = true;
             lblDisplayVNO.Text = txtVNumber.Text;
+            GetViewData();
         }
 
         void dateEdit_EditValueChanged(object sender, EventArgs e)

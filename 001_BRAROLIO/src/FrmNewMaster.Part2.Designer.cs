@@ -431,15 +431,21 @@ namespace BRAROLIO
             // gcAssginTaxes
             // 
             this.gcAssginTaxes.Location = new System.Drawing.Point(10, 10);
+            this.gcAssginTaxes.MainView = this.gvAssginTaxes;
             this.gcAssginTaxes.Name = "gcAssginTaxes";
             this.gcAssginTaxes.Size = new System.Drawing.Size(300, 200);
             this.gcAssginTaxes.TabIndex = 1045;
+            this.gcAssginTaxes.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gvAssginTaxes});
             this.gcAssginTaxes.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gcAssginTaxes_MouseUp);
             // 
             // gvAssginTaxes
             // 
+            this.gvAssginTaxes.GridControl = this.gcAssginTaxes;
             this.gvAssginTaxes.Name = "gvAssginTaxes";
             this.gvAssginTaxes.OptionsView.ShowGroupPanel = false;
+            this.gvAssginTaxes.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gvAssignTaxes_CustomDrawRowIndicator);
+            this.gvAssginTaxes.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gcAssginTaxes_PopupMenuShowing);
             // 
             // gridView4
             // 

@@ -884,7 +884,9 @@ namespace BRAROLIO
 
         private void brShowReport_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FrmMainForm.objFrmReportViewer = new FrmReportViewer(TransType, this.Text);
+            // 220101 opens Opening Stock (321101), 220201-220205 Purchase Order ... Purchase Returns (322101-322105),
+            // 220301-220305 Order Sales ... Sales Returns (323101-323105).
+            FrmMainForm.objFrmReportViewer = new FrmReportViewer("32" + TransType.Substring(3, 1) + "1" + TransType.Substring(4), this.Text);
             FrmMainForm.objFrmReportViewer.Text = this.Text;
             FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
             FrmMainForm.objFrmReportViewer.Show();

@@ -473,7 +473,8 @@ namespace BRAROLIO
 
         private void tbtnReport_ItemClick(object sender, ItemClickEventArgs e)
         {
-            FrmMainForm.objFrmReportViewer = new FrmReportViewer(TransType, this.Text);
+            // 210001-210004 open Cash Receipts, Bank Receipts, Cash Payments and Bank Payments (331003-331006).
+            FrmMainForm.objFrmReportViewer = new FrmReportViewer("33100" + (Convert.ToInt32(TransType) - 209998), this.Text);
             FrmMainForm.objFrmReportViewer.Text = this.Text;
             FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
             FrmMainForm.objFrmReportViewer.Show();

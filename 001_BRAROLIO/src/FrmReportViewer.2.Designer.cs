@@ -115,9 +115,20 @@ namespace BRAROLIO
             this.brPrintBalances = new DevExpress.XtraBars.BarButtonItem();
             this.brAddPrintFormat = new DevExpress.XtraBars.BarButtonItem();
             this.brPrintFormats = new DevExpress.XtraBars.BarSubItem();
+            this.bsiPrint = new DevExpress.XtraBars.BarSubItem();
+            this.bbtnPrint = new DevExpress.XtraBars.BarButtonItem();
+            this.BsiExp = new DevExpress.XtraBars.BarSubItem();
+            this.btPDF = new DevExpress.XtraBars.BarButtonItem();
+            this.btExcel = new DevExpress.XtraBars.BarButtonItem();
+            this.bsiConfigure = new DevExpress.XtraBars.BarSubItem();
+            this.bbtnConfigureSetting = new DevExpress.XtraBars.BarButtonItem();
+            this.bbtnSetOrderColumns = new DevExpress.XtraBars.BarButtonItem();
+            this.bbtnResetOrderColumns = new DevExpress.XtraBars.BarButtonItem();
+            this.brFixSizeAllColumns = new DevExpress.XtraBars.BarButtonItem();
             this.lueReportType = new DevExpress.XtraEditors.LookUpEdit();
             this.lueSubReportType = new DevExpress.XtraEditors.LookUpEdit();
             this.lblSubReportType = new DevExpress.XtraEditors.LabelControl();
+            this.hyperlinkLabelControl1 = new DevExpress.XtraEditors.HyperlinkLabelControl();
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
@@ -148,9 +159,19 @@ namespace BRAROLIO
             this.brmSMS,
             this.brPrintBalances,
             this.brAddPrintFormat,
-            this.brPrintFormats});
+            this.brPrintFormats,
+            this.bsiPrint,
+            this.bbtnPrint,
+            this.BsiExp,
+            this.btPDF,
+            this.btExcel,
+            this.bsiConfigure,
+            this.bbtnConfigureSetting,
+            this.bbtnSetOrderColumns,
+            this.bbtnResetOrderColumns,
+            this.brFixSizeAllColumns});
             this.barManager1.MainMenu = this.bar1;
-            this.barManager1.MaxItemId = 4;
+            this.barManager1.MaxItemId = 14;
             // 
             // bar1
             // 
@@ -162,7 +183,10 @@ namespace BRAROLIO
             new DevExpress.XtraBars.LinkPersistInfo(this.brmSMS),
             new DevExpress.XtraBars.LinkPersistInfo(this.brPrintBalances),
             new DevExpress.XtraBars.LinkPersistInfo(this.brAddPrintFormat),
-            new DevExpress.XtraBars.LinkPersistInfo(this.brPrintFormats)});
+            new DevExpress.XtraBars.LinkPersistInfo(this.brPrintFormats),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bsiPrint),
+            new DevExpress.XtraBars.LinkPersistInfo(this.BsiExp),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bsiConfigure)});
             this.bar1.OptionsBar.MultiLine = true;
             this.bar1.OptionsBar.UseWholeRow = true;
             this.bar1.Text = "Main menu";
@@ -191,6 +215,83 @@ namespace BRAROLIO
             this.brPrintFormats.Caption = "Print Formats";
             this.brPrintFormats.Id = 3;
             this.brPrintFormats.Name = "brPrintFormats";
+            // 
+            // bsiPrint
+            // 
+            this.bsiPrint.Caption = "Print";
+            this.bsiPrint.Id = 4;
+            this.bsiPrint.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnPrint)});
+            this.bsiPrint.Name = "bsiPrint";
+            // 
+            // bbtnPrint
+            // 
+            this.bbtnPrint.Caption = "Print";
+            this.bbtnPrint.Id = 5;
+            this.bbtnPrint.Name = "bbtnPrint";
+            this.bbtnPrint.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbtnPrint_ItemClick);
+            // 
+            // BsiExp
+            // 
+            this.BsiExp.Caption = "Export";
+            this.BsiExp.Id = 6;
+            this.BsiExp.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.btPDF),
+            new DevExpress.XtraBars.LinkPersistInfo(this.btExcel)});
+            this.BsiExp.Name = "BsiExp";
+            // 
+            // btPDF
+            // 
+            this.btPDF.Caption = "PDF";
+            this.btPDF.Id = 7;
+            this.btPDF.Name = "btPDF";
+            this.btPDF.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btPDF_ItemClick);
+            // 
+            // btExcel
+            // 
+            this.btExcel.Caption = "Excel";
+            this.btExcel.Id = 8;
+            this.btExcel.Name = "btExcel";
+            this.btExcel.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btExcel_ItemClick);
+            // 
+            // bsiConfigure
+            // 
+            this.bsiConfigure.Caption = "Configure";
+            this.bsiConfigure.Id = 9;
+            this.bsiConfigure.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnConfigureSetting),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnSetOrderColumns),
+            new DevExpress.XtraBars.LinkPersistInfo(this.bbtnResetOrderColumns),
+            new DevExpress.XtraBars.LinkPersistInfo(this.brFixSizeAllColumns)});
+            this.bsiConfigure.Name = "bsiConfigure";
+            // 
+            // bbtnConfigureSetting
+            // 
+            this.bbtnConfigureSetting.Caption = "Configure Setting";
+            this.bbtnConfigureSetting.Id = 10;
+            this.bbtnConfigureSetting.Name = "bbtnConfigureSetting";
+            this.bbtnConfigureSetting.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbtnConfigureSetting_ItemClick);
+            // 
+            // bbtnSetOrderColumns
+            // 
+            this.bbtnSetOrderColumns.Caption = "Set Order Columns";
+            this.bbtnSetOrderColumns.Id = 11;
+            this.bbtnSetOrderColumns.Name = "bbtnSetOrderColumns";
+            this.bbtnSetOrderColumns.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbtnSetOrderColumns_ItemClick);
+            // 
+            // bbtnResetOrderColumns
+            // 
+            this.bbtnResetOrderColumns.Caption = "Reset Order Columns";
+            this.bbtnResetOrderColumns.Id = 12;
+            this.bbtnResetOrderColumns.Name = "bbtnResetOrderColumns";
+            this.bbtnResetOrderColumns.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbtnResetOrderColumns_ItemClick);
+            // 
+            // brFixSizeAllColumns
+            // 
+            this.brFixSizeAllColumns.Caption = "Fix Size All Columns";
+            this.brFixSizeAllColumns.Id = 13;
+            this.brFixSizeAllColumns.Name = "brFixSizeAllColumns";
+            this.brFixSizeAllColumns.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.brFixSizeAllColumns_ItemClick);
             // 
             // barDockControlTop
             // 
@@ -522,12 +623,23 @@ namespace BRAROLIO
             this.lblSubReportType.TabIndex = 36;
             this.lblSubReportType.Text = "Sub Report Type";
             // 
+            // hyperlinkLabelControl1
+            // 
+            this.hyperlinkLabelControl1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.hyperlinkLabelControl1.Location = new System.Drawing.Point(555, 274);
+            this.hyperlinkLabelControl1.Name = "hyperlinkLabelControl1";
+            this.hyperlinkLabelControl1.TabIndex = 90;
+            this.hyperlinkLabelControl1.Text = "Create Report Type";
+            this.hyperlinkLabelControl1.Click += new System.EventHandler(this.hyperlinkLabelControl1_Click);
+            // 
             // trOption9
             // 
+            this.trOption9.CheckBoxes = true;
             this.trOption9.Location = new System.Drawing.Point(10, 10);
             this.trOption9.Name = "trOption9";
             this.trOption9.Size = new System.Drawing.Size(315, 60);
             this.trOption9.TabIndex = 37;
+            this.trOption9.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.trvOption_NodeMouseClick);
             // 
             // btnOption9
             // 
@@ -562,10 +674,12 @@ namespace BRAROLIO
             // 
             // trvOption1
             // 
+            this.trvOption1.CheckBoxes = true;
             this.trvOption1.Location = new System.Drawing.Point(10, 10);
             this.trvOption1.Name = "trvOption1";
             this.trvOption1.Size = new System.Drawing.Size(315, 60);
             this.trvOption1.TabIndex = 42;
+            this.trvOption1.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.trvOption_NodeMouseClick);
             // 
             // btnOption1
             // 
@@ -616,10 +730,12 @@ namespace BRAROLIO
             // 
             // trOption2
             // 
+            this.trOption2.CheckBoxes = true;
             this.trOption2.Location = new System.Drawing.Point(10, 10);
             this.trOption2.Name = "trOption2";
             this.trOption2.Size = new System.Drawing.Size(315, 60);
             this.trOption2.TabIndex = 49;
+            this.trOption2.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.trvOption_NodeMouseClick);
             // 
             // btnOption2
             // 
@@ -670,10 +786,12 @@ namespace BRAROLIO
             // 
             // trOption3
             // 
+            this.trOption3.CheckBoxes = true;
             this.trOption3.Location = new System.Drawing.Point(10, 10);
             this.trOption3.Name = "trOption3";
             this.trOption3.Size = new System.Drawing.Size(315, 60);
             this.trOption3.TabIndex = 56;
+            this.trOption3.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.trvOption_NodeMouseClick);
             // 
             // btnOption3
             // 
@@ -724,10 +842,12 @@ namespace BRAROLIO
             // 
             // trOption4
             // 
+            this.trOption4.CheckBoxes = true;
             this.trOption4.Location = new System.Drawing.Point(10, 10);
             this.trOption4.Name = "trOption4";
             this.trOption4.Size = new System.Drawing.Size(315, 60);
             this.trOption4.TabIndex = 63;
+            this.trOption4.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.trvOption_NodeMouseClick);
             // 
             // btnOption4
             // 
@@ -762,10 +882,12 @@ namespace BRAROLIO
             // 
             // trOption5
             // 
+            this.trOption5.CheckBoxes = true;
             this.trOption5.Location = new System.Drawing.Point(10, 10);
             this.trOption5.Name = "trOption5";
             this.trOption5.Size = new System.Drawing.Size(315, 60);
             this.trOption5.TabIndex = 68;
+            this.trOption5.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.trvOption_NodeMouseClick);
             // 
             // btnOption5
             // 
@@ -800,10 +922,12 @@ namespace BRAROLIO
             // 
             // trOption6
             // 
+            this.trOption6.CheckBoxes = true;
             this.trOption6.Location = new System.Drawing.Point(10, 10);
             this.trOption6.Name = "trOption6";
             this.trOption6.Size = new System.Drawing.Size(315, 60);
             this.trOption6.TabIndex = 73;
+            this.trOption6.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.trvOption_NodeMouseClick);
             // 
             // btnOption6
             // 
@@ -838,10 +962,12 @@ namespace BRAROLIO
             // 
             // trOption7
             // 
+            this.trOption7.CheckBoxes = true;
             this.trOption7.Location = new System.Drawing.Point(10, 10);
             this.trOption7.Name = "trOption7";
             this.trOption7.Size = new System.Drawing.Size(315, 60);
             this.trOption7.TabIndex = 78;
+            this.trOption7.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.trvOption_NodeMouseClick);
             // 
             // btnOption7
             // 
@@ -876,10 +1002,12 @@ namespace BRAROLIO
             // 
             // trOption8
             // 
+            this.trOption8.CheckBoxes = true;
             this.trOption8.Location = new System.Drawing.Point(10, 10);
             this.trOption8.Name = "trOption8";
             this.trOption8.Size = new System.Drawing.Size(315, 60);
             this.trOption8.TabIndex = 83;
+            this.trOption8.NodeMouseClick += new System.Windows.Forms.TreeNodeMouseClickEventHandler(this.trvOption_NodeMouseClick);
             // 
             // btnOption8
             // 
@@ -1065,6 +1193,8 @@ namespace BRAROLIO
             this.gvReport.DoubleClick += new System.EventHandler(this.gvReport_DoubleClick);
             this.gvReport.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.gvReport_CustomDrawRowIndicator);
             this.gvReport.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gvReport_MouseUp);
+            this.gvReport.CustomDrawCell += new DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventHandler(this.gvReport_CustomDrawCell);
+            this.gvReport.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(this.gvReport_RowStyle);
             this.AutoScroll = true;
             // 
             // FrmReportViewer
@@ -1076,6 +1206,7 @@ namespace BRAROLIO
             this.Controls.Add(this.lblSubReportType);
             this.Controls.Add(this.lueSubReportType);
             this.Controls.Add(this.lueReportType);
+            this.Controls.Add(this.hyperlinkLabelControl1);
             this.Controls.Add(this.btnView);
             this.Controls.Add(this.dtpTodate);
             this.Controls.Add(this.dtpfromdate);

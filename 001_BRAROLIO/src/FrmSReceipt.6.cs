@@ -571,7 +571,8 @@ namespace BRAROLIO
         #region Menu items
         private void btnReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            FrmMainForm.objFrmReportViewer = new FrmReportViewer(TransType, this.Text);
+            // 230008-230011 open Cash Receipts, Bank Receipts, Cash Payments and Bank Payments (331003-331006).
+            FrmMainForm.objFrmReportViewer = new FrmReportViewer("33100" + (Convert.ToInt32(TransType) - 230005), this.Text);
             FrmMainForm.objFrmReportViewer.Text = this.Text;
             FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
             FrmMainForm.objFrmReportViewer.Show();

@@ -78,7 +78,8 @@ namespace BRAROLIO
         }
 
         /// <summary>
-        /// This overload fills PHNO, msg and UserName1. It disables Send when the number is empty.
+        /// This overload fills PHNO1, msg1 and UserName1, and leaves no second recipient. It disables Send
+        /// when the number is empty.
         /// </summary>
         public void DataReq(string Massage, string PhoneNo, string CName)
         {
@@ -88,11 +89,12 @@ namespace BRAROLIO
 
                 windowsUIButtonPanel1.Buttons[0].Properties.Enabled = false;
             }
-            PHNO = PhoneNo;
+            PHNO1 = PhoneNo;
+            PHNO2 = msg2 = string.Empty;
             // The display name comes from the first entry in FrmMainForm.lstMDEnt whose NodeID
             // text equals CName. It is empty when there is no match.
             UserName1 = FrmMainForm.lstMDEnt.Find(p => p.NodeID.ToString() == CName) != null ? FrmMainForm.lstMDEnt.Find(p => p.NodeID.ToString() == CName).Name : "";
-            msg = Massage;
+            msg1 = Massage;
         }
 
 

@@ -15,6 +15,9 @@ namespace BRAROLIO
         /// </summary>
         private void InitializeComponent()
         {
+            DevExpress.XtraBars.Docking2010.WindowsUIButtonImageOptions windowsUIButtonImageOptions1 = new DevExpress.XtraBars.Docking2010.WindowsUIButtonImageOptions();
+            DevExpress.XtraBars.Docking2010.WindowsUIButtonImageOptions windowsUIButtonImageOptions2 = new DevExpress.XtraBars.Docking2010.WindowsUIButtonImageOptions();
+            DevExpress.XtraBars.Docking2010.WindowsUIButtonImageOptions windowsUIButtonImageOptions3 = new DevExpress.XtraBars.Docking2010.WindowsUIButtonImageOptions();
             this.components = new System.ComponentModel.Container();
             this.repacct1 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.repshareAc = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
@@ -317,7 +320,7 @@ namespace BRAROLIO
             this.btnAddPrintFormatPath.Size = new System.Drawing.Size(315, 20);
             this.btnAddPrintFormatPath.TabIndex = 29;
             this.btnAddPrintFormatPath.Text = "Add Print Format Path";
-            this.btnAddPrintFormatPath.Click += new System.EventHandler(this.btnAddPrintFormatPath_Click);
+            this.btnAddPrintFormatPath.Click += new System.EventHandler(this.btnAddPrintFormatPath_Click_1);
             // 
             // btnInsuranceIamgePath
             // 
@@ -455,11 +458,62 @@ namespace BRAROLIO
             this.gvcategory.RowCellDefaultAlignment += new DevExpress.XtraGrid.Views.Base.RowCellAlignmentEventHandler(this.Gvcategory_RowCellDefaultAlignment);
             this.gvcategory.ShowingEditor += new System.ComponentModel.CancelEventHandler(this.Gvcategory_ShowingEditor);
             // 
+            // windowsUIButtonPanel1
+            // 
+            this.windowsUIButtonPanel1.AllowGlyphSkinning = false;
+            this.windowsUIButtonPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            windowsUIButtonImageOptions1.Image = global::BRAROLIO.Properties.Resources.checked__3_;
+            this.windowsUIButtonPanel1.Buttons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] {
+            new DevExpress.XtraBars.Docking2010.WindowsUIButton("Save", true, windowsUIButtonImageOptions1, DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "Save", -1, true, null, true, false, true, "Save", -1, false)});
+            this.windowsUIButtonPanel1.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.windowsUIButtonPanel1.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.windowsUIButtonPanel1.Location = new System.Drawing.Point(820, 704);
+            this.windowsUIButtonPanel1.Name = "windowsUIButtonPanel1";
+            this.windowsUIButtonPanel1.Size = new System.Drawing.Size(60, 62);
+            this.windowsUIButtonPanel1.TabIndex = 40;
+            this.windowsUIButtonPanel1.Text = "windowsUIButtonPanel1";
+            this.windowsUIButtonPanel1.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(this.windowsUIButtonPanel1_ButtonClick);
+            // 
+            // windowsUIButtonPanel2
+            // 
+            this.windowsUIButtonPanel2.AllowGlyphSkinning = false;
+            this.windowsUIButtonPanel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            windowsUIButtonImageOptions2.Image = global::BRAROLIO.Properties.Resources.refresh;
+            this.windowsUIButtonPanel2.Buttons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] {
+            new DevExpress.XtraBars.Docking2010.WindowsUIButton("Refresh", true, windowsUIButtonImageOptions2, DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "Refresh", -1, true, null, true, false, true, "Refresh", -1, false)});
+            this.windowsUIButtonPanel2.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.windowsUIButtonPanel2.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.windowsUIButtonPanel2.Location = new System.Drawing.Point(874, 704);
+            this.windowsUIButtonPanel2.Name = "windowsUIButtonPanel2";
+            this.windowsUIButtonPanel2.Size = new System.Drawing.Size(60, 62);
+            this.windowsUIButtonPanel2.TabIndex = 41;
+            this.windowsUIButtonPanel2.Text = "windowsUIButtonPanel2";
+            this.windowsUIButtonPanel2.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(this.windowsUIButtonPanel2_ButtonClick);
+            // 
+            // windowsUIButtonPanel3
+            // 
+            this.windowsUIButtonPanel3.AllowGlyphSkinning = false;
+            this.windowsUIButtonPanel3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            windowsUIButtonImageOptions3.Image = global::BRAROLIO.Properties.Resources.cancel;
+            this.windowsUIButtonPanel3.Buttons.AddRange(new DevExpress.XtraEditors.ButtonPanel.IBaseButton[] {
+            new DevExpress.XtraBars.Docking2010.WindowsUIButton("Close", true, windowsUIButtonImageOptions3, DevExpress.XtraBars.Docking2010.ButtonStyle.PushButton, "Close", -1, true, null, true, false, true, "Close", -1, false)});
+            this.windowsUIButtonPanel3.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.windowsUIButtonPanel3.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.windowsUIButtonPanel3.Location = new System.Drawing.Point(928, 704);
+            this.windowsUIButtonPanel3.Name = "windowsUIButtonPanel3";
+            this.windowsUIButtonPanel3.Size = new System.Drawing.Size(60, 62);
+            this.windowsUIButtonPanel3.TabIndex = 42;
+            this.windowsUIButtonPanel3.Text = "windowsUIButtonPanel3";
+            this.windowsUIButtonPanel3.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(this.windowsUIButtonPanel3_ButtonClick);
+            // 
             // FrmSocitiesConfig
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 704);
+            this.ClientSize = new System.Drawing.Size(1000, 774);
+            this.Controls.Add(this.windowsUIButtonPanel3);
+            this.Controls.Add(this.windowsUIButtonPanel2);
+            this.Controls.Add(this.windowsUIButtonPanel1);
             this.Controls.Add(this.gdCategory);
             this.Controls.Add(this.GCLockerType);
             this.Controls.Add(this.gcMultiple);

@@ -27,6 +27,7 @@ namespace BRAROLIO
             this.memoRemarks = new DevExpress.XtraEditors.MemoEdit();
             this.txtVNumber = new DevExpress.XtraEditors.TextEdit();
             this.txtVSeries = new DevExpress.XtraEditors.TextEdit();
+            this.tbtnSave = new DevExpress.XtraBars.BarButtonItem();
             this.tbtnDelete = new DevExpress.XtraBars.BarButtonItem();
             this.Preview = new DevExpress.XtraBars.BarButtonItem();
             this.tbtnReport = new DevExpress.XtraBars.BarButtonItem();
@@ -59,12 +60,13 @@ namespace BRAROLIO
             this.barManager1.DockControls.Add(this.barDockControlRight);
             this.barManager1.Form = this;
             this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.tbtnSave,
             this.tbtnDelete,
             this.Preview,
             this.tbtnReport,
             this.barButtonItem3});
             this.barManager1.MainMenu = this.bar1;
-            this.barManager1.MaxItemId = 4;
+            this.barManager1.MaxItemId = 5;
             // 
             // bar1
             // 
@@ -73,6 +75,7 @@ namespace BRAROLIO
             this.bar1.DockRow = 0;
             this.bar1.DockStyle = DevExpress.XtraBars.BarDockStyle.Top;
             this.bar1.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+            new DevExpress.XtraBars.LinkPersistInfo(this.tbtnSave),
             new DevExpress.XtraBars.LinkPersistInfo(this.tbtnDelete),
             new DevExpress.XtraBars.LinkPersistInfo(this.Preview),
             new DevExpress.XtraBars.LinkPersistInfo(this.tbtnReport),
@@ -80,6 +83,13 @@ namespace BRAROLIO
             this.bar1.OptionsBar.MultiLine = true;
             this.bar1.OptionsBar.UseWholeRow = true;
             this.bar1.Text = "Main menu";
+            // 
+            // tbtnSave
+            // 
+            this.tbtnSave.Caption = "Save";
+            this.tbtnSave.Id = 4;
+            this.tbtnSave.Name = "tbtnSave";
+            this.tbtnSave.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbtnSave_ItemClick);
             // 
             // tbtnDelete
             // 
@@ -361,6 +371,7 @@ namespace BRAROLIO
         private DevExpress.XtraEditors.MemoEdit memoRemarks;
         private DevExpress.XtraEditors.TextEdit txtVNumber;
         private DevExpress.XtraEditors.TextEdit txtVSeries;
+        private DevExpress.XtraBars.BarButtonItem tbtnSave;
         private DevExpress.XtraBars.BarButtonItem tbtnDelete;
         private DevExpress.XtraBars.BarButtonItem Preview;
         private DevExpress.XtraBars.BarButtonItem tbtnReport;

@@ -22,7 +22,7 @@ namespace BRAROLIO
 {
     public partial class FrmStudentRegistration : DevExpress.XtraEditors.XtraForm
     {
-        string TransId = string.Empty, TransType = string.Empty, VSeries = "STR";
+        string TransId = string.Empty, TransType = "230026", VSeries = "STR";
         bool IsUpdate = false, IsClearData = false, check = false, CheckTab = false, checkMaster, IsDateChange, ISAccountTypeChange = false;
         TransactionController objTC = new TransactionController();
         CommonController objCMC = new CommonController();
@@ -69,6 +69,10 @@ namespace BRAROLIO
                 objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1002, LUEBranch, TransType, Convert.ToString(LUEBranch.EditValue));
                 objTC.HideMasterLookUpEditColumns(LUEBranch);
             }
+            // The section takes the account-type place of the voucher screens this one follows
+            // (lueAccountType_Leave reads it): the account masters (1001).
+            objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1001, lueSection, TransType, Convert.ToString(lueSection.EditValue));
+            objTC.HideMasterLookUpEditColumns(lueSection);
         }
 
         private void Clear()
@@ -134,6 +138,8 @@ namespace BRAROLIO
             if (data.Tables.Count > 0 && data.Tables[0].Rows.Count > 0)
             {
                 TransId = Convert.ToString(data.Tables[0].Rows[0]["TransId"]);
+                objTC.RetriveTransactionschoolReg(data.Tables[0], dateEdit, LUEBranch, memoRemarks);
+                lueSection.EditValue = lueSection.Properties.GetKeyValueByDisplayText(lueSection.Properties.GetDisplayText(Convert.ToString(data.Tables[0].Rows[0]["AccountId"])));
                 RemoveCellValueChangedEvents();
                 objTC.RetriveStudentRegistrationFeesInfo(data.Tables[data.Tables.Count - 1], gviewJournal, gridJournal);
                 AddCellValueChangedEvents();
@@ -153,6 +159,70 @@ namespace BRAROLIO
         }
 
         #region Methods
+
+        private void tbtnSave_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (SaveInfo())
+            {
+                Clear();
+            }
+        }
+
+        /// <summary>
+        /// Saves the voucher through IURD_SP_StudentRegistration: the general info (the section
+        /// in its account) and the fee lines of the grid. A loaded voucher is updated (103) after
+        /// an update comment; a new one (101) takes the next number of its series.
+        /// </summary>
+        private bool SaveInfo()
+        {
+            if (LUEBranch.EditValue == null || Convert.ToString(LUEBranch.EditValue) == "-1")
+            {
+                XtraMessageBox.Show("Please Select Branch", this.Text);
+                LUEBranch.Focus();
+                return false;
+            }
+            if (XtraMessageBox.Show("Do you want to save ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return false;
+            }
+            string Comment = string.Empty;
+            if (IsUpdate)
+            {
+                FrmUpdateComment objComment = new FrmUpdateComment();
+                objComment.ShowDialog();
+                if (!objComment.Status)
+                {
+                    return false;
+                }
+                Comment = objComment.Comment;
+            }
+            else
+            {
+                TransId = System.Guid.NewGuid().ToString();
+            }
+            gviewJournal.CloseEditor();
+            gviewJournal.UpdateCurrentRow();
+            objGeneralHeaderEntity = new GeneralHeaderEntity();
+            objGeneralHeaderEntity.Action = IsUpdate ? "103" : "101";
+            objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
+            objGeneralHeaderEntity.TransType = TransType;
+            objGeneralHeaderEntity.VSeries = txtVSeries.Text;
+            objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : 0;
+            objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
+            objGeneralHeaderEntity.UpdateCommment = Comment;
+            JObject jObject = new JObject();
+            jObject.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
+            jObject.Add("GeneralInfoDetails", JsonConvert.SerializeObject(objTC.InsertGeneralInfoDetail(TransId, dateEdit.DateTime.Date, Convert.ToString(LUEBranch.EditValue), FrmLogin.ComCurrency, 1,
+                Convert.ToString(lueSection.EditValue), string.Empty, string.Empty, memoRemarks.Text, IsUpdate)));
+            jObject.Add("StudentRegistrationFeesInfoe", JsonConvert.SerializeObject(objTC.InserStudentRegistrationFeesInfo(TransId, gridJournal)));
+            if (objTC.InsertStudentRegistrationFees(jObject) != "Success")
+            {
+                XtraMessageBox.Show("Not Saved", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
+            }
+            XtraMessageBox.Show((IsUpdate ? "Updated" : "Saved") + " Successfully", this.Text);
+            return true;
+        }
 
         private void tbtnDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {

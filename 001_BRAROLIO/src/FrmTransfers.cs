@@ -68,6 +68,8 @@ namespace BRAROLIO
             CreateTransferGridCols();
             objTC.GetUserDateFormat(deDate);
             objTC.GetUserDateFormat(deLedgerDate);
+            // The ledger date follows the voucher date, as FrmSReceipt keeps it.
+            deDate.EditValueChanged += (s, ev) => deLedgerDate.DateTime = deDate.DateTime;
             RefreshInfo();
             Clear();
         }

@@ -9,7 +9,8 @@ namespace BRAROLIO
 {
     /// <summary>
     /// The import screen's writes: each row of a list goes into its table, every property of the
-    /// entity that the table has as a column (other than an identity) taking its value as a parameter.
+    /// entity that the table has as a column (other than an identity; an underscore of the property's name standing for
+    /// a space of the column's) taking its value as a parameter.
     /// </summary>
     public partial class MastersController
     {
@@ -17,8 +18,8 @@ namespace BRAROLIO
         {
             DataTable dtColumns = GetDataTableUsingParams("select name from sys.columns where object_id=object_id(@Table) and is_identity=0", new SqlParameter("@Table", Table));
             HashSet<string> columns = new HashSet<string>(dtColumns.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["name"])), StringComparer.OrdinalIgnoreCase);
-            var props = typeof(T).GetProperties().Where(p => columns.Contains(p.Name)).ToList();
-            string qry = "insert into " + Table + "(" + string.Join(",", props.Select(p => "[" + p.Name + "]")) + ") values(" + string.Join(",", props.Select((p, i) => "@c" + i)) + ")";
+            var props = typeof(T).GetProperties().Where(p => columns.Contains(p.Name) || columns.Contains(p.Name.Replace('_', ' '))).ToList();
+            string qry = "insert into " + Table + "(" + string.Join(",", props.Select(p => "[" + (columns.Contains(p.Name) ? p.Name : p.Name.Replace('_', ' ')) + "]")) + ") values(" + string.Join(",", props.Select((p, i) => "@c" + i)) + ")";
             foreach (T row in Rows)
             {
                 ExecuteUsingParams(qry, props.Select((p, i) => new SqlParameter("@c" + i, p.GetValue(row, null) ?? DBNull.Value)).ToArray());

@@ -300,16 +300,20 @@ namespace BRAROLIO
         private DataSet InactiveAccounts(bool IsLoan, DateTime FromDate, DateTime Todate, string AccountType, string Branch, bool SBranchs, string Directors, bool SDirectors, string Cities, bool SCities)
         {
             List<SqlParameter> prms = DateParams(FromDate, Todate);
+            // A loan keeps its type in LoanType and its member in the general info's AccountId; a deposit its type in
+            // AccountId and its (first) member in 13001_DepositDetails.
+            string type = IsLoan ? "a.LoanType" : "g.AccountId";
+            string member = IsLoan ? "g.AccountId" : "(select top 1 dd.MemberName from [13001_DepositDetails] dd where dd.TransId=a.TransId order by dd.BodySerialNo)";
             StringBuilder sb = new StringBuilder();
-            sb.AppendLine(" select dbo.GetNameById(g.Branch)Branch,dbo.GetNameById(g.AccountId)[Account Type],dbo.GetNameById(a.AccountNo)[Account No],dbo.GetNameById(a.Director)Director, ");
-            sb.AppendLine(" dbo.GetNameById((select top 1 ad.City from [10001_AddressInfoDetails] ad inner join [10001_GeneralInfoDetails] mg on mg.AccountId=ad.MasterName where mg.TransId=a.TransId))City, ");
+            sb.AppendLine(" select dbo.GetNameById(g.Branch)Branch,dbo.GetNameById(" + type + ")[Account Type],dbo.GetNameById(a.AccountNo)[Account No],dbo.GetNameById(a.Director)Director, ");
+            sb.AppendLine(" dbo.GetNameById((select top 1 ad.City from [10001_AddressInfoDetails] ad where ad.MasterName=" + member + "))City, ");
             sb.AppendLine(" (select max(al.Date) from [13001_AccountLedgerDetails] al where al.AccountNo=a.AccountNo and al.Date<@FromDate)[Last Transaction Date], ");
             sb.AppendLine(" isnull((select sum(" + (IsLoan ? "al.Debit-al.Credit" : "al.Credit-al.Debit") + ") from [13001_AccountLedgerDetails] al where al.AccountNo=a.AccountNo and al.Date<=@ToDate),0)Balance ");
             sb.AppendLine(IsLoan ? " from [13001_LoanGeneralDetails] a " : " from [13001_DepositGeneralDetails] a ");
             sb.AppendLine(" inner join [10001_GeneralInfoDetails] g on g.TransId=a.TransId inner join [13001_AccountStatusDetails] ac on ac.AccountNo=a.AccountNo ");
             sb.AppendLine(" where ac.Status=1 and not exists(select 1 from [13001_AccountLedgerDetails] al where al.AccountNo=a.AccountNo and al.Date between @FromDate and @ToDate) ");
-            sb.AppendLine(InFilter("g.AccountId", AccountType, false, prms) + InFilter("g.Branch", Branch, SBranchs, prms) + InFilter("a.Director", Directors, SDirectors, prms));
-            sb.AppendLine(InFilter("(select top 1 ad.City from [10001_AddressInfoDetails] ad where ad.MasterName=g.AccountId)", Cities, SCities, prms));
+            sb.AppendLine(InFilter(type, AccountType, false, prms) + InFilter("g.Branch", Branch, SBranchs, prms) + InFilter("a.Director", Directors, SDirectors, prms));
+            sb.AppendLine(InFilter("(select top 1 ad.City from [10001_AddressInfoDetails] ad where ad.MasterName=" + member + ")", Cities, SCities, prms));
             sb.AppendLine(" order by 1,2 ");
             return ParamsReport(sb, prms);
         }

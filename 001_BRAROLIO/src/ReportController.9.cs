@@ -376,7 +376,7 @@ namespace BRAROLIO
                             // ledger, with no per-member rows. A line counts only when its account
                             // is the category's share account for that branch.
                             strqry.AppendLine(" select a.Date,dbo.GetNameById(b.Branch)Branch,dbo.getnamebyid(a.AccountNo)[MemberShipNo],dbo.GetNameById(a.Customer)[Name],  ");
-                            strqry.AppendLine(" dbo.getnamebyid(da.Category)[Category],dbo.GetNameById(a.account)Account,(Credit*a.ShareValue) -(Debit*a.ShareValue) [Balance],dbo.GetNameById(d.FarmerType)FarmerType,ROW_NUMBER() over(order by a.date,dbo.getnamebyid(a.AccountNo)) as rnk  ");
+                            strqry.AppendLine(" dbo.getnamebyid(da.Category)[Category],dbo.GetNameById(a.account)Account,a.Credit-a.Debit [Balance],dbo.GetNameById(d.FarmerType)FarmerType,ROW_NUMBER() over(order by a.date,dbo.getnamebyid(a.AccountNo)) as rnk  ");
                             strqry.AppendLine("  into #tt from [13001_AccountLedgerDetails]  a inner join [10001_GeneralInfoDetails] b on a.transid=b.transid");
                             strqry.AppendLine(" inner join [130001_MemberShipDetails] m on a.AccountNo=m.MemberShipNo /*and a.Customer=m.RowId*/");
                             strqry.AppendLine("  left join[10001_PersonalInfoDetails] d on a.Customer = d.MasterName");

@@ -3780,7 +3780,7 @@ namespace BRAROLIO
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
                     ReportSettingsEntity.Add(fEnt);
-                    MasterNames = "1001,0000";
+                    MasterNames = "1002,0000";
 
 
                     break;
@@ -3804,7 +3804,7 @@ namespace BRAROLIO
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
                     ReportSettingsEntity.Add(fEnt);
-                    MasterNames = "1001,0000";
+                    MasterNames = "1002,0000";
                    break;
                     
             }

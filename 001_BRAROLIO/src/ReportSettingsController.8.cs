@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using Entities;
 using Services;
 using TestWebApi;
@@ -17,7 +18,7 @@ namespace BRAROLIO
         public DataSet GetDSByAddPropColumn(string ReportName, string ReportType, DataTable dt)
         {
             DataTable table = dt.Copy();
-            foreach (C10001_ReportAddMasterPropertiesEntitty objProp in ConnectionController.Get<C10001_ReportAddMasterPropertiesServices>().GetReportAddMasterPropertiesDetails(ReportName, ReportType))
+            foreach (C10001_ReportAddMasterPropertiesEntitty objProp in ConnectionController.Get<C10001_ReportAddMasterPropertiesServices>().GetReportAddMasterPropertiesDetails(ReportName, ReportType) ?? Enumerable.Empty<C10001_ReportAddMasterPropertiesEntitty>())
             {
                 if (table.Columns.Contains(objProp.PropertyName) || !table.Columns.Contains(objProp.ColumnName))
                     continue;

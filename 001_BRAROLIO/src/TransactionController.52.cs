@@ -520,10 +520,6 @@ namespace BRAROLIO
                 sb.AppendLine("group by   id.MRP ");
                 sb.AppendLine(" union all ");
                 sb.AppendLine(" select distinct cast(id.MRP as decimal(12,2))[ID],convert(nvarchar(50), cast(id.MRP as decimal(12,2)))[Name] from [12001_PriceDetails] id where id.MRP>0 and BodyName='2'  and id.MasterId='" + EscapeSql(Product) + "'  ");
-                if (Isupdate)
-                {
-                    sb.AppendLine(" and  st.TransId<>'" + EscapeSql(TransId) + "' ");
-                }
                 sb.AppendLine("  group by   id.MRP ");
                 sb.AppendLine("   select distinct [ID],[Name] from #ttt ");
             }

@@ -260,7 +260,7 @@ namespace BRAROLIO
                 Qry.AppendLine(" inner join[10001_GeneralInfoDetails] g on ld.TransId = g.TransId  ");
                 Qry.AppendLine(" inner join[13001_LockerTypeSeriesDetails] b on  g.Branch = b.MasterId    ");
                 Qry.AppendLine(" and ld.LockerType = b.[Account Type]  and  dbo.getnamebyid(ld.AccountNo) like b.Series+'%'  ");
-                Qry.AppendLine(" where t.TransType = '230023' and g.branch ='" + safeBranch + "' and ld.LockerType ='" + safeAccountType + "'  ");
+                Qry.AppendLine(" where t.TransType = '230036' and g.branch ='" + safeBranch + "' and ld.LockerType ='" + safeAccountType + "'  ");
                 // Only the series row with the latest WEF on or before dtDate is used, matched on
                 // the same branch and locker type with master type 1002.
                 Qry.AppendLine(" and b.WEF = (select MAX(pd1.WEF) from[13001_LockerTypeSeriesDetails] pd1  ");

@@ -429,6 +429,14 @@ namespace BRAROLIO
 
         #endregion
 
+        #region CUSTOMER SHEET
+
+        public DataSet RetriveCustomerSheetReport(JObject data)
+        {
+            return new APICustomerSheetReportController().RetriveCustomerSheetReport(data);
+        }
+        #endregion
+
         #region STUDENT OPENING BALANCE
 
         public DataSet GetFormLoadStudentOpeningBalance(JObject data)

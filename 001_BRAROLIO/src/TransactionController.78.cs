@@ -34,7 +34,7 @@ namespace BRAROLIO
 
         public string GetAccountNoForLoans(string Branch, string LoanType, DateTime dtDate)
         {
-            DataRow series = GetSeriesRow("[13001_AccountSeriesDetails]", "Account_Type", Branch, LoanType, dtDate);
+            DataRow series = GetSeriesRow("[13001_AccountSeriesDetails]", "[Account Type]", Branch, LoanType, dtDate);
             if (series == null)
                 return string.Empty;
             DataTable dtNames = GetDataTableUsingParams("select dbo.GetNameById(l.AccountNo) from [13001_LoanGeneralDetails] l inner join [10001_GeneralInfoDetails] g on g.TransId=l.TransId where g.Branch=@Branch and l.LoanType=@LoanType",
@@ -59,7 +59,7 @@ namespace BRAROLIO
         /// </summary>
         public void GetAccountNoForCreateSubLedgerAccountNew(string Branch, string Account, DateTime dtDate, TextEdit txtAccountNoSeries, TextEdit txtAccountNo)
         {
-            DataRow series = GetSeriesRow("[13001_AccountSeriesDetails]", "Account_Type", Branch, Account, dtDate);
+            DataRow series = GetSeriesRow("[13001_AccountSeriesDetails]", "[Account Type]", Branch, Account, dtDate);
             if (series == null)
             {
                 txtAccountNoSeries.Text = string.Empty;

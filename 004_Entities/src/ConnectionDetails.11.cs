@@ -156,7 +156,7 @@ namespace Entities
             { "ScheduleAccountTypeDetails", new[] { "Temp_10001_ScheduleAccountTypeDetails", "[dbo].[10001_ScheduleAccountTypeDetails]", "MasterName=@NodeID", "MasterName=@NodeID|AccountType", null } },
             // The loan import's rows, tied to their loan by TransId (used by the bulk saves only).
             { "LoanDepositDetails", new[] { "Temp_13001_LoanDepositDetails", "[dbo].[13001_LoanDepositDetails]", "TransId=@Node",
-                "TransId=@Node|DepositNo|Deposit_Amount=[DepositAmount]|Deposit_Type=[DepositType]|Maturity_Amount=[MaturityAmount]|Start_Date=[StartDate]|Maturity_Date=[MaturityDate]|ROI|Already_Adjusted_Amount=[AlreadyAdjustedAmount]|Adjusted Amount=[AdjustedAmount]", null } },
+                "TransId=@Node|DepositNo|Deposit Amount=[DepositAmount]|Deposit Type=[DepositType]|Maturity Amount=[MaturityAmount]|Start Date=[StartDate]|Maturity Date=[MaturityDate]|ROI|Already Adjusted Amount=[AlreadyAdjustedAmount]|Adjusted Amount=[AdjustedAmount]", null } },
             { "LoanMortigageDetails", new[] { "Temp_13001_Loan_MortigageDetails", "[dbo].[13001_Loan_MortigageDetails]", "TransId=@Node", "TransId=@Node|PropertyName|Description", null } },
             { "LoanInsuranceInfo", new[] { "Temp_13001_LoanInsuranceInfo", "[dbo].[13001_LoanInsuranceInfo]", "TransId=@Node",
                 "TransId=@Node|CompanyName|InsuranceNumber|StartDate|EndDate|RowId=isnull([RowId],CAST(NEWID() AS nvarchar(50)))|BodySerialNo|Imagepath1|Imagepath2", null } },

@@ -164,7 +164,10 @@ namespace Entities
                 LrT("@TempInsuranceHeader", "13001_InsuranceHeader", "13001_InsuranceHeader", "TransId,NoOfMembers,InsuranceAmount,CopyValue,SanctionAmount"),
                 LrT("@TempLoanInstallments", "T13001_LoanInstallments", "T13001_LoanInstallments", "TransId,EMINo,Date,OpeningPrinciple,Principle,Interest,EMIAmount,ClosingPrinciple,Demand,Type") },
                 // No screen reads a loan through 102 (FrmLoans reads its tables by TransId); the main tables in save order.
-                LrSelect("10001_GeneralInfoDetails", "13001_LoanGeneralDetails", "13001_LoanEMIDetails", "13001_LoanOpeningDetails", "T13001_LoanInstallments"));
+                LrSelect("10001_GeneralInfoDetails", "13001_LoanGeneralDetails", "13001_LoanEMIDetails", "13001_LoanOpeningDetails", "T13001_LoanInstallments"), "",
+                // The deposit rows' spaced columns, which FrmLoans (through the model), Lien and the loan checks read.
+                " IF @Action IN ('101','103') UPDATE [dbo].[13001_LoanDepositDetails] SET [Deposit Amount]=DepositAmount,[Deposit Type]=DepositType,[Maturity Amount]=MaturityAmount,"
+                + "[Start Date]=StartDate,[Maturity Date]=MaturityDate,[Already Adjusted Amount]=AlreadyAdjustedAmount,[Adjusted Amount]=AdjustedAmount WHERE TransId=@TransId ");
 
             // FrmLoansApplication and FrmLoanApprovalList read 102 as: general info, application, guarantors,
             // documents, installments, charges.
@@ -242,6 +245,10 @@ namespace Entities
             // The import's paid principle and paid interest fill the opening's pending principle and interest.
             b.AppendLine(" INSERT INTO [dbo].[13001_LoanOpeningDetails] ([TransId],[OpeningBalance],[PendingInstallments],[PrinciplePending],[IntesestPending],[LastIntCalDate],[PaidPenalty],[OpeningPenalInterest],[PenalLastIntCalDate]) ");
             b.AppendLine(" SELECT TransId,[Opening Principle],0,[Paid Principle],[Paid Interest],[Last IntCalDate],ISNULL(PaidPenalty,0),ISNULL(OpeningPenalInterest,0),PenalLastIntCalDate FROM #imp ");
+            // The further amounts (Amount1-5 on Date1-5), one row each above 0, as FrmLoans keeps them (interest from the LIC date, else the date).
+            b.AppendLine(" INSERT INTO [dbo].[13001_LoanAddLoanDetails] ([TransId],[AccountNo],[LoanDate],[Amount],[RowId],[LICDate],[EMIBalance]) ");
+            b.AppendLine(" SELECT TransId,CONVERT(nvarchar(50),@Node+Rn),a.LoanDate,a.Amount,CONVERT(nvarchar(50),NEWID()),ISNULL(a.LICDate,a.LoanDate),ISNULL(a.EMIBalance,0) FROM #imp ");
+            b.AppendLine(" CROSS APPLY (VALUES (Amount1,Date1,LICDate1,EMIBalance1),(Amount2,Date2,LICDate2,EMIBalance2),(Amount3,Date3,LICDate3,EMIBalance3),(Amount4,Date4,LICDate4,EMIBalance4),(Amount5,Date5,LICDate5,EMIBalance5)) a(Amount,LoanDate,LICDate,EMIBalance) WHERE a.Amount>0 ");
             b.AppendLine(" INSERT INTO [dbo].[13001_AccountLedgerDetails] ([TransId],[AccountNo],[Account],[Customer],[Debit],[Credit],[Date],[narration],[RowId]) ");
             b.AppendLine(" SELECT TransId,CONVERT(nvarchar(50),@Node+Rn),LoantypeID,MemNameID,CASE WHEN [Opening Principle]>0 THEN [Opening Principle] ELSE 0 END,CASE WHEN [Opening Principle]<0 THEN -[Opening Principle] ELSE 0 END,[Date],Remarks,RowID FROM #imp WHERE ISNULL([Opening Principle],0)<>0 ");
             // As FrmLoans posts an opening: to the account the screen passes, against 999999, the day before the date.
@@ -606,8 +613,10 @@ namespace Entities
             b.AppendLine(" DROP TABLE #dues DROP TABLE #npa DROP TABLE #npa1 ");
             LrProc(script, "SP_GetNPAReport", LrReportParams, b);
 
-            // A loan account's sheet: Tables[0] the account, Tables[1] its ledger from @FromDate to @Date after an
-            // opening line, with the running balance (debit - credit).
+            // A loan account's sheet (FrmCustomerSheetReport): Tables[0] the account, Tables[1] its ledger from @FromDate
+            // to @Date after an opening line, with the running balance (debit - credit), Tables[2] the loan's schedule
+            // (VNo the loan voucher's), Tables[3] the EMIs paid up to @Date, Tables[4] the deposits of the loan's member
+            // number or customer with their balance as on @Date, Tables[5] the loan's mortgages, Tables[6] its ornaments.
             b = new StringBuilder();
             b.AppendLine(" SELECT dbo.GetNameById(l.AccountNo) AS [Account No], dbo.GetNameById(l.LoanType) AS [Loan Type], dbo.GetNameById(l.MemberNo) AS [Member No], dbo.GetNameById(g.AccountId) AS Customer,");
             b.AppendLine(" dbo.GetNameById(g.Branch) AS Branch, l.LoanDate AS [Loan Date], l.LoanAmount AS [Loan Amount], ISNULL(l.RoundOffEMI,l.EMI) AS EMI, l.Tenure, dbo.GetNameById(l.InterestRate) AS [Interest Rate], l.EMIDate AS [EMI Date]");
@@ -616,6 +625,22 @@ namespace Entities
             b.AppendLine(" SELECT 0 AS Ord, @FromDate AS [Date], '' AS VNo, 'Opening Balance' AS Particulars, ISNULL(SUM(al.Debit),0) AS Debit, ISNULL(SUM(al.Credit),0) AS Credit FROM [dbo].[13001_AccountLedgerDetails] al WHERE al.AccountNo=@AccountNo AND al.[Date]<@FromDate ");
             b.AppendLine(" UNION ALL SELECT 1, al.[Date], t.VSeries+' '+CONVERT(nvarchar(20),t.VNumber), ISNULL(al.narration,''), ISNULL(al.Debit,0), ISNULL(al.Credit,0) FROM [dbo].[13001_AccountLedgerDetails] al");
             b.AppendLine(" LEFT JOIN [dbo].[10001_TransIDDetails] t ON t.TransId=al.TransId WHERE al.AccountNo=@AccountNo AND al.[Date] BETWEEN @FromDate AND @Date) x ORDER BY x.Ord, x.[Date], x.VNo ");
+            b.AppendLine(" DECLARE @LoanTransId nvarchar(100), @MemberNo nvarchar(100), @Customer nvarchar(100) ");
+            b.AppendLine(" SELECT @LoanTransId=l.TransId, @MemberNo=NULLIF(NULLIF(l.MemberNo,''),'-1'), @Customer=NULLIF(NULLIF(g.AccountId,''),'-1') FROM [dbo].[13001_LoanGeneralDetails] l INNER JOIN [dbo].[10001_GeneralInfoDetails] g ON g.TransId=l.TransId WHERE l.AccountNo=@AccountNo ");
+            b.AppendLine(" SELECT i.EMINo AS [EMI No], i.[Date], i.OpeningPrinciple AS [Opening Principle], i.Principle, i.Interest, i.EMIAmount AS [EMI Amount], i.ClosingPrinciple AS [Closing Principle], t.VSeries+' '+CONVERT(nvarchar(20),t.VNumber) AS VNo");
+            b.AppendLine(" FROM [dbo].[T13001_LoanInstallments] i LEFT JOIN [dbo].[10001_TransIDDetails] t ON t.TransId=i.TransId WHERE i.TransId=@LoanTransId ORDER BY i.EMINo ");
+            b.AppendLine(" SELECT g.[Date], t.VSeries+' '+CONVERT(nvarchar(20),t.VNumber) AS VNo, lr.Amount AS [Received Amount], lr.AdjustedPrincipal AS [Adjusted Principal], lr.AdjustedInterest AS [Adjusted Interest],");
+            b.AppendLine(" lr.AdjustedAddInterest AS [Adjusted Penal Interest], lr.Balanceprinciple AS [Balance Principle] FROM [dbo].[13001_LoanReceiptDetails] lr INNER JOIN [dbo].[10001_GeneralInfoDetails] g ON g.TransId=lr.TransId");
+            b.AppendLine(" LEFT JOIN [dbo].[10001_TransIDDetails] t ON t.TransId=lr.TransId WHERE lr.AccountNo=@AccountNo AND g.[Date]<=@Date ORDER BY g.[Date], t.VNumber ");
+            // A deposit's member rows (13001_DepositDetails, Status 0 once closed) name its member number and customer;
+            // its balance is its ledger under its deposit type, as the deposit reports sum it.
+            b.AppendLine(" SELECT dbo.GetNameById(dg.AccountNo) AS [Deposit No], dbo.GetNameById(g.AccountId) AS [Deposit Type], dg.OpenDate AS [Open Date], n.Amount, dbo.GetNameById(n.InterestRate) AS [Interest Rate],");
+            b.AppendLine(" n.MaturityDate AS [Maturity Date], n.MaturityAmount AS [Maturity Amount], ISNULL((SELECT SUM(ISNULL(al.Credit,0)-ISNULL(al.Debit,0)) FROM [dbo].[13001_AccountLedgerDetails] al WHERE al.AccountNo=dg.AccountNo AND al.Account=g.AccountId AND al.[Date]<=@Date),0) AS Balance,");
+            b.AppendLine(" CASE WHEN EXISTS (SELECT 1 FROM [dbo].[13001_DepositDetails] c WHERE c.TransId=dg.TransId AND c.Status=0) THEN 'Close' ELSE 'Open' END AS [Status]");
+            b.AppendLine(" FROM [dbo].[13001_DepositGeneralDetails] dg INNER JOIN [dbo].[10001_GeneralInfoDetails] g ON g.TransId=dg.TransId LEFT JOIN [dbo].[13001_DepositNumberDetails] n ON n.TransId=dg.TransId");
+            b.AppendLine(" WHERE EXISTS (SELECT 1 FROM [dbo].[13001_DepositDetails] d WHERE d.TransId=dg.TransId AND (d.MemberNo=@MemberNo OR d.MemberName=@Customer)) ORDER BY dg.OpenDate ");
+            b.AppendLine(" SELECT dbo.GetNameById(m.PropertyName) AS [Property Name], m.[Description] FROM [dbo].[13001_Loan_MortigageDetails] m WHERE m.TransId=@LoanTransId ORDER BY m.Id ");
+            b.AppendLine(" SELECT dbo.GetNameById(o.OrnamentName) AS [Ornament Name], o.GrossWeight AS [Gross Weight], o.NetWeight AS [Net Weight], o.[Description] FROM [dbo].[13001_LoanOrnamentDetails] o WHERE o.TransId=@LoanTransId ORDER BY o.Id ");
             // @Action: no caller shows a second kind of sheet.
             LrProc(script, "Get_SP_CustomerSheetReport", " @Action nvarchar(20)=NULL, @AccountNo nvarchar(50)=NULL, @Date datetime=NULL, @FromDate datetime=NULL", b);
         }

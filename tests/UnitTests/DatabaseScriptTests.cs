@@ -148,6 +148,23 @@ namespace UnitTests
                     tags.AddRange(Regex.Matches(body, @"case ""(\d+)"":").Cast<Match>().Select(m => m.Groups[1].Value).Where(t => t != "00000000"));
             Assert.True(tags.Count > 60, "tags found: " + tags.Count);
             Assert.Empty(tags.Where(t => !Scripts.Value.MenuIds.Contains(t)));
+            // Each report code that ReportController.GetReportData (or GetReportDataAsync) dispatches has a Reports row or an
+            // opener: a screen's new FrmReportViewer("code", ..); the viewer's drill-down from a report to itself opens nothing new.
+            string source = Path.Combine(Call.RepositoryRoot(), "001_BRAROLIO", "src");
+            var reports = Regex.Matches(File.ReadAllText(Path.Combine(source, "ReportController.3.cs")), @"case ""(\d+)"":")
+                .Cast<Match>().Concat(Regex.Matches(File.ReadAllText(Path.Combine(source, "ReportController.35.cs")), @"ReportName == ""(\d+)""").Cast<Match>()).Select(m => m.Groups[1].Value).ToList();
+            Assert.True(reports.Count > 100, "report codes found: " + reports.Count);
+            var opened = new HashSet<string>();
+            foreach (string file in Directory.GetFiles(source, "*.cs"))
+            {
+                string text = File.ReadAllText(file);
+                foreach (Match call in Regex.Matches(text, @"new FrmReportViewer\(([^,;]+),"))
+                {
+                    Match own = Path.GetFileName(file).StartsWith("FrmReportViewer") ? Regex.Matches(text.Substring(0, call.Index), @"ReportName == ""(\d+)""").Cast<Match>().LastOrDefault() : null;
+                    opened.UnionWith(Regex.Matches(call.Groups[1].Value, @"""(\d{6})""").Cast<Match>().Select(c => c.Groups[1].Value).Where(c => own == null || own.Groups[1].Value != c));
+                }
+            }
+            Assert.Empty(reports.Where(r => !Scripts.Value.MenuIds.Contains(r) && !opened.Contains(r)));
             var names = new List<string>();
             foreach (string file in Directory.GetFiles(Path.Combine(Call.RepositoryRoot(), "001_BRAROLIO", "src"), "*.cs", SearchOption.AllDirectories))
                 names.AddRange(Regex.Matches(File.ReadAllText(file), @"\.Find\(\s*(\w+)\s*=>\s*\1\.Name\s*==\s*""(\w+)""").Cast<Match>().Select(m => m.Groups[2].Value));

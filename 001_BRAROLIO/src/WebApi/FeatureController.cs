@@ -12,9 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.IO;
 using System.Linq;
-using System.Net;
 using System.Windows.Forms;
 using TestWebApi;
 
@@ -44,7 +42,7 @@ namespace BRAROLIO
 
         public string RetriveVoucherSeriesDetailsBy(string FinancialYear, string Branch, string Role, string User, string TransType)
         {
-            VoucherSeriesDetailEntity objEntity = ConnectionController.Get<VoucherSeriesDetailServices>().GetVoucherSeriesDetailsBy(FinancialYear, Branch, Role, User, TransType).FirstOrDefault();
+            VoucherSeriesDetailEntity objEntity = ConnectionController.Get<VoucherSeriesDetailServices>().GetVoucherSeriesDetailsBy(FinancialYear, Branch, Role, User, TransType)?.FirstOrDefault();
             return objEntity == null ? null : objEntity.NewVSeries;
         }
 
@@ -56,7 +54,7 @@ namespace BRAROLIO
 
         public string RetriveMultipleVoucherSeriesDetailsBy(string FinancialYear, string Branch, string Role, string User, string TransType, string SeriesType)
         {
-            MultiVoucherSeryEntity objEntity = ConnectionController.Get<CMultiVoucherSeryServiceDetails>().GetMultiVoucherSeriesDetailsBy(FinancialYear, Branch, Role, User, TransType, SeriesType).FirstOrDefault();
+            MultiVoucherSeryEntity objEntity = ConnectionController.Get<CMultiVoucherSeryServiceDetails>().GetMultiVoucherSeriesDetailsBy(FinancialYear, Branch, Role, User, TransType, SeriesType)?.FirstOrDefault();
             return objEntity == null ? null : objEntity.Series;
         }
         #endregion
@@ -64,7 +62,7 @@ namespace BRAROLIO
         #region Settings lists
         public List<ComponentHideStatusDetailEntity> GetColumnsHide(string TransType)
         {
-            return ConnectionController.Get<ComponentHideStatusDetailServices>().GetComponentHideStatusDetail(TransType, FrmLogin.LogInUserId).ToList();
+            return (ConnectionController.Get<ComponentHideStatusDetailServices>().GetComponentHideStatusDetail(TransType, FrmLogin.LogInUserId) ?? Enumerable.Empty<ComponentHideStatusDetailEntity>()).ToList();
         }
 
         public List<ComponentHideStatusDetailEntity> GetColumnsHide(DataTable dt)
@@ -74,7 +72,7 @@ namespace BRAROLIO
 
         public List<ComponentRequiredFieldStatusDetailsEntity> GetColumnsIsRequired(string TransType)
         {
-            return ConnectionController.Get<ComponentRequiredFieldStatusDetailServices>().GetComponentRequiredFieldStatusDetail(TransType, FrmLogin.LogInUserId).ToList();
+            return (ConnectionController.Get<ComponentRequiredFieldStatusDetailServices>().GetComponentRequiredFieldStatusDetail(TransType, FrmLogin.LogInUserId) ?? Enumerable.Empty<ComponentRequiredFieldStatusDetailsEntity>()).ToList();
         }
 
         public List<ComponentRequiredFieldStatusDetailsEntity> GetColumnsIsRequired(DataTable dt)
@@ -84,7 +82,7 @@ namespace BRAROLIO
 
         public List<ComponentReadOnlyStatusDetailsEntity> GetColumnsReadOnly(string TransType)
         {
-            return ConnectionController.Get<ComponentReadOnlyStatusDetailServices>().GetComponentReadOnlyDetail(TransType, FrmLogin.LogInUserId).ToList();
+            return (ConnectionController.Get<ComponentReadOnlyStatusDetailServices>().GetComponentReadOnlyDetail(TransType, FrmLogin.LogInUserId) ?? Enumerable.Empty<ComponentReadOnlyStatusDetailsEntity>()).ToList();
         }
 
         public List<ComponentReadOnlyStatusDetailsEntity> GetColumnsReadOnly(DataTable dt)
@@ -94,7 +92,7 @@ namespace BRAROLIO
 
         public List<ComponentRenameDetailEntity> GetComponentRename(string TransType)
         {
-            return ConnectionController.Get<ComponentRenameDetailServices>().GetComponentRenameDetail(TransType, FrmLogin.LogInUserId).ToList();
+            return (ConnectionController.Get<ComponentRenameDetailServices>().GetComponentRenameDetail(TransType, FrmLogin.LogInUserId) ?? Enumerable.Empty<ComponentRenameDetailEntity>()).ToList();
         }
 
         public List<ComponentRenameDetailEntity> GetComponentRename(DataTable dt)
@@ -414,7 +412,7 @@ namespace BRAROLIO
 
         public void LoadGirdFixColumnSizesData(GridView gview, string GridName)
         {
-            ApplyColumnSizes(ConnectionController.Get<C10001_GridFixSizeDetailServices>().GetAllGridFixSizeDetails().Where(p => p.GridName == GridName && p.UserId == FrmLogin.LogInUserId).ToList(), gview);
+            ApplyColumnSizes((ConnectionController.Get<C10001_GridFixSizeDetailServices>().GetAllGridFixSizeDetails() ?? Enumerable.Empty<C10001_GridFixSizeDetailsEntity>()).Where(p => p.GridName == GridName && p.UserId == FrmLogin.LogInUserId).ToList(), gview);
         }
 
         public void LoadGirdFixColumnSizesData(string TransType, GridView gview, string GridName, DataTable dt)
@@ -464,14 +462,14 @@ namespace BRAROLIO
         // The phone number saved in the address of the member with this member code.
         public string GetNodeIdByName(string MemberCode)
         {
-            C10001_AddressInfoDetailsEntity objEntity = ConnectionController.Get<C10001_AddressInfoDetailsServices>().GetAllAddressInfoDetails().FirstOrDefault(p => p.MemberCode == MemberCode);
+            C10001_AddressInfoDetailsEntity objEntity = ConnectionController.Get<C10001_AddressInfoDetailsServices>().GetAllAddressInfoDetails()?.FirstOrDefault(p => p.MemberCode == MemberCode);
             return objEntity == null ? "" : objEntity.Mobile1;
         }
 
         // The phone number saved in the address of this master.
         public string getPhoneNumber(string NodeId)
         {
-            C10001_AddressInfoDetailsEntity objEntity = ConnectionController.Get<C10001_AddressInfoDetailsServices>().GetAddressInfoDetails(NodeId).FirstOrDefault();
+            C10001_AddressInfoDetailsEntity objEntity = ConnectionController.Get<C10001_AddressInfoDetailsServices>().GetAddressInfoDetails(NodeId)?.FirstOrDefault();
             return objEntity == null ? "" : objEntity.Mobile1;
         }
 
@@ -545,45 +543,43 @@ namespace BRAROLIO
 
         C10001_SMSReportsDetailsEntity SMSReportsDetails(string ReportName, string ReportType, string MessageType)
         {
-            return ConnectionController.Get<C10001_SMSReportsDetailsServices>().GetSMSReportsMessageDetails(ReportName, ReportType, MessageType).FirstOrDefault();
+            return ConnectionController.Get<C10001_SMSReportsDetailsServices>().GetSMSReportsMessageDetails(ReportName, ReportType, MessageType)?.FirstOrDefault();
         }
 
-        // Sends the transaction's messages of this type: each <field> of a message is filled from the
-        // form's values; the phone is the number itself, or the number saved for the master that the
-        // named field holds. The gateway is the saved SMS API with <PhoneNo> and <Message> filled in.
+        // Sends the transaction's messages of this type through FrmSendSMS: each <field> of a message is
+        // filled from the form's values; the phone is the number itself, or the number saved for the
+        // master that the named field holds. FrmSendSMS posts them to the saved SMS API.
         public void sendSMS(string TransType, List<SMSDetailsEntity> lstSMSDetails, string MessageType)
         {
-            C10001_SMSTransactionDetailsEntity objEntity = ConnectionController.Get<C10001_SMSTransactionDetailsServices>().GetSMSTransactionMessageDetails(TransType, MessageType).FirstOrDefault();
-            C10001_SMSAPIConfigurationEntity objAPI = ConnectionController.Get<C10001_SMSAPIConfigurationServices>().GetAllSMSAPIConfigurationDetails().FirstOrDefault();
-            if (objEntity == null || objAPI == null || string.IsNullOrEmpty(objAPI.API))
+            C10001_SMSTransactionDetailsEntity objEntity = ConnectionController.Get<C10001_SMSTransactionDetailsServices>().GetSMSTransactionMessageDetails(TransType, MessageType)?.FirstOrDefault();
+            if (objEntity == null)
                 return;
-            SendMessage(objAPI.API, objEntity.Phone1, objEntity.IsDPhone1 == true, objEntity.Message1, lstSMSDetails);
-            SendMessage(objAPI.API, objEntity.Phone2, objEntity.IsDPhone2 == true, objEntity.Message2, lstSMSDetails);
+            string Message1 = objEntity.Message1, CName1, Message2 = objEntity.Message2, CName2;
+            string Phone1 = FillMessage(objEntity.Phone1, objEntity.IsDPhone1 == true, ref Message1, out CName1, lstSMSDetails);
+            string Phone2 = FillMessage(objEntity.Phone2, objEntity.IsDPhone2 == true, ref Message2, out CName2, lstSMSDetails);
+            FrmSendSMS objSendSMS = new FrmSendSMS();
+            objSendSMS.DataReq(Message1, Message2, Phone1, CName1, Phone2, CName2);
+            objSendSMS.ShowDialog();
         }
 
-        void SendMessage(string API, string Phone, bool IsDPhone, string Message, List<SMSDetailsEntity> lstSMSDetails)
+        // The phone; it and Message come back empty where either is missing. CName is the phone's master.
+        string FillMessage(string Phone, bool IsDPhone, ref string Message, out string CName, List<SMSDetailsEntity> lstSMSDetails)
         {
-            if (string.IsNullOrEmpty(Phone) || string.IsNullOrEmpty(Message))
-                return;
-            if (!IsDPhone)
+            CName = "";
+            if (!string.IsNullOrEmpty(Phone) && !string.IsNullOrEmpty(Message) && !IsDPhone)
             {
                 SMSDetailsEntity objPhone = lstSMSDetails.Find(p => p.ControlName == Phone);
+                CName = objPhone == null ? "" : objPhone.PhoneValue;
                 Phone = objPhone == null ? "" : getPhoneNumber(objPhone.PhoneValue);
             }
-            if (string.IsNullOrEmpty(Phone))
-                return;
+            if (string.IsNullOrEmpty(Phone) || string.IsNullOrEmpty(Message))
+            {
+                Message = string.Empty;
+                return string.Empty;
+            }
             foreach (SMSDetailsEntity objDetail in lstSMSDetails)
                 Message = Message.Replace("<" + objDetail.ControlName + ">", objDetail.Value);
-            try
-            {
-                using (WebClient wc = new WebClient())
-                using (StreamReader sr = new StreamReader(wc.OpenRead(API.Replace("<PhoneNo>", Phone).Replace("<Message>", Message))))
-                    sr.ReadToEnd();
-            }
-            catch (WebException ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            return Phone;
         }
         #endregion
     }

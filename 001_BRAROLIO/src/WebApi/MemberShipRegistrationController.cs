@@ -67,18 +67,18 @@ namespace TestWebApi.Controllers
         public bool checkMemberAlreadyAssigned(string MemberShipNo)
         {
             MasterDetailEntity objMaster = FrmMainForm.lstMDEnt.Find(p => p.Name == MemberShipNo && p.MasterType == 1312);
-            return objMaster == null || !ConnectionController.Get<C130001_MemberShipDetailsServices>().GetAllMemberShipDetails().Any(p => p.MemberShipNo == objMaster.NodeID.ToString());
+            return objMaster == null || !(ConnectionController.Get<C130001_MemberShipDetailsServices>().GetAllMemberShipDetails() ?? Enumerable.Empty<C130001_MemberShipDetailsEntity>()).Any(p => p.MemberShipNo == objMaster.NodeID.ToString());
         }
 
         public bool ToVerifyMemberNoExisitsorNotNew(string CustomerCode)
         {
-            return ConnectionController.Get<C130001_MemberShipDetailsServices>().GetAllMemberShipDetails().Any(p => p.CustomerCode == CustomerCode);
+            return (ConnectionController.Get<C130001_MemberShipDetailsServices>().GetAllMemberShipDetails() ?? Enumerable.Empty<C130001_MemberShipDetailsEntity>()).Any(p => p.CustomerCode == CustomerCode);
         }
 
         // Shows the voucher series and number of this member's registration.
         public void GetMenberVoucherNoAndVoucherSeries(string MasterId, TextEdit txtVSeries, TextEdit txtVNumber)
         {
-            C130001_MemberShipDetailsEntity objMember = ConnectionController.Get<C130001_MemberShipDetailsServices>().GetMemberShipDetailsByMasterName(MasterId).FirstOrDefault();
+            C130001_MemberShipDetailsEntity objMember = ConnectionController.Get<C130001_MemberShipDetailsServices>().GetMemberShipDetailsByMasterName(MasterId)?.FirstOrDefault();
             C10001_TransIDDetailsEntity objTransId = objMember == null ? null : ConnectionController.Get<C10001_TransIDDetailServices>().GetAllTransIDDetails().FirstOrDefault(p => p.TransId == objMember.TransId);
             if (objTransId != null)
             {

@@ -63,7 +63,7 @@ namespace BRAROLIO
 
         C10001_AdditionalPrintFormatDetailsEntity PrintFormatOf(string TransType, string PrintFormat)
         {
-            C10001_AdditionalPrintFormatDetailsEntity objFormat = ConnectionController.Get<C10001_AdditionalPrintFormatDetailsServices>().GetAdditionalPrintFormatDetails(PrintFormat, TransType).FirstOrDefault();
+            C10001_AdditionalPrintFormatDetailsEntity objFormat = ConnectionController.Get<C10001_AdditionalPrintFormatDetailsServices>().GetAdditionalPrintFormatDetails(PrintFormat, TransType)?.FirstOrDefault();
             if (objFormat == null)
                 XtraMessageBox.Show("Print Format " + PrintFormat + " Not Found", TransType);
             return objFormat;

@@ -83,7 +83,7 @@ namespace BRAROLIO
 
         public List<TranslateTextDetailsEntity> getTranslateTextDetails()
         {
-            return ConnectionController.Get<TranslateTextDetailServices>().GetAllTranslateTextDetails().ToList();
+            return (ConnectionController.Get<TranslateTextDetailServices>().GetAllTranslateTextDetails() ?? Enumerable.Empty<TranslateTextDetailsEntity>()).ToList();
         }
 
         public List<TranslateTextDetailsEntity> getTranslateTextDetails(DataTable dt)
@@ -93,12 +93,12 @@ namespace BRAROLIO
 
         public List<FinancialYearBalanceDetailsEntity> GetAllFinancialYearBalanceDetails()
         {
-            return ConnectionController.Get<FinancialYearBalanceDetailService>().GetAllFinancialYearBalanceDetails().ToList();
+            return (ConnectionController.Get<FinancialYearBalanceDetailService>().GetAllFinancialYearBalanceDetails() ?? Enumerable.Empty<FinancialYearBalanceDetailsEntity>()).ToList();
         }
 
         public List<C10001_MenuRenameDetailsEntity> GetUserMenuRenameDetail()
         {
-            return ConnectionController.Get<C10001_MenuRenameDetailsServices>().GetAllMenuRenameDetails().ToList();
+            return (ConnectionController.Get<C10001_MenuRenameDetailsServices>().GetAllMenuRenameDetails() ?? Enumerable.Empty<C10001_MenuRenameDetailsEntity>()).ToList();
         }
 
         // Puts each saved rename against its menu row (MName holds the menu id).

@@ -530,6 +530,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public HorzAlignment HorzAlignment { get; set; }
     }
 
+    public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
+
     public class RowCellCustomDrawEventArgs : EventArgs
     {
         internal RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, object cell)

@@ -184,6 +184,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event RowCellAlignmentEventHandler RowCellDefaultAlignment;
         public event RowCellStyleEventHandler RowCellStyle;
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
@@ -394,6 +396,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             RowCellDefaultAlignment?.Invoke(this, align);
             e.CellStyle.Alignment = align.HorzAlignment == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight
                 : align.HorzAlignment == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
+            if (RowStyle != null)
+            {
+                var rowStyle = new RowStyleEventArgs(HandleAt(e.RowIndex));
+                RowStyle(this, rowStyle);
+                if (!rowStyle.Appearance.BackColor.IsEmpty)
+                    e.CellStyle.BackColor = rowStyle.Appearance.BackColor;
+                if (!rowStyle.Appearance.ForeColor.IsEmpty)
+                    e.CellStyle.ForeColor = rowStyle.Appearance.ForeColor;
+            }
             if (RowCellStyle != null)
             {
                 var style = new RowCellStyleEventArgs(HandleAt(e.RowIndex), column);
@@ -402,6 +413,21 @@ namespace DevExpress.XtraGrid.Views.Grid
                     e.CellStyle.BackColor = style.Appearance.BackColor;
                 if (!style.Appearance.ForeColor.IsEmpty)
                     e.CellStyle.ForeColor = style.Appearance.ForeColor;
+            }
+            if (CustomDrawCell != null)
+            {
+                var cell = new GridCellInfo();
+                var draw = new RowCellCustomDrawEventArgs(HandleAt(e.RowIndex), column, cell);
+                CustomDrawCell(this, draw);
+                if (!draw.Appearance.BackColor.IsEmpty)
+                    e.CellStyle.BackColor = draw.Appearance.BackColor;
+                if (!draw.Appearance.ForeColor.IsEmpty)
+                    e.CellStyle.ForeColor = draw.Appearance.ForeColor;
+                // The error icon that the handler asks for shows on the cell, with its text as the tool tip.
+                string error = cell.ViewInfo.ShowErrorIcon ? cell.ViewInfo.ErrorIconText ?? "" : "";
+                DataGridViewCell shown = table[e.ColumnIndex, e.RowIndex];
+                if (shown.ErrorText != error)
+                    shown.ErrorText = error;
             }
         }
 
@@ -815,6 +841,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumn Column { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
+
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
     public class RowStyleEventArgs : EventArgs
     {
