@@ -11,9 +11,6 @@ namespace BRAROLIO
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.chkSAllOptions = new DevExpress.XtraEditors.CheckEdit();
-            this.chkGOption = new DevExpress.XtraEditors.CheckEdit();
-            this.btnOption = new DevExpress.XtraEditors.SimpleButton();
             this.btnX = new DevExpress.XtraEditors.SimpleButton();
             this.btnMin = new DevExpress.XtraEditors.SimpleButton();
             this.navBarControl1 = new DevExpress.XtraNavBar.NavBarControl();
@@ -325,33 +322,6 @@ namespace BRAROLIO
             this.barDockControlRight.Manager = this.barManager1;
             this.barDockControlRight.Size = new System.Drawing.Size(0, 742);
             // 
-            // chkSAllOptions
-            // 
-            this.chkSAllOptions.Location = new System.Drawing.Point(12, 35);
-            this.chkSAllOptions.Name = "chkSAllOptions";
-            this.chkSAllOptions.Properties.Caption = "SAll Options";
-            this.chkSAllOptions.Size = new System.Drawing.Size(315, 20);
-            this.chkSAllOptions.TabIndex = 0;
-            this.chkSAllOptions.CheckedChanged += new System.EventHandler(this.chkSAllOptions_CheckedChanged);
-            // 
-            // chkGOption
-            // 
-            this.chkGOption.Location = new System.Drawing.Point(342, 35);
-            this.chkGOption.Name = "chkGOption";
-            this.chkGOption.Properties.Caption = "GOption";
-            this.chkGOption.Size = new System.Drawing.Size(315, 20);
-            this.chkGOption.TabIndex = 1;
-            this.chkGOption.CheckedChanged += new System.EventHandler(this.chkGOption_CheckedChanged);
-            // 
-            // btnOption
-            // 
-            this.btnOption.Location = new System.Drawing.Point(672, 35);
-            this.btnOption.Name = "btnOption";
-            this.btnOption.Size = new System.Drawing.Size(315, 20);
-            this.btnOption.TabIndex = 2;
-            this.btnOption.Text = "Option";
-            this.btnOption.Click += new System.EventHandler(this.btnOption_Click);
-            // 
             // btnX
             // 
             this.btnX.Location = new System.Drawing.Point(12, 63);
@@ -648,6 +618,7 @@ namespace BRAROLIO
             this.btnOption9.Size = new System.Drawing.Size(315, 20);
             this.btnOption9.TabIndex = 38;
             this.btnOption9.Text = "Option9";
+            this.btnOption9.Click += new System.EventHandler(this.btnOption_Click);
             // 
             // lueOption9
             // 
@@ -663,6 +634,7 @@ namespace BRAROLIO
             this.chkGOption9.Size = new System.Drawing.Size(315, 20);
             this.chkGOption9.TabIndex = 40;
             this.chkGOption9.Text = "GOption9";
+            this.chkGOption9.CheckedChanged += new System.EventHandler(this.chkGOption_CheckedChanged);
             // 
             // chkOption9
             // 
@@ -671,6 +643,7 @@ namespace BRAROLIO
             this.chkOption9.Size = new System.Drawing.Size(315, 20);
             this.chkOption9.TabIndex = 41;
             this.chkOption9.Text = "Option9";
+            this.chkOption9.CheckedChanged += new System.EventHandler(this.chkSAllOptions_CheckedChanged);
             // 
             // trvOption1
             // 
@@ -688,6 +661,7 @@ namespace BRAROLIO
             this.btnOption1.Size = new System.Drawing.Size(315, 20);
             this.btnOption1.TabIndex = 43;
             this.btnOption1.Text = "Option1";
+            this.btnOption1.Click += new System.EventHandler(this.btnOption_Click);
             // 
             // lueOption1
             // 
@@ -703,6 +677,7 @@ namespace BRAROLIO
             this.chkGOption1.Size = new System.Drawing.Size(315, 20);
             this.chkGOption1.TabIndex = 45;
             this.chkGOption1.Text = "GOption1";
+            this.chkGOption1.CheckedChanged += new System.EventHandler(this.chkGOption_CheckedChanged);
             // 
             // chkOption1
             // 
@@ -711,6 +686,7 @@ namespace BRAROLIO
             this.chkOption1.Size = new System.Drawing.Size(315, 20);
             this.chkOption1.TabIndex = 46;
             this.chkOption1.Text = "Option1";
+            this.chkOption1.CheckedChanged += new System.EventHandler(this.chkSAllOptions_CheckedChanged);
             // 
             // lblMainOption1
             // 
@@ -744,6 +720,7 @@ namespace BRAROLIO
             this.btnOption2.Size = new System.Drawing.Size(315, 20);
             this.btnOption2.TabIndex = 50;
             this.btnOption2.Text = "Option2";
+            this.btnOption2.Click += new System.EventHandler(this.btnOption_Click);
             // 
             // lueOption2
             // 
@@ -759,6 +736,7 @@ namespace BRAROLIO
             this.chkGOption2.Size = new System.Drawing.Size(315, 20);
             this.chkGOption2.TabIndex = 52;
             this.chkGOption2.Text = "GOption2";
+            this.chkGOption2.CheckedChanged += new System.EventHandler(this.chkGOption_CheckedChanged);
             // 
             // chkOption2
             // 
@@ -767,6 +745,7 @@ namespace BRAROLIO
             this.chkOption2.Size = new System.Drawing.Size(315, 20);
             this.chkOption2.TabIndex = 53;
             this.chkOption2.Text = "Option2";
+            this.chkOption2.CheckedChanged += new System.EventHandler(this.chkSAllOptions_CheckedChanged);
             // 
             // lblMainOption2
             // 
@@ -800,6 +779,7 @@ namespace BRAROLIO
             this.btnOption3.Size = new System.Drawing.Size(315, 20);
             this.btnOption3.TabIndex = 57;
             this.btnOption3.Text = "Option3";
+            this.btnOption3.Click += new System.EventHandler(this.btnOption_Click);
             // 
             // lueOption3
             // 
@@ -815,6 +795,7 @@ namespace BRAROLIO
             this.chkGOption3.Size = new System.Drawing.Size(315, 20);
             this.chkGOption3.TabIndex = 59;
             this.chkGOption3.Text = "GOption3";
+            this.chkGOption3.CheckedChanged += new System.EventHandler(this.chkGOption_CheckedChanged);
             // 
             // chkOption3
             // 
@@ -823,6 +804,7 @@ namespace BRAROLIO
             this.chkOption3.Size = new System.Drawing.Size(315, 20);
             this.chkOption3.TabIndex = 60;
             this.chkOption3.Text = "Option3";
+            this.chkOption3.CheckedChanged += new System.EventHandler(this.chkSAllOptions_CheckedChanged);
             // 
             // lblMainOption3
             // 
@@ -856,6 +838,7 @@ namespace BRAROLIO
             this.btnOption4.Size = new System.Drawing.Size(315, 20);
             this.btnOption4.TabIndex = 64;
             this.btnOption4.Text = "Option4";
+            this.btnOption4.Click += new System.EventHandler(this.btnOption_Click);
             // 
             // lueOption4
             // 
@@ -867,10 +850,11 @@ namespace BRAROLIO
             // chkGoption4
             // 
             this.chkGoption4.Location = new System.Drawing.Point(10, 104);
-            this.chkGoption4.Name = "chkGoption4";
+            this.chkGoption4.Name = "chkGOption4";
             this.chkGoption4.Size = new System.Drawing.Size(315, 20);
             this.chkGoption4.TabIndex = 66;
             this.chkGoption4.Text = "Goption4";
+            this.chkGoption4.CheckedChanged += new System.EventHandler(this.chkGOption_CheckedChanged);
             // 
             // chkOption4
             // 
@@ -879,6 +863,7 @@ namespace BRAROLIO
             this.chkOption4.Size = new System.Drawing.Size(315, 20);
             this.chkOption4.TabIndex = 67;
             this.chkOption4.Text = "Option4";
+            this.chkOption4.CheckedChanged += new System.EventHandler(this.chkSAllOptions_CheckedChanged);
             // 
             // trOption5
             // 
@@ -896,6 +881,7 @@ namespace BRAROLIO
             this.btnOption5.Size = new System.Drawing.Size(315, 20);
             this.btnOption5.TabIndex = 69;
             this.btnOption5.Text = "Option5";
+            this.btnOption5.Click += new System.EventHandler(this.btnOption_Click);
             // 
             // lueOption5
             // 
@@ -911,6 +897,7 @@ namespace BRAROLIO
             this.chkGOption5.Size = new System.Drawing.Size(315, 20);
             this.chkGOption5.TabIndex = 71;
             this.chkGOption5.Text = "GOption5";
+            this.chkGOption5.CheckedChanged += new System.EventHandler(this.chkGOption_CheckedChanged);
             // 
             // chkOption5
             // 
@@ -919,6 +906,7 @@ namespace BRAROLIO
             this.chkOption5.Size = new System.Drawing.Size(315, 20);
             this.chkOption5.TabIndex = 72;
             this.chkOption5.Text = "Option5";
+            this.chkOption5.CheckedChanged += new System.EventHandler(this.chkSAllOptions_CheckedChanged);
             // 
             // trOption6
             // 
@@ -936,6 +924,7 @@ namespace BRAROLIO
             this.btnOption6.Size = new System.Drawing.Size(315, 20);
             this.btnOption6.TabIndex = 74;
             this.btnOption6.Text = "Option6";
+            this.btnOption6.Click += new System.EventHandler(this.btnOption_Click);
             // 
             // lueOption6
             // 
@@ -951,6 +940,7 @@ namespace BRAROLIO
             this.chkGOption6.Size = new System.Drawing.Size(315, 20);
             this.chkGOption6.TabIndex = 76;
             this.chkGOption6.Text = "GOption6";
+            this.chkGOption6.CheckedChanged += new System.EventHandler(this.chkGOption_CheckedChanged);
             // 
             // chkOption6
             // 
@@ -959,6 +949,7 @@ namespace BRAROLIO
             this.chkOption6.Size = new System.Drawing.Size(315, 20);
             this.chkOption6.TabIndex = 77;
             this.chkOption6.Text = "Option6";
+            this.chkOption6.CheckedChanged += new System.EventHandler(this.chkSAllOptions_CheckedChanged);
             // 
             // trOption7
             // 
@@ -976,6 +967,7 @@ namespace BRAROLIO
             this.btnOption7.Size = new System.Drawing.Size(315, 20);
             this.btnOption7.TabIndex = 79;
             this.btnOption7.Text = "Option7";
+            this.btnOption7.Click += new System.EventHandler(this.btnOption_Click);
             // 
             // lueOption7
             // 
@@ -991,6 +983,7 @@ namespace BRAROLIO
             this.chkGOption7.Size = new System.Drawing.Size(315, 20);
             this.chkGOption7.TabIndex = 81;
             this.chkGOption7.Text = "GOption7";
+            this.chkGOption7.CheckedChanged += new System.EventHandler(this.chkGOption_CheckedChanged);
             // 
             // chkOption7
             // 
@@ -999,6 +992,7 @@ namespace BRAROLIO
             this.chkOption7.Size = new System.Drawing.Size(315, 20);
             this.chkOption7.TabIndex = 82;
             this.chkOption7.Text = "Option7";
+            this.chkOption7.CheckedChanged += new System.EventHandler(this.chkSAllOptions_CheckedChanged);
             // 
             // trOption8
             // 
@@ -1016,6 +1010,7 @@ namespace BRAROLIO
             this.btnOption8.Size = new System.Drawing.Size(315, 20);
             this.btnOption8.TabIndex = 84;
             this.btnOption8.Text = "Option8";
+            this.btnOption8.Click += new System.EventHandler(this.btnOption_Click);
             // 
             // lueOption8
             // 
@@ -1031,6 +1026,7 @@ namespace BRAROLIO
             this.chkGOption8.Size = new System.Drawing.Size(315, 20);
             this.chkGOption8.TabIndex = 86;
             this.chkGOption8.Text = "GOption8";
+            this.chkGOption8.CheckedChanged += new System.EventHandler(this.chkGOption_CheckedChanged);
             // 
             // chkOption8
             // 
@@ -1039,6 +1035,7 @@ namespace BRAROLIO
             this.chkOption8.Size = new System.Drawing.Size(315, 20);
             this.chkOption8.TabIndex = 87;
             this.chkOption8.Text = "Option8";
+            this.chkOption8.CheckedChanged += new System.EventHandler(this.chkSAllOptions_CheckedChanged);
             // 
             // xtraTabControl1
             // 
@@ -1238,9 +1235,6 @@ namespace BRAROLIO
             this.Controls.Add(this.navBarControl1);
             this.Controls.Add(this.btnMin);
             this.Controls.Add(this.btnX);
-            this.Controls.Add(this.btnOption);
-            this.Controls.Add(this.chkGOption);
-            this.Controls.Add(this.chkSAllOptions);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
@@ -1266,9 +1260,6 @@ namespace BRAROLIO
 
         #endregion
 
-        private DevExpress.XtraEditors.CheckEdit chkSAllOptions;
-        private DevExpress.XtraEditors.CheckEdit chkGOption;
-        private DevExpress.XtraEditors.SimpleButton btnOption;
         private DevExpress.XtraEditors.SimpleButton btnX;
         private DevExpress.XtraEditors.SimpleButton btnMin;
     }
