@@ -486,7 +486,7 @@ namespace BRAROLIO
             this.Importing.Caption = "Importing";
             this.Importing.Id = 60;
             this.Importing.Name = "Importing";
-            this.Importing.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Importing_ItemClick);
+            this.Importing.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barNewImport_ItemClick);
             // 
             // IntAdjustment
             // 

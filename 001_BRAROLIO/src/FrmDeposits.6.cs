@@ -367,12 +367,6 @@ namespace BRAROLIO
             frm.ShowDialog();
         }
 
-        private void Importing_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            FrmImportAllDeposits frm = new FrmImportAllDeposits();
-            frm.ShowDialog();
-        }
-
         #endregion
     }
 }

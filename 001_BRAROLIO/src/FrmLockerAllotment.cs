@@ -94,28 +94,11 @@ namespace BRAROLIO
             // load's member-number table (13), as the shares screens load theirs.
             objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1321, lueLockerNo, TransType, Convert.ToString(lueLockerNo.EditValue));
             objCMC.LoadCustomSearchLookUpMumberNumbersonlyAS(dsDbData.Tables[13].Copy(), lueMemberNo, Convert.ToString(lueMemberNo.EditValue));
-            LoadRentType(lueRentType);
+            FrmLeaseOut.LoadRentType(lueRentType);
             objTC.HideMasterLookUpEditColumns(lueLockerType);
             objTC.HideMasterLookUpEditColumns(lueMemberName);
             objTC.HideMasterLookUpEditColumns(lueLockerNo);
             objTC.HideIdColumns(lueRentType);
-        }
-
-        /// <summary>
-        /// The rent types, as the lease screens list theirs; the chosen id is saved in the
-        /// voucher's executive field.
-        /// </summary>
-        private void LoadRentType(LookUpEdit cmb)
-        {
-            List<MaterInfoEntity> lst = new List<MaterInfoEntity>();
-            lst.Add(new MaterInfoEntity { Id = "-1", Name = "Select" });
-            lst.Add(new MaterInfoEntity { Id = "1", Name = "Per Day" });
-            lst.Add(new MaterInfoEntity { Id = "2", Name = "Per Month" });
-            cmb.Properties.DisplayMember = "Name";
-            cmb.Properties.ValueMember = "Id";
-            cmb.Properties.DataSource = lst;
-            cmb.Properties.PopulateColumns();
-            cmb.Properties.ForceInitialize();
         }
 
         private void Clear()
