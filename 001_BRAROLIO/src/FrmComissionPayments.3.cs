@@ -196,6 +196,7 @@ namespace BRAROLIO
                 return false;
             // check stops the percent handler from recomputing the loaded commissions.
             check = true;
+            VSeries = txtVSeries.Text;
             TransId = Convert.ToString(ds.Tables[0].Rows[0]["TransId"]);
             TextEdit txtBillReference = new TextEdit();
             objTC.RetriveTransactionComissionPayments(ds.Tables[0], dateEdit, LUEBranch, new LookUpEdit(), new TextEdit(), lueAccount, lueExecutive, txtBillReference, memoRemarks, IsUpdate);

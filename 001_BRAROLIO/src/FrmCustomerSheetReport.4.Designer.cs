@@ -3,7 +3,7 @@ namespace BRAROLIO
     partial class FrmCustomerSheetReport
     {
         /// <summary>
-        /// The frame that the other parts fill, which the first commit lacks: the account header
+        /// The frame that the other parts fill: the account header
         /// and the customer's photo above the tabs and the summary, the tabs, and the general
         /// details tab's controls at the places the other parts give them.
         /// </summary>

@@ -35,7 +35,13 @@ namespace BRAROLIO
             return decimal.TryParse(Text, out Value) ? Value : 0;
         }
 
-        private void LoadItems(LookUpEdit cmb, string[,] items)
+        // The deposit types that 13001_DepositNumberDetails.Type holds: 1 New, 3 Renewal (FrmImportAllDeposits lists them too).
+        internal static void LoadDepositTypes(LookUpEdit cmb)
+        {
+            LoadItems(cmb, new string[,] { { "1", "New" }, { "3", "Renewal" } });
+        }
+
+        private static void LoadItems(LookUpEdit cmb, string[,] items)
         {
             List<MaterInfoEntity> lst = new List<MaterInfoEntity>() { new MaterInfoEntity { Id = "-1", Name = "Select" } };
             for (int i = 0; i < items.GetLength(0); i++)
@@ -326,7 +332,7 @@ namespace BRAROLIO
             CreateDepositPaidDetailsGrid();
             CreateDepositGrids();
             RefreshInfo();
-            LoadItems(lueType, new string[,] { { "1", "New" }, { "3", "Renewal" } });
+            LoadDepositTypes(lueType);
             LoadItems(lueOperativeType, new string[,] { { "1", "Solo" }, { "2", "Joint" }, { "3", "Either or Survival" }, { "4", "Society" }, { "5", "Minor Guardian" } });
             lstC = new List<Control>() { dateEdit, lueBranch, lueAccountType, deOpenDate, lueOperativeType, txtAccountNo, lueType, txtAmount, txtMonthlyInstallment, txtYear, txtMonth, txtDays,
                 deMaturityDate, lueInterestRate, lueCitizenType, txtCitizenPercentage, txtMaturityAmount, lueExecutive, lueDirector, txtRemarks, lueIntAccountNo };

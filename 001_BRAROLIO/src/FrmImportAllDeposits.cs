@@ -24,9 +24,11 @@ namespace BRAROLIO
         public FrmImportAllDeposits()
         {
             InitializeComponent();
-            // btnBrowse gives each new account the deposit account (master 1001) chosen here, and
-            // looks each member's name up in LstEnty.
+            // btnBrowse gives each new account the deposit account (master 1001) and type (New, as
+            // FrmDeposits starts) chosen here, and looks each member's name up in LstEnty.
             objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1001, lueLoanType, TransType);
+            FrmDeposits.LoadDepositTypes(luedepositType);
+            luedepositType.EditValue = "1";
             LstEnty = objTC.GetAllMemberShipDetalis();
         }
         /// <summary>

@@ -473,8 +473,11 @@ namespace BRAROLIO
 
         private void tbtnReport_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // 210001-210004 open Cash Receipts, Bank Receipts, Cash Payments and Bank Payments (331003-331006).
-            FrmMainForm.objFrmReportViewer = new FrmReportViewer("33100" + (Convert.ToInt32(TransType) - 209998), this.Text);
+            // The report of 10001_PaymentDetails' rows of the PaymentMode (luePaymentMode) and PaymentType (lueCashMode)
+            // chosen, as ReportController passes them: 313002 (1, 1), 313003 (1, 2), 313004 (2, 1), 313005 (2, 2).
+            string PaymentMode = Value(luePaymentMode.EditValue), PaymentType = Value(lueCashMode.EditValue);
+            string ReportName = PaymentMode == "2" ? (PaymentType == "2" ? "313005" : "313004") : (PaymentType == "2" ? "313003" : "313002");
+            FrmMainForm.objFrmReportViewer = new FrmReportViewer(ReportName, this.Text);
             FrmMainForm.objFrmReportViewer.Text = this.Text;
             FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
             FrmMainForm.objFrmReportViewer.Show();

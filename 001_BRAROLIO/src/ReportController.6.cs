@@ -72,7 +72,7 @@ namespace BRAROLIO
             sbQry.AppendLine("a.VSeries + ' '+");
             sbQry.AppendLine(" cast(a.VNumber as varchar(10))[VNo],b.ExchangeRate,b.AccountId[Account],c.CreditPeriod[Credit Period],dbo.GetNameById(c.Location)Location,b.BillReference[Bill Reference],c.RefBillDate,dbo.GetNameById(c.PurchaseAccount)PurchaseAccount,dbo.GetNameById(c.TaxType)TaxType,dbo.GetNameById(b.Executive)Executive,case when c.AgstType=1 then 'Agst Order' when c.AgstType=2 then 'Agst order Receipts' else '' end [Againest Type],e.Brand,e.Colour,e.IMEI,e.Sizes,dbo.GetNameById(d.Product)Product,dbo.GetNameById(d.ProductBatch)ProductBatch,dbo.GetNameById(d.UOM)UOM,dbo.GetNameById(d.AUOM)AUOM,dbo.GetNameById(d.ContraAccount)ContraAccount,d.ConversionFactor,d.QuantityInSKU,d.MRP,d.Quantity,d.Inclusive,d.Rate,d.Gross,d.[Discount A/C],d.[Discount],d.Discount,d.AfterDiscount,d.Tax,d.Net,b.Remarks");
             sbQry.AppendLine("from [10001_TransIDDetails] a INNER JOIN [10001_GeneralInfoDetails] b on a.TransId=b.TransId INNER JOIN [dbo].[12001_InventoryGeneralDetails] c on b.TransId=c.TransId  inner Join [12001_InventoryDetails]  d on c.TransId=d.TransId inner join [12001_InventoryAdditionalDetails] e on d.TransId=e.TransId  and d.RowId=e.RowId ");
-            sbQry.AppendLine("  where a.TransType='220300' and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
+            sbQry.AppendLine("  where a.TransType='220301' and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
             if (Branch != "-1")
             {
                 sbQry.AppendLine("and b.branch in (" + Branch + ")");
@@ -97,7 +97,7 @@ namespace BRAROLIO
             sbQry.AppendLine("a.VSeries + ' '+");
             sbQry.AppendLine(" cast(a.VNumber as varchar(10))[VNo],b.ExchangeRate,b.AccountId[Account],c.CreditPeriod[Credit Period],dbo.GetNameById(c.Location)Location,b.BillReference[Bill Reference],c.RefBillDate,dbo.GetNameById(c.PurchaseAccount)PurchaseAccount,dbo.GetNameById(c.TaxType)TaxType,dbo.GetNameById(b.Executive)Executive,case when c.AgstType=1 then 'Agst Order' when c.AgstType=2 then 'Agst order Receipts' else '' end [Againest Type],e.Brand,e.Colour,e.IMEI,e.Sizes,dbo.GetNameById(d.Product)Product,dbo.GetNameById(d.ProductBatch)ProductBatch,dbo.GetNameById(d.UOM)UOM,dbo.GetNameById(d.AUOM)AUOM,dbo.GetNameById(d.ContraAccount)ContraAccount,d.ConversionFactor,d.QuantityInSKU,d.MRP,d.Quantity,d.Inclusive,d.Rate,d.Gross,d.[Discount A/C],d.[Discount],d.Discount,d.AfterDiscount,d.Tax,d.Net,b.Remarks");
             sbQry.AppendLine("from [10001_TransIDDetails] a INNER JOIN [10001_GeneralInfoDetails] b on a.TransId=b.TransId INNER JOIN [dbo].[12001_InventoryGeneralDetails] c on b.TransId=c.TransId  inner Join [12001_InventoryDetails]  d on c.TransId=d.TransId inner join [12001_InventoryAdditionalDetails] e on d.TransId=e.TransId  and d.RowId=e.RowId ");
-            sbQry.AppendLine("  where a.TransType='220301' and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
+            sbQry.AppendLine("  where a.TransType='220302' and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
             if (Branch != "-1")
             {
                 sbQry.AppendLine("and b.branch in (" + Branch + ")");

@@ -433,7 +433,7 @@ namespace BRAROLIO
 
         public DataSet RetriveCustomerSheetReport(JObject data)
         {
-            return new APICustomerSheetReportController().RetriveCustomerSheetReport(data);
+            return new ReportDataController().RetriveCustomerSheetReport(data);
         }
         #endregion
 

@@ -45,8 +45,10 @@ namespace Entities
 
         private static string LrInsert(string[] t)
         {
-            string cols = "[" + t[3].Replace(",", "],[") + "]";
-            return " INSERT INTO [dbo].[" + t[2] + "] (" + cols + ") SELECT " + cols.Replace("[TransId]", "@TransId") + " FROM " + t[0];
+            // A column "Target=Source" fills the table's Target from the table type's Source.
+            string cols = "[" + System.Text.RegularExpressions.Regex.Replace(t[3], "=[^,]*", "").Replace(",", "],[") + "]";
+            string source = "[" + System.Text.RegularExpressions.Regex.Replace(t[3], "[^,]*=", "").Replace(",", "],[") + "]";
+            return " INSERT INTO [dbo].[" + t[2] + "] (" + cols + ") SELECT " + source.Replace("[TransId]", "@TransId") + " FROM " + t[0];
         }
 
         private const string LrHeader = " @Action nvarchar(20), @TransType nvarchar(50)=NULL, @VSeries nvarchar(50)=NULL, @VNumber int=0,"
@@ -58,7 +60,7 @@ namespace Entities
         /// new ones, 104 removes the voucher, 102 returns the voucher's rows (the selects in retrieve, in the
         /// order the screen reads them). Reply: Tables[0] the voucher number, Tables[1] 'Success' or 'Faild'.
         /// </summary>
-        private static void LrVoucher(StringBuilder script, string name, string[][] tvps, string retrieve, string extraParams = "", string afterSave = "")
+        private static void LrVoucher(StringBuilder script, string name, string[][] tvps, string retrieve, string extraParams = "")
         {
             StringBuilder p = new StringBuilder(LrHeader + extraParams);
             foreach (string[] t in tvps)
@@ -92,7 +94,6 @@ namespace Entities
             foreach (string[] t in tvps)
                 b.AppendLine(LrInsert(t));
             b.AppendLine(" END ");
-            b.AppendLine(afterSave);
             b.AppendLine(" COMMIT TRANSACTION SET @result='Success' ");
             b.AppendLine(" END TRY BEGIN CATCH IF XACT_STATE()<>0 ROLLBACK TRANSACTION SET @result='Faild' END CATCH ");
             b.AppendLine(" SELECT @VNumber AS VNumber ");
@@ -133,7 +134,7 @@ namespace Entities
                 LrT("@TempLoanEMIDetails", "13001_LoanEMIDetails", "13001_LoanEMIDetails", "TransId,RoundOffPrinciple,RoundOffIntrest"),
                 LrT("@TempLoanOpeningDetails", "13001_LoanOpeningDetails", "13001_LoanOpeningDetails", "TransId,OpeningBalance,PendingInstallments,PrinciplePending,IntesestPending,LastIntCalDate,PaidPenalty,OpeningPenalInterest,PenalLastIntCalDate"),
                 LrT("@TempAssignAccountToCustomer", "13001_AssignAccountToCustomer", "13001_AssignAccountToCustomer", "TransId,AccountNo,Customer,Executive,WEF,TTransId"),
-                LrT("@TempLoanDepositDetails", "13001_LoanDepositDetails", "13001_LoanDepositDetails", "TransId,DepositNo,DepositAmount,DepositType,MaturityAmount,StartDate,MaturityDate,ROI,AlreadyAdjustedAmount,AdjustedAmount"),
+                LrT("@TempLoanDepositDetails", "13001_LoanDepositDetails", "13001_LoanDepositDetails", "TransId,DepositNo,Deposit Amount=DepositAmount,Deposit Type=DepositType,Maturity Amount=MaturityAmount,Start Date=StartDate,Maturity Date=MaturityDate,ROI,Already Adjusted Amount=AlreadyAdjustedAmount,Adjusted Amount=AdjustedAmount"),
                 LrT("@TempLoanOrnamentDetails", "13001_LoanOrnamentDetails", "13001_LoanOrnamentDetails", "TransId,OrnamentName,GrossWeight,NetWeight,Description"),
                 LrT("@TempLoanOrnamentsSummeryDetails", "13001_LoanOrnamentsSummeryDetails", "13001_LoanOrnamentsSummeryDetails", "TransId,NoOfItems,GrossWeight,NetWeight,Rate,Apprisedvalue,LoanSanction,ApprisalCharges,InsuranceCharges,Image"),
                 LrT("@TempLoanMortigageDetails", "13001_Loan_MortigageDetails", "13001_Loan_MortigageDetails", "TransId,PropertyName,Description"),
@@ -164,10 +165,7 @@ namespace Entities
                 LrT("@TempInsuranceHeader", "13001_InsuranceHeader", "13001_InsuranceHeader", "TransId,NoOfMembers,InsuranceAmount,CopyValue,SanctionAmount"),
                 LrT("@TempLoanInstallments", "T13001_LoanInstallments", "T13001_LoanInstallments", "TransId,EMINo,Date,OpeningPrinciple,Principle,Interest,EMIAmount,ClosingPrinciple,Demand,Type") },
                 // No screen reads a loan through 102 (FrmLoans reads its tables by TransId); the main tables in save order.
-                LrSelect("10001_GeneralInfoDetails", "13001_LoanGeneralDetails", "13001_LoanEMIDetails", "13001_LoanOpeningDetails", "T13001_LoanInstallments"), "",
-                // The deposit rows' spaced columns, which FrmLoans (through the model), Lien and the loan checks read.
-                " IF @Action IN ('101','103') UPDATE [dbo].[13001_LoanDepositDetails] SET [Deposit Amount]=DepositAmount,[Deposit Type]=DepositType,[Maturity Amount]=MaturityAmount,"
-                + "[Start Date]=StartDate,[Maturity Date]=MaturityDate,[Already Adjusted Amount]=AlreadyAdjustedAmount,[Adjusted Amount]=AdjustedAmount WHERE TransId=@TransId ");
+                LrSelect("10001_GeneralInfoDetails", "13001_LoanGeneralDetails", "13001_LoanEMIDetails", "13001_LoanOpeningDetails", "T13001_LoanInstallments"));
 
             // FrmLoansApplication and FrmLoanApprovalList read 102 as: general info, application, guarantors,
             // documents, installments, charges.

@@ -593,9 +593,7 @@ namespace Entities
             script.AppendLine(" IF OBJECT_ID('[dbo].[13001_LoanDepositDetails]') IS NULL CREATE TABLE [dbo].[13001_LoanDepositDetails]( [Id] [bigint] IDENTITY(1,1) NOT NULL, ");
             script.AppendLine("     [TransId] [nvarchar](max) NULL, [DepositNo] [nvarchar](max) NULL, [Deposit Amount] [decimal](18, 2) NULL, [Deposit Type] [nvarchar](max) NULL, ");
             script.AppendLine("     [Maturity Amount] [decimal](18, 2) NULL, [Start Date] [datetime] NULL, [Maturity Date] [datetime] NULL, [ROI] [nvarchar](max) NULL, ");
-            script.AppendLine("     [Already Adjusted Amount] [decimal](18, 2) NULL, [Adjusted Amount] [decimal](18, 2) NULL, [DepositAmount] [decimal](18, 6) NULL, ");
-            script.AppendLine("     [DepositType] [nvarchar](50) NULL, [MaturityAmount] [decimal](18, 6) NULL, [StartDate] [datetime] NULL, [MaturityDate] [datetime] NULL, ");
-            script.AppendLine("     [AlreadyAdjustedAmount] [decimal](18, 6) NULL, [AdjustedAmount] [decimal](18, 6) NULL, ");
+            script.AppendLine("     [Already Adjusted Amount] [decimal](18, 2) NULL, [Adjusted Amount] [decimal](18, 2) NULL, ");
             script.AppendLine("     CONSTRAINT [PK_13001_LoanDepositDetails] PRIMARY KEY ([Id])) ");
             script.AppendLine(" IF OBJECT_ID('[dbo].[13001_LoanDrawalDetails]') IS NULL CREATE TABLE [dbo].[13001_LoanDrawalDetails]( [Id] [bigint] IDENTITY(1,1) NOT NULL, ");
             script.AppendLine("     [RowId] [nvarchar](max) NULL, [TransId] [nvarchar](max) NULL, [DrawalAmount] [decimal](18, 6) NULL, [DrawalNo] [nvarchar](max) NULL, ");

@@ -78,5 +78,13 @@ namespace TestWebApi
             PrintPassBookSettingEntity Header = JsonData.Get<PrintPassBookSettingEntity>(data, "Header");
             return ConnectionController.Get<ReportDataServices>().RetrivePassBookSettingsData("102", Header.FormatType, Header.SetDefault, Header.DateLength, Header.ParticularsLength, Header.DebitLength, Header.CreditLength, Header.BalanceLength, Header.MidBreakLength, Header.bottomBreakLength, Header.UseHeader, Header.DoNotUseHeader, Header.DoNotUseHeaderLength, Header.PageWidth, Header.PageHeight);
         }
+
+        // The customer sheet sends the account in Name, the date of the sheet in Date and the
+        // start of its ledger in InDate; the procedure takes the dates as text.
+        public DataSet RetriveCustomerSheetReport(JObject data)
+        {
+            GeneralHeaderEntity Header = JsonData.Get<GeneralHeaderEntity>(data, "Header");
+            return ConnectionController.Get<ReportDataServices>().RetriveCustomerSheetReport(Header.Action, Header.Name, Header.Date.ToString("MM-dd-yyyy"), Header.InDate.ToString("MM-dd-yyyy"));
+        }
     }
 }

@@ -148,6 +148,8 @@ namespace UnitTests
                     tags.AddRange(Regex.Matches(body, @"case ""(\d+)"":").Cast<Match>().Select(m => m.Groups[1].Value).Where(t => t != "00000000"));
             Assert.True(tags.Count > 60, "tags found: " + tags.Count);
             Assert.Empty(tags.Where(t => !Scripts.Value.MenuIds.Contains(t)));
+            // Each menu row lies in a module that the licence can give (the main window lists no other).
+            Assert.Empty(Scripts.Value.MenuModules.Except(new[] { "100", "101", "102", "103" }));
             // Each report code that ReportController.GetReportData (or GetReportDataAsync) dispatches has a Reports row or an
             // opener: a screen's new FrmReportViewer("code", ..); the viewer's drill-down from a report to itself opens nothing new.
             string source = Path.Combine(Call.RepositoryRoot(), "001_BRAROLIO", "src");
@@ -223,6 +225,7 @@ namespace UnitTests
             public Dictionary<string, HashSet<string>> Tables = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
             public List<string> UnguardedTables = new List<string>();
             public HashSet<string> MenuIds = new HashSet<string>();
+            public HashSet<string> MenuModules = new HashSet<string>();
             public HashSet<string> FeatureNames = new HashSet<string>();
             public List<string> UndeclaredVariables = new List<string>();
             public List<string> UnevenInserts = new List<string>();
@@ -355,7 +358,11 @@ namespace UnitTests
                         || selected != null && !selected.OfType<SelectStarExpression>().Any() && selected.Count != spec.Columns.Count))
                     UnevenInserts.Add(label + ": " + target + " line " + node.StartLine);
                 if (label == "CreateLoginDefualtValues" && target == "MenuItemDetails" && column >= 0 && rows != null)
+                {
                     MenuIds.UnionWith(rows.RowValues.Select(r => (r.ColumnValues[column] as Literal)?.Value));
+                    int module = spec.Columns.ToList().FindIndex(c => c.MultiPartIdentifier.Identifiers.Last().Value == "ModuleId");
+                    MenuModules.UnionWith(rows.RowValues.Select(r => (r.ColumnValues[module] as Literal)?.Value));
+                }
                 // The Name of each row that CreateLoginDefualtValues inserts into FeatureConfigarationDetails.
                 int name = spec.Columns.ToList().FindIndex(c => c.MultiPartIdentifier.Identifiers.Last().Value == "Name");
                 if (label == "CreateLoginDefualtValues" && target == "FeatureConfigarationDetails" && name >= 0 && rows != null)

@@ -443,13 +443,13 @@ namespace BRAROLIO
 
         public string GetNodeIdByName(string Name, string MasterType)
         {
-            MasterDetailEntity objEntity = ConnectionController.Get<MasterDetailServices>().GetLoadMastersUSeMT(Convert.ToInt32(MasterType)).FirstOrDefault(p => p.Name == Name && !p.NodeType);
+            MasterDetailEntity objEntity = ConnectionController.Get<MasterDetailServices>().GetLoadMastersUSeMT(Convert.ToInt32(MasterType))?.FirstOrDefault(p => p.Name == Name && !p.NodeType);
             return objEntity == null ? "" : objEntity.NodeID.ToString();
         }
 
         public string GetNodeIdByGroupName(string Name, string MasterType)
         {
-            MasterDetailEntity objEntity = ConnectionController.Get<MasterDetailServices>().GetLoadMastersUSeMT(Convert.ToInt32(MasterType)).FirstOrDefault(p => p.Name == Name && p.NodeType);
+            MasterDetailEntity objEntity = ConnectionController.Get<MasterDetailServices>().GetLoadMastersUSeMT(Convert.ToInt32(MasterType))?.FirstOrDefault(p => p.Name == Name && p.NodeType);
             return objEntity == null ? "" : objEntity.NodeID.ToString();
         }
 
