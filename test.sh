@@ -6,7 +6,8 @@ export MONO_IOMAP=all
 dotnet build BRAROLIO.sln -c Debug
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
-xvfb-run -a mono "$runner" tests/UnitTests/bin/Debug/net48/UnitTests.dll -noshadow -xml TestResults.xml | tee /tmp/xunit.out
+# No app domain of its own: Mono now and then aborts (double free) and hangs when the runner unloads it.
+xvfb-run -a mono "$runner" tests/UnitTests/bin/Debug/net48/UnitTests.dll -noshadow -appdomains denied -xml TestResults.xml | tee /tmp/xunit.out
 rc=${PIPESTATUS[0]}
 set -e
 # The plain closing line: N passed, N failed.
