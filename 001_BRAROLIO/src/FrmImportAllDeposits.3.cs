@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Transactions;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
-using DevExpress.XtraSplashScreen;
 using Entities;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -46,12 +44,19 @@ namespace BRAROLIO
         /// </summary>
         private void SaveDeposits()
         {
+            // Each row needs its deposit, and an account number that no row above it has.
+            List<string> lstAccountNos = new List<string>();
             foreach (DataGridViewRow row in dgvWinGrid.Rows)
             {
-                if (!row.IsNewRow)
-                    row.Cells["DT"].ErrorText = Convert.ToString(row.Cells["DT"].Tag) == string.Empty || Convert.ToString(row.Cells["DT"].Tag) == "-1" ? "Please Select Deposit" : "";
+                if (row.IsNewRow)
+                    continue;
+                row.Cells["DT"].ErrorText = Convert.ToString(row.Cells["DT"].Tag) == string.Empty || Convert.ToString(row.Cells["DT"].Tag) == "-1" ? "Please Select Deposit" : "";
+                string AccountNo = Convert.ToString(row.Cells["ANO"].Value);
+                if (lstAccountNos.Contains(AccountNo))
+                    row.Cells["ANO"].ErrorText = "Already AccountNo Exisits";
+                lstAccountNos.Add(AccountNo);
             }
-            if (!ConfirmImport(dgvWinGrid, "OD", "B", "DT", "Dir", "MNo", "N", "ANO", "IR"))
+            if (!FrmImportAllLoans.ConfirmTabImport(this, dgvWinGrid, "OD", "B", "DT", "Dir", "MNo", "N", "ANO", "IR"))
                 return;
             NodeId = objMC.getMasterNodeId(1312) + 1;
             VNumber = objTC.GetMaxNumberDetails(TransType, VSeries) + 1;
@@ -73,7 +78,7 @@ namespace BRAROLIO
                         objTC.InsertImportAllGenraldepositInfoDetails(TransId, AccountNo, i, dgvWinGrid);
                         objTC.InsertImportAllDepositDetails(TransId, AccountNo, i, dgvWinGrid);
                         objTC.InsertImportAllDepositNumberDetails(TransId, Convert.ToString(dgvWinGrid.Rows[i].Cells["TypeID"].Value), AccountNo, i, dgvWinGrid);
-                        decimal OpeningBalance = CellDecimal(dgvWinGrid.Rows[i], "OBAmt");
+                        decimal OpeningBalance = FrmImportAllLoans.CellDecimal(dgvWinGrid.Rows[i], "OBAmt");
                         if (OpeningBalance > 0)
                             objTC.InsertAccountLedger(TransId, dtDate, AccountNo, Convert.ToString(dgvWinGrid.Rows[i].Cells["DT"].Tag), "", 0, OpeningBalance, "", TransId);
                         objTC.InsertAccountStatusDetails(TransId, AccountNo, dtDate, true, false);
@@ -92,7 +97,7 @@ namespace BRAROLIO
                 // The new account masters are seen by the other screens.
                 FrmMainForm.lstMDEnt = objMC.GetMasterDetails();
             }
-            ShowImportResult(result);
+            FrmImportAllLoans.ShowImportResult(this, result);
         }
 
         /// <summary>
@@ -101,7 +106,7 @@ namespace BRAROLIO
         /// </summary>
         private void SavePaidDetails()
         {
-            if (!ConfirmImport(dgvPaidDetails, "D", "ANO", "Amt"))
+            if (!FrmImportAllLoans.ConfirmTabImport(this, dgvPaidDetails, "D", "ANO", "Amt"))
                 return;
             DataTable dt = NewImportTable("TransId", typeof(string), "AccountNo", typeof(string), "Date", typeof(DateTime), "Customer", typeof(string),
                 "Account", typeof(string), "Amount", typeof(decimal), "RowId", typeof(string));
@@ -109,11 +114,11 @@ namespace BRAROLIO
             {
                 if (!row.IsNewRow)
                     dt.Rows.Add(Convert.ToString(row.Cells["TID"].Value), Convert.ToString(row.Cells["ANO"].Tag), Convert.ToDateTime(row.Cells["D"].Value), Convert.ToString(row.Cells["C"].Tag),
-                        Convert.ToString(row.Cells["AI"].Tag), CellDecimal(row, "Amt"), Guid.NewGuid().ToString());
+                        Convert.ToString(row.Cells["AI"].Tag), FrmImportAllLoans.CellDecimal(row, "Amt"), Guid.NewGuid().ToString());
             }
             JObject JsonData = new JObject();
             JsonData.Add("TempDepositPaidLedgers", JsonConvert.SerializeObject(dt));
-            ShowImportResult(objTC.ImportDepositPaidLedgers(JsonData));
+            FrmImportAllLoans.ShowImportResult(this, objTC.ImportDepositPaidLedgers(JsonData));
         }
 
         /// <summary>
@@ -121,7 +126,7 @@ namespace BRAROLIO
         /// </summary>
         private void SaveNomineeDetails()
         {
-            if (!ConfirmImport(dgvNomineeDetails, "ANO"))
+            if (!FrmImportAllLoans.ConfirmTabImport(this, dgvNomineeDetails, "ANO"))
                 return;
             DataTable dt = NewImportTable("TransId", typeof(string), "NomineeName", typeof(string), "Age", typeof(int), "DateOfBirth", typeof(DateTime),
                 "RelationName", typeof(string), "Other1", typeof(string), "Other2", typeof(string), "Salutation", typeof(string));
@@ -134,7 +139,7 @@ namespace BRAROLIO
             }
             JObject JsonData = new JObject();
             JsonData.Add("TempNomineeDetails", JsonConvert.SerializeObject(dt));
-            ShowImportResult(objTC.ImportNomineeDetails(JsonData));
+            FrmImportAllLoans.ShowImportResult(this, objTC.ImportNomineeDetails(JsonData));
         }
 
         /// <summary>
@@ -143,7 +148,7 @@ namespace BRAROLIO
         /// </summary>
         private void SaveIntAdjustDetails()
         {
-            if (!ConfirmImport(dgvIntAdjustment, "ANO", "TANO"))
+            if (!FrmImportAllLoans.ConfirmTabImport(this, dgvIntAdjustment, "ANO", "TANO"))
                 return;
             DataTable dt = NewImportTable("TransId", typeof(string), "AccountNo", typeof(string), "AccountType", typeof(string));
             foreach (DataGridViewRow row in dgvIntAdjustment.Rows)
@@ -153,7 +158,7 @@ namespace BRAROLIO
             }
             JObject JsonData = new JObject();
             JsonData.Add("TempDepositInterestPayableDetails", JsonConvert.SerializeObject(dt));
-            ShowImportResult(objTC.ImportDepositIntAdjustDetails(JsonData));
+            FrmImportAllLoans.ShowImportResult(this, objTC.ImportDepositIntAdjustDetails(JsonData));
         }
         #endregion
 
@@ -170,67 +175,6 @@ namespace BRAROLIO
             return dt;
         }
 
-        /// <summary>
-        /// A grid is saved only when it holds rows, no row's account number repeats (on the new
-        /// accounts' grid), no listed cell carries the ErrorText that btnBrowse left, and the user
-        /// agrees.
-        /// </summary>
-        private bool ConfirmImport(DataGridView grid, params string[] cells)
-        {
-            if (grid.Rows.Count == 0 || (grid.Rows.Count == 1 && grid.Rows[0].IsNewRow))
-            {
-                XtraMessageBox.Show("Please Enter Data");
-                return false;
-            }
-            List<string> lstAccountNos = new List<string>();
-            bool IsValid = true;
-            foreach (DataGridViewRow row in grid.Rows)
-            {
-                if (row.IsNewRow)
-                    continue;
-                if (grid == dgvWinGrid)
-                {
-                    string AccountNo = Convert.ToString(row.Cells["ANO"].Value);
-                    if (lstAccountNos.Contains(AccountNo))
-                        row.Cells["ANO"].ErrorText = "Already AccountNo Exisits";
-                    lstAccountNos.Add(AccountNo);
-                }
-                foreach (string cell in cells)
-                {
-                    if (!string.IsNullOrEmpty(row.Cells[cell].ErrorText))
-                        IsValid = false;
-                }
-            }
-            if (!IsValid)
-            {
-                XtraMessageBox.Show("Invalid Data,Please verify once", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return false;
-            }
-            if (XtraMessageBox.Show("Do you want to Import?", Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
-                return false;
-            SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
-            return true;
-        }
-
-        private void ShowImportResult(string result)
-        {
-            SplashScreenManager.CloseForm(false);
-            if (result == "Success")
-            {
-                XtraMessageBox.Show("Data Saved", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                this.Close();
-            }
-            else
-            {
-                XtraMessageBox.Show("Data not Saved", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            }
-        }
-
-        private decimal CellDecimal(DataGridViewRow row, string cell)
-        {
-            object value = row.Cells[cell].Value;
-            return value == null || value == DBNull.Value || Convert.ToString(value) == string.Empty ? 0m : Convert.ToDecimal(value);
-        }
         #endregion
     }
 }

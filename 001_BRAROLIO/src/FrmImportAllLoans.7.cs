@@ -48,7 +48,7 @@ namespace BRAROLIO
         /// </summary>
         private void SaveGoldDetails()
         {
-            if (!ConfirmTabImport(dgvGoldDetails, "ON", "ANO"))
+            if (!ConfirmTabImport(this, dgvGoldDetails, "ON", "ANO"))
                 return;
             DataTable dtOrnaments = NewImportTable("TransId", "OrnamentName", "GrossWeight", "NetWeight", "Description");
             DataTable dtSummery = NewImportTable("TransId", "NoOfItems", "GrossWeight", "NetWeight", "Rate", "Apprisedvalue", "LoanSanction", "ApprisalCharges", "InsuranceCharges");
@@ -71,12 +71,12 @@ namespace BRAROLIO
             JObject JsonData = new JObject();
             JsonData.Add("TempOrnamentDetails", JsonConvert.SerializeObject(dtOrnaments));
             JsonData.Add("TempOrnamentsSummeryDetails", JsonConvert.SerializeObject(dtSummery));
-            ShowImportResult(objTC.ImportGoldLoanDetails(JsonData));
+            ShowImportResult(this, objTC.ImportGoldLoanDetails(JsonData));
         }
 
         private void SaveMortagazeDetails()
         {
-            if (!ConfirmTabImport(dgvWinMortagaze, "PN", "ANO"))
+            if (!ConfirmTabImport(this, dgvWinMortagaze, "PN", "ANO"))
                 return;
             DataTable dt = NewImportTable("TransId", "PropertyName", "Description");
             foreach (DataGridViewRow row in dgvWinMortagaze.Rows)
@@ -86,12 +86,12 @@ namespace BRAROLIO
             }
             JObject JsonData = new JObject();
             JsonData.Add("TempMortigageDetails", JsonConvert.SerializeObject(dt));
-            ShowImportResult(objTC.ImportMortigageDetails(JsonData));
+            ShowImportResult(this, objTC.ImportMortigageDetails(JsonData));
         }
 
         private void SaveVehicleDetails()
         {
-            if (!ConfirmTabImport(dgvWinVehicleDetails, "VN", "C", "ANO"))
+            if (!ConfirmTabImport(this, dgvWinVehicleDetails, "VN", "C", "ANO"))
                 return;
             DataTable dt = NewImportTable("TransId", "VehicleName", "Colour", "ChassisNo", "EngineNo", "Model", "Other", "VehicleNo");
             foreach (DataGridViewRow row in dgvWinVehicleDetails.Rows)
@@ -102,12 +102,12 @@ namespace BRAROLIO
             }
             JObject JsonData = new JObject();
             JsonData.Add("TempLoanVehicleDetails", JsonConvert.SerializeObject(dt));
-            ShowImportResult(objTC.ImportVehicleLoanDetails(JsonData));
+            ShowImportResult(this, objTC.ImportVehicleLoanDetails(JsonData));
         }
 
         private void SaveInsuranceDetails()
         {
-            if (!ConfirmTabImport(dgvInsuranceDetails, "CN", "ANO"))
+            if (!ConfirmTabImport(this, dgvInsuranceDetails, "CN", "ANO"))
                 return;
             DataTable dt = NewImportTable("TransId", "CompanyName", "InsuranceNumber", "StartDate", "EndDate");
             foreach (DataGridViewRow row in dgvInsuranceDetails.Rows)
@@ -117,13 +117,13 @@ namespace BRAROLIO
             }
             JObject JsonData = new JObject();
             JsonData.Add("TempLoanInsuranceInfo", JsonConvert.SerializeObject(dt));
-            ShowImportResult(objTC.ImportLoanInsuranceInfo(JsonData));
+            ShowImportResult(this, objTC.ImportLoanInsuranceInfo(JsonData));
         }
 
         private void SaveDepositDetails()
         {
             MarkEmptyDates(dgvDepositDetails, "SD", "MD");
-            if (!ConfirmTabImport(dgvDepositDetails, "DNO", "DT", "ANO", "SD", "MD"))
+            if (!ConfirmTabImport(this, dgvDepositDetails, "DNO", "DT", "ANO", "SD", "MD"))
                 return;
             DataTable dt = NewImportTable("TransId", "DepositNo", "DepositAmount", "DepositType", "MaturityAmount", "StartDate", "MaturityDate", "ROI", "AlreadyAdjustedAmount", "AdjustedAmount");
             foreach (DataGridViewRow row in dgvDepositDetails.Rows)
@@ -134,7 +134,7 @@ namespace BRAROLIO
             }
             JObject JsonData = new JObject();
             JsonData.Add("TempLoanDepositDetails", JsonConvert.SerializeObject(dt));
-            ShowImportResult(objTC.ImportLoanDepositDetails(JsonData));
+            ShowImportResult(this, objTC.ImportLoanDepositDetails(JsonData));
         }
         #endregion
 
@@ -150,7 +150,7 @@ namespace BRAROLIO
             return dt;
         }
 
-        private bool RowsWithoutErrors(DataGridView grid, params string[] cells)
+        private static bool RowsWithoutErrors(DataGridView grid, params string[] cells)
         {
             foreach (DataGridViewRow row in grid.Rows)
             {
@@ -167,9 +167,9 @@ namespace BRAROLIO
 
         /// <summary>
         /// A tab's rows are sent only when they hold data, every looked-up cell was found and the
-        /// user agrees.
+        /// user agrees (FrmImportAllDeposits' grids too).
         /// </summary>
-        private bool ConfirmTabImport(DataGridView grid, params string[] cells)
+        internal static bool ConfirmTabImport(Form form, DataGridView grid, params string[] cells)
         {
             if (grid.Rows.Count == 0 || (grid.Rows.Count == 1 && grid.Rows[0].IsNewRow))
             {
@@ -178,30 +178,30 @@ namespace BRAROLIO
             }
             if (!RowsWithoutErrors(grid, cells))
             {
-                XtraMessageBox.Show("Invalid Data,Please verify once", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show("Invalid Data,Please verify once", form.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
-            if (XtraMessageBox.Show("Do you want to Import?", Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            if (XtraMessageBox.Show("Do you want to Import?", form.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return false;
-            SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
+            SplashScreenManager.ShowForm(form, typeof(WaitForm1), true, true, false);
             return true;
         }
 
-        private void ShowImportResult(string result)
+        internal static void ShowImportResult(Form form, string result)
         {
             SplashScreenManager.CloseForm(false);
             if (result == "Success")
             {
-                XtraMessageBox.Show("Data Saved", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                this.Close();
+                XtraMessageBox.Show("Data Saved", form.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                form.Close();
             }
             else
             {
-                XtraMessageBox.Show("Data not Saved", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                XtraMessageBox.Show("Data not Saved", form.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
-        private decimal CellDecimal(DataGridViewRow row, string cell)
+        internal static decimal CellDecimal(DataGridViewRow row, string cell)
         {
             object value = row.Cells[cell].Value;
             return value == null || value == DBNull.Value || Convert.ToString(value) == string.Empty ? 0m : Convert.ToDecimal(value);

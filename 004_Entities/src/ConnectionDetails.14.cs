@@ -35,20 +35,12 @@ namespace Entities
 
         /// <summary>
         /// One table-valued parameter of a voucher: parameter, type (without Temp_), table, the columns the
-        /// table and type share (TransId is always written as the voucher's), and the rows of the voucher in
-        /// that table (a condition on the table).
+        /// table and type share (TransId is always written as the voucher's; "Target=Source" where their names
+        /// differ, as MdInsert writes them), and the rows of the voucher in that table (a condition on the table).
         /// </summary>
         private static string[] LrT(string param, string type, string table, string cols, string key = "TransId=@TransId")
         {
             return new[] { param, type, table, cols, key };
-        }
-
-        private static string LrInsert(string[] t)
-        {
-            // A column "Target=Source" fills the table's Target from the table type's Source.
-            string cols = "[" + System.Text.RegularExpressions.Regex.Replace(t[3], "=[^,]*", "").Replace(",", "],[") + "]";
-            string source = "[" + System.Text.RegularExpressions.Regex.Replace(t[3], "[^,]*=", "").Replace(",", "],[") + "]";
-            return " INSERT INTO [dbo].[" + t[2] + "] (" + cols + ") SELECT " + source.Replace("[TransId]", "@TransId") + " FROM " + t[0];
         }
 
         private const string LrHeader = " @Action nvarchar(20), @TransType nvarchar(50)=NULL, @VSeries nvarchar(50)=NULL, @VNumber int=0,"
@@ -92,7 +84,7 @@ namespace Entities
             b.AppendLine(" END ");
             b.AppendLine(" IF @Action IN ('101','103') BEGIN ");
             foreach (string[] t in tvps)
-                b.AppendLine(LrInsert(t));
+                b.AppendLine(MdInsert(MdT(t[0], t[1], t[2], t[3]), true));
             b.AppendLine(" END ");
             b.AppendLine(" COMMIT TRANSACTION SET @result='Success' ");
             b.AppendLine(" END TRY BEGIN CATCH IF XACT_STATE()<>0 ROLLBACK TRANSACTION SET @result='Faild' END CATCH ");
