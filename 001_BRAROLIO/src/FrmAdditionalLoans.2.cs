@@ -19,8 +19,7 @@ namespace BRAROLIO
         /// <summary>
         /// Validates, assigns voucher and scroll numbers and writes the whole loan in one
         /// transaction. Returns false when scroll numbers, the update comment or the header insert
-        /// fail. Returns true when validation fails or the user declines to save, so callers cannot
-        /// tell those cases from a successful save.
+        /// fail, and also when validation fails or the user declines to save.
         /// </summary>
         private bool SaveInfo()
         {
@@ -113,6 +112,7 @@ namespace BRAROLIO
                             if (objFrmUpdateComment.Status)
                             {
                                 string comment = objFrmUpdateComment.Comment;
+                                objTC.Insertupdatecomment(TransId, comment, DateTime.Now, TransType);
                             }
                             else
                             {
@@ -145,8 +145,8 @@ namespace BRAROLIO
                             List<C13001_ScrollDetailsEntity> lstScrollEnt = new List<C13001_ScrollDetailsEntity>();
                             C13001_ScrollDetailsEntity objScrollEnt = new C13001_ScrollDetailsEntity();
                             // The loan-account scroll line is written only for a positive amount.
-                            // This conversion has no empty-text guard, unlike the call below.
-                            if (Convert.ToDecimal(txtAmount.Text) > 0)
+                            // Empty text counts as 0 here, as in the call below.
+                            if ((txtAmount.Text == null ? 0 : Convert.ToString(txtAmount.Text) == string.Empty ? 0 : Convert.ToDecimal(txtAmount.Text)) > 0)
                             {
                                 objScrollEnt = new C13001_ScrollDetailsEntity();
                                 // The main-account line passes 0 where each transfer line passes
@@ -246,7 +246,7 @@ namespace BRAROLIO
                     }
                 }
             }
-            return true;
+            return false;
         }
     }
 }
