@@ -102,6 +102,7 @@ namespace BRAROLIO
             }
             else
             {
+                TransId = objTC.GetTransId(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text);
                 // Scroll adjustment blocks a delete only when either feature flag is on and this
                 // voucher has a scroll number.
                 if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureSettingsEnum.SendScroll).Status || FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureSettingsEnum.DespositCycle).Status)
@@ -164,7 +165,7 @@ namespace BRAROLIO
                         return false;
                     }
 
-                    bool status = false;
+                    bool status = LstTransId.Count > 0;
                     // Every voucher in the list is deleted under the same scope, so a range is
                     // either committed together or rolled back together.
                     for (int item = 0; item < LstTransId.Count; item++)
@@ -172,9 +173,9 @@ namespace BRAROLIO
                         objTC.DeleteTransIdDetails(LstTransId[item].TransId);
                         objTC.DeleteTransUserDetails(LstTransId[item].TransId);
                         // Only this call's result decides the commit. The other delete calls
-                        // return nothing that is checked, and status reflects only the last
-                        // voucher in the list.
-                        status = objTC.DeleteGeneralInfoDetails(LstTransId[item].TransId);
+                        // return nothing that is checked, and status stays true only if it
+                        // succeeds for every voucher in the list.
+                        status = objTC.DeleteGeneralInfoDetails(LstTransId[item].TransId) && status;
                         objTC.DeleteAdditionalLoansDetails(LstTransId[item].TransId);
                         objTC.DeleteScrollDetails(LstTransId[item].TransId);
                         objTC.DeletePaymentDetails(LstTransId[item].TransId);
@@ -202,9 +203,9 @@ namespace BRAROLIO
                     }
                 }
             }
-            // Answering No to the confirmation also returns true, so callers report the data as
-            // deleted even though nothing was removed.
-            return true;
+            // Answering No to the confirmation returns false, so callers report the data as not
+            // deleted.
+            return false;
         }
 
         private void txtAccountNo_Leave(object sender, EventArgs e)
@@ -298,13 +299,17 @@ namespace BRAROLIO
             // r = 0.01 per month.
             r = r / (m * 100);
             // A zero or negative rate skips the formula, which would divide by zero when (1+r)^n -
-            // 1 is 0. EMI then stays 0 instead of becoming P/n.
+            // 1 is 0. A zero rate gives P/n instead, and a negative rate leaves EMI at 0.
             if (r > 0)
             {
                 // Standard annuity formula P*r*(1+r)^n / ((1+r)^n - 1). With P = 100000, r = 0.01
                 // and n = 12, (1+r)^n is about 1.1268, so EMI is about 8884.88. The power is taken
                 // in double because decimal has no Pow.
                 EMI = P * r * Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), Convert.ToDouble(n))) / (Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), Convert.ToDouble(n))) - 1);
+            }
+            else if (r == 0 && n > 0)
+            {
+                EMI = P / n;
             }
             // Rounds up to the next whole unit, so 8884.88 becomes 8885.
             return Math.Ceiling(EMI);
