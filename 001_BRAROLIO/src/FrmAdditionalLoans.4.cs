@@ -327,7 +327,7 @@ namespace BRAROLIO
                 c = GetMaxVnumber();
 
 
-                if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && Convert.ToInt64(txtVNumber.Text) != 0)
+                if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && int.TryParse(txtVNumber.Text, out VN) && VN != 0)
                 {
                     VN = Convert.ToInt32(txtVNumber.Text) + 1;
                     if (VN <= c)
@@ -663,7 +663,8 @@ namespace BRAROLIO
             // against 50000 eligible is set back to 50000.
             if ((objC13001_AccountTypeDetailsEntitty.SubLoanType == (int)Loans.SecurityLoanType_DepositBased))
             {
-                if (Convert.ToDecimal(txtAmount.Text) > Convert.ToDecimal(txtEligibleAmount.Text))
+                decimal amount, eligibleAmount;
+                if (decimal.TryParse(txtAmount.Text, out amount) && decimal.TryParse(txtEligibleAmount.Text, out eligibleAmount) && amount > eligibleAmount)
                 {
                     XtraMessageBox.Show("Amount Should not be greater then Eligible Amount");
                     txtAmount.Text = txtEligibleAmount.Text;
