@@ -16,9 +16,9 @@ namespace BRAROLIO
         /// </summary>
         private bool CheckAgstPendings(string TransId)
         {
-            // This uses the form's current ScrollNumber and date, not values looked up for
-            // TransId. In a range delete every voucher is checked against the same scroll.
-            if (this.objTC.RetriveScrollAdjuseted(ScrollNumber.ToString(), deDate.DateTime.Date).Count > 0) { return false; }
+            // This looks up the scroll adjustment for TransId itself, so in a range delete each
+            // voucher is checked against its own scroll.
+            if (this.objTC.RetriveScrollAdjuseted(TransId).Count > 0) { return false; }
 
             if (objTC.VerifyShareTransferorClosing(TransId)) { return false; }
 
@@ -117,6 +117,7 @@ namespace BRAROLIO
                     }
                     else
                     {
+                        TransId = objTC.GetTransId(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text);
                         // The scroll adjustment check applies only when feature 130002 or 130023
                         // is on and a scroll number exists. Find returns null if either id is
                         // absent from lstFCDEnt, and reading Status on that null throws.
@@ -200,10 +201,9 @@ namespace BRAROLIO
                         transaction.Dispose();
                         return false;
                     }
-                    // Only the DeleteGeneralInfoDetails result of the last voucher decides whether
-                    // the whole scope commits. If the list is empty, sucess stays false and
-                    // nothing commits.
-                    bool sucess = false;
+                    // The whole scope commits only if DeleteGeneralInfoDetails succeeds for every
+                    // voucher. If the list is empty, sucess stays false and nothing commits.
+                    bool sucess = LstTransId.Count > 0;
                     for (int i = 0; i < LstTransId.Count; i++)
                     {
                         // Each voucher's child rows are deleted in this fixed order. History and
@@ -211,7 +211,7 @@ namespace BRAROLIO
                         // roll back with the deletes.
                         objTC.DeleteTransIdDetails(LstTransId[i].TransId);
                         objTC.DeleteTransUserDetails(LstTransId[i].TransId);
-                        sucess = objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId);
+                        sucess = objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId) && sucess;
                         objTC.DeleteMembershipDetails(LstTransId[i].TransId);
                         objTC.DeleteShareLedger(LstTransId[i].TransId);
                         objTC.DeleteScrollDetails(LstTransId[i].TransId);
@@ -227,6 +227,7 @@ namespace BRAROLIO
                     else
                     {
                         transaction.Dispose();
+                        return false;
                     }
                 }
             }
@@ -235,8 +236,7 @@ namespace BRAROLIO
                 return false;
             }
 
-            // True is returned once the user confirms, even when the scope was disposed without
-            // Complete.
+            // True is returned once the user confirms and the scope is completed.
             return true;
         }
         private void txtNoOfShares_KeyPress(object sender, KeyPressEventArgs e)
@@ -770,6 +770,8 @@ namespace BRAROLIO
         {
             try
             {
+                Customer.Image = null;
+                Signature.Image = null;
                 string path1 = "";
                 string fileName1 = "";
                 path1 = objTC.GetCustomerPhotoPath() + objTC.GetIDByName(Convert.ToString(lueMembershipNo.EditValue), "1312") + ".jpg";
