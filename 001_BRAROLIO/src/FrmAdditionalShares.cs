@@ -152,7 +152,7 @@ namespace BRAROLIO
                 txtVSeries.Visible = false;
                 txtVSeries.Enabled = true;
                 txtVSeries.ReadOnly = false;
-                LUEVSeries.Text = txtVSeries.Text;
+                LUEVSeries.Text = VSeries;
             }
             // The label shows the current highest number for this transaction type and series, so
             // VSeries must already be final here.
