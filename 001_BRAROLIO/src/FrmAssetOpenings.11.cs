@@ -21,8 +21,8 @@ namespace BRAROLIO
         /// <summary>
         /// Loads the voucher for VSeries and txtVNumber and fills every section of the window. Each
         /// block reads a fixed table index of the returned DataSet, so the server's table order
-        /// must not change. Any error is swallowed and true is still returned, so a caller cannot
-        /// tell a partial load apart from a full one.
+        /// must not change. Any error is caught and false is returned, so a caller can tell a
+        /// failed load apart from a full one.
         /// </summary>
         private bool GetViewDataNew()
         {
@@ -233,6 +233,7 @@ namespace BRAROLIO
             }
             catch (Exception)
             {
+                return false;
             }
             return true;
         }
@@ -296,15 +297,14 @@ namespace BRAROLIO
                     {
                         DataRow dr = DtPaidDetails.NewRow();
                         dr["RIndex"] = index;
-                        // DataRow cells hold DBNull rather than null, so these tests never match,
-                        // and DBNull becomes "" through Convert.ToString. For SNO, Convert.ToInt32
-                        // on DBNull throws, and the empty catch stops the copy partway through,
-                        // leaving the earlier rows already added.
+                        // DataRow cells hold DBNull rather than null, so the null tests never match,
+                        // and DBNull becomes "" through Convert.ToString. For SNO, a DBNull cell is
+                        // taken as 1, as a null would be.
                         dr["OldSerialNo"] = dTT.Rows[i]["OldSerialNo"] == null ? "" : Convert.ToString(dTT.Rows[i]["OldSerialNo"]);
                         dr["NewSerialNo"] = dTT.Rows[i]["NewSerialNo"] == null ? "" : Convert.ToString(dTT.Rows[i]["NewSerialNo"]);
                         dr["RowId"] = dTT.Rows[i]["RowId"] == null ? "" : Convert.ToString(dTT.Rows[i]["RowId"]);
                         dr["AssetName"] = dTT.Rows[i]["AssetName"] == null ? "" : Convert.ToString(dTT.Rows[i]["AssetName"]);
-                        dr["SNO"] = dTT.Rows[i]["SNO"] == null ? 1 : Convert.ToInt32(dTT.Rows[i]["SNO"]);
+                        dr["SNO"] = (dTT.Rows[i]["SNO"] == null || dTT.Rows[i]["SNO"] == DBNull.Value) ? 1 : Convert.ToInt32(dTT.Rows[i]["SNO"]);
                         dr["AssetId"] = dTT.Rows[i]["AssetId"] == null ? "" : Convert.ToString(dTT.Rows[i]["AssetId"]);
                         DtPaidDetails.Rows.Add(dr);
                     }
@@ -312,7 +312,7 @@ namespace BRAROLIO
             }
             catch (Exception Ex)
             {
-
+                throw;
             }
         }
 
