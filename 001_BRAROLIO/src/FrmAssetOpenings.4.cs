@@ -106,10 +106,13 @@ namespace BRAROLIO
             {
                 if (this.objCol[i].FieldName == "INC")
                 {
-                    // Only INC is typed Boolean; every other column is created with the default
-                    // string type, so the amounts written as decimals in new rows are stored as
-                    // text.
+                    // INC is typed Boolean and the amount columns Decimal; every other column is
+                    // created with the default string type.
                     dtCT.Columns.Add(new DataColumn(this.objCol[i].FieldName, System.Type.GetType("System.Boolean")));
+                }
+                else if (this.objCol[i].FieldName == "ChR" || this.objCol[i].FieldName == "Ded" || this.objCol[i].FieldName == "TAmt" || this.objCol[i].FieldName == "NAmt" || this.objCol[i].FieldName == "SAmt" || this.objCol[i].FieldName == "CAmt" || this.objCol[i].FieldName == "IAmt" || this.objCol[i].FieldName == "VATAMT" || this.objCol[i].FieldName == "CEAMT")
+                {
+                    dtCT.Columns.Add(new DataColumn(this.objCol[i].FieldName, typeof(decimal)));
                 }
                 else
                 {
