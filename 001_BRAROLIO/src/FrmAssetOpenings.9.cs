@@ -206,17 +206,17 @@ namespace BRAROLIO
             {
                 // Runs only when feature flag 120023 is off. lueType "1" limits the accounts to
                 // type 199000002, "2" limits them to 199000004, and any other value allows both.
-                // lueType.EditValue must be non-null here, or ToString throws.
+                // A null lueType.EditValue counts as any other value.
                 if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 120023).Status)
                 {
-                    if (lueType.EditValue.ToString() == "1")
+                    if (Convert.ToString(lueType.EditValue) == "1")
                     {
                         lstCashAccountTypes = new List<string>();
                         lstCashAccountTypes.Add("199000002");
                         objTC.loadMasterWithAccountTypesLookUpEditsByInv(lstCashAccountTypes, (int)Masters.Account, LUEAccount, TransType, Convert.ToString(LUEAccount.EditValue));
                         objTC.HideMasterLookUpEditColumns(LUEAccount);
                     }
-                    else if (lueType.EditValue.ToString() == "2")
+                    else if (Convert.ToString(lueType.EditValue) == "2")
                     {
                         lstDebtorAccountTypes = new List<string>();
                         lstDebtorAccountTypes.Add("199000004");
@@ -547,9 +547,9 @@ namespace BRAROLIO
                 }
                 if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 120001).Status)
                 {
-                    // LUEBranch.EditValue.ToString() throws if the branch is null. This line only
+                    // A null branch is passed as an empty string. This line only
                     // runs when the feature flag 120001 is on.
-                    objTC.loadProductBasedOrLocationBasedMasterData(LUEBranch.EditValue.ToString(),(int)Masters.WareHouse, LUELocation);
+                    objTC.loadProductBasedOrLocationBasedMasterData(Convert.ToString(LUEBranch.EditValue),(int)Masters.WareHouse, LUELocation);
                 }
             }
         }
