@@ -740,7 +740,7 @@ namespace BRAROLIO
             this.tbtnDelete.Caption = "Delete";
             this.tbtnDelete.Id = 24;
             this.tbtnDelete.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NDelete;
-            this.tbtnDelete.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D));
+            this.tbtnDelete.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.D));
             this.tbtnDelete.Name = "tbtnDelete";
             this.tbtnDelete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbtnDelete_ItemClick);
             // 
