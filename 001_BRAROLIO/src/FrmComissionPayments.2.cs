@@ -292,7 +292,7 @@ namespace BRAROLIO
             {
                 objTC.LoadVSeries(LUEVSeries.EditValue.ToString(), TransType);
                 txtVNumber.Visible = true;
-                txtVNumber.Visible = false;
+                txtVNumber.Visible = true;
                 txtVNumber.Enabled = true;
                 txtVNumber.ReadOnly = false;
                 LUEVSeries.Text = txtVSeries.Text;
