@@ -693,11 +693,12 @@ namespace BRAROLIO
                     VSeries = "CSLA";
                 }
             }
+            txtVSeries.Text = VSeries;
             if (AllowMVSeries == 1)
             {
                 objTC.LoadVSeries(LUEVSeries.EditValue.ToString(), TransType);
                 txtVNumber.Visible = true;
-                txtVNumber.Visible = false;
+                txtVNumber.Visible = true;
                 txtVNumber.Enabled = true;
                 txtVNumber.ReadOnly = false;
                 LUEVSeries.Text = txtVSeries.Text;
@@ -766,7 +767,7 @@ namespace BRAROLIO
                 lstC10001entity = objTC.GetAllAddressInfoDetails();
                 lstMAT = objTC.RetriveMasterAccountType();
                 #region Generating VoucherDetails
-                // Declining the prompt falls through to the final return true with nothing
+                // Declining the prompt falls through to the final return false with nothing
                 // written.
                 if (XtraMessageBox.Show("Do you want to " + ((IsUpdate == true) ? "Update" : "Save") + " ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
@@ -871,6 +872,7 @@ namespace BRAROLIO
                              objTC.DeleteAccountLedger(TransId);
                              objTC.DeleteScrollDetails(TransId);
                              objTC.DeleteCommentsDetails(TransId);
+                             objTC.Insertupdatecomment(TransId, Msg, DateTime.Now, TransType);
                         }
 
                         //To Insert General Info
@@ -886,6 +888,7 @@ namespace BRAROLIO
                         if (msg)
                         {
                             ts.Complete();
+                            ts.Dispose();
                             if (FrmMainForm.lstFCDEnt.Find(P => P.Id == 130002).Status == true)
                             {
                                 // With scroll feature 130002 on, the message also shows the scroll
@@ -917,7 +920,7 @@ namespace BRAROLIO
             {
                 return false;
             }
-            return true;
+            return false;
         }
         //TO Validate All values
         private bool GIValidation()
@@ -1061,6 +1064,7 @@ namespace BRAROLIO
             catch (Exception ex)
             {
                 ex.ToString();
+                return false;
             }
             return true;
         }
@@ -1105,7 +1109,7 @@ namespace BRAROLIO
             // Printing saves first, and prints only if that save succeeds.
             if (SaveInfo())
             {
-                objPD.GetPrintDetails(TransType, e.Item.Tag.ToString(), txtVSeries.Text, txtVNumber.Text);
+                objPD.GetPrintDetails(TransType, e.Item.Tag.ToString(), txtVSeries.Text, (IsUpdate == true ? txtVNumber.Text : VNumber.ToString()));
             }
         }
         private void Item_ItemClick(object sender, ItemClickEventArgs e)
@@ -1146,8 +1150,8 @@ namespace BRAROLIO
         }
         /// <summary>
         /// Every voucher in the list is deleted inside one scope after one shared comment.
-        /// Cancelling the comment rolls back everything. Whether to commit depends on the
-        /// general-info delete result of the last voucher in the list.
+        /// Cancelling the comment rolls back everything. The scope commits only if the
+        /// general-info delete succeeds for every voucher in the list.
         /// </summary>
         private bool DeleteInfo(List<DeleteVouchers> LstTransId)
         {
@@ -1169,12 +1173,12 @@ namespace BRAROLIO
                         return false;
                     }
                     #region Transactional Details
-                    bool msg = false;
+                    bool msg = LstTransId.Count > 0;
                     for (int i = 0; i < LstTransId.Count; i++)
                     {
                         this.objTC.DeleteTransIdDetails(LstTransId[i].TransId);
                         this.objTC.DeleteTransUserDetails(LstTransId[i].TransId);
-                        msg = objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId);
+                        msg = objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId) && msg;
                         this.objTC.DeleteTransferDetails(LstTransId[i].TransId);
                         objTC.DeleteAccountLedger(LstTransId[i].TransId);
                         objTC.DeleteIorULedgerTableSingleLinedDetails(LstTransId[i].TransId);
@@ -1225,8 +1229,8 @@ namespace BRAROLIO
             // instead of the voucher on screen.
             if (string.IsNullOrEmpty(this.txtVNumber.Text) || string.IsNullOrEmpty(txtVSeries.Text) || txtVNumber.Text.ToString().Trim().ToString() == string.Empty)
             {
-                VSeries = "TN";
-                FrmDeleteVouchers frmdel = new FrmDeleteVouchers(TransType, VSeries);
+                string DelVSeries = "TN";
+                FrmDeleteVouchers frmdel = new FrmDeleteVouchers(TransType, DelVSeries);
                 frmdel.ShowDialog();
                 if (frmdel.Status)
                 {
@@ -1291,6 +1295,7 @@ namespace BRAROLIO
             }
             else
             {
+                TransId = objTC.GetTransId(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text.ToString());
                 // With scroll feature 130002 on and a scroll number set, an adjusted scroll blocks
                 // deleting the voucher on screen.
                 if (FrmMainForm.lstFCDEnt.Find(P => P.Id == 130002).Status == true)
