@@ -363,7 +363,7 @@ namespace BRAROLIO
                 GridViewColumnMenu menu = e.Menu as GridViewColumnMenu;
                 menu.Items.Clear();
                 GridColumn column = menu.Column;
-                if (menu.Column.Tag != null && !string.IsNullOrEmpty(menu.Column.Tag.ToString()))
+                if (column != null && column.Tag != null && !string.IsNullOrEmpty(column.Tag.ToString()))
                 {
                     // The column's Tag is kept in MasterMenuId so that whatever handles the
                     // "Create" item knows which master the user right-clicked.
