@@ -537,16 +537,16 @@ namespace BRAROLIO
             }
         }
         /// <summary>
-        /// Builds an untyped DataTable with one column per entry in objDCol, named by FieldName.
-        /// DataColumn(string) gives each column the default string type. The table is bound before
-        /// the summaries are added so the view's columns are matched to data fields.
+        /// Builds a DataTable with one column per entry in objDCol, named by FieldName. The summed
+        /// "Qty" and "G" columns are decimal and every other column has the string type. The table
+        /// is bound before the summaries are added so the view's columns are matched to data fields.
         /// </summary>
         void RetriveGridColumns()
         {
             DataTable dt = new DataTable("Deliveries");
             for (int i = 0; i < objDCol.Count; i++)
             {
-                dt.Columns.Add(new System.Data.DataColumn(objDCol[i].FieldName));
+                dt.Columns.Add(new System.Data.DataColumn(objDCol[i].FieldName, (objDCol[i].FieldName == "Qty" || objDCol[i].FieldName == "G") ? typeof(decimal) : typeof(string)));
             }
             gridDeliveries.DataSource = dt;
             // The summaries look columns up by FieldName. Renaming "Qty", "G" or "QtyInSKU" in
@@ -597,6 +597,10 @@ namespace BRAROLIO
                 System.Windows.Forms.MessageBox.Show("Record Not Found", TransType);
                 txtVNumber.Text = "";
                 txtVNumber.Focus();
+            }
+            else
+            {
+                bl = true;
             }
             return bl;
         }
