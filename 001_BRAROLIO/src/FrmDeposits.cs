@@ -497,7 +497,7 @@ namespace BRAROLIO
             GridView view = sender as GridView;
             GridColumn colFromDate = view.Columns["Amt"];
             // A row with an empty or zero amount is rejected and stays in edit mode.
-            if (((DataTable)GCAdditionalAccounts.DataSource).Rows.Count >= 1)
+            if (((DataTable)GCAdditionalAccounts.DataSource).Rows.Count >= 1 || view.IsNewItemRow(e.RowHandle))
             {
                 decimal dAmt = view.GetRowCellValue(view.FocusedRowHandle, colFromDate) is DBNull ? 0 : Convert.ToDecimal(view.GetRowCellValue(view.FocusedRowHandle, colFromDate));
                 if (dAmt == 0)
@@ -517,11 +517,15 @@ namespace BRAROLIO
             for (int i = 0; i < objAACol.Count; i++)
             {
                 DataColumn dc = new DataColumn();
-                // Only the date column is typed. Amt and RowId keep the DataColumn default type of
+                // The date and amount columns are typed. RowId keeps the DataColumn default type of
                 // string.
                 if (objAACol[i].FieldName == "D")
                 {
                     dc.DataType = typeof(DateTime);
+                }
+                else if (objAACol[i].FieldName == "Amt")
+                {
+                    dc.DataType = typeof(decimal);
                 }
                 dc.ColumnName = objAACol[i].FieldName;
                 dtAA.Columns.Add(dc);
