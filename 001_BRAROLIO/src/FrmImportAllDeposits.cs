@@ -57,13 +57,19 @@ namespace BRAROLIO
                         // The RD lookup table is fetched once per import. Every spreadsheet row is
                         // then matched against it in memory.
                         dtRDDetails = objTC.GetRDDetails();                       
+                        dgvPaidDetails.Rows.Clear();
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             dgvPaidDetails.Rows.Add();
-                            // This conversion sits outside any inner try. A bad Date aborts the
-                            // whole loop into the outer catch, and the rows already added stay in
-                            // the grid.
-                            dgvPaidDetails.Rows[i].Cells["D"].Value = Convert.ToDateTime(dt.Rows[i]["Date"]);
+                            // A blank or bad Date is flagged on its cell and the loop goes on.
+                            try
+                            {
+                                dgvPaidDetails.Rows[i].Cells["D"].Value = Convert.ToDateTime(dt.Rows[i]["Date"]);
+                            }
+                            catch
+                            {
+                                dgvPaidDetails.Rows[i].Cells["D"].ErrorText = "Please Enter Valid Date";
+                            }
                             dgvPaidDetails.Rows[i].Cells["ANO"].Value = Convert.ToString(dt.Rows[i]["AccountNo"]);
                             try
                             {
@@ -164,9 +170,10 @@ namespace BRAROLIO
                         }
                         SplashScreenManager.CloseForm(false);
                     }
-                    catch
+                    catch (Exception ex)
                     {
                         SplashScreenManager.CloseForm(false);
+                        XtraMessageBox.Show(ex.Message);
                     }
                 }
             }
@@ -181,6 +188,7 @@ namespace BRAROLIO
                         // Nominee rows are matched against the deposit/loan lookup on
                         // DepostNoName. The Tag takes DepositNoId.
                         dtNomineeDetails = objTC.GetDepositLoanDetails();
+                        dgvNomineeDetails.Rows.Clear();
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             dgvNomineeDetails.Rows.Add();
@@ -311,6 +319,7 @@ namespace BRAROLIO
                         // The interest adjustment reuses the deposit/loan lookup for both the
                         // source account and the target account.
                         dtIntAdjust = objTC.GetDepositLoanDetails();
+                        dgvIntAdjustment.Rows.Clear();
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             dgvIntAdjustment.Rows.Add();
@@ -423,6 +432,7 @@ namespace BRAROLIO
                         // FrmMainForm.lstMDEnt keyed by MasterType.
                         SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
                         
+                        dgvWinGrid.Rows.Clear();
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             dgvWinGrid.Rows.Add();
@@ -861,10 +871,17 @@ namespace BRAROLIO
                             {
                                 if (ISDepositType != "RD")
                                 {
-                                    // For the non-RD types, Amount is read again here outside any
-                                    // try, so an unreadable amount aborts the import, whereas the
-                                    // guarded read above would give 0.
-                                    dgvWinGrid.Rows[i].Cells["Amt"].Value = (dt.Rows[i]["Amount"]) == System.DBNull.Value || (dt.Rows[i]["Amount"]) == null || Convert.ToString(dt.Rows[i]["Amount"]) == string.Empty ? 0M : Convert.ToDecimal(dt.Rows[i]["Amount"]);
+                                    // For the non-RD types, Amount is read again here. An
+                                    // unreadable amount gives 0 and the cell is flagged.
+                                    try
+                                    {
+                                        dgvWinGrid.Rows[i].Cells["Amt"].Value = (dt.Rows[i]["Amount"]) == System.DBNull.Value || (dt.Rows[i]["Amount"]) == null || Convert.ToString(dt.Rows[i]["Amount"]) == string.Empty ? 0M : Convert.ToDecimal(dt.Rows[i]["Amount"]);
+                                    }
+                                    catch
+                                    {
+                                        dgvWinGrid.Rows[i].Cells["Amt"].Value = 0M;
+                                        dgvWinGrid.Rows[i].Cells["Amt"].ErrorText = "Please Enter Valid Amount";
+                                    }
                                 }
 
                                 try
@@ -955,6 +972,7 @@ namespace BRAROLIO
                     catch (Exception ex)
                     {
                         SplashScreenManager.CloseForm(false);
+                        XtraMessageBox.Show(ex.Message);
                     }
                 }
             }
