@@ -216,10 +216,10 @@ namespace BRAROLIO
                         // "required" message, while a present LID earlier than LD gets this
                         // message instead. Equal dates pass because the test is strictly greater.
                         // Example: a loan date one day after LID is flagged; the same day passes.
-                        // LD has no guard of its own, so a null LD converts to DateTime.MinValue
-                        // and never trips this test; LD has already been marked as required in
+                        // A null LD converts to DateTime.MinValue and a DBNull LD is skipped, so
+                        // neither trips this test; LD has already been marked as required in
                         // that case.
-                        if (dgvWinGrid.Rows[i].Cells["LID"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["LID"].Value != null && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
+                        if (dgvWinGrid.Rows[i].Cells["LID"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["LID"].Value != null && dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
                         {
                             dgvWinGrid.Rows[i].Cells["LID"].ErrorText = "Please Enter valid Last Interest Cal Date";
                             result = true;
@@ -228,7 +228,7 @@ namespace BRAROLIO
 
                     // Same ordering rule for the EMI date: ED may equal LD but not come before it.
                     // This sits outside the Daily Finance test, so it applies to every EMI row.
-                    if (dgvWinGrid.Rows[i].Cells["ED"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["ED"].Value != null && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
+                    if (dgvWinGrid.Rows[i].Cells["ED"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["ED"].Value != null && dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
                     {
                         dgvWinGrid.Rows[i].Cells["ED"].ErrorText = "Please Enter valid EMI Date";
                         result = true;
@@ -417,13 +417,13 @@ namespace BRAROLIO
 
                     // Same ordering rule as in the EMI branch: LID may equal the loan date but not
                     // fall before it.
-                    if (dgvWinGrid.Rows[i].Cells["LID"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["LID"].Value != null && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
+                    if (dgvWinGrid.Rows[i].Cells["LID"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["LID"].Value != null && dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
                     {
                         dgvWinGrid.Rows[i].Cells["LID"].ErrorText = "Please Enter valid Last Interest Cal Date";
                         result = true;
                     }
                     // ED may equal the loan date but not fall before it.
-                    if (dgvWinGrid.Rows[i].Cells["ED"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["ED"].Value != null && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
+                    if (dgvWinGrid.Rows[i].Cells["ED"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["ED"].Value != null && dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
                     {
                         dgvWinGrid.Rows[i].Cells["ED"].ErrorText = "Please Enter valid EMI Date";
                         result = true;
@@ -660,13 +660,13 @@ namespace BRAROLIO
                     }
                     // LID may equal the loan date but not fall before it. A missing LID keeps its
                     // "required" message.
-                    if (dgvWinGrid.Rows[i].Cells["LID"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["LID"].Value != null && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
+                    if (dgvWinGrid.Rows[i].Cells["LID"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["LID"].Value != null && dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
                     {
                         dgvWinGrid.Rows[i].Cells["LID"].ErrorText = "Please Enter valid Last Interest Cal Date";
                         result = true;
                     }
                     // ED may equal the loan date but not fall before it.
-                    if (dgvWinGrid.Rows[i].Cells["ED"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["ED"].Value != null && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
+                    if (dgvWinGrid.Rows[i].Cells["ED"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["ED"].Value != null && dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
                     {
                         dgvWinGrid.Rows[i].Cells["ED"].ErrorText = "Please Enter valid EMI Date";
                         result = true;
@@ -921,13 +921,13 @@ namespace BRAROLIO
                         result = true;
                     }
                     // LID may equal the loan date but not fall before it.
-                    if (dgvWinGrid.Rows[i].Cells["LID"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["LID"].Value != null && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
+                    if (dgvWinGrid.Rows[i].Cells["LID"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["LID"].Value != null && dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
                     {
                         dgvWinGrid.Rows[i].Cells["LID"].ErrorText = "Please Enter valid Last Interest Cal Date";
                         result = true;
                     }
                     // ED may equal the loan date but not fall before it.
-                    if (dgvWinGrid.Rows[i].Cells["ED"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["ED"].Value != null && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
+                    if (dgvWinGrid.Rows[i].Cells["ED"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["ED"].Value != null && dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
                     {
                         dgvWinGrid.Rows[i].Cells["ED"].ErrorText = "Please Enter valid EMI Date";
                         result = true;
@@ -1164,13 +1164,13 @@ namespace BRAROLIO
                         result = true;
                     }
                     // LID may equal the loan date but not fall before it.
-                    if (dgvWinGrid.Rows[i].Cells["LID"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["LID"].Value != null && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
+                    if (dgvWinGrid.Rows[i].Cells["LID"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["LID"].Value != null && dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
                     {
                         dgvWinGrid.Rows[i].Cells["LID"].ErrorText = "Please Enter valid Last Interest Cal Date";
                         result = true;
                     }
                     // ED may equal the loan date but not fall before it.
-                    if (dgvWinGrid.Rows[i].Cells["ED"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["ED"].Value != null && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
+                    if (dgvWinGrid.Rows[i].Cells["ED"].Value != (object)System.DBNull.Value && dgvWinGrid.Rows[i].Cells["ED"].Value != null && dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
                     {
                         dgvWinGrid.Rows[i].Cells["ED"].ErrorText = "Please Enter valid EMI Date";
                         result = true;
@@ -1357,7 +1357,7 @@ namespace BRAROLIO
                         // on the cell. The clear runs only when LID holds a value, so a null or
                         // DBNull LID keeps the "required" message set above.
                         dgvWinGrid.Rows[i].Cells["LID"].ErrorText = "";
-                        if (Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
+                        if (dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LID"].Value))
                         {
                             dgvWinGrid.Rows[i].Cells["LID"].ErrorText = "Please Enter valid Last Interest Cal Date";
                             result = true;
@@ -1368,7 +1368,7 @@ namespace BRAROLIO
                         // Clears an ED message left from an earlier run before comparing again. A
                         // null or DBNull ED keeps its "required" message.
                         dgvWinGrid.Rows[i].Cells["ED"].ErrorText = "";
-                        if (Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
+                        if (dgvWinGrid.Rows[i].Cells["LD"].Value != (object)System.DBNull.Value && Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["LD"].Value) > Convert.ToDateTime(dgvWinGrid.Rows[i].Cells["ED"].Value))
                         {
                             dgvWinGrid.Rows[i].Cells["ED"].ErrorText = "Please Enter valid EMI Date";
                             result = true;
