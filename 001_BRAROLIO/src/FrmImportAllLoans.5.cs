@@ -24,8 +24,8 @@ namespace BRAROLIO
             {
                 try
                 {
-                    // The wait form is shown before any branch runs. Only the guarantor,
-                    // loan-family, gold and deposit branches and the outer catch close it again.
+                    // The wait form is shown before any branch runs. Every branch and the outer
+                    // catch close it again.
                     SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
                     // The guarantor import takes priority over every loan type. When the box is
                     // ticked, only dgvGaurantor is filled and the method returns before any loan
@@ -39,9 +39,9 @@ namespace BRAROLIO
                                 // A second wait form call is made while one is already open. Both
                                 // paths of the inner try close it once.
                                 SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
-                                // Rows[i] is used as the row just added, so this only lines up
-                                // when dgvGaurantor starts empty. Existing rows would be
-                                // overwritten while the new rows stay blank at the end.
+                                // The grid is cleared first, so Rows[i] is always the row just
+                                // added.
+                                dgvGaurantor.Rows.Clear();
                                 for (int i = 0; i < dtEXCELPRO.Rows.Count; i++)
                                 {
                                     dgvGaurantor.Rows.Add();
@@ -201,9 +201,10 @@ namespace BRAROLIO
                                 // path, so the return below never leaves it open.
                                 SplashScreenManager.CloseForm(false);
                             }
-                            catch
+                            catch (Exception ex)
                             {
                                 SplashScreenManager.CloseForm(false);
+                                XtraMessageBox.Show(ex.Message.ToString());
                             }
                         }
                         // The early return skips the loan-type dispatch and the outer message box,
@@ -223,8 +224,9 @@ namespace BRAROLIO
                             // added.
                             if (LoanTabName == "SELECT" || LoanTabName == "")
                             {
-                                // As with the guarantor grid, Rows[i] assumes dgvWinGrid was empty
-                                // before this loop.
+                                // As with the guarantor grid, dgvWinGrid is cleared first so
+                                // Rows[i] is always the row just added.
+                                dgvWinGrid.Rows.Clear();
                                 for (int i = 0; i < dtEXCELPRO.Rows.Count; i++)
                                 {
                                     dgvWinGrid.Rows.Add();
@@ -707,6 +709,7 @@ namespace BRAROLIO
                             // Same main-tab rule as the EMI branch.
                             if (LoanTabName == "SELECT" || LoanTabName == "")
                             {
+                                dgvWinGrid.Rows.Clear();
                                 for (int i = 0; i < dtEXCELPRO.Rows.Count; i++)
                                 {
                                     dgvWinGrid.Rows.Add();
@@ -1020,6 +1023,7 @@ namespace BRAROLIO
                         {
                             if (LoanTabName == "SELECT" || LoanTabName == "")
                             {
+                                dgvWinGrid.Rows.Clear();
                                 for (int i = 0; i < dtEXCELPRO.Rows.Count; i++)
                                 {
                                     dgvWinGrid.Rows.Add();
@@ -1590,6 +1594,7 @@ namespace BRAROLIO
                         {
                             if (LoanTabName == "SELECT" || LoanTabName == "")
                             {
+                                dgvWinGrid.Rows.Clear();
                                 for (int i = 0; i < dtEXCELPRO.Rows.Count; i++)
                                 {
                                     dgvWinGrid.Rows.Add();
@@ -2100,6 +2105,7 @@ namespace BRAROLIO
                         {
                             if (LoanTabName == "SELECT" || LoanTabName == "")
                             {
+                                dgvWinGrid.Rows.Clear();
                                 for (int i = 0; i < dtEXCELPRO.Rows.Count; i++)
                                 {
                                     dgvWinGrid.Rows.Add();
@@ -2598,8 +2604,12 @@ namespace BRAROLIO
                     }
                     else if (SubLoanType == "Gold Loan" && LoanTabName == "Ornament Details")
                     {
-                        // Gold rows are added without clearing the grid first, so Rows[i] lines up
-                        // only when dgvGoldDetails starts empty.
+                        // The gold grid is cleared first, so row i of the sheet is always row i of
+                        // the grid.
+                        if (dgvGoldDetails.Rows.Count > 0)
+                        {
+                            dgvGoldDetails.Rows.Clear();
+                        }
                         for (int i = 0; i < dtEXCELPRO.Rows.Count; i++)
                         {
                             dgvGoldDetails.Rows.Add();
@@ -2758,6 +2768,7 @@ namespace BRAROLIO
                             dgvWinMortagaze.Rows[i].Cells["TID"].Value = objTC.GetTransIdByAccountNo(Convert.ToString(dgvWinMortagaze.Rows[i].Cells["ANO"].Tag));
                             dgvWinMortagaze.Rows[i].Cells["D"].Value = (dtEXCELPRO.Rows[i]["Description"] == DBNull.Value || dtEXCELPRO.Rows[i]["Description"] == null ? "" : Convert.ToString(dtEXCELPRO.Rows[i]["Description"]));
                         }
+                        SplashScreenManager.CloseForm(false);
                     }
                     else if (SubLoanType == "Vehicle Loan" && LoanTabName == "Vehicle Details")
                     {
@@ -2870,6 +2881,7 @@ namespace BRAROLIO
                             dgvWinVehicleDetails.Rows[i].Cells["O"].Value = (dtEXCELPRO.Rows[i]["Other"] == DBNull.Value || dtEXCELPRO.Rows[i]["Other"] == null ? "" : Convert.ToString(dtEXCELPRO.Rows[i]["Other"]));
                             dgvWinVehicleDetails.Rows[i].Cells["VNO"].Value = (dtEXCELPRO.Rows[i]["VehicleNo"] == DBNull.Value || dtEXCELPRO.Rows[i]["VehicleNo"] == null ? "" : Convert.ToString(dtEXCELPRO.Rows[i]["VehicleNo"]));
                         }
+                        SplashScreenManager.CloseForm(false);
                     }
                     else if (SubLoanType == "Vehicle Loan" || SubLoanType == "Gold Loan")
                     {
@@ -2954,9 +2966,11 @@ namespace BRAROLIO
                                 dgvInsuranceDetails.Rows[i].Cells["SD"].Value = (dtEXCELPRO.Rows[i]["Start Date"] != DBNull.Value && dtEXCELPRO.Rows[i]["Start Date"] != null && Convert.ToString(dtEXCELPRO.Rows[i]["Start Date"]) != "" ? Convert.ToDateTime(dtEXCELPRO.Rows[i]["Start Date"]) : DateTime.Now.Date);
                                 dgvInsuranceDetails.Rows[i].Cells["ED"].Value = (dtEXCELPRO.Rows[i]["End Date"] != DBNull.Value && dtEXCELPRO.Rows[i]["End Date"] != null && Convert.ToString(dtEXCELPRO.Rows[i]["End Date"]) != "" ? Convert.ToDateTime(dtEXCELPRO.Rows[i]["End Date"]) : DateTime.Now.Date);
                             }
+                            SplashScreenManager.CloseForm(false);
                         }
                         else
                         {
+                            SplashScreenManager.CloseForm(false);
                             XtraMessageBox.Show("Please Select Loan Type", this.Text);
                         }
                     }
@@ -3070,6 +3084,7 @@ namespace BRAROLIO
                     {
                         // This message covers any combination of loan type, sub loan type and tab
                         // that has no import branch.
+                        SplashScreenManager.CloseForm(false);
                         XtraMessageBox.Show("Please Select Loan Type", this.Text);
                     }
                 }
