@@ -172,9 +172,9 @@ namespace BRAROLIO
 
                 List<string> lstRowIndexes = new List<string>();
                 // Row 0 seeds the list and is never marked itself, so a repeat is always reported
-                // on the later of the two rows. An empty grid, or a null ANO value, throws here or
-                // in the loop. The catch swallows that exception and the method then returns true.
-                lstRowIndexes.Add(gvView.Rows[0].Cells["ANO"].Value.ToString());
+                // on the later of the two rows. A null ANO value is read as an empty string, so every
+                // row is checked. An empty grid throws here; the catch then returns false.
+                lstRowIndexes.Add(Convert.ToString(gvView.Rows[0].Cells["ANO"].Value));
                 // As in GetRowIndex, the final row is left out of the check.
                 for (int i = 1; i < gvView.Rows.Count - 1; i++)
                 {
@@ -183,7 +183,7 @@ namespace BRAROLIO
                     // loses its error text on the next run.
                     gvView.Rows[i].Cells["ANO"].ErrorText = "";
 
-                    string RowID = gvView.Rows[i].Cells["ANO"].Value.ToString();
+                    string RowID = Convert.ToString(gvView.Rows[i].Cells["ANO"].Value);
 
                     if (lstRowIndexes.Contains(RowID) == false)
                     {
@@ -200,6 +200,7 @@ namespace BRAROLIO
             catch (Exception ex)
             {
                 ex.Message.ToString();
+                return false;
             }
             return true;
         }
@@ -312,6 +313,8 @@ namespace BRAROLIO
             r = r / (m * 100);
             if (r > 0)
                 emi = (P * r * Convert.ToDecimal(Math.Pow(1 + Convert.ToDouble(r), Convert.ToDouble(n))) / (Convert.ToDecimal(Math.Pow(1 + Convert.ToDouble(r), Convert.ToDouble(n))) - 1));
+            else if (r == 0 && n > 0)
+                emi = P / n;
             return emi;
         }
     }
