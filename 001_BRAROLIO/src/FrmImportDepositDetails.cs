@@ -304,15 +304,20 @@ namespace BRAROLIO
                 if (IEMemberShipDetail != null) { lstMemberShipDetail = IEMemberShipDetail.ToList(); }
                 List<C13001_AccountTypeDetailsEntitty> lstAccountTypeDetailsEntity = new List<C13001_AccountTypeDetailsEntitty>();
                 lstAccountTypeDetailsEntity = objMC.RetriveAccountTypeDetails();
+                if (dtImport.Select("[Date] IS NULL OR [OpenDate] IS NULL OR [MaturityDate] IS NULL").Length > 0)
+                {
+                    XtraMessageBox.Show("Invalid Data");
+                    return;
+                }
 
                 for (int i = 0; i < dtImport.Rows.Count; i++)
                 {
-                    // Rows are added and then written through index i, which assumes the grid held
-                    // no rows before this import.
-                    dgImport.Rows.Add();
-                    // Date, OpenDate and MaturityDate go through Convert.ToDateTime. A blank or
-                    // unparseable cell throws and ends the whole import with an unhandled
-                    // exception.
+                    // Each row is inserted at index i and then written through that index, so rows
+                    // already in the grid move down and keep their values.
+                    dgImport.Rows.Insert(i, 1);
+                    // Date, OpenDate and MaturityDate go through Convert.ToDateTime. Blank cells are
+                    // rejected before the loop; an unparseable cell throws and ends the whole
+                    // import with an unhandled exception.
                     dgImport.Rows[i].Cells["de"].Value = Convert.ToDateTime(dtImport.Rows[i]["Date"]);
                     dgImport.Rows[i].Cells["OD"].Value = Convert.ToDateTime(dtImport.Rows[i]["OpenDate"]);
                     dgImport.Rows[i].Cells["B"].Value = Convert.ToString(dtImport.Rows[i]["Branch"]);
@@ -686,7 +691,7 @@ namespace BRAROLIO
                                 objTC.InsertTransIdDetail(TransId, TransType, VSeries, VNumber + i, FrmLogin.LogInUserId);
                                 objTC.InsertTransUserDetail(TransId);
                                 // Deposit    
-                                isDone = objTC.InsertImportGenralinfoDepositDetails(TransId, Convert.ToString(NodeId + i), i, dgImport);
+                                isDone = objTC.InsertImportGenralinfoDepositDetails(TransId, Convert.ToString(NodeId + i), i, dgImport) && (i == 0 || isDone);
                                 objTC.InsertImportGenraldepositInfoDetails(TransId, Convert.ToString(NodeId + i), i, dgImport);
 
                                 objTC.InsertImpoDepositDetails(TransId, Convert.ToString(NodeId + i), i, dgImport);
@@ -710,9 +715,10 @@ namespace BRAROLIO
 
                             if (isDone)
                             {
-                                // Complete must come before the scope is disposed by the using
-                                // block. Otherwise none of the inserts above are kept.
+                                // Complete must come before the scope is disposed here, which
+                                // commits the inserts. Otherwise none of the inserts above are kept.
                                 objscope.Complete();
+                                objscope.Dispose();
                                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                                 DevExpress.XtraEditors.XtraMessageBox.Show("Data Saved");
                                 this.Close();
