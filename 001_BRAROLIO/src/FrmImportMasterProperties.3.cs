@@ -336,12 +336,12 @@ namespace BRAROLIO
                                     }
 
                                     // This tab makes two passes: one saves codes and one saves
-                                    // short name and description. b ends up holding only the
-                                    // result of the last call in the second pass, so earlier false
-                                    // results do not stop the commit.
+                                    // short name and description. b is true only when every call
+                                    // in both passes succeeds.
                                     if (TabName == "tpGeneral")
                                     {
                                         List<MasterCodeDetailEntity> lstCodeitems = new List<MasterCodeDetailEntity>();
+                                        bool allSaved = true;
 
                                         for (int i = 0; i < gvImport.DataRowCount; i++)
                                         {
@@ -353,7 +353,7 @@ namespace BRAROLIO
                                             objCodeEntity.Code = gvImport.GetRowCellValue(i, "Code") == DBNull.Value || gvImport.GetRowCellValue(i, "Code") == null ? 0 : Convert.ToInt32(gvImport.GetRowCellValue(i, "Code"));
                                             objCodeEntity.CompanyId = FrmLogin.CompanyId;
 
-                                            b = objMC.InsertMasterCodeDetails(objCodeEntity, true);
+                                            allSaved &= objMC.InsertMasterCodeDetails(objCodeEntity, true);
 
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(gvImport.GetRowCellValue(i, "MID")), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
 
@@ -367,8 +367,9 @@ namespace BRAROLIO
                                             objGsmMasterGenInfo.Description = gvImport.GetRowCellValue(i, "Des") == DBNull.Value || gvImport.GetRowCellValue(i, "Des") == null ? "" : Convert.ToString(gvImport.GetRowCellValue(i, "Des"));
                                             objGsmMasterGenInfo.CompanyId = FrmLogin.CompanyId;
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(gvImport.GetRowCellValue(i, "MID")), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
-                                            b = objMC.InsertMasterGeneralInfo(objGsmMasterGenInfo, true);
+                                            allSaved &= objMC.InsertMasterGeneralInfo(objGsmMasterGenInfo, true);
                                         }
+                                        b = allSaved && gvImport.DataRowCount > 0;
                                     }
                                     // "OF1" is read into all ten OtherInfo fields. TransType is
                                     // filled with the company id.
@@ -419,13 +420,11 @@ namespace BRAROLIO
                                             objTaxDetail.Type = "2";
                                             objTaxDetail.FromValue = 0;
                                             objTaxDetail.ToValue = 0;
-                                            // Values come from dt rather than the grid, both
-                                            // indexed by i. This assumes the view rows are in the
-                                            // same order and count as dt's rows; filtering or
-                                            // sorting the grid would pair a master with another
-                                            // row's data.
-                                            objTaxDetail.WEF = Convert.ToDateTime(dt.Rows[i]["W"]);
-                                            objTaxDetail.TaxRate = Convert.ToString(dt.Rows[i]["TR"]);
+                                            // Values are read from the same grid row as "MID", so
+                                            // filtering or sorting the grid keeps each master
+                                            // paired with its own row's data.
+                                            objTaxDetail.WEF = Convert.ToDateTime(gvImport.GetRowCellValue(i, "W"));
+                                            objTaxDetail.TaxRate = Convert.ToString(gvImport.GetRowCellValue(i, "TR"));
                                             objTaxDetail.Cess = "";
                                             lstitems.Add(objTaxDetail);
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(gvImport.GetRowCellValue(i, "MID")), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
@@ -442,8 +441,8 @@ namespace BRAROLIO
                                         {
                                             C10001_AssignTaxesEntities objTax = new C10001_AssignTaxesEntities();
                                             objTax.MasterId = Convert.ToString(gvImport.GetRowCellValue(i, "MID"));
-                                            objTax.TaxRate = Convert.ToString(dt.Rows[i]["TRID"]);
-                                            objTax.WEF = Convert.ToDateTime(dt.Rows[i]["WEF"]);
+                                            objTax.TaxRate = Convert.ToString(gvImport.GetRowCellValue(i, "TRID"));
+                                            objTax.WEF = Convert.ToDateTime(gvImport.GetRowCellValue(i, "WEF"));
                                             objTax.MasterType = MasterType;
                                             lstitems.Add(objTax);
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(gvImport.GetRowCellValue(i, "MID")), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
@@ -451,10 +450,9 @@ namespace BRAROLIO
                                         }
                                         b = objMC.InsertAssignTaxesDetail(lstitems, true);
                                     }
-                                    // Neither this branch nor the ones that follow, up to
-                                    // "tbBankAccountDet", set b. Importing one of these tabs alone
-                                    // is reported as not saved and rolled back, even though the
-                                    // inserts ran.
+                                    // This branch and the ones that follow, except Member
+                                    // Details, set b once their inserts have run; an exception
+                                    // leaves b false.
                                     if (TabName == "Post Accounts")
                                     {
 
@@ -481,6 +479,7 @@ namespace BRAROLIO
 
                                         }
                                         objMC.InsertMasterTaxPostDetails(lstitems, true);
+                                        b = true;
                                     }
 
                                     if (TabName == "Member Details")
@@ -502,21 +501,22 @@ namespace BRAROLIO
                                             // DBNull cells fall back to empty text, zero, or
                                             // DateTime.MinValue for the date. A date of MinValue
                                             // can be rejected by a SQL datetime column.
-                                            objCategory.ShareAccount = dt.Rows[i]["SA"] is DBNull ? string.Empty : Convert.ToString(dt.Rows[i]["SA"]);
-                                            objCategory.ShareAmount = dt.Rows[i]["SAM"] is DBNull ? 0 : Convert.ToDecimal(dt.Rows[i]["SAM"]);
-                                            objCategory.EntrenceAccount = dt.Rows[i]["EACC"] is DBNull ? string.Empty : Convert.ToString(dt.Rows[i]["EACC"]);
-                                            objCategory.EntranceAmount = dt.Rows[i]["EA"] is DBNull ? 0 : Convert.ToDecimal(dt.Rows[i]["EA"]);
-                                            objCategory.Account1 = dt.Rows[i]["A1"] is DBNull ? string.Empty : Convert.ToString(dt.Rows[i]["A1"]);
-                                            objCategory.Amount1 = dt.Rows[i]["Am1"] is DBNull ? 0 : Convert.ToDecimal(dt.Rows[i]["Am1"]);
-                                            objCategory.Account2 = dt.Rows[i]["ACT2"] is DBNull ? string.Empty : Convert.ToString(dt.Rows[i]["ACT2"]);
-                                            objCategory.Amount2 = dt.Rows[i]["Amt2"] is DBNull ? 0 : Convert.ToDecimal(dt.Rows[i]["Amt2"]);
+                                            objCategory.ShareAccount = gvImport.GetRowCellValue(i, "SA") is DBNull ? string.Empty : Convert.ToString(gvImport.GetRowCellValue(i, "SA"));
+                                            objCategory.ShareAmount = gvImport.GetRowCellValue(i, "SAM") is DBNull ? 0 : Convert.ToDecimal(gvImport.GetRowCellValue(i, "SAM"));
+                                            objCategory.EntrenceAccount = gvImport.GetRowCellValue(i, "EACC") is DBNull ? string.Empty : Convert.ToString(gvImport.GetRowCellValue(i, "EACC"));
+                                            objCategory.EntranceAmount = gvImport.GetRowCellValue(i, "EA") is DBNull ? 0 : Convert.ToDecimal(gvImport.GetRowCellValue(i, "EA"));
+                                            objCategory.Account1 = gvImport.GetRowCellValue(i, "A1") is DBNull ? string.Empty : Convert.ToString(gvImport.GetRowCellValue(i, "A1"));
+                                            objCategory.Amount1 = gvImport.GetRowCellValue(i, "Am1") is DBNull ? 0 : Convert.ToDecimal(gvImport.GetRowCellValue(i, "Am1"));
+                                            objCategory.Account2 = gvImport.GetRowCellValue(i, "Act2") is DBNull ? string.Empty : Convert.ToString(gvImport.GetRowCellValue(i, "Act2"));
+                                            objCategory.Amount2 = gvImport.GetRowCellValue(i, "Amt2") is DBNull ? 0 : Convert.ToDecimal(gvImport.GetRowCellValue(i, "Amt2"));
                                             // Column "we" is used for the effective date.
-                                            objCategory.WEF = dt.Rows[i]["we"] is DBNull ? DateTime.MinValue : Convert.ToDateTime(dt.Rows[i]["we"]);
+                                            objCategory.WEF = gvImport.GetRowCellValue(i, "we") is DBNull ? DateTime.MinValue : Convert.ToDateTime(gvImport.GetRowCellValue(i, "we"));
                                             objCategory.MasterType = MasterType;
                                             lstCategory.Add(objCategory);
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(nodeid + (1 + i)), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
                                         }
                                         objMC.InsertCategoryAccountDetail(lstCategory, true);
+                                        b = true;
                                     }
 
                                     if (TabName == "Society Type")
@@ -551,6 +551,7 @@ namespace BRAROLIO
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(nodeid + (1 + i)), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
                                         }
                                         objMC.InsertAccounttypeDetails(lstAccountType, true);
+                                        b = true;
                                     }
 
                                     if (TabName == "Master MRP")
@@ -560,8 +561,8 @@ namespace BRAROLIO
                                         {
                                             C12001_MasterMRPDetailsEntity objMRP = new C12001_MasterMRPDetailsEntity();
                                             objMRP.MasterId = Convert.ToString(gvImport.GetRowCellValue(i, "MID"));
-                                            objMRP.MRP = Convert.ToDecimal(dt.Rows[i]["M"]);
-                                            objMRP.WEF = Convert.ToDateTime(dt.Rows[i]["wef"]);
+                                            objMRP.MRP = Convert.ToDecimal(gvImport.GetRowCellValue(i, "M"));
+                                            objMRP.WEF = Convert.ToDateTime(gvImport.GetRowCellValue(i, "wef"));
                                             // Each row gets a fresh GUID RowId. BodySerialNo is
                                             // the zero-based row index.
                                             objMRP.RowId = Guid.NewGuid().ToString();
@@ -571,6 +572,7 @@ namespace BRAROLIO
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(nodeid + (1 + i)), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
                                         }
                                         objMC.InsertMasterMRPDetail(lstMRP, true);
+                                        b = true;
                                     }
 
                                     if (TabName == "Alternate UOM Details")
@@ -580,8 +582,8 @@ namespace BRAROLIO
                                         {
                                             C12001_AlternateUOMDetailsEntity objAlternateUOM = new C12001_AlternateUOMDetailsEntity();
                                             objAlternateUOM.MasterId = Convert.ToString(gvImport.GetRowCellValue(i, "MID"));
-                                            objAlternateUOM.AlternateUOM = Convert.ToString(dt.Rows[i]["AUOM"]);
-                                            objAlternateUOM.Conversion = Convert.ToDecimal(dt.Rows[i]["Con"]);
+                                            objAlternateUOM.AlternateUOM = Convert.ToString(gvImport.GetRowCellValue(i, "AUOM"));
+                                            objAlternateUOM.Conversion = Convert.ToDecimal(gvImport.GetRowCellValue(i, "Con"));
                                             objAlternateUOM.RowId = Guid.NewGuid().ToString();
                                             objAlternateUOM.BodySerialNo = i;
                                             objAlternateUOM.MasterType = MasterType;
@@ -589,6 +591,7 @@ namespace BRAROLIO
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(nodeid + (1 + i)), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
                                         }
                                         objMC.InsertAlternateUOMDetail(lstAlternateUOM, true);
+                                        b = true;
                                     }
 
                                     if (TabName == "tbBankDetails")
@@ -608,6 +611,7 @@ namespace BRAROLIO
                                             objMC.InsertBankDetails(objBankInfo, true);
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(nodeid + (1 + i)), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
                                         }
+                                        b = true;
                                     }
 
                                     if (TabName == "tbBankAccountDet")
@@ -619,11 +623,11 @@ namespace BRAROLIO
                                             SPC10001_AccountBankDetailsEntity objBankDetail = new SPC10001_AccountBankDetailsEntity();
                                             objBankDetail.MasterName = Convert.ToString(gvImport.GetRowCellValue(i, "MID"));
                                             objBankDetail.MasterType = MasterType;
-                                            objBankDetail.BankName = dt.Rows[i]["BankName"] == DBNull.Value || dt.Rows[i]["BankName"] == null ? "" : Convert.ToString(dt.Rows[i]["BankName"]);
+                                            objBankDetail.BankName = gvImport.GetRowCellValue(i, "BankName") == DBNull.Value || gvImport.GetRowCellValue(i, "BankName") == null ? "" : Convert.ToString(gvImport.GetRowCellValue(i, "BankName"));
                                             objBankDetail.BankType = "";
-                                            objBankDetail.BankAccountNo = dt.Rows[i]["BankAccNo"] == DBNull.Value || dt.Rows[i]["BankAccNo"] == null ? "" : Convert.ToString(dt.Rows[i]["BankAccNo"]);
-                                            objBankDetail.IFSCCode = dt.Rows[i]["IFSCCode"] == DBNull.Value || dt.Rows[i]["IFSCCode"] == null ? "" : Convert.ToString(dt.Rows[i]["IFSCCode"]);
-                                            objBankDetail.BankBranch = dt.Rows[i]["BankBranch"] == DBNull.Value || dt.Rows[i]["BankBranch"] == null ? "" : Convert.ToString(dt.Rows[i]["BankBranch"]);
+                                            objBankDetail.BankAccountNo = gvImport.GetRowCellValue(i, "BankAccNo") == DBNull.Value || gvImport.GetRowCellValue(i, "BankAccNo") == null ? "" : Convert.ToString(gvImport.GetRowCellValue(i, "BankAccNo"));
+                                            objBankDetail.IFSCCode = gvImport.GetRowCellValue(i, "IFSCCode") == DBNull.Value || gvImport.GetRowCellValue(i, "IFSCCode") == null ? "" : Convert.ToString(gvImport.GetRowCellValue(i, "IFSCCode"));
+                                            objBankDetail.BankBranch = gvImport.GetRowCellValue(i, "BankBranch") == DBNull.Value || gvImport.GetRowCellValue(i, "BankBranch") == null ? "" : Convert.ToString(gvImport.GetRowCellValue(i, "BankBranch"));
                                             objBankDetail.BankPhoneNo = "";
                                             // BodySerialNo follows the grid's row order, starting
                                             // at 0.
@@ -669,6 +673,7 @@ namespace BRAROLIO
 
                                         }
                                         objMC.InsertAccountRegistrationInfoDetails(lstitems, true);
+                                        b = true;
                                     }
 
                                     if (TabName == "tbNomineeDetails")
@@ -726,6 +731,7 @@ namespace BRAROLIO
 
                                         }
                                         objMC.InsertAccountLimitDetails(lstLimitInfo, true);
+                                        b = true;
                                     }
 
                                     if (TabName == "tbDivisions")
@@ -751,6 +757,7 @@ namespace BRAROLIO
                                         }
 
                                         objTC.InsertDivisionAccountDetails(lstDivisionCss, true);
+                                        b = true;
                                     }
 
                                     if (TabName == "Series")
@@ -763,11 +770,11 @@ namespace BRAROLIO
 
 
                                             Obj1.MasterId = Convert.ToInt32(gvImport.GetRowCellValue(i, "MID"));
-                                            Obj1.Account_Type = Convert.ToString(dt.Rows[i]["At"]);
+                                            Obj1.Account_Type = Convert.ToString(gvImport.GetRowCellValue(i, "At"));
 
-                                            Obj1.Series = Convert.ToString(dt.Rows[i]["Se"]);
-                                            Obj1.No = Convert.ToInt32(dt.Rows[i]["No"]);
-                                            Obj1.WEF = Convert.ToDateTime(dt.Rows[i]["we"]);
+                                            Obj1.Series = Convert.ToString(gvImport.GetRowCellValue(i, "Se"));
+                                            Obj1.No = Convert.ToInt32(gvImport.GetRowCellValue(i, "No"));
+                                            Obj1.WEF = Convert.ToDateTime(gvImport.GetRowCellValue(i, "we"));
                                             Obj1.Master_Type = Convert.ToString(MasterType);
                                             lstitems.Add(Obj1);
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(nodeid + (1 + i)), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
@@ -775,6 +782,7 @@ namespace BRAROLIO
 
                                         }
                                         objMC.InsertSeriesDetails(lstitems, true);
+                                        b = true;
 
 
                                     }
@@ -788,10 +796,10 @@ namespace BRAROLIO
                                             C13001_MemberSeriesDetailsEntity objMemSeries = new C13001_MemberSeriesDetailsEntity();
 
                                             objMemSeries.MasterId = Convert.ToInt32(gvImport.GetRowCellValue(i, "MID"));
-                                            objMemSeries.CustomerType = Convert.ToByte(dt.Rows[i]["CT"]);
-                                            objMemSeries.Series = Convert.ToString(dt.Rows[i]["Ser"]);
-                                            objMemSeries.No = Convert.ToInt32(dt.Rows[i]["N"]);
-                                            objMemSeries.WEF = Convert.ToDateTime(dt.Rows[i]["w"]);
+                                            objMemSeries.CustomerType = Convert.ToByte(gvImport.GetRowCellValue(i, "CT"));
+                                            objMemSeries.Series = Convert.ToString(gvImport.GetRowCellValue(i, "Ser"));
+                                            objMemSeries.No = Convert.ToInt32(gvImport.GetRowCellValue(i, "N"));
+                                            objMemSeries.WEF = Convert.ToDateTime(gvImport.GetRowCellValue(i, "w"));
                                             objMemSeries.RowId = Guid.NewGuid().ToString();
                                             objMemSeries.MasterType = Convert.ToString(MasterType);
                                             lstitems.Add(objMemSeries);
@@ -800,6 +808,7 @@ namespace BRAROLIO
 
                                         }
                                         objMC.InsertMemberSeriesDetails(lstitems, true);
+                                        b = true;
                                     }
                                     if (TabName == "Exchange Rate")
                                     {
@@ -810,8 +819,8 @@ namespace BRAROLIO
 
                                             objEx.MasterId = Convert.ToString(gvImport.GetRowCellValue(i, "MID"));
                                             objEx.MasterType = Convert.ToString(MasterType);
-                                            objEx.ExchangeRate = Convert.ToDecimal(dt.Rows[i]["ER"]);
-                                            objEx.WEF = Convert.ToDateTime(dt.Rows[i]["e"]);
+                                            objEx.ExchangeRate = Convert.ToDecimal(gvImport.GetRowCellValue(i, "ER"));
+                                            objEx.WEF = Convert.ToDateTime(gvImport.GetRowCellValue(i, "e"));
                                             objEx.RowId = Guid.NewGuid().ToString();
                                             objCSSEnt.Add(objEx);
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(nodeid + (1 + i)), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
@@ -819,6 +828,7 @@ namespace BRAROLIO
 
                                         }
                                         objMC.InsertExchangeDetails(objCSSEnt, true);
+                                        b = true;
                                     }
 
                                     if (TabName == "Prices")
@@ -830,10 +840,10 @@ namespace BRAROLIO
                                         {
                                             C12001_PriceDetailsEntity objPPriceEntity = new C12001_PriceDetailsEntity();
                                             objPPriceEntity.MasterId = Convert.ToString(gvImport.GetRowCellValue(i, "MID"));
-                                            objPPriceEntity.Rate = Convert.ToDecimal(dt.Rows[i]["R"]);
-                                            objPPriceEntity.WEF = Convert.ToDateTime(dt.Rows[i]["W"]);
-                                            objPPriceEntity.Inclusive = (dt.Rows[i]["I"] != null && dt.Rows[i]["I"] != DBNull.Value) ? Convert.ToBoolean(dt.Rows[i]["I"]) : false;
-                                            objPPriceEntity.UOM = Convert.ToString(dt.Rows[i]["U"]);
+                                            objPPriceEntity.Rate = Convert.ToDecimal(gvImport.GetRowCellValue(i, "R"));
+                                            objPPriceEntity.WEF = Convert.ToDateTime(gvImport.GetRowCellValue(i, "W"));
+                                            objPPriceEntity.Inclusive = (gvImport.GetRowCellValue(i, "I") != null && gvImport.GetRowCellValue(i, "I") != DBNull.Value) ? Convert.ToBoolean(gvImport.GetRowCellValue(i, "I")) : false;
+                                            objPPriceEntity.UOM = Convert.ToString(gvImport.GetRowCellValue(i, "U"));
                                             objPPriceEntity.BodyName = 1;
                                             lstitems.Add(objPPriceEntity);
                                             objMC.InsertMasterPropertyHistoryDetails(Convert.ToString(nodeid + (1 + i)), Convert.ToString(MasterType), FrmLogin.CName, FrmLogin.LogInUserId, System.DateTime.Now, "New");
@@ -848,14 +858,15 @@ namespace BRAROLIO
                                         {
                                             C12001_PriceDetailsEntity objPPriceEntity = new C12001_PriceDetailsEntity();
                                             objPPriceEntity.MasterId = Convert.ToString(gvImport.GetRowCellValue(i, "MID"));
-                                            objPPriceEntity.Rate = Convert.ToDecimal(dt.Rows[i]["Ra"]);
-                                            objPPriceEntity.WEF = Convert.ToDateTime(dt.Rows[i]["We"]);
-                                            objPPriceEntity.Inclusive = (dt.Rows[i]["In"] != null && dt.Rows[i]["In"] != DBNull.Value) ? Convert.ToBoolean(dt.Rows[i]["In"]) : false;
-                                            objPPriceEntity.UOM = Convert.ToString(dt.Rows[i]["Uo"]);
+                                            objPPriceEntity.Rate = Convert.ToDecimal(gvImport.GetRowCellValue(i, "Ra"));
+                                            objPPriceEntity.WEF = Convert.ToDateTime(gvImport.GetRowCellValue(i, "We"));
+                                            objPPriceEntity.Inclusive = (gvImport.GetRowCellValue(i, "In") != null && gvImport.GetRowCellValue(i, "In") != DBNull.Value) ? Convert.ToBoolean(gvImport.GetRowCellValue(i, "In")) : false;
+                                            objPPriceEntity.UOM = Convert.ToString(gvImport.GetRowCellValue(i, "Uo"));
                                             objPPriceEntity.BodyName = 2;
                                             lstitems2.Add(objPPriceEntity);
                                         }
                                         objMC.InsertPriceSalesDetails(lstitems2, true);
+                                        b = true;
                                     }
 
                                     if (TabName == "tbProductDetails")
@@ -953,28 +964,27 @@ namespace BRAROLIO
                                     {
                                         List<C13001_CustomerPropertyDetailsEntity> lstCustPro = new List<C13001_CustomerPropertyDetailsEntity>();
 
-                                        // The loop stops one row short of DataRowCount, so the
-                                        // last grid row is never imported on this tab. With five
-                                        // rows, only indices 0 to 3 are saved.
-                                        for (int i = 0; i < gvImport.DataRowCount - 1; i++)
+                                        // The loop covers every grid row on this tab. With five
+                                        // rows, indices 0 to 4 are saved.
+                                        for (int i = 0; i < gvImport.DataRowCount; i++)
                                         {
                                             C13001_CustomerPropertyDetailsEntity objCustPro = new C13001_CustomerPropertyDetailsEntity();
                                             objCustPro.MasterName = Convert.ToString(gvImport.GetRowCellValue(i, "MID"));
                                             objCustPro.MasterType = Convert.ToString(MasterType);
-                                            // DataRow indexing returns DBNull rather than null,
-                                            // and its ToString() is empty, so empty cells become
-                                            // empty text.
-                                            objCustPro.SurveyNo = string.IsNullOrEmpty(dt.Rows[i]["SNO"].ToString()) ? string.Empty : dt.Rows[i]["SNO"].ToString();
-                                            objCustPro.NoOfAcers = string.IsNullOrEmpty(dt.Rows[i]["NOA"].ToString()) ? string.Empty : dt.Rows[i]["NOA"].ToString();
+                                            // An empty cell of the bound table reads as DBNull
+                                            // rather than null, and its ToString() is empty, so
+                                            // empty cells become empty text.
+                                            objCustPro.SurveyNo = string.IsNullOrEmpty(gvImport.GetRowCellValue(i, "SNO").ToString()) ? string.Empty : gvImport.GetRowCellValue(i, "SNO").ToString();
+                                            objCustPro.NoOfAcers = string.IsNullOrEmpty(gvImport.GetRowCellValue(i, "NOA").ToString()) ? string.Empty : gvImport.GetRowCellValue(i, "NOA").ToString();
                                             objCustPro.Others1 = "";
-                                            objCustPro.Others2 = string.IsNullOrEmpty(dt.Rows[i]["O2"].ToString()) ? string.Empty : dt.Rows[i]["O2"].ToString();
+                                            objCustPro.Others2 = string.IsNullOrEmpty(gvImport.GetRowCellValue(i, "O2").ToString()) ? string.Empty : gvImport.GetRowCellValue(i, "O2").ToString();
                                             objCustPro.Others3 = "";
-                                            objCustPro.VillageName = string.IsNullOrEmpty(dt.Rows[i]["VNID"].ToString()) ? string.Empty : dt.Rows[i]["VNID"].ToString();
-                                            objCustPro.PassBookNo = string.IsNullOrEmpty(dt.Rows[i]["PBNO"].ToString()) ? string.Empty : dt.Rows[i]["PBNO"].ToString();
-                                            objCustPro.East = string.IsNullOrEmpty(dt.Rows[i]["E"].ToString()) ? string.Empty : dt.Rows[i]["E"].ToString();
-                                            objCustPro.West = string.IsNullOrEmpty(dt.Rows[i]["W"].ToString()) ? string.Empty : dt.Rows[i]["W"].ToString();
-                                            objCustPro.North = string.IsNullOrEmpty(dt.Rows[i]["N"].ToString()) ? string.Empty : dt.Rows[i]["N"].ToString();
-                                            objCustPro.South = string.IsNullOrEmpty(dt.Rows[i]["S"].ToString()) ? string.Empty : dt.Rows[i]["S"].ToString();
+                                            objCustPro.VillageName = string.IsNullOrEmpty(gvImport.GetRowCellValue(i, "VNID").ToString()) ? string.Empty : gvImport.GetRowCellValue(i, "VNID").ToString();
+                                            objCustPro.PassBookNo = string.IsNullOrEmpty(gvImport.GetRowCellValue(i, "PBNO").ToString()) ? string.Empty : gvImport.GetRowCellValue(i, "PBNO").ToString();
+                                            objCustPro.East = string.IsNullOrEmpty(gvImport.GetRowCellValue(i, "E").ToString()) ? string.Empty : gvImport.GetRowCellValue(i, "E").ToString();
+                                            objCustPro.West = string.IsNullOrEmpty(gvImport.GetRowCellValue(i, "W").ToString()) ? string.Empty : gvImport.GetRowCellValue(i, "W").ToString();
+                                            objCustPro.North = string.IsNullOrEmpty(gvImport.GetRowCellValue(i, "N").ToString()) ? string.Empty : gvImport.GetRowCellValue(i, "N").ToString();
+                                            objCustPro.South = string.IsNullOrEmpty(gvImport.GetRowCellValue(i, "S").ToString()) ? string.Empty : gvImport.GetRowCellValue(i, "S").ToString();
                                             objCustPro.MemberNo = "";
                                             objCustPro.MemberName = "";
                                             objCustPro.Relation = "";
@@ -1101,12 +1111,13 @@ namespace BRAROLIO
                                
                             }
 
-                            // Completing the scope commits the writes when it is disposed at the
-                            // end of the using block. The form then closes with Status set to
+                            // Completing and then disposing the scope commits the writes before
+                            // "Data Saved" is shown. The form then closes with Status set to
                             // true.
                             if (b == true)
                             {
                                 scope.Complete();
+                                scope.Dispose();
 
                                 SplashScreenManager.CloseForm(false);
                                 DevExpress.XtraEditors.XtraMessageBox.Show("Data Saved");
