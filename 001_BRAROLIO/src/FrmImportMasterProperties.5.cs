@@ -525,8 +525,9 @@ namespace BRAROLIO
                                         }
                                         catch (Exception ex) { CTid = ""; }
                                         gvImport.SetRowCellValue(i, "CTID", CTid);
-                                        // No reattach before this break. The handler detached at
-                                        // the start of this case is not added back here.
+                                        // Reattached after the last personal cell so the handler
+                                        // never runs for the cells filled above.
+                                        gvImport.CellValueChanged += gvImport_CellValueChanged;
                                         break;
                                     case "tbPropertyDetails":
                                         gvImport.CellValueChanged -= gvImport_CellValueChanged;
