@@ -330,9 +330,9 @@ namespace BRAROLIO
                     gcValue.Caption = "Value"; gcValue.FieldName = "V"; gcValue.ColumnEdit = txt2; gcValue.Visible = false;
                     gcToValue.Caption = "To Value"; gcToValue.FieldName = "TV"; gcToValue.ColumnEdit = txt3; gcToValue.Visible = false;
                     gcTR2.Caption = "Tax Rate"; gcTR2.FieldName = "TR"; gcTR2.Tag = 110004; txt4.Tag = 110004; txt4.Name = "TR"; gcTR2.ColumnEdit = txt4; gcTR2.Visible = true;
-                    // These assignments set the Tag and Name of txt4, which is the Tax Rate
-                    // editor. After this line txt4.Name is "CE".
-                    cesss.Caption = "CESS"; cesss.FieldName = "CE"; cesss.Tag = 110004; txt4.Tag = 110004; txt4.Name = "CE"; cesss.ColumnEdit = txt5; cesss.Visible = false;
+                    // These assignments set the Tag and Name of txt5, which is the CESS
+                    // editor. After this line txt5.Name is "CE".
+                    cesss.Caption = "CESS"; cesss.FieldName = "CE"; cesss.Tag = 110004; txt5.Tag = 110004; txt5.Name = "CE"; cesss.ColumnEdit = txt5; cesss.Visible = false;
                     // WEF on this tab uses a plain text editor, so no user date format is applied
                     // to it.
                     gcWEF2.Caption = "WEF"; gcWEF2.FieldName = "W"; gcWEF2.ColumnEdit = txt6; gcWEF2.Visible = true;
@@ -370,7 +370,7 @@ namespace BRAROLIO
                     gcCGSTINAccount.Caption = "CGST IN Account "; gcCGSTINAccount.FieldName = "CIA"; gcCGSTINAccount.ColumnEdit = liasp2005; gcCGSTINAccount.Visible = true;
                     gcCGSTOutAccount.Caption = "CGST Out Account "; gcCGSTOutAccount.FieldName = "COA"; gcCGSTOutAccount.ColumnEdit = liasp2006; gcCGSTOutAccount.Visible = true;
                     gcIGSTINAccount.Caption = "IGST In Account "; gcIGSTINAccount.FieldName = "IGIA"; gcIGSTINAccount.ColumnEdit = liasp2008; gcIGSTINAccount.Visible = true;
-                    gcIGSTOutAccount.Caption = "IGST In Account "; gcIGSTOutAccount.FieldName = "IGOOut"; gcIGSTOutAccount.ColumnEdit = liasp2009; gcIGSTOutAccount.Visible = true;
+                    gcIGSTOutAccount.Caption = "IGST Out Account "; gcIGSTOutAccount.FieldName = "IGOOut"; gcIGSTOutAccount.ColumnEdit = liasp2009; gcIGSTOutAccount.Visible = true;
                     Cessinaccount.Caption = "Cess In Account "; Cessinaccount.FieldName = "CessIA"; Cessinaccount.ColumnEdit = liasp2011; Cessinaccount.Visible = true;
                     Cessoutaccount.Caption = "Cess Out Account "; Cessoutaccount.FieldName = "CessOLutA"; Cessoutaccount.ColumnEdit = liasp2012; Cessoutaccount.Visible = true;
                     objCol.Add(gcVatInAccount);
