@@ -202,8 +202,10 @@ namespace BRAROLIO
                     }
                     #endregion
                 }
-                catch (Exception)
-                { }
+                catch (Exception ex)
+                {
+                    XtraMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }                      
         }
 
