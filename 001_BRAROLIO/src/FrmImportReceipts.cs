@@ -126,8 +126,8 @@ namespace BRAROLIO
 
             objTC.loadMasterRepositoryItemLookUpEdit(FrmMainForm.lstMDEnt, 1001, RepAccountTypeCol,"Accounts");
 
-            // lueCashACC.EditValue is read with ToString, so it must not be null when this runs.
-            objTC.loadMasterWithAccountTypesLookUpEdits(lstAccountTYpes, 1001, lueCashACC, TransType, lueCashACC.EditValue.ToString());
+            // lueCashACC.EditValue is read with Convert.ToString, so a null value is passed as an empty string.
+            objTC.loadMasterWithAccountTypesLookUpEdits(lstAccountTYpes, 1001, lueCashACC, TransType, Convert.ToString(lueCashACC.EditValue));
             objTC.HideMasterLookUpEditColumns(lueCashACC);
         }
 
@@ -385,8 +385,8 @@ namespace BRAROLIO
         /// <summary>
         /// Deletes every voucher in the list inside one TransactionScope, after a Yes/No
         /// confirmation and a required delete comment. Returns true only when the scope is
-        /// completed; cancelling the comment dialog disposes the scope and returns false, so
-        /// nothing written in it is committed.
+        /// completed; cancelling the comment dialog returns false before the scope is opened,
+        /// so nothing is written.
         /// </summary>
         private bool DeleteInfo(List<DeleteVouchers> LstTransId)
         {
@@ -396,22 +396,21 @@ namespace BRAROLIO
                 // comment dialog is cancelled.
                 IsClearData = true;
                 string Comment = string.Empty;
-                // The comment dialog is shown inside the scope, so the scope stays open while the
-                // user types. A long pause adds to the time before the scope's timeout.
+                // The comment is asked for before the scope is opened, so the time the user
+                // spends typing does not count toward the scope's timeout.
+                FrmUpdateComment frmUpdatecomment = new FrmUpdateComment();
+                frmUpdatecomment.ShowDialog();
+                if (frmUpdatecomment.Status)
+                {
+                    Comment = frmUpdatecomment.Comment;
+                }
+                else
+                {
+                    return false;
+                }
                 using (TransactionScope tscope = new TransactionScope())
                 {
-                    FrmUpdateComment frmUpdatecomment = new FrmUpdateComment();
-                    frmUpdatecomment.ShowDialog();
-                    if (frmUpdatecomment.Status)
-                    {
-                        Comment = frmUpdatecomment.Comment;
-                    }
-                    else
-                    {
-                        tscope.Dispose();
-                        return false;
-                    }
-                    bool Ret = false;
+                    bool Ret = LstTransId.Count > 0;
 
                     // For each voucher the detail, general-info, user, import-receipt, ledger and
                     // account-ledger rows are removed. A "Delete" history row and the comment row
@@ -422,7 +421,7 @@ namespace BRAROLIO
                         #region Delete Part
                         bool Result = objTC.DeleteTransIdDetails(LstTransId[i].TransId);
                     
-                        Ret = objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId);
+                        Ret = objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId) && Ret;
                     
                         bool result = objTC.DeleteTransUserDetails(LstTransId[i].TransId);
                     
@@ -437,7 +436,7 @@ namespace BRAROLIO
                         bool res1 = objTC.Insertupdatecomment(LstTransId[i].TransId, Comment, DateTime.Now, TransType);
                         #endregion
                     }
-                    // Ret holds only the general-info result of the last voucher in the list. With
+                    // Ret is true only if the general-info delete succeeded for every voucher. With
                     // an empty list Ret stays false and the scope is disposed without Complete.
                     if (Ret)
                     {
@@ -901,7 +900,8 @@ namespace BRAROLIO
                 int Vfwd = 0;
                 int Vmax = 0;
                 Vmax = GetMaxVnumber();
-                if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && Convert.ToInt64(txtVNumber.Text) != 0)
+                int vno;
+                if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && int.TryParse(txtVNumber.Text, out vno) && vno != 0)
                 {
                     Vfwd = Convert.ToInt32(txtVNumber.Text) + 1;
 
