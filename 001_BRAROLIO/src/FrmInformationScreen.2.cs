@@ -130,10 +130,21 @@ namespace BRAROLIO
                         }
                         else
                         {
-                            // In this path the instalment is the loan divided by tenure with no
+                            // For weekly frequency with a non-zero rate, the instalment is the
+                            // level amount that repays the loan with interest on the balance.
+                            // Otherwise the instalment is the loan divided by tenure with no
                             // interest part. The text is also not formatted to two decimals, so
                             // for example 1000 / 3 is stored with all its decimal places.
-                            txtEMiAmt.Text = Convert.ToString(Convert.ToDecimal(txtLoanAmount.Text) / Convert.ToDecimal(txtTenure.Text));
+                            if (Convert.ToString(lueEmiType.EditValue) == "1" && intrestAmt != 0)
+                            {
+                                decimal weeklyRate = intrestAmt / 5200;
+                                decimal factor = (decimal)Math.Pow(1 + (double)weeklyRate, tenure);
+                                txtEMiAmt.Text = Convert.ToString(loanAmt * weeklyRate * factor / (factor - 1));
+                            }
+                            else
+                            {
+                                txtEMiAmt.Text = Convert.ToString(Convert.ToDecimal(txtLoanAmount.Text) / Convert.ToDecimal(txtTenure.Text));
+                            }
                         }
 
                     }
