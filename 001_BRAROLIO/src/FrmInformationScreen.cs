@@ -432,6 +432,15 @@ namespace BRAROLIO
                 {
                     textalert = (P + CalInterestamount).ToString("0.00");
                 }
+                else if (objC13001_AccountTypeDetailsEntitty != null && objC13001_AccountTypeDetailsEntitty.DepositType == "4")
+                {
+                    textalert = (P + CalInterestamount).ToString("0.00");
+                }
+                else if (objC13001_AccountTypeDetailsEntitty != null && objC13001_AccountTypeDetailsEntitty.DepositType == "2" && objC13001_AccountTypeDetailsEntitty.Calculations == 3)
+                {
+                    int months = Convert.ToInt32(txtYear.Text) * 12 + Convert.ToInt32(txtMonth.Text);
+                    textalert = (P + (P * rate / 1200 * months) + (P * rate * Convert.ToInt32(txtDays.Text) / 36500)).ToString("0.00");
+                }
                 else
                 {
                     textalert = (P + (P * rate * noOfDays / 36500)).ToString("0.00");
@@ -460,7 +469,7 @@ namespace BRAROLIO
                     }
                     else
                     {
-                        txtMaturityAmt.Text = txtMaturityAmt.Text;
+                        txtMaturityAmt.Text = textalert;
                     }
                 }
             }
@@ -584,6 +593,10 @@ namespace BRAROLIO
             {
                 A = P * r * Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), (Convert.ToDouble(n))))
                    / (Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), (Convert.ToDouble(n)))) - 1);
+            }
+            else if (r == 0 && n > 0)
+            {
+                A = P / n;
             }
             return Math.Ceiling(A);
         }
