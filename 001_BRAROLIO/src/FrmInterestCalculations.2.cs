@@ -57,6 +57,7 @@ namespace BRAROLIO
                     // Alert 140001 is a switch that lets the user override the voucher number.
                     // Answering Yes opens FrmVNumber, and whatever it returns replaces VNumber.
                     // Answering No fetches the number again.
+                    int ChosenVNumber = 0;
                     if (FrmMainForm.lstURAlertDetails.Find(p => p.AlertId == "140001").Status)
                     {
                         if (MessageBox.Show("Do you want to Save this Vnumber " + VNumber.ToString() + " Or with another VNumber  ? ", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
@@ -64,6 +65,7 @@ namespace BRAROLIO
                             FrmVNumber objVnumber = new FrmVNumber(VSeries, VNumber);
                             objVnumber.ShowDialog();
                             VNumber = objVnumber.NewVNumber;
+                            ChosenVNumber = Convert.ToInt32(VNumber);
 
                         }
                         else
@@ -103,9 +105,10 @@ namespace BRAROLIO
                     objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                     objGeneralHeaderEntity.TransType = TransType;
                     objGeneralHeaderEntity.VSeries = VSeries;
-                    // New runs send 0 here. Updates send the number typed in txtVNumber, and
+                    // New runs send 0 here unless a number was chosen in FrmVNumber, which is then
+                    // sent. Updates send the number typed in txtVNumber, and
                     // Convert.ToInt32 throws if that text is not an integer.
-                    objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : 0;
+                    objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : ChosenVNumber;
                     objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
                     objGeneralHeaderEntity.UpdateCommment = IsUpdate ? AddNarration : "";
 
