@@ -51,21 +51,21 @@ namespace BRAROLIO
                 gridJournal.DataSource = dt;
                 for (int i = 0; i < ExcelImport.Rows.Count; i++)
                 {
-                    // Every "Account Name" in the sheet must match a master entry of MasterType
-                    // 1001 by exact name. The grid stores that entry's NodeID.
-                    int j = FrmMainForm.lstMDEnt.Find(delegate(MasterDetailEntity p)
+                    // Each "Account Name" in the sheet is matched to a master entry of MasterType
+                    // 1001 by exact name. The grid stores that entry's NodeID, or nothing when no entry matches.
+                    MasterDetailEntity acctEnt = FrmMainForm.lstMDEnt.Find(delegate(MasterDetailEntity p)
                     {
                         return p.Name == Convert.ToString(ExcelImport.Rows[i]["Account Name"]) && p.MasterType == 1001;
-                    }).NodeID;
-                    string Acct1 = j.ToString();
+                    });
+                    string Acct1 = acctEnt == null ? string.Empty : acctEnt.NodeID.ToString();
                     gviewJournal.SetRowCellValue(i, "Acct", Acct1);
                     gviewJournal.SetRowCellValue(i, "FANo", ExcelImport.Rows[i]["Account No"]);
                     // The customer name is read back from the grid cell just set. It is looked up
                     // as of the voucher date.
                     string FCName = objTC.GetCustomerNames(Convert.ToString(gviewJournal.GetRowCellValue(i, "FANo")), dateEdit.DateTime.Date);
                     gviewJournal.SetRowCellValue(i, "FC", FCName);
-                    gviewJournal.SetRowCellValue(i, "crdt", ExcelImport.Rows[i]["Debit"]);
-                    gviewJournal.SetRowCellValue(i, "dbit", ExcelImport.Rows[i]["Credit"]);
+                    gviewJournal.SetRowCellValue(i, "dbit", ExcelImport.Rows[i]["Debit"]);
+                    gviewJournal.SetRowCellValue(i, "crdt", ExcelImport.Rows[i]["Credit"]);
                 }
             }
             SplashScreenManager.CloseForm(false);
@@ -477,6 +477,7 @@ namespace BRAROLIO
                 lstSDEntity = new List<C13001_ScrollDetailsEntity>();
                 if (XtraMessageBox.Show("Do you want to save ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    int ChosenVNumber = 0;
                     if (!IsUpdate)
                     {
                         // Each new record gets a fresh TransId. The same id is used for the scroll
@@ -515,6 +516,7 @@ namespace BRAROLIO
                                 FrmVNumber frmVNumber = new FrmVNumber(VSeries, VNumber);
                                 frmVNumber.ShowDialog();
                                 VNumber = frmVNumber.NewVNumber;
+                                ChosenVNumber = VNumber;
                             }
                             else
                             {
@@ -542,12 +544,13 @@ namespace BRAROLIO
                     }
                     objGeneralHeaderEntity = new GeneralHeaderEntity();
                     // Action code 103 means update and 101 means insert. A new record is sent with
-                    // VNumber 0, and an update sends the number from the text box.
+                    // VNumber 0 unless a number was chosen in FrmVNumber, which is then sent; an
+                    // update sends the number from the text box.
                     objGeneralHeaderEntity.Action = IsUpdate ? "103" : "101";
                     objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                     objGeneralHeaderEntity.TransType = TransType;
                     objGeneralHeaderEntity.VSeries = VSeries;
-                    objGeneralHeaderEntity.VNumber = IsUpdate? Convert.ToInt32(txtVNumber.Text) : 0;
+                    objGeneralHeaderEntity.VNumber = IsUpdate? Convert.ToInt32(txtVNumber.Text) : ChosenVNumber;
                     objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
                     objGeneralHeaderEntity.UpdateCommment = IsUpdate ? Comments : "";
 
@@ -615,7 +618,7 @@ namespace BRAROLIO
             {
                 return false;
             }
-            return true;
+            return false;
         }
         #endregion Save Info
 
