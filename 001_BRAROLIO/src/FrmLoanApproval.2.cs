@@ -308,10 +308,10 @@ namespace BRAROLIO
         {
             DevExpress.XtraGrid.Views.Grid.GridView gView = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             DevExpress.XtraGrid.Columns.GridColumn col = gView.Columns["document"];
-            // Validation is skipped while the bound table has no rows. The cast assumes
+            // Validation also covers the pending new row while the bound table has no rows. The cast assumes
             // griddocument.DataSource is a DataTable; with any other source the "as" yields null
             // and Rows throws.
-            if ((this.griddocument.DataSource as DataTable).Rows.Count >= 1)
+            if ((this.griddocument.DataSource as DataTable).Rows.Count >= 1 || gView.IsNewItemRow(e.RowHandle))
             {
                 // This reads the focused row rather than e.RowHandle, so the check applies to
                 // whichever row holds focus when ValidateRow fires. DBNull becomes an empty string
@@ -533,10 +533,10 @@ namespace BRAROLIO
         {
             DevExpress.XtraGrid.Views.Grid.GridView gView = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 
-            // Like the documents check, this is skipped when the table has no rows, and it assumes
+            // Like the documents check, this also covers the pending new row when the table has no rows, and it assumes
             // a DataTable source. Unlike the documents check, it reads e.RowHandle, which is the
             // row actually being validated.
-            if ((this.gridgurantors.DataSource as DataTable).Rows.Count >= 1)
+            if ((this.gridgurantors.DataSource as DataTable).Rows.Count >= 1 || gView.IsNewItemRow(e.RowHandle))
             {
                 DevExpress.XtraGrid.Columns.GridColumn col = gView.Columns["Mname"];
                 var val = gView.GetRowCellValue(e.RowHandle, col) is DBNull ? string.Empty : Convert.ToString(gView.GetRowCellValue(e.RowHandle, col));
