@@ -136,9 +136,9 @@ namespace BRAROLIO
                     // principal.
                     if (Convert.ToString(lueEMIType.EditValue) != "7")
                     {
-                        // The two branches of Calculations differ only in the frequency map for
-                        // reducing EMI. Here type "2" and anything unlisted fall to 12, and weekly
-                        // type "1" is not mapped to 52.
+                        // The two branches of Calculations share the frequency map for reducing
+                        // EMI. Here weekly type "1" maps to 52, "6" to 24, "8" to 365, and type "2"
+                        // and anything unlisted fall to 12.
                         if (objC13001_AccountTypeDetailsEntitty.Calculations == 9)
                         {
                             // Interest type "1" is flat, meaning equal principal plus interest on
@@ -150,12 +150,13 @@ namespace BRAROLIO
                             else
                             {
                                 // The last argument to calEmiAmount is the number of repayment
-                                // periods per year. It is 24 for half-monthly loan type "9", 4 for
-                                // quarterly, 2 for half-yearly, 1 for yearly, and 12 otherwise.
+                                // periods per year. It is 24 for half-monthly loan type "9", 52 for
+                                // weekly, 24 for half-monthly, 365 for daily, 4 for quarterly, 2 for
+                                // half-yearly, 1 for yearly, and 12 otherwise.
                                 if (objC13001_AccountTypeDetailsEntitty.LoanType == "9")
                                     txtEMI.Text = calEmiAmount(princi, irr, Convert.ToDecimal(txtTenure.Text), 24).ToString("0.00");
                                 else
-                                    txtEMI.Text = calEmiAmount(princi, irr, Convert.ToDecimal(txtTenure.Text), (lueEMIType.EditValue.ToString() == "3") ? 4 : (lueEMIType.EditValue.ToString() == "4") ? 2 : (lueEMIType.EditValue.ToString() == "5") ? 1 : 12).ToString("0.00");
+                                    txtEMI.Text = calEmiAmount(princi, irr, Convert.ToDecimal(txtTenure.Text), (lueEMIType.EditValue.ToString() == "3") ? 4 : (lueEMIType.EditValue.ToString() == "4") ? 2 : (lueEMIType.EditValue.ToString() == "5") ? 1 : (lueEMIType.EditValue.ToString() == "1") ? 52 : (lueEMIType.EditValue.ToString() == "6") ? 24 : (lueEMIType.EditValue.ToString() == "8") ? 365 : 12).ToString("0.00");
                             }
                         }
                         else
@@ -166,13 +167,14 @@ namespace BRAROLIO
                                 txtEMI.Text = ((princi / tenure) + (princi * irr / 1200) + (process_fee / tenure)).ToString("0.00");
                             else
                             {
-                                // This map also covers EMI type "1" as 52 weekly periods and type
-                                // "2" as 12 monthly periods. Anything else falls back to 12.
+                                // This map also covers EMI type "1" as 52 weekly periods, type "2"
+                                // as 12 monthly periods, "6" as 24 and "8" as 365. Anything else
+                                // falls back to 12.
                                 if (objC13001_AccountTypeDetailsEntitty.LoanType == "9")
                                     txtEMI.Text = calEmiAmount(princi, irr, Convert.ToDecimal(txtTenure.Text), 24).ToString("0.00");
                                 else
 
-                                    txtEMI.Text = calEmiAmount(princi, irr, Convert.ToDecimal(txtTenure.Text), (lueEMIType.EditValue.ToString() == "2") ? 12 : (lueEMIType.EditValue.ToString() == "3") ? 4 : (lueEMIType.EditValue.ToString() == "4") ? 2 : (lueEMIType.EditValue.ToString() == "5") ? 1 : (lueEMIType.EditValue.ToString() == "1") ? 52 : 12).ToString("0.00");
+                                    txtEMI.Text = calEmiAmount(princi, irr, Convert.ToDecimal(txtTenure.Text), (lueEMIType.EditValue.ToString() == "2") ? 12 : (lueEMIType.EditValue.ToString() == "3") ? 4 : (lueEMIType.EditValue.ToString() == "4") ? 2 : (lueEMIType.EditValue.ToString() == "5") ? 1 : (lueEMIType.EditValue.ToString() == "1") ? 52 : (lueEMIType.EditValue.ToString() == "6") ? 24 : (lueEMIType.EditValue.ToString() == "8") ? 365 : 12).ToString("0.00");
                             }
                         }
                     }
@@ -885,11 +887,10 @@ namespace BRAROLIO
                             // 365000 at 10 gives 100 per day.
                             case "8": if (lueIntType.EditValue.ToString() == "1")
                                 {
-                                    // Here the flat EMI written to txtEMI is amount / tenure only
-                                    // and leaves out interest, while the rows below still add
-                                    // daily interest into each row's EMI cell.
+                                    // Here the flat EMI written to txtEMI is amount / tenure plus
+                                    // the flat daily interest, matching each row's EMI cell below.
                                     if (check == false)
-                                        txtEMI.Text = ((princi / tenure)).ToString("0.00");
+                                        txtEMI.Text = ((princi / tenure) + (Math.Round((princi * irr) / 36500)) + (process_fee / tenure)).ToString("0.00");
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     // Due dates are consecutive days from the first EMI date.
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddDays(i);
