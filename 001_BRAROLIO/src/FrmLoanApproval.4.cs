@@ -79,6 +79,7 @@ namespace BRAROLIO
                     txtTenure.ReadOnly = false;
                     txtTenure.Enabled = true;
                     txtTenure.Text = "0";
+                    lueEMIType.ReadOnly = false;
                     lueIntType.ReadOnly = false;
                     lueIntType.Enabled = true;
                     lblIntRate.Visible = true;
@@ -634,10 +635,11 @@ namespace BRAROLIO
                         }
                     }
                     // The saved defaults for frequency, rate and interest type are applied only
-                    // when check is false. Otherwise the values set by the switch above are kept.
-                    if (!check)
+                    // when check is false and loan type details were found. Otherwise the values
+                    // set by the switch above are kept.
+                    if (!check && objC13001_AccountTypeDetailsEntitty != null)
                     {
-                        // The loan type settings are read here without the null test used above.
+                        // The loan type settings are read here once the null test has passed.
                         if (objC13001_AccountTypeDetailsEntitty.LoanType == "1" || objC13001_AccountTypeDetailsEntitty.LoanType == "6" || objC13001_AccountTypeDetailsEntitty.LoanType == "7" || objC13001_AccountTypeDetailsEntitty.LoanType == "8" || objC13001_AccountTypeDetailsEntitty.LoanType == "9")
                         {
                             // Maps the stored EMIType to its display text and back to a key. A
