@@ -164,8 +164,9 @@ namespace BRAROLIO
                         // For interest types other than '1', the installment comes from
                         // calEmiAmount. Loan type '9' passes 24 as the fourth argument, matching
                         // its half-month dates. Otherwise the argument follows the installment
-                        // type: '2' passes 12, '3' passes 4, '4' passes 2, '5' passes 1, and every
-                        // other type passes 12. The result is stored with two decimals, and the
+                        // type: '1' passes 52, '2' passes 12, '3' passes 4, '4' passes 2, '5'
+                        // passes 1, '6' passes 24, '8' passes 365, and every other type passes
+                        // 12. The result is stored with two decimals, and the
                         // schedule reads it back at that precision.
                         if (objC13001_AccountTypeDetailsEntitty.Calculations == 9)
                         {
@@ -192,7 +193,10 @@ namespace BRAROLIO
                                                 ? 4
                                                 : (lueEMIType.EditValue).ToString() == "4"
                                                     ? 2
-                                                    : (lueEMIType.EditValue).ToString() == "5" ? 1 : 12)
+                                                    : (lueEMIType.EditValue).ToString() == "5" ? 1
+                                                    : (lueEMIType.EditValue).ToString() == "1" ? 52
+                                                    : (lueEMIType.EditValue).ToString() == "6" ? 24
+                                                    : (lueEMIType.EditValue).ToString() == "8" ? 365 : 12)
                                         .ToString("0.00");
                         }
                         else
@@ -215,7 +219,10 @@ namespace BRAROLIO
                                                 ? 4
                                                 : (lueEMIType.EditValue).ToString() == "4"
                                                     ? 2
-                                                    : (lueEMIType.EditValue).ToString() == "5" ? 1 : 12)
+                                                    : (lueEMIType.EditValue).ToString() == "5" ? 1
+                                                    : (lueEMIType.EditValue).ToString() == "1" ? 52
+                                                    : (lueEMIType.EditValue).ToString() == "6" ? 24
+                                                    : (lueEMIType.EditValue).ToString() == "8" ? 365 : 12)
                                         .ToString("0.00");
                         }
                     }
