@@ -37,7 +37,7 @@ namespace BRAROLIO
         }
         /// <summary>
         /// Splits a voucher number such as "LA 125" at its last space into series "LA" and number
-        /// "125". With no space the index stays 0, so the series is empty and the whole string
+        /// "125". With no space the index stays -1, so the series is empty and the whole string
         /// becomes the number.
         /// </summary>
         public void ViewTransaction(string VNo)
@@ -47,7 +47,7 @@ namespace BRAROLIO
 
                 string VN = VNo;
                 char[] ch = VN.ToCharArray();
-                int index = 0;
+                int index = -1;
                 for (int i = 0; i < VN.Length; i++)
                 {
                     if (ch.GetValue(i).ToString() == " ")
@@ -57,7 +57,7 @@ namespace BRAROLIO
                 }
                 // ApplicationVSeries and ApplicationVNumber keep earlier values if the string is
                 // null, because the exception is swallowed.
-                ApplicationVSeries = VN.Substring(0, index);
+                ApplicationVSeries = VN.Substring(0, Math.Max(index, 0));
                 ApplicationVNumber = VN.Substring((index + 1), (VN.Length - (index + 1)));
             }
             catch (Exception EP)
@@ -130,10 +130,10 @@ namespace BRAROLIO
             }
             catch (Exception EP)
             {
-
+                XtraMessageBox.Show(EP.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
-            // Returns true even when parsing, the service call or binding failed, because every
-            // exception is swallowed above.
+            // Returns false with a message when parsing, the service call or binding failed.
             return true;
         }
         public void LoadApplicationStatus(LookUpEdit cmb)
