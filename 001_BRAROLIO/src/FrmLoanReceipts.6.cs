@@ -21,7 +21,7 @@ namespace BRAROLIO
         /// Loads a saved receipt, action "102", for the current series and number. The result
         /// tables are read by position: 0 header, 1 loan details, 2 and 3 payments, 4 transfers, 5
         /// scrolls, 6 adjusted details, 7 ledger date, 8 import adjustments. Any exception is
-        /// swallowed and true is still returned.
+        /// swallowed and false is returned.
         /// </summary>
         private bool GetViewDataNew() //Get Particular Data
         {
@@ -143,6 +143,7 @@ namespace BRAROLIO
             }
             catch (Exception ex)
             {
+                return false;
             }
             return true;
         }
@@ -341,9 +342,11 @@ namespace BRAROLIO
                 }
                 else if (BalIntBefPeal > 0 && TAmount <= BalIntBefPeal)
                 {
-                    // When the amount runs out inside interest, no principal line is written, so
-                    // the rebate is only subtracted here and not added back elsewhere.
-                    txtAdjusInt.Text = (TAmount - RebateAmount).ToString("0.00");
+                    // The rebate lowers the interest to be paid, and whatever the amount leaves
+                    // over after that goes to principal.
+                    decimal NetInt = Math.Max(0, Math.Min(TAmount, BalIntBefPeal - RebateAmount));
+                    txtAdjusInt.Text = NetInt.ToString("0.00");
+                    txtAdjusPr.Text = (TAmount - NetInt).ToString("0.00");
                     TAmount = 0;
                 }
                 else
@@ -402,6 +405,7 @@ namespace BRAROLIO
                     {
                         XtraMessageBox.Show("Rebate Amount Should Not Be Greater Than  (Balance Interest + Penal Int Amount) ", lblRebateAmount.Text);
                         txtRebateAmount.Text = "0.00";
+                        RebateAmount = 0;
                     }
                 }
                 else
@@ -410,11 +414,12 @@ namespace BRAROLIO
                     {
                         XtraMessageBox.Show("Rebate Amount Should Not Be Greater Than Penal Int Amount", lblRebateAmount.Text);
                         txtRebateAmount.Text = "0.00";
+                        RebateAmount = 0;
                     }
                 }
 
                 //BRDH2402 22-08-2024
-                if (Convert.ToDecimal(txtRebateAmount.Text) > 0)
+                if (RebateAmount > 0)
                 {
                     txtAdjustedPenalInt.ReadOnly = true;
                 }
@@ -426,7 +431,7 @@ namespace BRAROLIO
 
                 if (objC13001_AccountTypeDetailsEntitty.LoanType == "2")
                 {
-                        if (Convert.ToDecimal(txtRebateAmount.Text) > Convert.ToDecimal(txtPenalInterest.Text))
+                        if (RebateAmount > LocDetryBal)
                         {
                             txtAdjusInt.ReadOnly = true;
                             //BRDH2402
