@@ -193,7 +193,7 @@ namespace BRAROLIO
             // current cell account is passed when the editor holds a value, otherwise "-1".
             if (View.FocusedColumn.FieldName == "account" && View.ActiveEditor as LookUpEdit != null)
             {
-                string strGridAcc = (string)View.GetFocusedRowCellValue("account");
+                string strGridAcc = View.GetFocusedRowCellValue("account") != null && View.GetFocusedRowCellValue("account") != DBNull.Value ? (string)View.GetFocusedRowCellValue("account") : "-1";
                 if ((((LookUpEdit)View.ActiveEditor).EditValue) != null)
                 {
                     objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1001, (LookUpEdit)View.ActiveEditor, TransType, strGridAcc);
