@@ -250,7 +250,7 @@ namespace BRAROLIO
                 GridHitInfo info = ((GridView)sender).CalcHitInfo(e.Location) as GridHitInfo;
                 if (info != null)
                 {
-                    if (info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator)
+                    if (info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator && info.Column != null)
                     {
                         if (info.Column.FieldName == "account")
                         {
@@ -276,7 +276,7 @@ namespace BRAROLIO
                 GridHitInfo info = ((GridView)sender).CalcHitInfo(e.Location) as GridHitInfo;
                 if (info != null)
                 {
-                    if (info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator)
+                    if (info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator && info.Column != null)
                     {
                         if (info.Column.Name == "AccNo")
                         {
@@ -300,7 +300,7 @@ namespace BRAROLIO
                 GridHitInfo info = ((GridView)sender).CalcHitInfo(e.Location) as GridHitInfo;
                 if (info != null)
                 {
-                    if (info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator)
+                    if (info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator && info.Column != null)
                     {
                         if (info.Column.FieldName == "ANO")
                         {
@@ -361,9 +361,10 @@ namespace BRAROLIO
                     else if (info.HitTest == GridHitTest.RowIndicator)
                     {
                         cmCreateMasters.Show(control, new Point(e.X, e.Y));
-                        ren.GridRenameArg(gViewReceipts, (int)info.Column.AbsoluteIndex, "Receipts", TransType, lstComponentRenameEntity);
+                        if (info.Column != null)
+                            ren.GridRenameArg(gViewReceipts, (int)info.Column.AbsoluteIndex, "Receipts", TransType, lstComponentRenameEntity);
                         strGridName = gViewReceipts.GetRowCellValue(info.RowInfo.RowHandle, "LR");
-                        strColumnName = info.Column.Caption;
+                        strColumnName = info.Column != null ? info.Column.Caption : string.Empty;
 
                     }
                 }
@@ -441,7 +442,7 @@ namespace BRAROLIO
             if (SaveInfo())
             {
                 // A menu item without a Tag would throw here.
-                objPD.GetPrintDetails(TransType, e.Item.Tag.ToString(), txtVSeries.Text, txtVNumber.Text);
+                objPD.GetPrintDetails(TransType, e.Item.Tag.ToString(), txtVSeries.Text, (IsUpdate == true ? txtVNumber.Text : VNumber.ToString()));
             }
         }
         /// <summary>
