@@ -44,9 +44,11 @@ namespace BRAROLIO
                 DataTable dtbrec = (DataTable)gridreceipt.DataSource;
                 for (int i = 0; i < dtbrec.Rows.Count; i++)
                 {
-                    // Throws on a DBNull ADAmt, since Convert.ToDecimal does not accept DBNull;
-                    // every row must carry an amount.
-                    dclTotalAmt = dclTotalAmt + Convert.ToDecimal(dtbrec.Rows[i]["ADAmt"]);
+                    // Rows with an empty ADAmt cell are skipped, as in the other grid loops.
+                    if (dtbrec.Rows[i]["ADAmt"] != DBNull.Value && Convert.ToString(dtbrec.Rows[i]["ADAmt"]) != string.Empty)
+                    {
+                        dclTotalAmt = dclTotalAmt + Convert.ToDecimal(dtbrec.Rows[i]["ADAmt"]);
+                    }
                 }
                 // These lookup lists are loaded before the transaction and used only to find the
                 // city and customer for each ledger line.
@@ -164,6 +166,7 @@ namespace BRAROLIO
                             if (comments.Status)
                             {
                                 string commentsVal = comments.Comment;
+                                objTC.Insertupdatecomment(TransId, commentsVal, DateTime.Now, TransType);
                             }
                             else
                             {
@@ -439,7 +442,7 @@ namespace BRAROLIO
                         }
                     }
                 else
-                    return true;
+                    return false;
             }
         return false;
     }
