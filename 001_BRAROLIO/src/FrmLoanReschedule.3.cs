@@ -55,11 +55,13 @@ namespace BRAROLIO
         private decimal calEmiAmount(decimal P, decimal r, decimal n, int m)
         {
             decimal emi = 0;
-            // The rate is a yearly percentage split into m periods. With a zero or negative rate
-            // the method returns 0, not P / n.
+            // The rate is a yearly percentage split into m periods. A zero rate gives P / n, and
+            // a negative rate returns 0.
             r = r / (m * 100); //r is monthly interest rate
             if (r > 0)
                 emi = (P * r * Convert.ToDecimal(Math.Pow(1 + Convert.ToDouble(r), Convert.ToDouble(n))) / (Convert.ToDecimal(Math.Pow(1 + Convert.ToDouble(r), Convert.ToDouble(n))) - 1));
+            else if (r == 0 && n > 0)
+                emi = P / n;
 
 
             return emi;
@@ -81,7 +83,7 @@ namespace BRAROLIO
             if (!check && isEdit)
             {
                 CalDeatilInstallmentDetails();
-                isEdit = true;
+                isEdit = false;
             }
         }
 
@@ -123,7 +125,7 @@ namespace BRAROLIO
                     gviewInstallments.SetRowCellValue(i, "EMI", Convert.ToDecimal(txtRoundOffEMI.Text));
 
                 }
-
+                isEdit = false;
             }
         }
 
@@ -150,6 +152,7 @@ namespace BRAROLIO
                     gviewInstallments.SetRowCellValue(i, "EMI", Convert.ToDecimal(txtRoundOffEMI.Text));
 
                 }
+                isEdit = false;
             }
         }
 
@@ -179,7 +182,7 @@ namespace BRAROLIO
                     return;
                 }
                 CalDeatilInstallmentDetails();
-                IsEMDa = true;
+                IsEMDa = false;
             }
         }
 
@@ -274,6 +277,7 @@ namespace BRAROLIO
                     }
 
                 }
+                isEdit = false;
             }
 
         }
