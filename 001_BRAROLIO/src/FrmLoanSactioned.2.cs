@@ -29,8 +29,7 @@ namespace BRAROLIO
             IsUpdate = false;
             objFC.FinancialYearDateValidation(deDate);
 
-            // Only roles allowed to set dates get an editable voucher date. Line 117 later enables
-            // it again for everyone.
+            // Only roles allowed to set dates get an editable voucher date.
             if (objUC.GetUserRoleDateConfigureDetail(FrmLogin.LogInRoleId))
             {
                 deDate.Enabled = true;
@@ -109,7 +108,7 @@ namespace BRAROLIO
             IsUpdate = false;
             check = false;
 
-            deDate.Enabled = true;
+            deDate.Enabled = objUC.GetUserRoleDateConfigureDetail(FrmLogin.LogInRoleId);
             deLoanDate.Enabled = true;
             lueBranch.Enabled = true;
             txtRemarks.Enabled = true;
@@ -172,7 +171,7 @@ namespace BRAROLIO
             {
                 objTC.LoadVSeries(LUEVSeries.EditValue.ToString(), TransType);
                 txtVNumber.Visible = true;
-                txtVNumber.Visible = false;
+                LUEVSeries.Visible = true;
                 txtVNumber.Enabled = true;
                 txtVNumber.ReadOnly = false;
                 LUEVSeries.Text = txtVSeries.Text;
@@ -259,6 +258,7 @@ namespace BRAROLIO
 
 
                     #region GI
+                    int ChosenVNumber = 0;
                     // Only a new voucher gets a fresh TransId and a series lookup; an update keeps
                     // the TransId and series that were loaded when it was viewed.
                     if (IsUpdate == false)
@@ -272,6 +272,7 @@ namespace BRAROLIO
                             VSeries = getSeries;
                             txtVSeries.Text = getSeries;
                             LUEVSeries.Text = getSeries;
+                            GetVnumber();
                         }
                         else
                         {
@@ -296,6 +297,7 @@ namespace BRAROLIO
                                 FrmVNumber FrmVNumber = new FrmVNumber(VSeries, VNumber);
                                 FrmVNumber.ShowDialog();
                                 VNumber = FrmVNumber.NewVNumber;
+                                ChosenVNumber = VNumber;
                             }
                             else
                             {
@@ -357,9 +359,10 @@ namespace BRAROLIO
                     objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                     objGeneralHeaderEntity.TransType = TransType;
                     objGeneralHeaderEntity.VSeries = VSeries;
-                    // New vouchers send number 0 in the header, and updates send the number being
-                    // edited; txtVNumber must then be numeric, or Convert.ToInt32 throws.
-                    objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : 0;
+                    // New vouchers send number 0 in the header unless a number was chosen in
+                    // FrmVNumber, which is then sent, and updates send the number being edited;
+                    // txtVNumber must then be numeric, or Convert.ToInt32 throws.
+                    objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : ChosenVNumber;
                     objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
                     objGeneralHeaderEntity.UpdateCommment = IsUpdate ? Comment : "";
 
@@ -441,7 +444,7 @@ namespace BRAROLIO
                 }
 
             }
-            return true;
+            return false;
         }
 
 
@@ -709,8 +712,8 @@ namespace BRAROLIO
                 {
                     CheckTab = false;
                     List<DeleteVouchers> DeleteVouchers = new List<DeleteVouchers>();
-                    // Uses the TransId held by the form, which is expected to belong to the
-                    // voucher loaded by view.
+                    // Looks up the TransId of the voucher number shown in the number box.
+                    TransId = objTC.GetTransId(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text);
                     DeleteVouchers.Add(new DeleteVouchers { TransId = TransId, VSeries = txtVSeries.Text, VNumber = Convert.ToInt32(txtVNumber.Text) });
                     if (DeleteInfo(DeleteVouchers))
                     {
@@ -740,37 +743,36 @@ namespace BRAROLIO
 
                 string Comment = String.Empty;
 
+                #region Comment
+                // The delete comment is asked for before the scope is opened. Cancelling the
+                // dialog returns false while nothing has been written yet.
+                FrmUpdateComment UpdateComment = new FrmUpdateComment();
+                UpdateComment.ShowDialog();
+                if (UpdateComment.Status)
+                {
+                    Comment = UpdateComment.Comment;
+                }
+                else
+                {
+                    return false;
+                }
+                #endregion Comment
+
                 // All deletes, history rows and comments for the batch run in one ambient
                 // transaction. Any SQL work done through the data layer inside this block is
                 // committed only by Complete().
                 using (TransactionScope Transaction = new TransactionScope())
                 {
-                    #region Comment
-                    // The delete comment is asked for inside the scope but before any delete runs.
-                    // Cancelling the dialog disposes the scope while nothing has been written yet,
-                    // and the method returns false.
-                    FrmUpdateComment UpdateComment = new FrmUpdateComment();
-                    UpdateComment.ShowDialog();
-                    if (UpdateComment.Status)
-                    {
-                        Comment = UpdateComment.Comment;
-                    }
-                    else
-                    {
-                        Transaction.Dispose();
-                        return false;
-                    }
-                    #endregion Comment
-                    bool DeleteReturn = false;
+                    bool DeleteReturn = LstTransId.Count > 0;
                     // Every voucher in the list gets the same comment, and each gets its own
                     // history row marked "Delete" together with its series and number.
                     for (int icount = 0; icount < LstTransId.Count; icount++)
                     {
 
                         objTC.DeleteTransIdDetails(LstTransId[icount].TransId);
-                        // DeleteReturn is overwritten on each pass, so whether the whole batch
-                        // commits depends on the result for the last voucher in the list.
-                        DeleteReturn = objTC.DeleteGeneralInfoDetails(LstTransId[icount].TransId);
+                        // Any failed general-info delete clears DeleteReturn, so the whole batch
+                        // commits only if it succeeds for every voucher in the list.
+                        DeleteReturn = objTC.DeleteGeneralInfoDetails(LstTransId[icount].TransId) && DeleteReturn;
                         objTC.DeleteTransDenominationDetails(LstTransId[icount].TransId);
 
                         #region History
