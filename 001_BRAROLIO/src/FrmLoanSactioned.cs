@@ -240,10 +240,10 @@ namespace BRAROLIO
         {
             if (!check)
             {
-                if (IsCNedit==true)
+                if (IsCNedit==true && lueCustomerNo.EditValue != null)
                 {
-                    // EditValue is converted with ToString, so this line expects the lookup to
-                    // hold a value by the time focus leaves it.
+                    // EditValue is converted with ToString, so details are loaded only when the
+                    // lookup holds a value as focus leaves it.
                     objTC.GetLoanGeneralDetail(lueCustomerNo.EditValue.ToString(), deLoanDate, lueLoanType, lueMemberName, lueEMIType, txtLoanAmount, txtTenure, lueIntType, lueIntRate, txtEMI, txtRoundOffEMI, deEMIDAte, txtRoundOffPrinciple, txtRoundOffIntrest);
                     IsCNedit = false;
                 }
