@@ -140,7 +140,7 @@ namespace BRAROLIO
                                 // with its own figure for the chosen spacing.
                                 txtEMI.Text = ((loanAmount / tenure) + (loanAmount * rate / 1200) + (processingFees / tenure)).ToString("0.00");
                                 txtRoundOffPrinciple.Text = (loanAmount / tenure).ToString("0.00");
-                                txtRoundOffIntrest.Text = ((loanAmount * rate / 1200).ToString() + ((processingFees / tenure).ToString("0.00")));
+                                txtRoundOffIntrest.Text = ((loanAmount * rate / 1200) + (processingFees / tenure)).ToString("0.00");
                             }
                             else
                             {
@@ -153,12 +153,13 @@ namespace BRAROLIO
                                 }
                                 else
                                 {
-                                    // The value passed is 12 for "2", 4 for "3", 2 for "4" and 1
-                                    // for "5". Any other type, including "1", "6" and "8", passes
-                                    // 12.
+                                    // The value passed is 52 for "1", 12 for "2", 4 for "3", 2 for
+                                    // "4", 1 for "5", 24 for "6" and 365 for "8". Any other type
+                                    // passes 12.
                                     txtEMI.Text = calEmiAmount(loanAmount, rate, Convert.ToDecimal(txtTenure.Text),
-                                              lueEMIType.EditValue.ToString() == "2" ? 12 : lueEMIType.EditValue.ToString() == "3" ? 4 :
-                                              lueEMIType.EditValue.ToString() == "4" ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 : 12).ToString("0.00");
+                                              lueEMIType.EditValue.ToString() == "1" ? 52 : lueEMIType.EditValue.ToString() == "2" ? 12 : lueEMIType.EditValue.ToString() == "3" ? 4 :
+                                              lueEMIType.EditValue.ToString() == "4" ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 : lueEMIType.EditValue.ToString() == "6" ? 24 :
+                                              lueEMIType.EditValue.ToString() == "8" ? 365 : 12).ToString("0.00");
                                 }
                             }
                         }
@@ -168,7 +169,7 @@ namespace BRAROLIO
                             {
                                 txtEMI.Text = ((loanAmount / tenure) + (loanAmount * rate / 1200) + (processingFees / tenure)).ToString("0.00");
                                 txtRoundOffPrinciple.Text = (loanAmount / tenure).ToString("0.00");
-                                txtRoundOffIntrest.Text = ((loanAmount * rate / 1200).ToString() + ((processingFees / tenure).ToString("0.00")));
+                                txtRoundOffIntrest.Text = ((loanAmount * rate / 1200) + (processingFees / tenure)).ToString("0.00");
                             }
                             else
                             {
@@ -179,8 +180,9 @@ namespace BRAROLIO
                                 else
                                 {
                                     txtEMI.Text = calEmiAmount(loanAmount, rate, Convert.ToDecimal(txtTenure.Text),
-                                              lueEMIType.EditValue.ToString() == "2" ? 12 : lueEMIType.EditValue.ToString() == "3" ? 4 :
-                                              lueEMIType.EditValue.ToString() == "4" ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 : 12).ToString("0.00");
+                                              lueEMIType.EditValue.ToString() == "1" ? 52 : lueEMIType.EditValue.ToString() == "2" ? 12 : lueEMIType.EditValue.ToString() == "3" ? 4 :
+                                              lueEMIType.EditValue.ToString() == "4" ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 : lueEMIType.EditValue.ToString() == "6" ? 24 :
+                                              lueEMIType.EditValue.ToString() == "8" ? 365 : 12).ToString("0.00");
                                 }
                             }
                         }
