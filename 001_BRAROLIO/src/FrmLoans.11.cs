@@ -134,8 +134,8 @@ namespace BRAROLIO
                 // exact text in the current culture.
                 if (Convert.ToString(deStartDate.DateTime.Date) != "01-01-0001 12:00:00 AM")
                 {
-                    // The start date may equal the end date but not come after it.
-                    if (deStartDate.DateTime.Date > deEndDate.DateTime.Date)
+                    // When an end date is set, the start date may equal it but not come after it.
+                    if (deEndDate.DateTime.Date != DateTime.MinValue && deStartDate.DateTime.Date > deEndDate.DateTime.Date)
                     {
                         XtraMessageBox.Show("Please Enter valid " + lblStartDate.Text);
                         deStartDate.Focus();
@@ -207,9 +207,13 @@ namespace BRAROLIO
             {
                 // Principal pending is the loan amount minus the opening balance, and interest
                 // pending is the received amount minus that principal. Example: 50000 - 20000 =
-                // 30000 principal; 35000 - 30000 = 5000 interest. Non-numeric text throws here.
-                txtPrinciplePending.Text = (Convert.ToDecimal(txtLoanAmount.Text) - Convert.ToDecimal(txtOpeningBalance.Text)).ToString();
-                txtIntPendings.Text = (Convert.ToDecimal(txtReceivedAmount.Text) - Convert.ToDecimal(txtPrinciplePending.Text)).ToString();
+                // 30000 principal; 35000 - 30000 = 5000 interest. Non-numeric text skips the update.
+                decimal loanAmt, openingBal, receivedAmt;
+                if (decimal.TryParse(txtLoanAmount.Text, out loanAmt) && decimal.TryParse(txtOpeningBalance.Text, out openingBal) && decimal.TryParse(txtReceivedAmount.Text, out receivedAmt))
+                {
+                    txtPrinciplePending.Text = (loanAmt - openingBal).ToString();
+                    txtIntPendings.Text = (receivedAmt - Convert.ToDecimal(txtPrinciplePending.Text)).ToString();
+                }
                 IsOBEdit = false;
             }
         }
@@ -480,8 +484,8 @@ namespace BRAROLIO
                 objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                 objGeneralHeaderEntity.TransType = "230048";
                 objGeneralHeaderEntity.VSeries = ApplicationVSeries;
-                // A number that is not numeric throws here. The outer catch swallows the error, so
-                // the method still returns true.
+                // A number that is not numeric throws here. The outer catch reports the error and
+                // the method returns false.
                 objGeneralHeaderEntity.VNumber = Convert.ToInt32(ApplicationVNumber);
                 objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
                 objGeneralHeaderEntity.UpdateCommment = "";
@@ -524,7 +528,7 @@ namespace BRAROLIO
                 isValueChanged = false;
                 // Feature 130010 selects whether images are fetched by file name or through the
                 // member's image details. Find returns null if the entry is absent, and the
-                // resulting exception is swallowed by the catch below.
+                // resulting exception is reported by the catch below.
                 if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130010).Status == true)
                 {
                     PhotoandSinaturegetfilename();
@@ -536,9 +540,10 @@ namespace BRAROLIO
                     objTC.RetriveImagesDetails(Convert.ToString(lueMemberName.EditValue), Customer, Signature);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
             return true;
         }
