@@ -157,6 +157,7 @@ namespace BRAROLIO
                     }
                     // When this alert is enabled, Yes lets the user pick another voucher number in
                     // FrmVNumber, and No draws a fresh one. Either way this also runs for updates.
+                    int ChosenVNumber = 0;
                     if (FrmMainForm.lstURAlertDetails.Find(p => p.AlertId == Convert.ToInt32(AlertData.EditVoucherNo).ToString()).Status)
                     {
                         if (System.Windows.Forms.MessageBox.Show("Do you want to Save this Vnumber " + VNumber.ToString() + " Or with another VNumber  ? ", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Information) == DialogResult.Yes)
@@ -164,6 +165,7 @@ namespace BRAROLIO
                             FrmVNumber frmVNumber = new FrmVNumber(VSeries, VNumber);
                             frmVNumber.ShowDialog();
                             VNumber = frmVNumber.NewVNumber;
+                            ChosenVNumber = VNumber;
                         }
                         else
                         {
@@ -239,13 +241,13 @@ namespace BRAROLIO
 
                     objGeneralHeaderEntity = new GeneralHeaderEntity();
                     // "103" marks an update and "101" marks a new save. A new save sends voucher
-                    // number 0 in the header, while an update sends the number shown in
-                    // txtVNumber.
+                    // number 0 in the header unless a number was chosen in FrmVNumber, which is
+                    // then sent, while an update sends the number shown in txtVNumber.
                     objGeneralHeaderEntity.Action = IsUpdate ? "103" : "101";
                     objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                     objGeneralHeaderEntity.TransType = TransType;
                     objGeneralHeaderEntity.VSeries = VSeries;
-                    objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : 0;
+                    objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : ChosenVNumber;
                     objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
                     objGeneralHeaderEntity.UpdateCommment = IsUpdate ? Comment : "";
 
@@ -391,17 +393,6 @@ namespace BRAROLIO
                     // here.
                     lstLoanInstallments = ObjImp.InsertLoanInstallments(gridInstallments);
 
-                  //update loan account
-                    for (int i = 0; i < GVOtherLoanDetails.DataRowCount; i++)
-                    {
-                        // A ticked row ("C" true) in GVOtherLoanDetails has its account set to
-                        // status false through objTC. The call is made per row and is not part of
-                        // the JSON package.
-                        if (GVOtherLoanDetails.GetRowCellValue(i, "C") != null && (GVOtherLoanDetails.GetRowCellValue(i, "C") != DBNull.Value) && Convert.ToBoolean(GVOtherLoanDetails.GetRowCellValue(i, "C")))
-                        {
-                            objTC.updateAccountStatusDetailsWithAccountNo(TransId, Convert.ToString(GVOtherLoanDetails.GetRowCellValue(i, "ANO")), deDate.DateTime.Date, false);
-                        }
-                    }
                     // The account being saved is recorded with status true on the posting date.
                     LstSaveAccountStatusDetails = ObjImp.InsertAccountStatusDetails(TransId, NodeId.ToString(), deDate.DateTime.Date, true, IsUpdate);
 
@@ -817,7 +808,7 @@ namespace BRAROLIO
 
                                 //For down payment:Debit down payment account with Downpayment:
                                 //Credit hire account with down payment:
-                                if (Convert.ToDecimal(txtDownPayment.Text) > 0)
+                                if ((txtDownPayment.Text == null || txtDownPayment.Text == string.Empty ? 0 : Convert.ToDecimal(txtDownPayment.Text)) > 0)
                                 {
                                     ScrollEnt = new C13001_ScrollDetailsEntity();
                                     ScrollEnt = objTC.InsertScrollDetails(TransId, deDate.DateTime.Date, ScrollNumber,
@@ -916,7 +907,7 @@ namespace BRAROLIO
                             // and down payment are then added, and charges and other-loan balances
                             // are subtracted. Example with no hire rows and the feature off:
                             // 100000 + 0 + 0 - (2000 + 8000) = 90000.
-                            decimal LoanAmount = ((dtHireDetails.Rows.Count > 0) ? ((Convert.ToDecimal(dtHireDetails.Rows[0]["Amount"]) > 0) ? Convert.ToDecimal(dtHireDetails.Rows[0]["Amount"]) : (FrmMainForm.lstFCDEnt.Find(p => p.FeatureId == Feature.TotalChequeScroll).Status ? ReceiptAmount : Convert.ToDecimal(txtLoanAmount.Text))) : (FrmMainForm.lstFCDEnt.Find(p => p.FeatureId == Feature.AccTransferBetweenBranches).Status ? ReceiptAmount : Convert.ToDecimal(txtLoanAmount.Text))) + TransferAmt + Convert.ToDecimal(txtDownPayment.Text) - (ChargesAmt + OtherLoanAmt);
+                            decimal LoanAmount = ((dtHireDetails.Rows.Count > 0) ? ((Convert.ToDecimal(dtHireDetails.Rows[0]["Amount"]) > 0) ? Convert.ToDecimal(dtHireDetails.Rows[0]["Amount"]) : (FrmMainForm.lstFCDEnt.Find(p => p.FeatureId == Feature.TotalChequeScroll).Status ? ReceiptAmount : Convert.ToDecimal(txtLoanAmount.Text))) : (FrmMainForm.lstFCDEnt.Find(p => p.FeatureId == Feature.AccTransferBetweenBranches).Status ? ReceiptAmount : Convert.ToDecimal(txtLoanAmount.Text))) + TransferAmt + (txtDownPayment.Text == null || txtDownPayment.Text == string.Empty ? 0 : Convert.ToDecimal(txtDownPayment.Text)) - (ChargesAmt + OtherLoanAmt);
 
                             // For a vehicle loan, the account-ledger amount is the hire amount
                             // when it is non-zero. Otherwise it falls back to receipts or the loan
@@ -1022,9 +1013,8 @@ namespace BRAROLIO
                             }
 
                             // A positive down payment is booked against the type's
-                            // InterestPayableAccount. txtDownPayment must parse, because an empty
-                            // box throws.
-                            if (Convert.ToDecimal(txtDownPayment.Text) > 0)
+                            // InterestPayableAccount. An empty txtDownPayment counts as 0.
+                            if ((txtDownPayment.Text == null || txtDownPayment.Text == string.Empty ? 0 : Convert.ToDecimal(txtDownPayment.Text)) > 0)
                             {
                                 LEnt = new C10001_LedgerDetailsEntity();
                                 LEnt = objTC.IorULedgerTableOnlySingleLinenew(Convert.ToString(objC13001_AccountTypeDetailsEntitty.InterestPayableAccount), "777777", Convert.ToDecimal(txtDownPayment.Text), 0, TransId, 0, TransId, deDate.DateTime.Date, deDate.DateTime.Date, TransType, false, "-1", "-1", Convert.ToString(lueMemberName.EditValue), NodeId.ToString(), City, txtRemarks.Text, "");
@@ -1276,6 +1266,18 @@ namespace BRAROLIO
 
                     if (result!="Faild")
                     {
+                      //update loan account
+                        for (int i = 0; i < GVOtherLoanDetails.DataRowCount; i++)
+                        {
+                            // A ticked row ("C" true) in GVOtherLoanDetails has its account set to
+                            // status false through objTC. The call is made per row and is not part of
+                            // the JSON package.
+                            if (GVOtherLoanDetails.GetRowCellValue(i, "C") != null && (GVOtherLoanDetails.GetRowCellValue(i, "C") != DBNull.Value) && Convert.ToBoolean(GVOtherLoanDetails.GetRowCellValue(i, "C")))
+                            {
+                                objTC.updateAccountStatusDetailsWithAccountNo(TransId, Convert.ToString(GVOtherLoanDetails.GetRowCellValue(i, "ANO")), deDate.DateTime.Date, false);
+                            }
+                        }
+
                         //For security reason update user role menys in case of new branch/role added is in table:
                         try
                         {
