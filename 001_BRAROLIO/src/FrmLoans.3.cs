@@ -342,8 +342,8 @@ namespace BRAROLIO
             LUEVSeries.Text = VSeries;
             LUEVSeries.Enabled = true; 
             // When multiple voucher series are allowed, the dropdown is filled from table 30 and
-            // replaces the plain text box. LUEVSeries is then set from txtVSeries.Text, which
-            // holds the value copied earlier.
+            // replaces the plain text box. LUEVSeries is then set from VSeries, the series just
+            // chosen above.
             if (AllowMVSeries == 1)
             {
                 objCMC.LoadVSeriesByTable(dsLoadData.Tables[30], VSeries, TransType);
@@ -351,7 +351,7 @@ namespace BRAROLIO
                 txtVSeries.Visible = false;
                 txtVSeries.Enabled = true;
                 txtVSeries.ReadOnly = false;
-                LUEVSeries.Text = txtVSeries.Text;
+                LUEVSeries.Text = VSeries;
             }
             // The number shown as the next voucher number depends on VSeries being final at this
             // point, so this line has to come after the series is chosen.
