@@ -50,9 +50,8 @@ namespace BRAROLIO
             objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
             objGeneralHeaderEntity.UpdateCommment = DateTime.Today.Date.ToString("MM-dd-yyyy");
             objGeneralHeaderEntity.Branch = this.lueBranch.EditValue == null || this.lueBranch.EditValue == DBNull.Value ? "" : Convert.ToString(this.lueBranch.EditValue);
-            // This throws if no member is selected, because EditValue is null and ToString is
-            // called on it.
-            objGeneralHeaderEntity.Customer = this.lueMemberName.EditValue.ToString();
+            // An empty customer is sent if no member is selected.
+            objGeneralHeaderEntity.Customer = Convert.ToString(this.lueMemberName.EditValue);
             objGeneralHeaderEntity.MemberNo = "";
             objGeneralHeaderEntity.IsUpdate = "F";
             Newtonsoft.Json.Linq.JObject job = new Newtonsoft.Json.Linq.JObject();
@@ -156,9 +155,10 @@ namespace BRAROLIO
             {
                 if (objC13001_AccountTypeDetailsEntitty.LoanType == "1")
                 {
-                    // Convert.ToDecimal throws on empty or non-numeric text. There is no catch
-                    // around this call.
-                    VerifyLoanAmount(Convert.ToDecimal(txtLoanAmount.Text));
+                    // Empty or non-numeric text is not verified here.
+                    decimal dLoanAmount;
+                    if (decimal.TryParse(txtLoanAmount.Text, out dLoanAmount))
+                        VerifyLoanAmount(dLoanAmount);
                 }
                 if (objC13001_AccountTypeDetailsEntitty.SubLoanType.ToString() == "2")
                 {
@@ -460,8 +460,8 @@ namespace BRAROLIO
             else
             {
                 // With no voucher on screen, or any of the number or series boxes empty, deletion
-                // switches to range mode on series "LS". Otherwise only the voucher that is loaded
-                // is deleted.
+                // switches to range mode on series "LS". Otherwise only the voucher whose number is
+                // typed is deleted, and it is checked by its own TransId.
                 if (string.IsNullOrEmpty(this.txtVNumber.Text) || string.IsNullOrEmpty(this.txtVSeries.Text) || this.txtVNumber.Text.ToString().Trim().ToString() == string.Empty)
                 {
                     VSeries = "LS";
@@ -583,6 +583,7 @@ namespace BRAROLIO
                 }
                 else
                 {
+                    TransId = objTC.GetTransId(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text);
                     // The scroll-adjusted check runs only when feature 130002 or 130023 is on and
                     // the voucher has a scroll number. Find returns null for an id not in the
                     // list, and reading .Status on null throws.
