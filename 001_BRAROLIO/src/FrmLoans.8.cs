@@ -198,8 +198,9 @@ namespace BRAROLIO
                 lblEMI.Visible = true;
                 txtEMI.Visible = true;
                 // The EMI date is editable and its checkbox disabled by default. Category 2
-                // reverses both.
+                // reverses both. The frequency is editable too; categories 2, 6 and 9 lock it.
                 deEMIDAte.ReadOnly = false;
+                lueEMIType.ReadOnly = false;
                 chkEMIDate.Enabled = false;
                 // The loan type setup is looked up by the chosen key in table 33 of the form load
                 // data. A null result skips all category rules and the post-switch checks, but the
@@ -1815,10 +1816,11 @@ namespace BRAROLIO
                     }
                 }
                 // The defaults from the loan type setup (penal rate and type, EMI frequency,
-                // interest rate and type, account number) are applied only when check is false.
+                // interest rate and type, account number) are applied only when check is false
+                // and the loan type setup was found.
                 // When it is true, the values already on screen are kept and only the visibility
                 // and tab changes above take effect.
-                if (!check)
+                if (!check && objC13001_AccountTypeDetailsEntitty != null)
                 {
 
                     try
