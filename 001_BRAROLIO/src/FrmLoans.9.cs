@@ -165,8 +165,8 @@ namespace BRAROLIO
         { 
             GridView view = sender as GridView;
             GridColumn colTrnNo = view.Columns["DNO"];
-            // The check applies only once the bound table holds at least one row.
-            if ((this.GCDrawal.DataSource as DataTable).Rows.Count >= 1)
+            // The check applies once the bound table holds at least one row, or to the row being added.
+            if ((this.GCDrawal.DataSource as DataTable).Rows.Count >= 1 || view.IsNewItemRow(e.RowHandle))
             {
                 // A DBNull drawal number is treated as empty, so a blank cell fails validation
                 // like "-1" does.
