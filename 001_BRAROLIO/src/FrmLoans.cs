@@ -641,6 +641,7 @@ namespace BRAROLIO
                         // payment − (charges + selected old-loan balances). For example, 100000 +
                         // 0 + 5000 − (1500 + 20000) = 83500. totalloanLOanPlusAmount stays 0 in
                         // this method.
+                        decimal decDownPayment = string.IsNullOrWhiteSpace(txtDownPayment.Text) ? 0 : Convert.ToDecimal(txtDownPayment.Text);
                         if (totalamountsammount > 0)
                         {
                             if (objC13001_AccountTypeDetailsEntitty.SubLoanType == (int)LmSubLoanTypes.HireVehicle)
@@ -654,7 +655,7 @@ namespace BRAROLIO
                                     decLoanAmount = GetHireLoanAmount();
                                     if (decLoanAmount <= 0)
                                         decLoanAmount = Convert.ToDecimal(txtLoanAmount.Text);
-                                    decPayment = decLoanAmount + totaAddAmount + Convert.ToDecimal(txtDownPayment.Text) - (totalchargesammount + totalOldLoanLessAmount + totalloanLOanPlusAmount);
+                                    decPayment = decLoanAmount + totaAddAmount + decDownPayment - (totalchargesammount + totalOldLoanLessAmount + totalloanLOanPlusAmount);
                                     // Both sides are compared after rounding to two decimals, so a
                                     // difference below 0.005 on each value still matches.
                                     if (decPayment.ToString("0.00") != totalamountsammount.ToString("0.00"))
@@ -665,7 +666,7 @@ namespace BRAROLIO
                                 }
                                 else
                                 {
-                                    decPayment = Convert.ToDecimal(txtLoanAmount.Text) + totaAddAmount + Convert.ToDecimal(txtDownPayment.Text) - (totalchargesammount + totalOldLoanLessAmount + totalloanLOanPlusAmount);
+                                    decPayment = Convert.ToDecimal(txtLoanAmount.Text) + totaAddAmount + decDownPayment - (totalchargesammount + totalOldLoanLessAmount + totalloanLOanPlusAmount);
                                     if (decPayment.ToString("0.00") != totalamountsammount.ToString("0.00"))
                                     {
                                         XtraMessageBox.Show("Payment Should be equal to Loan Amount", lblCaption.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -675,7 +676,7 @@ namespace BRAROLIO
                             }
                             else
                             {
-                                decPayment = Convert.ToDecimal(txtLoanAmount.Text) + totaAddAmount + Convert.ToDecimal(txtDownPayment.Text) - (totalchargesammount + totalOldLoanLessAmount + totalloanLOanPlusAmount);
+                                decPayment = Convert.ToDecimal(txtLoanAmount.Text) + totaAddAmount + decDownPayment - (totalchargesammount + totalOldLoanLessAmount + totalloanLOanPlusAmount);
                                 if (decPayment.ToString("0.00") != totalamountsammount.ToString("0.00"))
                                 {
                                     XtraMessageBox.Show("Payment Should be equal to Loan Amount", lblCaption.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
