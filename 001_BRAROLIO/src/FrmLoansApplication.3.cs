@@ -282,8 +282,8 @@ namespace BRAROLIO
         /// <summary>
         /// The result sets are read by position: 0 is the general header, 1 the loan terms, 2
         /// guarantors, 3 documents, 4 instalments and 5 charges. The stored procedure behind action
-        /// "102" must return them in that order. Any exception while loading is caught here and the
-        /// method still returns true.
+        /// "102" must return them in that order. Any exception while loading is caught here, shown
+        /// to the user, and the method returns false.
         /// </summary>
         private bool GetViewData()
         {
@@ -349,8 +349,10 @@ namespace BRAROLIO
                     objTC.RetriveImagesDetails(Convert.ToString(lueMemberName.EditValue), Customer, Signature);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
             return true;
         }
