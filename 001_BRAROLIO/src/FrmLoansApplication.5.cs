@@ -148,10 +148,9 @@ namespace BRAROLIO
                 {
                     if (Convert.ToString(lueEMIType.EditValue) != "7")
                     {
-                        // Both branches treat interest type "1" and loan type "9" the same. They
-                        // differ only in the last argument passed for the other EMI types. When
-                        // Calculations is 9, EMI types "1" and "2" both fall through to 12. In the
-                        // other branch "1" maps to 52.
+                        // Both branches treat interest type "1" and loan type "9" the same. For the
+                        // other EMI types both pass the number of periods in a year that matches
+                        // the row divisors below.
                         if (objC13001_AccountTypeDetailsEntitty.Calculations == 9)
                         {
                            
@@ -174,11 +173,11 @@ namespace BRAROLIO
                             }
                             else
                             {
-                                // The last argument follows the EMI type: "3" → 4, "4" → 2, "5" →
-                                // 1, and everything else, including "1", "6" and "8", → 12. The
-                                // switch below labels these types quarterly, half yearly and
-                                // annual.
-                                txtEMI.Text = calEmiAmount(loanAmount, DailyInterest, Convert.ToDecimal(txtTenure.Text), (lueEMIType.EditValue.ToString() == "3" ? 4 : (lueEMIType.EditValue.ToString() == "4" ? 2 : (lueEMIType.EditValue.ToString() == "5" ? 1 : 12)))).ToString("0.00");
+                                // The last argument follows the EMI type: "1" → 52, "3" → 4, "4" →
+                                // 2, "5" → 1, "6" → 24, "8" → 365, and everything else, including
+                                // "2", → 12. The switch below labels these types weekly, quarterly,
+                                // half yearly, annual, 15 days and daily.
+                                txtEMI.Text = calEmiAmount(loanAmount, DailyInterest, Convert.ToDecimal(txtTenure.Text), (lueEMIType.EditValue.ToString() == "1" ? 52 : (lueEMIType.EditValue.ToString() == "3" ? 4 : (lueEMIType.EditValue.ToString() == "4" ? 2 : (lueEMIType.EditValue.ToString() == "5" ? 1 : (lueEMIType.EditValue.ToString() == "6" ? 24 : (lueEMIType.EditValue.ToString() == "8" ? 365 : 12))))))).ToString("0.00");
                             }
                         }
                         else
@@ -193,9 +192,9 @@ namespace BRAROLIO
                             }
                             else
                             {
-                                // Same mapping as above, except that "2" → 12 and "1" → 52. Types
-                                // "6" and "8" still reach the default 12.
-                                txtEMI.Text = calEmiAmount(loanAmount, DailyInterest, Convert.ToDecimal(txtTenure.Text), (lueEMIType.EditValue.ToString() == "2" ? 12 : (lueEMIType.EditValue.ToString() == "3" ? 4 : (lueEMIType.EditValue.ToString() == "4" ? 2 : (lueEMIType.EditValue.ToString() == "5" ? 1 : (lueEMIType.EditValue.ToString() == "1" ? 52 : 12))))))
+                                // Same mapping as above: "2" → 12, "1" → 52, "6" → 24 and "8" →
+                                // 365.
+                                txtEMI.Text = calEmiAmount(loanAmount, DailyInterest, Convert.ToDecimal(txtTenure.Text), (lueEMIType.EditValue.ToString() == "2" ? 12 : (lueEMIType.EditValue.ToString() == "3" ? 4 : (lueEMIType.EditValue.ToString() == "4" ? 2 : (lueEMIType.EditValue.ToString() == "5" ? 1 : (lueEMIType.EditValue.ToString() == "1" ? 52 : (lueEMIType.EditValue.ToString() == "6" ? 24 : (lueEMIType.EditValue.ToString() == "8" ? 365 : 12))))))))
                                         .ToString("0.00");
                             }
                         }
