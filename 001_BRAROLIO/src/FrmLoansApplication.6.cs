@@ -89,6 +89,7 @@ namespace BRAROLIO
                 // The instalment date is read-only by default. Only the one-time product type
                 // ("2") makes it editable.
                 deEMIDAte.ReadOnly = true;
+                lueEMIType.ReadOnly = false;
                 // The product's settings come from table 27 of the returned set. Tables 4, 5, 6
                 // and 7 below hold the hide, read-only, required and column-size rules. All of
                 // these depend on the fixed table order the server returns.
@@ -637,7 +638,7 @@ namespace BRAROLIO
                 // When check is false, the product's stored defaults are copied into the
                 // frequency, rate and interest type fields. Type "2" is left out of the frequency
                 // step because its only choice, OneTime, is already selected.
-                if (!check)
+                if (!check && objC13001_AccountTypeDetailsEntitty != null)
                 {
                     if (objC13001_AccountTypeDetailsEntitty.LoanType == "1" || objC13001_AccountTypeDetailsEntitty.LoanType == "6" || objC13001_AccountTypeDetailsEntitty.LoanType == "7" ||
                         objC13001_AccountTypeDetailsEntitty.LoanType == "8" || objC13001_AccountTypeDetailsEntitty.LoanType == "9")
