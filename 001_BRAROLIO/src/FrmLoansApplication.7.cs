@@ -135,14 +135,16 @@ namespace BRAROLIO
                             {
                                 // The mid-month/month-end schedule passes 24 as the last argument
                                 // to calEmiAmount. Other schedules pass a value by frequency: 12
-                                // for "2", 4 for "3", 2 for "4" and 1 for "5". Every other code
-                                // falls back to 12.
+                                // for "2", 4 for "3", 2 for "4", 1 for "5", 52 for "1", 24 for
+                                // "6" and 365 for "8". Every other code falls back to 12.
                                 if (objC13001_AccountTypeDetailsEntitty.LoanType == "9")
                                     txtEMI.Text = calEmiAmount(amount, IRR, Convert.ToDecimal(txtTenure.Text), Convert.ToInt32(24)).ToString("0.00");
                                 else
                                     txtEMI.Text = calEmiAmount(amount, IRR, Convert.ToDecimal(txtTenure.Text),
                                   lueEMIType.EditValue.ToString() == "2" ? 12 : lueEMIType.EditValue.ToString() == "3" ? 4 :
-                                  lueEMIType.EditValue.ToString() == "4" ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 : 12).ToString("0.00");
+                                  lueEMIType.EditValue.ToString() == "4" ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 :
+                                  lueEMIType.EditValue.ToString() == "1" ? 52 : lueEMIType.EditValue.ToString() == "6" ? 24 :
+                                  lueEMIType.EditValue.ToString() == "8" ? 365 : 12).ToString("0.00");
                             }
                         }
                         else
@@ -158,7 +160,9 @@ namespace BRAROLIO
                                 else
                                     txtEMI.Text = calEmiAmount(amount, IRR, Convert.ToDecimal(txtTenure.Text),
                                    lueEMIType.EditValue.ToString() == "2" ? 12 : lueEMIType.EditValue.ToString() == "3" ? 4 :
-                                   lueEMIType.EditValue.ToString() == "4" ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 : 12).ToString("0.00");
+                                   lueEMIType.EditValue.ToString() == "4" ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 :
+                                   lueEMIType.EditValue.ToString() == "1" ? 52 : lueEMIType.EditValue.ToString() == "6" ? 24 :
+                                   lueEMIType.EditValue.ToString() == "8" ? 365 : 12).ToString("0.00");
                             }
                         }
                     }
