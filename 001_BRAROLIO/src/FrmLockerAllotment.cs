@@ -182,6 +182,7 @@ namespace BRAROLIO
                 SPobjAccountStatusDetails = new C13001_AccountStatusDetailsEntity();
                 if (DevExpress.XtraEditors.XtraMessageBox.Show("Do you want to save ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
+                    int ChosenVNumber = 0;
                     if (!IsUpdate)
                     {
                         // Only a new voucher gets a fresh TransId. An update reuses the TransId
@@ -220,6 +221,7 @@ namespace BRAROLIO
                                 FrmVNumber objVN = new FrmVNumber(VSeries, VNumber);
                                 objVN.ShowDialog();
                                 VNumber = objVN.NewVNumber;
+                                ChosenVNumber = VNumber;
                             }
                             else
                             {
@@ -264,9 +266,9 @@ namespace BRAROLIO
                     objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                     objGeneralHeaderEntity.TransType = TransType;
                     objGeneralHeaderEntity.VSeries = VSeries;
-                    // A new voucher sends 0 in the header, and the number shown to the user comes
-                    // from VNumber. An update sends the number typed in txtVNumber.
-                    objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : 0;
+                    // A new voucher sends 0 in the header unless a number was chosen in FrmVNumber,
+                    // which is then sent. An update sends the number typed in txtVNumber.
+                    objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : ChosenVNumber;
                     objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
                     objGeneralHeaderEntity.UpdateCommment = IsUpdate ? Comment : "";
                     SPobjMasterDetails = objImp.CreateMaster(NodeId, txtAccountNo.Text, 131800000, 1, false, 1319, true);
@@ -308,7 +310,7 @@ namespace BRAROLIO
                     return true;
                 }
             }
-            return true;
+            return false;
         }
         private void GetVnumber()
         {
@@ -733,6 +735,7 @@ namespace BRAROLIO
             }
             catch (Exception)
             {
+                return false;
             }
             return true;
         }
