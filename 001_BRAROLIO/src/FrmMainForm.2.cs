@@ -203,8 +203,8 @@ namespace BRAROLIO
         #region back ground worker
         public void Progress()
         {
-            // load runs on the worker thread. Anything that needs its results, such as the
-            // dashboard, waits for RunWorkerCompleted.
+            // load is marshalled from the worker thread onto the UI thread. Anything that needs
+            // its results, such as the dashboard, waits for RunWorkerCompleted.
             bgw = new System.ComponentModel.BackgroundWorker();
             bgw.WorkerReportsProgress = true;
             bgw.ProgressChanged += new ProgressChangedEventHandler(this.bgw_ProgressChanged);
@@ -218,13 +218,14 @@ namespace BRAROLIO
         {
             try
             {
-                load();
+                this.Invoke((MethodInvoker)load);
             }
             catch (Exception ex)
             {
                 // An exception thrown by load stops the remaining load steps. RunWorkerCompleted
                 // still runs afterwards.
                 ex.Message.ToString();
+                throw;
             }
         }
 
@@ -235,6 +236,11 @@ namespace BRAROLIO
 
         public void bgw_RunWorkerCompleted(Object Sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message, this.Text);
+                return;
+            }
             // Feature 100001 controls the dashboard tab. It opens only when the feature exists and
             // its Status is true.
             if (lstFCDEnt.Find(p => p.Id == 100001) != null)
