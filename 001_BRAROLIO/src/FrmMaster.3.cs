@@ -260,11 +260,11 @@ namespace BRAROLIO
         /// </summary>
         private void RightClikImportPropertie(object sender, EventArgs e)
         {
-            // For menu 150001 the sender is cast to XtraTabPage, so this branch expects to be
-            // invoked with a tab page as sender.
+            // For menu 150001 the tab page name comes from the sender when it is an XtraTabPage,
+            // otherwise from the selected tab page.
             if (MenuID == "150001")
             {
-                FrmImportMasterProperties frm = new FrmImportMasterProperties(MenuID, "1302", ((XtraTabPage)sender).Name.ToString());
+                FrmImportMasterProperties frm = new FrmImportMasterProperties(MenuID, "1302", ((sender as XtraTabPage) ?? tcMaster.SelectedTabPage).Name.ToString());
                 frm.ShowDialog();
                 if (frm.Status == true)
                 {
@@ -381,8 +381,8 @@ namespace BRAROLIO
                             }
                             else if (cTL.GetType() == typeof(Panel))
                             {
-                                // Labels directly inside the Panel are added here and again by the
-                                // loop below, so a label there appears twice in the result.
+                                // Labels directly inside the Panel are added here; the loop below
+                                // skips labels already in the result.
                                 for (int k = 0; k < ((Panel)cTL).Controls.Count; k++)
                                 {
                                     if (((Panel)cTL).Controls[k].GetType() == typeof(LabelControl))
@@ -392,7 +392,7 @@ namespace BRAROLIO
                                 }
                                 foreach (System.Windows.Forms.Control pnlc in cTL.Controls)
                                 {
-                                    if (pnlc.GetType() == typeof(LabelControl))
+                                    if (pnlc.GetType() == typeof(LabelControl) && !lst.Contains((LabelControl)pnlc))
                                     {
                                         lst.Add(((LabelControl)pnlc));
                                     }
@@ -700,8 +700,7 @@ namespace BRAROLIO
                 {
                     lstAddressC[i].Size = new Size(300, 21);
 
-                    ((ComboBox)lstAddressC[i]).AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-                    ((ComboBox)lstAddressC[i]).AutoCompleteSource = AutoCompleteSource.ListItems;
+                    ((ComboBoxEdit)lstAddressC[i]).Properties.AutoComplete = true;
 
                 }
                 else if (lstAddressC[i].GetType().Name.ToLower() == "dateedit")

@@ -166,6 +166,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
         public ComboBoxItemCollection Items { get; }
+        public bool AutoComplete { get; set; } = true;
 
         public RepositoryItemComboBox()
         {
