@@ -619,10 +619,13 @@ namespace BRAROLIO
         }
         private void deDateOfBirth_Leave(object sender, EventArgs e)
         {
-           // Subtracts only the calendar years. For example, a birth date of 20 Dec 1990 on 5 Jan
-           // 2024 gives 34. It runs on Leave, so picking a date without leaving the editor doesn't
+           // Subtracts the calendar years, less one if the birthday has not yet come this year.
+           // For example, a birth date of 20 Dec 1990 on 5 Jan
+           // 2024 gives 33. It runs on Leave, so picking a date without leaving the editor doesn't
            // update the age.
-           txtAge1.Text = System.Convert.ToString(DateTime.Now.Year - deDateOfBirth.DateTime.Year);
+           int age = DateTime.Now.Year - deDateOfBirth.DateTime.Year;
+           if (DateTime.Now.Date < deDateOfBirth.DateTime.Date.AddYears(age)) age--;
+           txtAge1.Text = System.Convert.ToString(age);
         }
         private void gdCategory_Click(object sender, EventArgs e)
         {
