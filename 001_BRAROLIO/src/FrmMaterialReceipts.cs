@@ -192,6 +192,7 @@ namespace BRAROLIO
             PaymentsAccountID.Caption = "AccountID*";
             PaymentsAccountID.FieldName = "AI";
             PaymentsAccountID.ColumnEdit = PaymentsAccountIDRep;
+            objTransactionController.loadMasterRepositoryItemLookUpEdit(FrmMainForm.lstMDEnt, 1001, PaymentsAccountIDRep, TransType);
             PaymentsAccountID.Visible = true;
 
             //Amount
