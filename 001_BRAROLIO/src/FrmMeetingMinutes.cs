@@ -210,7 +210,8 @@ namespace BRAROLIO
                 // The highest saved number for TransType and VSeries sets the upper bound. For
                 // example, with Maxno 12, 11 steps to 12 and 12 shows the last-record message.
                 Maxno = GetMaxVnumber();
-                if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && Convert.ToInt64(txtVNumber.Text) != 0)
+                int vno;
+                if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && int.TryParse(txtVNumber.Text, out vno) && vno != 0)
                 {
                     forward = Convert.ToInt32(txtVNumber.Text) + 1;
                     if (forward <= Maxno)
