@@ -119,9 +119,9 @@ namespace BRAROLIO
                 int VNo = 0;
                 int MaxVNo = 0;
                 MaxVNo = GetMaxVnumber();
-                if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && Convert.ToInt64(txtVNumber.Text) != 0)
+                if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && int.TryParse(txtVNumber.Text, out VNo) && VNo != 0)
                 {
-                    VNo = Convert.ToInt32(txtVNumber.Text) + 1;
+                    VNo = VNo + 1;
                     // Stops at the highest saved number, e.g. with max 25 and current 25 the next
                     // value 26 is refused.
                     if (VNo <= MaxVNo)
@@ -251,6 +251,8 @@ namespace BRAROLIO
         {
             try
             {
+                Customer.Image = null;
+                Signature.Image = null;
                 targetPhotoPath = "";
                 targetPhotoPath = objTC.GetCustomerPhotoPath();
                 // Plain string joining, not Path.Combine, so the configured path must end with a
