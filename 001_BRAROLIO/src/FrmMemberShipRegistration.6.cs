@@ -46,8 +46,8 @@ namespace BRAROLIO
             lstAssignBrachesToMasters = new List<C10001_AssignBrachesToMastersEntity>();
 
             // The category account lookup runs before the amount checks. A null category is sent
-            // as "-1". A null branch throws here, outside every try block.
-            C10001_CategoryAcctDetailsEntity PDCategory = objjMilkCC.RetriveCategoryAccountDetails(lueBranch.EditValue.ToString(), lueCategory.EditValue == null ? "-1" : lueCategory.EditValue.ToString(), deDate.DateTime.Date);
+            // as "-1". A null branch is sent as "-1" as well.
+            C10001_CategoryAcctDetailsEntity PDCategory = objjMilkCC.RetriveCategoryAccountDetails(lueBranch.EditValue == null ? "-1" : lueBranch.EditValue.ToString(), lueCategory.EditValue == null ? "-1" : lueCategory.EditValue.ToString(), deDate.DateTime.Date);
           
             try
             {
@@ -120,7 +120,7 @@ namespace BRAROLIO
                         {
                             if (deDate.DateTime.Date == dePurchasedDate.DateTime.Date)
                             {
-                                if (Convert.ToDecimal(txtTotalShareValue.Text) > 0 || Convert.ToDecimal(txtEntranceFee.Text) > 0 || Convert.ToDecimal(txtAmount1.Text) > 0 || Convert.ToDecimal(txtAmount2.Text) > 0)
+                                if ((txtTotalShareValue.Text == null || txtTotalShareValue.Text == string.Empty ? 0 : Convert.ToDecimal(txtTotalShareValue.Text)) > 0 || (txtEntranceFee.Text == null || txtEntranceFee.Text == string.Empty ? 0 : Convert.ToDecimal(txtEntranceFee.Text)) > 0 || (txtAmount1.Text == null || txtAmount1.Text == string.Empty ? 0 : Convert.ToDecimal(txtAmount1.Text)) > 0 || (txtAmount2.Text == null || txtAmount2.Text == string.Empty ? 0 : Convert.ToDecimal(txtAmount2.Text)) > 0)
                                 {
                                     if (!GetScrollNumbers())
                                     {
@@ -555,6 +555,7 @@ namespace BRAROLIO
                                     // against the membership node.
                                     objEnt = objjMilkCC.InsertAccountLedgerNew(TransId, deDate.DateTime.Date, MNNodeId.ToString(), PDCategory.ShareAccount, NodeId.ToString(), 0, Convert.ToDecimal(txtTotalShareValue.Text), "", TransId);
                                     lstAccLedger.Add(objEnt);
+                                }
 
                                     // Setting 130018 flips which sub module posts the general
                                     // ledger. When it is off, only sub module 101 posts. When it
@@ -599,15 +600,13 @@ namespace BRAROLIO
                                             }
 
                                             // Dividend balance is posted here but never gets a
-                                            // scroll row. Its text has no empty check, so blank
-                                            // text throws.
-                                            if (Convert.ToDecimal(txtDividentBalance.Text) > 0)
+                                            // scroll row. Blank text counts as zero.
+                                            if ((txtDividentBalance.Text == null || txtDividentBalance.Text == string.Empty ? 0 : Convert.ToDecimal(txtDividentBalance.Text)) > 0)
                                             {
                                                 lstLedger = objjMilkCC.IorULedgerTableOnlySingleLineMSR(PDCategory.DividendAccount, "999999", 0, Convert.ToDecimal(txtDividentBalance.Text), TransId, 0, TransId, DtPlus.Date, DtPlus.Date, TransType, false, "-1", "-1", NodeId.ToString(), MNNodeId.ToString(), "", txtRemarks.Text, "", lstLedger);
                                             }
                                     }
 
-                                }
                             }
 
                             // With setting 130002 or 130023 on and the two dates equal, the
@@ -714,7 +713,7 @@ namespace BRAROLIO
                                         objEnt = objjMilkCC.InsertAccountLedgerNew(TransId, deDate.DateTime.Date, MNNodeId.ToString(), PDCategory.Account2, NodeId.ToString(), 0, Convert.ToDecimal(txtAmount2.Text), "", TransId);
                                         lstAccLedger.Add(objEnt);
                                     }
-                                    if (Convert.ToDecimal(txtDividentBalance.Text) > 0)
+                                    if ((txtDividentBalance.Text == null || txtDividentBalance.Text == string.Empty ? 0 : Convert.ToDecimal(txtDividentBalance.Text)) > 0)
                                     {
                                         objEnt = new C13001_AccountLedgerDetailsEntity();
                                         objEnt = objjMilkCC.InsertAccountLedgerNew(TransId, deDate.DateTime.Date, MNNodeId.ToString(), PDCategory.DividendAccount, NodeId.ToString(), 0, Convert.ToDecimal(txtDividentBalance.Text), "", TransId);
