@@ -31,7 +31,7 @@ namespace BRAROLIO
 
         /// <summary>
         /// Reloads a saved registration, identified by the series and number on screen, into every
-        /// tab of the form. It always returns true, whether or not the load succeeded.
+        /// tab of the form. It returns true when the load succeeds and false when it fails.
         /// </summary>
         private bool GetViewDataNew()
         {
@@ -117,7 +117,8 @@ namespace BRAROLIO
             }
             catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
             return true;
         }
