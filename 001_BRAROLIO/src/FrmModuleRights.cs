@@ -225,14 +225,13 @@ namespace BRAROLIO
                             try
                             {
                                 bool retvalue = false;
-                                // retvalue is overwritten by the sub-module insert when a sector
-                                // is chosen, so in that case only the second insert's result
-                                // decides whether the transaction is completed.
+                                // When a sector is chosen, both inserts must succeed before the
+                                // transaction is completed.
                                 retvalue = objTC.InsertModuleNameDetails(gvType, IsUpdate);
                                 if (lueSubModule.EditValue != null)
                                 {
                                     retvalue = objTC.InsertModuleSubModuleDetail(Convert.ToInt32(lueSubModule.EditValue),
-                                        IsUpdate);
+                                        IsUpdate) && retvalue;
                                 }
                                 // Base values are seeded only when a company id was passed in,
                                 // which means only when the form was built with the two-argument
@@ -252,6 +251,7 @@ namespace BRAROLIO
                                 if (retvalue == true)
                                 {
                                     objScope.Complete();
+                                    objScope.Dispose();
                                     SplashScreenManager.CloseForm(false);
                                     XtraMessageBox.Show("Data Saved");
                                     this.Close();
