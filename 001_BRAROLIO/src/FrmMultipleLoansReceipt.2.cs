@@ -395,12 +395,17 @@ namespace BRAROLIO
             {
                 DataColumn dc = new DataColumn();
                 dc.ColumnName = objCol[i].FieldName;
-                // Only the column whose field name is "C" is typed as Boolean so its check editor
-                // binds to true/false; every other column keeps the DataColumn default type of
-                // string, so numeric and date cells are stored as text in this table.
+                // The column whose field name is "C" is typed as Boolean so its check editor
+                // binds to true/false, and the adjusted amount columns are typed as Decimal for
+                // their footer sums; every other column keeps the DataColumn default type of
+                // string, so other numeric and date cells are stored as text in this table.
                 if (objCol[i].FieldName == "C")
                 {
                     dc.DataType = typeof(System.Boolean);
+                }
+                else if (objCol[i].FieldName == "AdjP" || objCol[i].FieldName == "AdjI" || objCol[i].FieldName == "AdjAmt")
+                {
+                    dc.DataType = typeof(System.Decimal);
                 }
                 dtt.Columns.Add(dc);
             }
