@@ -119,8 +119,8 @@ namespace BRAROLIO
                 {
                     CheckTab = false;
 
-                    // GetViewData always returns true, so the form switches to view mode even when
-                    // loading failed.
+                    // GetViewData returns false when loading fails, so the form stays out of view
+                    // mode in that case.
                     if (GetViewData())
                     {
                         tbtnSave.Enabled = false;
@@ -227,6 +227,8 @@ namespace BRAROLIO
             }
             catch (Exception)
             {
+                XtraMessageBox.Show("Unable to load the voucher", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
 
 
@@ -320,6 +322,11 @@ namespace BRAROLIO
         {
             // The current branch value is passed as text, so the branch must be chosen first; the
             // chosen scroll date then replaces the voucher date.
+            if (lueBranch.EditValue == null)
+            {
+                XtraMessageBox.Show("Please Select Branch", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             FrmShowPendingScrollDetails objShowPendingScroolDetailsForm = new FrmShowPendingScrollDetails(TransType, dateEdit.DateTime.Date, lueBranch.EditValue.ToString());
             objShowPendingScroolDetailsForm.ShowDialog();
             if (objShowPendingScroolDetailsForm.Status)
@@ -480,9 +487,10 @@ namespace BRAROLIO
                     // A single voucher is queued only if it has no scroll adjustment and passes
                     // checkEditMR; otherwise the list stays empty and the user is told it is
                     // already adjusted.
-                    if (CheckAgstPendings(TransId))
+                    string CurTransId = objTC.GetTransId(Convert.ToInt32(txtVNumber.Text), txtVSeries.Text);
+                    if (!string.IsNullOrEmpty(CurTransId) && CheckAgstPendings(CurTransId))
                     {
-                        LstTransId.Add(new DeleteVouchers { TransId = TransId, VSeries = txtVSeries.Text, VNumber = Convert.ToInt32(txtVNumber.Text) });
+                        LstTransId.Add(new DeleteVouchers { TransId = CurTransId, VSeries = txtVSeries.Text, VNumber = Convert.ToInt32(txtVNumber.Text) });
                     }
                     if (LstTransId.Count > 0)
                     {
