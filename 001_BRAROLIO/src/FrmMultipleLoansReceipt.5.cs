@@ -86,7 +86,7 @@ namespace BRAROLIO
                                     }
                                 }
                             }
-                            gviewCR.SetRowCellValue(e.RowHandle, "Bal", (Bal + _Gridbal) > 0 ? Convert.ToDecimal(Math.Abs(Bal - _Gridbal)).ToString("0.00") + " Dr" : Convert.ToDecimal(Math.Abs(Bal - _Gridbal)).ToString("0.00") + " Cr");
+                            gviewCR.SetRowCellValue(e.RowHandle, "Bal", (Bal - _Gridbal) > 0 ? Convert.ToDecimal(Math.Abs(Bal - _Gridbal)).ToString("0.00") + " Dr" : Convert.ToDecimal(Math.Abs(Bal - _Gridbal)).ToString("0.00") + " Cr");
 
                         }
                         else
@@ -196,7 +196,7 @@ namespace BRAROLIO
                                     }
                                 }
                             }
-                            gviewCR.SetRowCellValue(e.RowHandle, "Bal", (Bal + _Gridbal) > 0 ? Convert.ToDecimal(Math.Abs(Bal - _Gridbal)).ToString("0.00") + " Dr" : Convert.ToDecimal(Math.Abs(Bal - _Gridbal)).ToString("0.00") + " Cr");
+                            gviewCR.SetRowCellValue(e.RowHandle, "Bal", (Bal - _Gridbal) > 0 ? Convert.ToDecimal(Math.Abs(Bal - _Gridbal)).ToString("0.00") + " Dr" : Convert.ToDecimal(Math.Abs(Bal - _Gridbal)).ToString("0.00") + " Cr");
                         }
                         else
                         {
