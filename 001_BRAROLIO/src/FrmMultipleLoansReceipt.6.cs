@@ -32,7 +32,11 @@ namespace BRAROLIO
                             LoadAllDepAccountNoDetailsGrid(lueDirector.EditValue != null ? Convert.ToString(lueDirector.EditValue) : "");
 
                         }
-                        catch { }
+                        catch (Exception ex)
+                        {
+                            XtraMessageBox.Show(ex.Message);
+                            chkFillData.Checked = false;
+                        }
                     }
                 }
                 else
@@ -139,7 +143,7 @@ namespace BRAROLIO
                     for (int i = 0; i < dtLoansdata.Rows.Count; i++)
                     {
                         // The handler is detached so the values written by code do not run the
-                        // user-edit logic. It is reattached only after the loop.
+                        // user-edit logic. It is reattached after the loop, or in the catch below.
                         gvMultipleLoanReceipts.CellValueChanged -= new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gvMultipleLoanReceipts_CellValueChanged);
 
                             if (dtLoansdata.Rows[i]["AccountNo"] != null && Convert.ToString(dtLoansdata.Rows[i]["AccountNo"]) != string.Empty)
@@ -220,6 +224,9 @@ namespace BRAROLIO
             catch
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
+                gvMultipleLoanReceipts.CellValueChanged -= new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gvMultipleLoanReceipts_CellValueChanged);
+                gvMultipleLoanReceipts.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gvMultipleLoanReceipts_CellValueChanged);
+                throw;
             }
         }
 
