@@ -42,7 +42,7 @@ namespace BRAROLIO
                     }
                     for (int i = 0; i < gViewReceipts.DataRowCount; i++)
                     {
-                        if (gViewReceipts.GetRowCellValue(i, "Amt") != DBNull.Value && gViewReceipts.GetRowCellValue(i, "Amt") != null && gViewReceipts.GetRowCellValue(i, "Amt").ToString() != string.Empty)
+                        if (i != e.RowHandle && gViewReceipts.GetRowCellValue(i, "Amt") != DBNull.Value && gViewReceipts.GetRowCellValue(i, "Amt") != null && gViewReceipts.GetRowCellValue(i, "Amt").ToString() != string.Empty)
                         {
                             TotAmt += Convert.ToDecimal(gViewReceipts.GetRowCellValue(i, "Amt"));
                         }
@@ -95,7 +95,7 @@ namespace BRAROLIO
         {
             if (e.KeyData == System.Windows.Forms.Keys.Tab)
             {
-                System.Windows.Forms.SendKeys.Send("Enter");
+                System.Windows.Forms.SendKeys.Send("{ENTER}");
             }
         }
 
@@ -103,7 +103,7 @@ namespace BRAROLIO
         {
             if (e.KeyData == System.Windows.Forms.Keys.Tab)
             {
-                System.Windows.Forms.SendKeys.Send("Enter");
+                System.Windows.Forms.SendKeys.Send("{ENTER}");
             }
         }
 
@@ -177,6 +177,7 @@ namespace BRAROLIO
             decimal Amt = 0;
             for (int i = 0; i < this.gViewReceipts.DataRowCount; i++)
             {
+                if (this.gViewReceipts.GetRowCellValue(i, "Amt") != DBNull.Value && this.gViewReceipts.GetRowCellValue(i, "Amt") != null && this.gViewReceipts.GetRowCellValue(i, "Amt").ToString() != string.Empty)
                   Amt+= Convert.ToDecimal(this.gViewReceipts.GetRowCellValue(i, "Amt"));
             }
             view.SetRowCellValue(e.RowHandle, view.Columns["IND"], this.dateEdit.EditValue);
@@ -267,6 +268,10 @@ namespace BRAROLIO
                 if (objRecCol[i].FieldName == "IND")
                 {
                     dtc.DataType = typeof(DateTime);
+                }
+                else if (objRecCol[i].FieldName == "Amt")
+                {
+                    dtc.DataType = typeof(decimal);
                 }
                 dtt.Columns.Add(dtc);
             }
