@@ -238,13 +238,14 @@ namespace BRAROLIO
         private void RetrieDepositsGridColumns()
         {
             // The table's columns are built from the FieldName of each grid column, so grid and
-            // table always share names. The DataColumns get no type, so they default to string,
-            // and Amt is stored as text.
+            // table always share names. The DataColumns default to string, except Amt, which is
+            // typed as decimal so it can be summed.
             dttD = new DataTable("Deposits");
             for (int i = 0; i < objDepositsCol.Count; i++)
             {
                 DataColumn itemColumn = new DataColumn();
                 itemColumn.ColumnName = objDepositsCol[i].FieldName;
+                if (itemColumn.ColumnName == "Amt") { itemColumn.DataType = typeof(decimal); }
                 dttD.Columns.Add(itemColumn);
             }
             GCDeposits.DataSource = dttD;
