@@ -487,7 +487,7 @@ namespace BRAROLIO
                                 // choice first creates a separate master of type "1006" under the
                                 // fixed parent 105000000, using the same name. This must run
                                 // before GetHSNCodeID below, which looks that record up by name.
-                                if (chkSubLedger.Checked && !chkIsGroup.Checked && Convert.ToString(lueType3.EditValue) == "-1")
+                                if (chkSubLedger.Checked && !chkIsGroup.Checked && (lueType3.EditValue == null || Convert.ToString(lueType3.EditValue) == "-1"))
                                 {
                                     // Separate header for the extra record. Only MasterType and
                                     // ParentId differ from objGM; action, id, user and name are
