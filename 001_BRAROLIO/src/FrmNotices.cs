@@ -356,7 +356,10 @@ namespace BRAROLIO
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                gviewJournal.CellValueChanged -= gviewJournal_CellValueChanged;
+                gviewJournal.CellValueChanged += gviewJournal_CellValueChanged;
+            }
         }
 
         void GviewJournal_ValidatingEditor(object sender, DevExpress.XtraEditors.Controls.BaseContainerValidateEditorEventArgs e)
@@ -892,11 +895,11 @@ namespace BRAROLIO
 
         void tbtnPrintItems_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // Printing saves first. The voucher number printed is read from the text box after the
-            // save.
+            // Printing saves first. An update prints the number in the text box; a new voucher
+            // prints the number GetVnumber gave it.
             if (SaveInfo())
             {
-                objPD.GetPrintDetails(TransType, e.Item.Tag.ToString(), txtVSeries.Text, txtVNumber.Text);
+                objPD.GetPrintDetails(TransType, e.Item.Tag.ToString(), txtVSeries.Text, IsUpdate ? txtVNumber.Text : VNumber.ToString());
             }
         }
         private List<DevExpress.XtraTab.XtraTabPage> GetTabPagesControl()
@@ -1094,8 +1097,8 @@ namespace BRAROLIO
                 pObj.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
                 DataSet ds = objTC.GetNotices(pObj);
                 // The service returns the header in table 0 and the notice rows in table 1. When
-                // no tables come back the form is left as it was.
-                if (ds.Tables.Count > 0)
+                // either is missing or the header has no row, the form is left as it was.
+                if (ds.Tables.Count > 1 && ds.Tables[0].Rows.Count > 0)
                 {
                     // The transaction id comes from the first row of the first table. A later
                     // delete of the shown voucher uses it.
@@ -1103,10 +1106,14 @@ namespace BRAROLIO
                     ObjImp.RetriveTransactionGeneralInfo(TransId, ds.Tables[0], dateEdit, LUEBranch, lueAc, tmpervoucherno, lueLoanType, LueNotices, txtAgeDays , memoRemarks, IsUpdate);
                     ObjImp.RetriveNoticeDetails(TransId, ds.Tables[1], gridJournal, gviewJournal);
                 }
+                else
+                {
+                    return false;
+                }
 
             }
             catch (Exception)
-            { }
+            { return false; }
             return true;
         }
 
@@ -1265,8 +1272,8 @@ namespace BRAROLIO
                 if (check == true)
                 {
                     CheckTab = false;
-                    // GetViewData always returns true, so a voucher that passed CheckView is
-                    // always switched to view mode, even when reading it failed.
+                    // A voucher that passed CheckView is switched to view mode only when reading
+                    // it succeeded.
                     if (GetViewData())
                     {
                         tbtnSave.Enabled = false;
@@ -1664,11 +1671,11 @@ namespace BRAROLIO
                     String Acct;
                     Acct = _dr.ToString();
                     gviewJournal.SetRowCellValue(i, "Acct", Acct);
-                    gviewJournal.SetRowCellValue(i, "FANo", objImportTable.Rows[i]["Account No"]);
-                    string _FC =  objTC.GetCustomerNames(Convert.ToString(gviewJournal.GetRowCellValue(i, "FANo")), dateEdit.DateTime.Date);
+                    gviewJournal.SetRowCellValue(i, "ANO", objImportTable.Rows[i]["Account No"]);
+                    string _FC =  objTC.GetCustomerNames(Convert.ToString(gviewJournal.GetRowCellValue(i, "ANO")), dateEdit.DateTime.Date);
                     gviewJournal.SetRowCellValue(i, "FC", _FC);
-                    gviewJournal.SetRowCellValue(i, "crdt", objImportTable.Rows[i]["Debit"]);
-                    gviewJournal.SetRowCellValue(i, "dbit", objImportTable.Rows[i]["Credit"]);
+                    gviewJournal.SetRowCellValue(i, "dbit", objImportTable.Rows[i]["Debit"]);
+                    gviewJournal.SetRowCellValue(i, "crdt", objImportTable.Rows[i]["Credit"]);
                 }
             }
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
