@@ -119,9 +119,9 @@ namespace BRAROLIO
                     objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                     objGeneralHeaderEntity.TransType = TransType;
                     objGeneralHeaderEntity.VSeries = VSeries;
-                    // A new voucher is sent with VNumber 0, and an update sends the number typed
-                    // in txtVNumber.
-                    objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : 0;
+                    // A new voucher is sent with the VNumber held on the form, and an update sends
+                    // the number typed in txtVNumber.
+                    objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : Convert.ToInt32(VNumber);
                     objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
                     objGeneralHeaderEntity.UpdateCommment = IsUpdate ? comment : "";
 
@@ -230,17 +230,17 @@ namespace BRAROLIO
             }
             else
             {
-                // Returns false only when validation fails. Answering No to the save prompt falls
-                // through and returns true.
+                // Returns false when validation fails. Answering No to the save prompt falls
+                // through and returns false too.
                 return false;
             }
-            return true;
+            return false;
         }
         
         /// <summary>
         /// Loads a saved voucher by series and number, then fills the form and the grid from the
         /// returned tables in a fixed order: 0 header, 1 lines, 2 payments, 3 comments, 4 segments,
-        /// 6 ledger date. Any exception is swallowed and the method still returns true.
+        /// 6 ledger date. Any exception is reported, TransId is cleared and the method returns false.
         /// </summary>
         private bool GetViewDataNew()
         {
@@ -265,7 +265,7 @@ namespace BRAROLIO
                 objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                 objGeneralHeaderEntity.TransType = TransType;
                 objGeneralHeaderEntity.VSeries = VSeries;
-                // Convert.ToInt32 throws on a non-numeric number, and the catch below hides that
+                // Convert.ToInt32 throws on a non-numeric number, and the catch below reports that
                 // error.
                 objGeneralHeaderEntity.VNumber = Convert.ToInt32(txtVNumber.Text);
                 objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
@@ -292,8 +292,12 @@ namespace BRAROLIO
 
                 }
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                TransId = string.Empty;
+                XtraMessageBox.Show(ex.Message, this.Text);
+                return false;
+            }
             return true;
         }
         #endregion
