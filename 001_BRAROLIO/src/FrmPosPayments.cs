@@ -209,12 +209,12 @@ namespace BRAROLIO
                 }
                 decimal currentAmount = 0;
                 decimal NextAmount = 0;
-                // Counts only data rows, so the new-item row is not included. The sum includes the
-                // current row's own old "Amt" value, which lowers the amount suggested for it
+                // Counts only data rows, so the new-item row is not included. The current row's own
+                // old "Amt" value is left out, so it does not lower the amount suggested for it
                 // below.
                 for (int i = 0; i < gvpayment.DataRowCount; i++)
                 {
-                    if (gvpayment.GetRowCellValue(i, "Amt") != DBNull.Value && gvpayment.GetRowCellValue(i, "Amt") != null && gvpayment.GetRowCellValue(i, "Amt").ToString() != string.Empty)
+                    if (i != e.RowHandle && gvpayment.GetRowCellValue(i, "Amt") != DBNull.Value && gvpayment.GetRowCellValue(i, "Amt") != null && gvpayment.GetRowCellValue(i, "Amt").ToString() != string.Empty)
                     {
                         currentAmount += Convert.ToDecimal(gvpayment.GetRowCellValue(i, "Amt"));
                     }
@@ -224,10 +224,10 @@ namespace BRAROLIO
                 // difference is zero or more; otherwise the row keeps its amount.
                 if (e.RowHandle == 0)
                 {
-                    if ((Convert.ToDecimal(txtBillAmount.Text) - (Convert.ToDecimal(txtAmount.Text))) >= 0)
+                    if ((Convert.ToDecimal(txtBillAmount.Text) - (string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDecimal(txtAmount.Text))) >= 0)
                     {
                         gvpayment.CellValueChanged -= new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gvpayment_CellValueChanged);
-                        gvpayment.SetRowCellValue(e.RowHandle, "Amt", ((Convert.ToDecimal(txtBillAmount.Text) - (Convert.ToDecimal(txtAmount.Text)))));
+                        gvpayment.SetRowCellValue(e.RowHandle, "Amt", ((Convert.ToDecimal(txtBillAmount.Text) - (string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDecimal(txtAmount.Text)))));
                         CalSummary();
                         gvpayment.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gvpayment_CellValueChanged);
                     }
@@ -237,9 +237,9 @@ namespace BRAROLIO
                     // Later rows get bill minus (all grid amounts plus cash). For example, bill
                     // 1000, cash 400 and earlier rows totalling 500 suggests 100. If the result is
                     // negative, nothing is written and the existing amount stays.
-                    if ((Convert.ToDecimal(txtBillAmount.Text) - (currentAmount + Convert.ToDecimal(txtAmount.Text))) >= 0)
+                    if ((Convert.ToDecimal(txtBillAmount.Text) - (currentAmount + (string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDecimal(txtAmount.Text)))) >= 0)
                     {
-                        NextAmount = Convert.ToDecimal(txtBillAmount.Text) - (currentAmount + Convert.ToDecimal(txtAmount.Text));
+                        NextAmount = Convert.ToDecimal(txtBillAmount.Text) - (currentAmount + (string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDecimal(txtAmount.Text)));
                         gvpayment.CellValueChanged -= new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gvpayment_CellValueChanged);
                         gvpayment.SetRowCellValue(e.RowHandle, "Amt", NextAmount);
                         CalSummary();
@@ -259,9 +259,8 @@ namespace BRAROLIO
         {
             if (e.KeyData == Keys.Tab)
             {
-                // SendKeys.Send treats "Enter" as literal text and types the five letters. It does
-                // not send the Enter key, which would be written "{ENTER}".
-                SendKeys.Send("Enter");
+                // Tab is turned into an Enter keystroke.
+                SendKeys.Send("{ENTER}");
             }
         }
         void GviewCR_ShownEditor(object sender, EventArgs e)
@@ -489,9 +488,10 @@ namespace BRAROLIO
             {
                 DataColumn dc = new DataColumn();
                 dc.ColumnName = objCol[i].FieldName;
-                // Only "IND" is typed, as DateTime. The other columns default to string, so "Amt"
-                // holds text and is converted with Convert.ToDecimal wherever it is summed.
+                // "IND" is typed as DateTime and "Amt" as decimal, so the footer Sum can total it.
+                // The other columns default to string.
                 if (objCol[i].FieldName == "IND") { dc.DataType = typeof(DateTime); }
+                else if (objCol[i].FieldName == "Amt") { dc.DataType = typeof(decimal); }
                 dt.Columns.Add(dc);
             }
             gcPayment.DataSource = dt;
@@ -639,7 +639,7 @@ namespace BRAROLIO
                         C10001_PaymentDetailsEntity objPay = new C10001_PaymentDetailsEntity();
                         objPay.AccountId = gvpayment.GetRowCellValue(i, "Acc") == DBNull.Value || gvpayment.GetRowCellValue(i, "Acc") == null ? "" : Convert.ToString(gvpayment.GetRowCellValue(i, "Acc"));
                         objPay.Customer = Customer;
-                        objPay.Amount = gvpayment.GetRowCellValue(i, "Amt") == DBNull.Value || gvpayment.GetRowCellValue(i, "Amt") == null ? (decimal)0 : Convert.ToDecimal(gvpayment.GetRowCellValue(i, "Amt"));
+                        objPay.Amount = gvpayment.GetRowCellValue(i, "Amt") == DBNull.Value || gvpayment.GetRowCellValue(i, "Amt") == null || Convert.ToString(gvpayment.GetRowCellValue(i, "Amt")) == string.Empty ? (decimal)0 : Convert.ToDecimal(gvpayment.GetRowCellValue(i, "Amt"));
                         objPay.InstrumentNo = gvpayment.GetRowCellValue(i, "INO") == DBNull.Value || gvpayment.GetRowCellValue(i, "INO") == null ? "" : Convert.ToString(gvpayment.GetRowCellValue(i, "INO"));
                         objPay.InstrumentDate = gvpayment.GetRowCellValue(i, "IND") == DBNull.Value || gvpayment.GetRowCellValue(i, "IND") == null ? DateTime.Now : Convert.ToDateTime(gvpayment.GetRowCellValue(i, "IND"));
                         objPay.InstrumentDetails = gvpayment.GetRowCellValue(i, "INDe") == DBNull.Value || gvpayment.GetRowCellValue(i, "INDe") == null ? "" : Convert.ToString(gvpayment.GetRowCellValue(i, "INDe"));
@@ -672,11 +672,10 @@ namespace BRAROLIO
             {
                 for (int i = 0; i < gvpayment.DataRowCount; i++)
                 {
-                    // Skips null or DBNull, but an empty-string "Amt" makes Convert.ToDecimal
-                    // throw. That drops the whole calculation into the catch.
-                    BankAmount = BankAmount + (gvpayment.GetRowCellValue(i, "Amt") != DBNull.Value && gvpayment.GetRowCellValue(i, "Amt") != null ? Convert.ToDecimal(gvpayment.GetRowCellValue(i, "Amt")) : (decimal)0);
+                    // Null, DBNull and an empty-string "Amt" count as 0.
+                    BankAmount = BankAmount + (gvpayment.GetRowCellValue(i, "Amt") != DBNull.Value && gvpayment.GetRowCellValue(i, "Amt") != null && Convert.ToString(gvpayment.GetRowCellValue(i, "Amt")) != string.Empty ? Convert.ToDecimal(gvpayment.GetRowCellValue(i, "Amt")) : (decimal)0);
                 }
-                txtReceivedAmount.Text = (BankAmount + Convert.ToDecimal(txtAmount.Text)).ToString("0.00");
+                txtReceivedAmount.Text = (BankAmount + (string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDecimal(txtAmount.Text))).ToString("0.00");
                 // The balance is the absolute difference, so overpaying and underpaying show the
                 // same figure. For example, bill 1000 with 1200 received shows 200.00, and so does
                 // 800 received.
@@ -690,9 +689,9 @@ namespace BRAROLIO
         }
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // A cash account is required only when cash is above 0. A non-numeric cash text throws
-            // here, because the conversion is not guarded.
-            if (Convert.ToDecimal(txtAmount.Text) > 0)
+            // A cash account is required only when cash is above 0. Empty cash text counts as 0; a
+            // non-empty, non-numeric cash text still throws here.
+            if (!string.IsNullOrEmpty(txtAmount.Text) && Convert.ToDecimal(txtAmount.Text) > 0)
             {
                 if (lueCashAccount.EditValue != DBNull.Value && lueCashAccount.EditValue != null)
                 {
