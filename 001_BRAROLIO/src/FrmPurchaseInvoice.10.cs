@@ -294,8 +294,8 @@ namespace BRAROLIO
             view.SetRowCellValue(e.RowHandle, view.Columns["CC"], LUECC.EditValue);
         }
         /// <summary>
-        /// Only BDate gets a typed column, so the other columns use the DataTable default type. The
-        /// footer sums on DAmt1, DAmt2 and ADAmt format to two decimals.
+        /// BDate is typed as DateTime and DAmt1, DAmt2 and ADAmt as decimal; the other columns use
+        /// the DataTable default type. The footer sums on DAmt1, DAmt2 and ADAmt format to two decimals.
         /// </summary>
         private void RetriveBillsGridColumns()
         {
@@ -309,6 +309,10 @@ namespace BRAROLIO
                 if (objColBil[i].FieldName == "BDate")
                 {
                     column.DataType = typeof(DateTime);
+                }
+                else if (objColBil[i].FieldName == "DAmt1" || objColBil[i].FieldName == "DAmt2" || objColBil[i].FieldName == "ADAmt")
+                {
+                    column.DataType = typeof(decimal);
                 }
 
                 datatable.Columns.Add(column);
