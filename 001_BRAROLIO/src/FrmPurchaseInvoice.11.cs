@@ -117,7 +117,7 @@ namespace BRAROLIO
                                 // The inclusive calculation needs a real tax type. With none
                                 // selected ("-1" or empty), the row is recalculated as a normal
                                 // exclusive row instead.
-                                if (LUETaxType.EditValue != DBNull.Value && LUETaxType.EditValue.ToString() != string.Empty && LUETaxType.EditValue.ToString() != "-1")
+                                if (LUETaxType.EditValue != DBNull.Value && LUETaxType.EditValue != null && LUETaxType.EditValue.ToString() != string.Empty && LUETaxType.EditValue.ToString() != "-1")
                                 {
                                     decimal qty = 0;
                                     decimal rate = 0;
@@ -249,7 +249,7 @@ namespace BRAROLIO
                         {
                             if (Convert.ToBoolean(gviewCD.GetRowCellValue(i, "INC")))
                             {
-                                if (LUETaxType.EditValue != DBNull.Value && LUETaxType.EditValue.ToString() != string.Empty && LUETaxType.EditValue.ToString() != "-1")
+                                if (LUETaxType.EditValue != DBNull.Value && LUETaxType.EditValue != null && LUETaxType.EditValue.ToString() != string.Empty && LUETaxType.EditValue.ToString() != "-1")
                                 {
                                     decimal chargeRate = 0;
                                     decimal deductRate = 0;
@@ -316,10 +316,10 @@ namespace BRAROLIO
                                 else
                                 {
                                     RemoveCDCellValueChangedEvents();
-                                    // Here ChR and Ded are converted without a DBNull check,
-                                    // unlike the inclusive branch above.
-                                    decimal charges = Convert.ToDecimal(gviewCD.GetRowCellValue(i, "ChR"));
-                                    decimal deductions = Convert.ToDecimal(gviewCD.GetRowCellValue(i, "Ded"));
+                                    // Here ChR and Ded are converted with only a DBNull check,
+                                    // unlike the fuller checks in the inclusive branch above.
+                                    decimal charges = gviewCD.GetRowCellValue(i, "ChR") == DBNull.Value ? 0 : Convert.ToDecimal(gviewCD.GetRowCellValue(i, "ChR"));
+                                    decimal deductions = gviewCD.GetRowCellValue(i, "Ded") == DBNull.Value ? 0 : Convert.ToDecimal(gviewCD.GetRowCellValue(i, "Ded"));
                                     decimal incAmtCal = 0;
                                     // On non-inclusive rows INCAmt is reset to zero, so no
                                     // leftover inclusive base remains from an earlier tax type.
@@ -346,8 +346,8 @@ namespace BRAROLIO
                             else
                             {
                                 RemoveCDCellValueChangedEvents();
-                                decimal charges = Convert.ToDecimal(gviewCD.GetRowCellValue(i, "ChR"));
-                                decimal deductions = Convert.ToDecimal(gviewCD.GetRowCellValue(i, "Ded"));
+                                decimal charges = gviewCD.GetRowCellValue(i, "ChR") == DBNull.Value ? 0 : Convert.ToDecimal(gviewCD.GetRowCellValue(i, "ChR"));
+                                decimal deductions = gviewCD.GetRowCellValue(i, "Ded") == DBNull.Value ? 0 : Convert.ToDecimal(gviewCD.GetRowCellValue(i, "Ded"));
                                 decimal incAmtCal = 0;
                                 gviewCD.SetRowCellValue(i, "INCAmt", incAmtCal);
                                 if (charges > 0)
