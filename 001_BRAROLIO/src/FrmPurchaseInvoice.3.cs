@@ -93,13 +93,18 @@ namespace BRAROLIO
         private void RetriveCDData()
         {
             DataTable dt = new DataTable("Charges/Deductions");
-            // One table column per entry in objCol, named by its FieldName. Only "INC" is typed as
-            // bool; every other column is created with DataColumn's default string type.
+            // One table column per entry in objCol, named by its FieldName. "INC" is typed as
+            // bool and "ChR" and "Ded" as decimal; every other column is created with DataColumn's
+            // default string type.
             for (int j = 0; j < objCol.Count; j++)
             {
                 if (objCol[j].FieldName == "INC")
                 {
                     dt.Columns.Add(new DataColumn(objCol[j].FieldName, typeof(bool)));
+                }
+                else if (objCol[j].FieldName == "ChR" || objCol[j].FieldName == "Ded")
+                {
+                    dt.Columns.Add(new DataColumn(objCol[j].FieldName, typeof(decimal)));
                 }
                 else
                 {
