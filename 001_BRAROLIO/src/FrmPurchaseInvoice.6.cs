@@ -56,9 +56,9 @@ namespace BRAROLIO
                 { barCode.Visible = true; }
             }
             barCode.Width = 160;
-            // The barcode column is unbound and typed as Integer, so the grid stores an int for
-            // "BC", not a string.
-            barCode.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
+            // The barcode column is unbound and typed as String, so the grid stores "BC" as text
+            // and keeps long values and leading zeros.
+            barCode.UnboundType = DevExpress.Data.UnboundColumnType.String;
             
             
             productcol.Caption = "Product*";

@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 namespace DevExpress.Data
 {
     public enum SummaryItemType { Sum, Custom, None }
-    public enum UnboundColumnType { Bound, Integer }
+    public enum UnboundColumnType { Bound, Integer, String }
 
     public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 
