@@ -351,10 +351,10 @@ namespace BRAROLIO
 
 
             }
-            // This block runs after the type-filtered load above for the same AcP editor, so it
-            // reloads the list from table 11 of dsDbData and replaces the PMode-based list. The
-            // two loads must stay in this order if the filtered list is meant to be overridden.
-            if (gview.FocusedColumn.FieldName == "AcP" && gview.ActiveEditor is LookUpEdit)
+            // This block runs after the type-filtered load above for the same AcP editor, and
+            // reloads the list from table 11 of dsDbData only when no PMode-based list was loaded.
+            // The two blocks must stay in this order, since this one reads the list built above.
+            if (gview.FocusedColumn.FieldName == "AcP" && gview.ActiveEditor is LookUpEdit && lstAccountTYpes.Count == 0)
             {
                 if (gview.GetFocusedRowCellValue("AcP") != null && gview.GetFocusedRowCellValue("AcP") != DBNull.Value)
                 {
@@ -384,12 +384,12 @@ namespace BRAROLIO
         }
         private void RetrivePaymentData()
         {
-            // Every column in objColPay becomes an untyped (string) DataColumn, so amounts are
-            // stored as text and parsed with Convert.ToDecimal when totals are computed.
+            // Every column in objColPay becomes an untyped (string) DataColumn except "AmtP", which
+            // is decimal so the footer Sum can total it.
             DataTable dtable = new DataTable("Payments");
             for (int i = 0; i < objColPay.Count; i++)
             {
-                dtable.Columns.Add(new DataColumn(objColPay[i].FieldName));
+                dtable.Columns.Add(new DataColumn(objColPay[i].FieldName, objColPay[i].FieldName == "AmtP" ? typeof(decimal) : typeof(string)));
             }
 
             gridPayments.DataSource = dtable;
