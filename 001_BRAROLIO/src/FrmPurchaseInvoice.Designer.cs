@@ -732,7 +732,7 @@ namespace BRAROLIO
             this.tbtnDelete.Caption = "Delete";
             this.tbtnDelete.Id = 24;
             this.tbtnDelete.ImageOptions.Image = global::BRAROLIO.Properties.Resources.NDelete;
-            this.tbtnDelete.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.D | System.Windows.Forms.Keys.Control));
+            this.tbtnDelete.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.D | System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Control));
             this.tbtnDelete.Name = "tbtnDelete";
             this.tbtnDelete.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbtnDelete_ItemClick);
             // 
