@@ -170,7 +170,7 @@ namespace BRAROLIO
             repQuantitycol.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             quantitycol.AppearanceCell.Options.UseTextOptions = true;
             quantitycol.AppearanceCell.TextOptions.HAlignment = HorzAlignment.Far;
-            conversioncol.Visible = false;
+            quantitycol.Visible = true;
             repConversioncol.ReadOnly = true;
 
             quantityinSKUcol.Caption = "Quantity In SKU";
