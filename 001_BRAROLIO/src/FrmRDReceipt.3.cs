@@ -257,6 +257,7 @@ namespace BRAROLIO
                     VSeries = "SC";
                 }           
             }           
+            txtVSeries.Text = VSeries;
             LUEVSeries.Text = VSeries;
             LUEVSeries.Enabled = true;
             // AllowMVSeries is set to 1 only in LoadFrom, when series entries exist for this
@@ -487,14 +488,13 @@ namespace BRAROLIO
             objCMC.LoadRepositoryItemSearchLookUpEditAllAccountNosGrid(dsDbData.Tables[14], RepTAccountNo);
             objCMC.loadMasterRepositoryItemLookUpEdit(dsDbData.Tables[12], (int)Masters.C13001_AccountTypeDetails, RepTAccountType, TransType);
             objCMC.loadMasterRepositoryItemLookUpEdit(dsDbData.Tables[10], (int)Masters.C0101_Memberdetails, RepTCustomerCol, TransType);
-            // EditValue must be non-null here, because ToString is called on it directly.
-            objCMC.LoadCustomSearchLookUpMumberNumbersonlyAS(dsDbData.Tables[13], lueAccountNo, lueAccountNo.EditValue.ToString());
+            // A null EditValue is passed on as an empty string.
+            objCMC.LoadCustomSearchLookUpMumberNumbersonlyAS(dsDbData.Tables[13], lueAccountNo, Convert.ToString(lueAccountNo.EditValue));
         }
         private bool CheckAgstPendings(string TransId)
         {
-            // Only the current scroll number and voucher date are checked. The TransId argument is
-            // not read.
-            if (objTC.RetriveScrollAdjuseted(ScrollNumber.ToString(), deDate.DateTime.Date).Count > 0)
+            // The voucher identified by the TransId argument is checked for adjustments.
+            if (objTC.RetriveScrollAdjuseted(TransId).Count > 0)
             {
                 return false;
             }
