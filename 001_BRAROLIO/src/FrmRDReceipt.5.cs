@@ -362,6 +362,11 @@ namespace BRAROLIO
         /// </summary>
         private void tbtnEdit_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (lueMemberName.EditValue == null)
+            {
+                MessageBox.Show("Please Select Member", "Edit");
+                return;
+            }
             int TranCnt = BLLoan.CheckRDUsedInPdc(lueMemberName.EditValue.ToString());
 
             if (TranCnt == 0)
@@ -624,6 +629,11 @@ namespace BRAROLIO
         /// </summary>
         private void tbtnDelete_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (lueMemberName.EditValue == null)
+            {
+                MessageBox.Show("Please Select Data to Delete", "RD Receipt");
+                return;
+            }
             int TranCnt = BLLoan.CheckRDUsedInPdc(lueMemberName.EditValue.ToString());
 
             if (TranCnt == 0)
@@ -641,8 +651,8 @@ namespace BRAROLIO
 
                             if (result1 == DialogResult.OK)
                             {
-                                int CheckCloseDay = SQLConfigurations.CheckEODTransactions(Convert.ToDateTime(deDate.DateTime.Date).ToString("dd-MMM-yyyy hh:mm"));
-                                if (CheckCloseDay != 1)
+                                bool CheckCloseDay = SQLConfigurations.CheckEODTransactions(Convert.ToDateTime(deDate.DateTime.Date).ToString("dd-MMM-yyyy hh:mm"));
+                                if (CheckCloseDay == false)
                                 {
                                     // The voucher year and number are worked out again from the
                                     // date and series, so the delete targets the voucher shown
