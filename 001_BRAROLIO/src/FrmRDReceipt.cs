@@ -204,14 +204,13 @@ namespace BRAROLIO
         }
         /// <summary>
         /// Rows with a zero or DBNull amount are rejected. The value checked is the focused row's
-        /// amount, not e.RowHandle's. With an empty table no check runs and e.Valid keeps its
-        /// default.
+        /// amount, not e.RowHandle's. With an empty table only the pending new row is checked.
         /// </summary>
         private void GVAdditionalAccounts_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             GridColumn gcDebitOrCredit = view.Columns["Amt"];
-            if (((DataTable)GCAdditionalAccounts.DataSource).Rows.Count >= 1)
+            if (((DataTable)GCAdditionalAccounts.DataSource).Rows.Count >= 1 || view.IsNewItemRow(e.RowHandle))
             {
                 decimal _Amount = view.GetRowCellValue(view.FocusedRowHandle, gcDebitOrCredit) is DBNull ? 0 : Convert.ToDecimal(view.GetRowCellValue(view.FocusedRowHandle, gcDebitOrCredit));
                 if (_Amount == 0)
@@ -232,7 +231,7 @@ namespace BRAROLIO
         }
         /// <summary>
         /// The table's columns follow objAACol, so the grid columns must be added to that list
-        /// first. Only "D" is typed DateTime. Amt and RowId keep DataColumn's default type, string.
+        /// first. "D" is typed DateTime and Amt decimal. RowId keeps DataColumn's default type, string.
         /// </summary>
         private void RetriveLoanAdditionalAccountsGridColumns()
         {
@@ -243,6 +242,10 @@ namespace BRAROLIO
                 if (objAACol[i].FieldName == "D")
                 {
                     dc.DataType = typeof(System.DateTime);
+                }
+                else if (objAACol[i].FieldName == "Amt")
+                {
+                    dc.DataType = typeof(System.Decimal);
                 }
                 dc.ColumnName = objAACol[i].FieldName;
                 dtAA.Columns.Add(dc);
@@ -514,13 +517,13 @@ namespace BRAROLIO
         }
         /// <summary>
         /// Same rule as the paid grid: the focused row's amount must be non-zero and not DBNull,
-        /// and an empty table is not checked.
+        /// and with an empty table only the pending new row is checked.
         /// </summary>
         private void GVInstallments_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             GridColumn gcDebitOrCredit = view.Columns["Amt"];
-            if (((DataTable)GCInstallments.DataSource).Rows.Count >= 1)
+            if (((DataTable)GCInstallments.DataSource).Rows.Count >= 1 || view.IsNewItemRow(e.RowHandle))
             {
                 decimal _Amount = view.GetRowCellValue(view.FocusedRowHandle, gcDebitOrCredit) is DBNull ? 0 : Convert.ToDecimal(view.GetRowCellValue(view.FocusedRowHandle, gcDebitOrCredit));
                 if (_Amount == 0)
@@ -538,7 +541,7 @@ namespace BRAROLIO
         }
         /// <summary>
         /// The columns come from objInsCol, so that list must be filled before this method runs.
-        /// Only D is DateTime; the other columns are strings.
+        /// D is DateTime, Amt is decimal and RowId is a string.
         /// </summary>
         private void RetriveInstallmentsGridColumns()
         {
@@ -549,6 +552,10 @@ namespace BRAROLIO
                 if (objInsCol[i].FieldName == "D")
                 {
                     dc.DataType = typeof(System.DateTime);
+                }
+                else if (objInsCol[i].FieldName == "Amt")
+                {
+                    dc.DataType = typeof(System.Decimal);
                 }
                 dc.ColumnName = objInsCol[i].FieldName;
                 dtIns.Columns.Add(dc);
