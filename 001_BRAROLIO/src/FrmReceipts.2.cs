@@ -18,8 +18,8 @@ namespace BRAROLIO
     {
         /// <summary>
         /// This method loads the voucher named by TransType, VSeries and the number in txtVNumber
-        /// into the form. It always returns true, even when loading fails, so callers cannot use
-        /// the result to tell whether anything was shown.
+        /// into the form. It returns false when loading fails, so callers can use the result to
+        /// tell whether the voucher was shown.
         /// </summary>
         private bool GetViewData()
         {
@@ -43,7 +43,7 @@ namespace BRAROLIO
                 objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                 objGeneralHeaderEntity.TransType = TransType;
                 objGeneralHeaderEntity.VSeries = VSeries;
-                // A blank or non-numeric voucher number throws here. The catch below swallows it
+                // A blank or non-numeric voucher number throws here. The catch below returns false
                 // and the form keeps its previous contents.
                 objGeneralHeaderEntity.VNumber = Convert.ToInt32(txtVNumber.Text);
                 objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
@@ -69,7 +69,7 @@ namespace BRAROLIO
                 {
                     // The TransId value is blank when the column holds null or DBNull, but this
                     // expression also throws when table 0 has no rows, and the catch below then
-                    // swallows that, so the remaining fields are not loaded.
+                    // returns false, so the remaining fields are not loaded.
                     TransId = (DsGetPVReceipt.Tables[0].Rows[0]["TransId"] != DBNull.Value || DsGetPVReceipt.Tables[0].Rows[0]["TransId"] != null) ? Convert.ToString(DsGetPVReceipt.Tables[0].Rows[0]["TransId"]) : "";
                     // When feature flag 140001 exists and is on, the header is loaded into the
                     // search lookup CSlueExecutive. When it is missing or off, it goes to
@@ -106,6 +106,7 @@ namespace BRAROLIO
             }           
             catch (Exception)
             {
+                return false;
                 
             }
             return true;
