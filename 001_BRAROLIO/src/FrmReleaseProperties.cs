@@ -43,6 +43,10 @@ namespace BRAROLIO
                 {
                     dc.DataType = typeof(DateTime);
                 }
+                else if (objRecCol[i].FieldName == "Amt")
+                {
+                    dc.DataType = typeof(decimal);
+                }
                 dt.Columns.Add(dc);
             }
             GCReceipts.DataSource = dt;
@@ -334,19 +338,24 @@ namespace BRAROLIO
                     receiptAmt = 0;
                     decimal currentnewAmt;
                     currentnewAmt = 0;
-                    // The sum covers every data row, including the row being edited. Its current
-                    // Amt is part of receiptAmt when the amount still owed is worked out. Empty,
+                    // The sum covers every data row except the row being edited. Its current
+                    // Amt is not part of receiptAmt when the amount still owed is worked out. Empty,
                     // null and DBNull amounts are skipped rather than converted.
                     for (int i = 0; i < gViewReceipts.DataRowCount; i++)
                     {
-                        if (gViewReceipts.GetRowCellValue(i, "Amt") != DBNull.Value && gViewReceipts.GetRowCellValue(i, "Amt") != null && gViewReceipts.GetRowCellValue(i, "Amt").ToString() != string.Empty)
+                        if (i != e.RowHandle && gViewReceipts.GetRowCellValue(i, "Amt") != DBNull.Value && gViewReceipts.GetRowCellValue(i, "Amt") != null && gViewReceipts.GetRowCellValue(i, "Amt").ToString() != string.Empty)
                         {
                             receiptAmt = receiptAmt + Convert.ToDecimal(gViewReceipts.GetRowCellValue(i, "Amt"));
                         }
                     }
                     // The first row always takes the whole amount from txtAmount, whatever the
-                    // other rows hold. Convert.ToDecimal throws if txtAmount.Text is empty or not
+                    // other rows hold. Nothing is filled if txtAmount.Text is empty or not
                     // a number.
+                    decimal totalAmt;
+                    if (!decimal.TryParse(txtAmount.Text, out totalAmt))
+                    {
+                        return;
+                    }
                     if (e.RowHandle == 0)
                     {
                         if (Convert.ToDecimal(txtAmount.Text) >= 0)
