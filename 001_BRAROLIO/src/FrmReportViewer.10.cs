@@ -431,9 +431,9 @@ namespace BRAROLIO
                 printableComponentLink1.CreateMarginalFooterArea += new CreateAreaEventHandler(PrintableComponentLink1_CreateMarginalFooterArea);
 
 
-                // A non-empty lst already makes the whole condition true, so any entry in lst
-                // switches the export to landscape.
-                if (lst.Count > 0 || lst.Find(p => p.ComponentId == "LandScape" && p.HideStatus)!=null)
+                // Only a "LandScape" entry in lst with HideStatus set switches the export to
+                // landscape.
+                if (lst.Count > 0 && lst.Find(p => p.ComponentId == "LandScape" && p.HideStatus)!=null)
             {
                 printableComponentLink1.Landscape = true;
                 // These report codes get the wide layout treatment.
@@ -449,7 +449,7 @@ namespace BRAROLIO
             }
             else if (ReportName == "312001" || ReportName == "341008" || ReportName == "312002" || ReportName == "312003" || ReportName == "312004")
             {
-                // These reports are exported in landscape even when lst is empty.
+                // These reports are exported in landscape even when the landscape setting is off.
                 printableComponentLink1.Landscape = true;
                 if (chkLanguage.Checked)
                     gvReport.AppearancePrint.Row.Font = new Font(gvReport.Appearance.Row.Font.FontFamily, gvReport.Appearance.Row.Font.Size - 2f);
