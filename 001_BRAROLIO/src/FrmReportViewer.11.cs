@@ -23,25 +23,25 @@ namespace BRAROLIO
             e.Graph.Font = new Font("Palatino Linotype", 10, FontStyle.Bold);
             // Every header row uses this same width, so all the centred rows line up with one
             // another.
-            RectangleF titleRec = new RectangleF(0, 0, e.Graph.ClientPageSize.Width * 2, 30);
+            RectangleF titleRec = new RectangleF(0, 0, e.Graph.ClientPageSize.Width, 30);
             e.Graph.DrawString(titre1, Color.Black, titleRec, BorderSide.None);
 
             e.Graph.StringFormat = new BrickStringFormat(StringAlignment.Center);
             e.Graph.Font = new Font("Palatino Linotype", 10, FontStyle.Regular);
             string titre2 = "Amortissement " + sType;
             // Starts at y = 30, just under the 30-unit title row. The page row then starts at 50.
-            RectangleF titreRec1 = new RectangleF(0, 30, e.Graph.ClientPageSize.Width * 2, 20);
+            RectangleF titreRec1 = new RectangleF(0, 30, e.Graph.ClientPageSize.Width, 20);
             e.Graph.DrawString(titre2, Color.Black, titreRec1, BorderSide.None);
 
             e.Graph.Font = new Font("Palatino Linotype", 8, FontStyle.Regular);
             string leftString = "Page {0}/{1}";
             // Page xx sur yy
-            RectangleF leftRec = new RectangleF(0, 50, e.Graph.ClientPageSize.Width * 2, (float)e.Graph.DefaultFont.Height);
+            RectangleF leftRec = new RectangleF(0, 50, e.Graph.ClientPageSize.Width, (float)e.Graph.DefaultFont.Height);
             // {0} becomes the current page and {1} the total page count, for example "Page 2/5".
             e.Graph.DrawPageInfo(PageInfo.NumberOfTotal, leftString, Color.Black, leftRec, BorderSide.None);
             string rightString = "{0:g}";
             // date Page
-            RectangleF rightRec = new RectangleF(0, 50 + e.Graph.DefaultFont.Height, e.Graph.ClientPageSize.Width * 2, (float)e.Graph.Font.Height);
+            RectangleF rightRec = new RectangleF(0, 50 + e.Graph.DefaultFont.Height, e.Graph.ClientPageSize.Width, (float)e.Graph.Font.Height);
             e.Graph.DrawPageInfo(PageInfo.DateTime, rightString, Color.Black, rightRec, BorderSide.None);
         }
 
@@ -98,9 +98,10 @@ namespace BRAROLIO
                 Process.Start(strExportFolder);
                 gvReport.OptionsPrint.UsePrintStyles = true;
             }
-            catch
+            catch (Exception ex)
             {
-
+                gvReport.OptionsPrint.UsePrintStyles = true;
+                XtraMessageBox.Show(ex.Message);
             }
         }
     }
