@@ -238,12 +238,18 @@ namespace BRAROLIO
                         DataTableReader dattable = new DataTableReader(dsbReportData.Tables[0]);
                         dt.Load(dattable);
                         dt.EndLoadData();
-                        // The original first table is removed and the numbered copy is added at
-                        // the end. With a single result table the copy becomes Tables[0]. With
-                        // several, Tables[0] afterwards is the former second table and the
-                        // numbered copy is last.
+                        // The original first table is replaced by the numbered copy, which takes
+                        // its name and stays at Tables[0]. Any further tables keep their order
+                        // after it.
+                        dt.TableName = dsbReportData.Tables[0].TableName;
                         dsbReportData.Tables.RemoveAt(0);
+                        List<DataTable> otherTables = dsbReportData.Tables.Cast<DataTable>().ToList();
+                        dsbReportData.Tables.Clear();
                         dsbReportData.Tables.Add(dt);
+                        foreach (DataTable otherTable in otherTables)
+                        {
+                            dsbReportData.Tables.Add(otherTable);
+                        }
 
                     }
                     // Both fields hold the same DataSet instance, not copies, so a change made
