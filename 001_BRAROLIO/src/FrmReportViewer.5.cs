@@ -14,7 +14,7 @@ namespace BRAROLIO
     {
         /// <summary>
         /// Row style handler: bold with a Salmon-to-SeaShell shading for subtotal and grand-total
-        /// rows, keyed on the text of the focused column in that row. Any exception leaves the
+        /// rows, keyed on the text of the label column in that row. Any exception leaves the
         /// row's default style.
         /// </summary>
         private void gvReport_RowStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowStyleEventArgs e)
@@ -27,18 +27,18 @@ namespace BRAROLIO
                     string sCompnay = "";
                     try
                     {
-                        // The label is read only while the focused column is "village", so the
-                        // highlight follows the focus; with any other column focused no row is
-                        // shaded.
-                        if (View.FocusedColumn.FieldName.ToLower().ToString() == "village")
+                        // The label is read from the "village" column of each row, whichever
+                        // column has the focus.
+                        DevExpress.XtraGrid.Columns.GridColumn labelColumn = FindLabelColumn(View, "village");
+                        if (labelColumn != null)
                         {
-                            sCompnay = View.GetRowCellDisplayText(e.RowHandle, View.Columns[View.FocusedColumn.FieldName.ToString()]);
+                            sCompnay = View.GetRowCellDisplayText(e.RowHandle, labelColumn);
 
                         }
                     }
                     catch
                     {
-                        // A missing focused column or column lookup failure counts as no label, so
+                        // A column lookup failure counts as no label, so
                         // the row stays unstyled.
                         sCompnay = "";
                     }
@@ -73,9 +73,10 @@ namespace BRAROLIO
                             string sCompnay = "";
                             try
                             {
-                                if (View.FocusedColumn.FieldName.ToLower().ToString() == "membershipno" || View.FocusedColumn.FieldName.ToLower().ToString() == "membership no")
+                                DevExpress.XtraGrid.Columns.GridColumn labelColumn = FindLabelColumn(View, "membershipno", "membership no");
+                                if (labelColumn != null)
                                 {
-                                    sCompnay = View.GetRowCellDisplayText(e.RowHandle, View.Columns[View.FocusedColumn.FieldName.ToString()]);
+                                    sCompnay = View.GetRowCellDisplayText(e.RowHandle, labelColumn);
 
                                 }
                             }
@@ -99,6 +100,19 @@ namespace BRAROLIO
             }
             catch
             { }
+        }
+
+        private static DevExpress.XtraGrid.Columns.GridColumn FindLabelColumn(GridView view, params string[] names)
+        {
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in view.Columns)
+            {
+                foreach (string name in names)
+                {
+                    if (column.FieldName.ToLower() == name)
+                        return column;
+                }
+            }
+            return null;
         }
     }
 }
