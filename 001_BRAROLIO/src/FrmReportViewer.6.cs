@@ -155,20 +155,19 @@ namespace BRAROLIO
                             gvView.Columns["ProfitCenter"].Tag = "1104";
                             break;
                         }
-                    // Each column here is first tested with Contains on a newly built GridColumn
-                    // that carries only a FieldName. Only after that test is it tagged by name, so
-                    // the outcome rests on how Contains compares columns.
+                    // Each column here is first looked up by name, and it is tagged only when that
+                    // lookup finds it in the grid.
                     case "314001":
                         {
                             gridColumn = new GridColumn();
                             gridColumn.FieldName = "Branch";
-                            if (gvView.Columns.Contains(gridColumn))
+                            if (gvView.Columns[gridColumn.FieldName] != null)
                             {
                                 gvView.Columns["Branch"].Tag = "1002";
                             }
                             gridColumn = new GridColumn();
                             gridColumn.FieldName = "Currency";
-                            if (gvView.Columns.Contains(gridColumn))
+                            if (gvView.Columns[gridColumn.FieldName] != null)
                             {
                                 gvView.Columns["Currency"].Tag = "1003";
                             }
@@ -177,7 +176,7 @@ namespace BRAROLIO
                             // The column name contains a space, so the lookup must use the name
                             // exactly as written, space included.
                             gridColumn.FieldName = "Contra Account";
-                            if (gvView.Columns.Contains(gridColumn))
+                            if (gvView.Columns[gridColumn.FieldName] != null)
                             {
                                 gvView.Columns["Contra Account"].Tag = "1002";
                             }
