@@ -144,7 +144,6 @@ namespace BRAROLIO
                     TextBrick brick3 = e.Graph.DrawString((objTranslator.Translate(ttdEnt1.DisplayName, FrmMainForm.lstFCDEnt.Find(p => p.Id == 100011).DefaultValue)), Color.DarkBlue, new RectangleF(logo != null ? 80 : 0, l1height, e.Graph.ClientPageSize.Width - (logo != null ? 80 : 0), 17), BorderSide.None);
                     brick3.Font = new Font(fontname, 11f);
                     brick3.HorzAlignment = DevExpress.Utils.HorzAlignment.Center;
-                    l1height = 22;
                     height += 22;
                 }
                 else
