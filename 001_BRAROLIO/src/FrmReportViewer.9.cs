@@ -41,13 +41,14 @@ namespace BRAROLIO
                     // A non-blank View marks a row that itself has children, so its marker flips
                     // between "-" (expanded) and "+" (collapsed) and FilterString moves to this
                     // row's NodeID.
-                    if (Convert.ToString(gridView2.GetRowCellValue(e.ListSourceRow, "View")) != string.Empty)
+                    if (Convert.ToString(str3[e.ListSourceRow]["View"]) != string.Empty)
                     {
-                        gridView2.SetRowCellValue(e.ListSourceRow, "View", this.VisibleStatus ? "-" : "+");
-                        this.FilterString = Convert.ToString(gridView2.GetRowCellValue(e.ListSourceRow, "NodeID"));
+                        str3[e.ListSourceRow]["View"] = this.VisibleStatus ? "-" : "+";
+                        this.FilterString = Convert.ToString(str3[e.ListSourceRow]["NodeID"]);
                     }
-                    // Each pass through here adds another subscription of this handler to
-                    // gvReport, so later filtering events run it once per subscription.
+                    // Each pass through here detaches and re-attaches this handler, so the number
+                    // of subscriptions to gvReport stays the same.
+                    this.gvReport.CustomRowFilter -= new RowFilterEventHandler(this.gvreport_CustomRowFilter);
                     this.gvReport.CustomRowFilter += new RowFilterEventHandler(this.gvreport_CustomRowFilter);
                 }
                 return;
@@ -193,7 +194,8 @@ namespace BRAROLIO
                         input = input.Replace("C", obj4.ToString());
                         input = input.Replace("D", obj5.ToString());
                         input = input.Replace("E", obj6.ToString());
-                        if (input != string.Empty)
+                        bool hasEmpty = (obj2 is DBNull) || (obj3 is DBNull) || (obj4 is DBNull) || (obj5 is DBNull) || (obj6 is DBNull);
+                        if ((input != string.Empty) && !hasEmpty)
                         {
                             // Counts "<" markers; each call of cheqMgsgrddate resolves one marked
                             // date difference, so it runs once per marker.
@@ -213,7 +215,7 @@ namespace BRAROLIO
                         }
                         // Evaluate throws if the text is not a valid expression; nothing here
                         // catches it, so one bad formula stops the whole table.
-                        table.Rows[i2][columnsDetails[j].ColumnName] = Evaluate(input);
+                        table.Rows[i2][columnsDetails[j].ColumnName] = hasEmpty ? (object)DBNull.Value : Evaluate(input);
                     }
                 }
             }
@@ -243,24 +245,25 @@ namespace BRAROLIO
                 string str6 = entitys[i].Formula;
                 if (str != "-1")
                 {
-                    str6 = str6.Replace("A", "[" + str + "]");
+                    str6 = str6.Replace("A", "\u0001");
                 }
                 if (str2 != "-1")
                 {
-                    str6 = str6.Replace("B", "[" + str2 + "]");
+                    str6 = str6.Replace("B", "\u0002");
                 }
                 if (str3 != "-1")
                 {
-                    str6 = str6.Replace("C", "[" + str3 + "]");
+                    str6 = str6.Replace("C", "\u0003");
                 }
                 if (str4 != "-1")
                 {
-                    str6 = str6.Replace("D", "[" + str4 + "]");
+                    str6 = str6.Replace("D", "\u0004");
                 }
                 if (str5 != "-1")
                 {
-                    str6 = str6.Replace("E", "[" + str5 + "]");
+                    str6 = str6.Replace("E", "\u0005");
                 }
+                str6 = str6.Replace("\u0001", "[" + str + "]").Replace("\u0002", "[" + str2 + "]").Replace("\u0003", "[" + str3 + "]").Replace("\u0004", "[" + str4 + "]").Replace("\u0005", "[" + str5 + "]");
                 DataColumn column = new DataColumn();
                 column.ColumnName = entitys[i].ColumnName;
                 column.Caption = entitys[i].ColumnName;
@@ -274,7 +277,7 @@ namespace BRAROLIO
 
         /// <summary>
         /// Replaces the last &lt;...&gt; section with a day count. The two dates are read from the
-        /// first "(" , "," and ")" in the whole string, not from inside that section. Example:
+        /// first "(" , "," and ")" inside that section. Example:
         /// "&lt;x(01-01-2024,31-01-2024)&gt;" becomes "30". If there is no "&gt;", or it sits at
         /// index 0, the text comes back unchanged. The parameter k is not used.
         /// </summary>
@@ -304,11 +307,11 @@ namespace BRAROLIO
                 int num4 = 0;
                 int num5 = 0;
                 int num6 = 0;
-                num4 = msg.IndexOf("(");
-                num5 = msg.IndexOf(",");
-                num6 = msg.IndexOf(")");
-                string str4 = msg.Substring(num4 + 1, (num5 - num4) - 1);
-                string str5 = msg.Substring(num5 + 1, (num6 - num5) - 1);
+                num4 = str3.IndexOf("(");
+                num5 = str3.IndexOf(",");
+                num6 = str3.IndexOf(")");
+                string str4 = str3.Substring(num4 + 1, (num5 - num4) - 1);
+                string str5 = str3.Substring(num5 + 1, (num6 - num5) - 1);
                 msg = msg.Replace("<" + str3 + ">", this.datediff(str4, str5).ToString());
             }
             return msg;
