@@ -40,8 +40,7 @@ namespace BRAROLIO
                 else if (lstC[i].GetType().Name.ToLower() == "comboboxedit")
                 {
                         lstC[i].Size = new System.Drawing.Size(width, 21);
-                    ((System.Windows.Forms.ComboBox)lstC[i]).AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-                    ((System.Windows.Forms.ComboBox)lstC[i]).AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+                    ((DevExpress.XtraEditors.ComboBoxEdit)lstC[i]).Properties.AutoComplete = true;
                 }
 
                 else if (lstC[i].GetType().Name.ToLower() == "lookupedit")
@@ -195,7 +194,6 @@ namespace BRAROLIO
                 DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hitInfo = ((DevExpress.XtraGrid.Views.Grid.GridView)sender).CalcHitInfo(e.Location) as DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo;
                 if (hitInfo != null && hitInfo.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowCell)
                 {
-                    cmCreateMasters.Show(gridReport, new System.Drawing.Point(e.X, e.Y));        //Show CContextMenu when Row Cell is clicked.
                     ContextMemuClickedValue = string.Empty;
                     ContextMemuClickedValue = Convert.ToString(gvReport.GetRowCellValue(hitInfo.RowInfo.RowHandle, hitInfo.Column));
                     cmCreateMasters.MenuItems.Clear();
@@ -324,6 +322,7 @@ namespace BRAROLIO
                             break;
                     }
                     cmCreateMasters.MenuItems.Add("Translate Text", new System.EventHandler(RightClikTranslateTextForGrid));
+                    cmCreateMasters.Show(gridReport, new System.Drawing.Point(e.X, e.Y));        //Show CContextMenu when Row Cell is clicked.
                 }
             }
         }
