@@ -41,7 +41,18 @@ namespace BRAROLIO
             {
                 LookUpEdit editor = (LookUpEdit)View.ActiveEditor;
             }
-            contextMenu.MenuItems.Add(contextMenu.MenuItems.Count, new MenuItem("Rename"));
+            bool hasRename = false;
+            foreach (MenuItem menuItem in contextMenu.MenuItems)
+            {
+                if (menuItem.Text == "Rename")
+                {
+                    hasRename = true;
+                }
+            }
+            if (!hasRename)
+            {
+                contextMenu.MenuItems.Add(contextMenu.MenuItems.Count, new MenuItem("Rename"));
+            }
             View.ActiveEditor.ContextMenu = contextMenu;
         }
         #endregion
