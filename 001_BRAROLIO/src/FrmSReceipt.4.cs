@@ -465,6 +465,8 @@ namespace BRAROLIO
                 MembershipNo = "";
                 if (gviewCR.DataRowCount > 0)
                 {
+                    Customer.Image = null;
+                    Signature.Image = null;
                     objC13001_AccountTypeDetailsEntitty = new C13001_AccountTypeDetailsEntitty();
                     objC13001_AccountTypeDetailsEntitty = objMC.RetriveAccountTypeDetails(Convert.ToString(gviewCR.GetRowCellValue(0, "AI")));
                     // For loan or deposit account types, the image file name comes from the
