@@ -562,9 +562,9 @@ namespace BRAROLIO
             // above is replaced in this call.
             string value2 = msg.Substring(msg.Length - 1);
             string value = string.Empty;
-            // A placeholder starting at index 0 leaves firstIndex at 0, so a template that opens
-            // with "<" is never filled in and comes back unchanged.
-            if (firstIndex != 0 && secondIndex != 0)
+            // A placeholder starting at index 0 leaves firstIndex at 0, so the character there is
+            // checked to tell it apart from a template with no "<" at all.
+            if (secondIndex != 0 && chars[firstIndex] == '<')
             {
                 string replacevalue = "";
                 // Substring throws when the last ">" comes before the last "<", as in "a<b>c<d",
@@ -725,18 +725,17 @@ namespace BRAROLIO
 
                                     string value2 = APIInfo.Substring(APIInfo.Length - 1);
                                     string value = string.Empty;
-                                    // As in cheqMgsgrd, a placeholder at the very start of the URL
-                                    // is never filled in.
+                                    // A placeholder at the very start of the URL is never filled
+                                    // in.
                                     if (firstIndex != 0 && secondIndex != 0)
                                     {
 
                                         value = APIInfo.Substring(firstIndex + 1, secondIndex - firstIndex - 1);
                                         if (value == "Message")
                                         {
-                                            // The message text goes into the URL as it is, with no
-                                            // encoding, so spaces or "&" in it become part of the
-                                            // request string.
-                                            APIInfo = APIInfo.Replace("<" + value + ">", chequeDetails);
+                                            // The message text is escaped before it goes into the
+                                            // URL, so spaces or "&" in it stay part of the message.
+                                            APIInfo = APIInfo.Replace("<" + value + ">", Uri.EscapeDataString(chequeDetails));
                                         }
                                         else if (value == "PhoneNo")
                                         {
@@ -747,9 +746,8 @@ namespace BRAROLIO
 
                                 try
                                 {
-                                    // The flag is set before the request, so a failed send still
-                                    // marks that phone slot as sent.
-                                    Phone1ISSave = true;
+                                    // The flag is set only after the request returns, so a failed
+                                    // send does not mark that phone slot as sent.
                                     WebClient wc = new WebClient();
                                     try
                                     {
@@ -768,6 +766,7 @@ namespace BRAROLIO
                                     Console.WriteLine(sr.ReadToEnd());
                                     stm.Close();
                                     sr.Close();
+                                    Phone1ISSave = true;
 
                                     // There is a two-second pause after each message, so a grid of
                                     // 50 rows with three numbers each blocks the window for about
@@ -820,7 +819,7 @@ namespace BRAROLIO
                                         value = APIInfo.Substring(firstIndex + 1, secondIndex - firstIndex - 1);
                                         if (value == "Message")
                                         {
-                                            APIInfo = APIInfo.Replace("<" + value + ">", chequeDetails1);
+                                            APIInfo = APIInfo.Replace("<" + value + ">", Uri.EscapeDataString(chequeDetails1));
                                         }
                                         else if (value == "PhoneNo")
                                         {
@@ -831,7 +830,6 @@ namespace BRAROLIO
 
                                 try
                                 {
-                                    Phone2ISSave = true;
                                     WebClient wc = new WebClient();
                                     try
                                     {
@@ -844,6 +842,7 @@ namespace BRAROLIO
                                     Console.WriteLine(sr.ReadToEnd());
                                     stm.Close();
                                     sr.Close();
+                                    Phone2ISSave = true;
 
                                     System.Threading.Thread.Sleep(2000);
                                 }
@@ -893,7 +892,7 @@ namespace BRAROLIO
                                         value = APIInfo.Substring(firstIndex + 1, secondIndex - firstIndex - 1);
                                         if (value == "Message")
                                         {
-                                            APIInfo = APIInfo.Replace("<" + value + ">", chequeDetails2);
+                                            APIInfo = APIInfo.Replace("<" + value + ">", Uri.EscapeDataString(chequeDetails2));
                                         }
                                         else if (value == "PhoneNo")
                                         {
@@ -904,7 +903,6 @@ namespace BRAROLIO
 
                                 try
                                 {
-                                    Phone3ISSave = true;
                                     WebClient wc = new WebClient();
                                     try
                                     {
@@ -917,6 +915,7 @@ namespace BRAROLIO
                                     Console.WriteLine(sr.ReadToEnd());
                                     stm.Close();
                                     sr.Close();
+                                    Phone3ISSave = true;
 
                                     System.Threading.Thread.Sleep(2000);
                                 }
