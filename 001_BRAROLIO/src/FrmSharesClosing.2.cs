@@ -191,9 +191,8 @@ namespace BRAROLIO
                             // off. When they are on, scroll rows are built further down instead.
                             if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 130002).Status)
                             {
-                                // If the account lookup or the ledger build fails, that row is
-                                // skipped without any message, and the save goes on without its
-                                // ledger line.
+                                // If the account lookup or the ledger build fails, the save stops
+                                // with a message and nothing is sent.
                                 try
                                 {
                                     if (Convert.ToDecimal(Count * Shareval) > 0)
@@ -217,6 +216,9 @@ namespace BRAROLIO
                                 }
                                 catch
                                 {
+                                    SplashScreenManager.CloseForm(false);
+                                    DevExpress.XtraEditors.XtraMessageBox.Show("Data not saved", Text);
+                                    return false;
                                 }
                             }
                         }
@@ -240,7 +242,7 @@ namespace BRAROLIO
                                                                          objCaEntity1.ShareAccount,
                                                                          Convert.ToDecimal(gViewReceipts.GetRowCellValue(i, "Amt")), TransId, 0, TransId,
                                                                          dateEdit1.DateTime.Date,
-                                                                         gViewReceipts.GetRowCellValue(i, "IND") == null ? dateEdit1.DateTime.Date : Convert.ToDateTime(gViewReceipts.GetRowCellValue(i, "IND")),
+                                                                         (gViewReceipts.GetRowCellValue(i, "IND") == null || gViewReceipts.GetRowCellValue(i, "IND") == DBNull.Value) ? dateEdit1.DateTime.Date : Convert.ToDateTime(gViewReceipts.GetRowCellValue(i, "IND")),
                                                                          TransType, false,
                                                                          "-1", "-1", lueCu.EditValue == null ? "-1" : lueCu.EditValue.ToString(), Convert.ToString(gViewReceipts.GetRowCellValue(i, "AccNo")), "-1", gViewReceipts.GetRowCellValue(i, "INDe") != null ? Convert.ToString(gViewReceipts.GetRowCellValue(i, "INDe")) : "", gViewReceipts.GetRowCellValue(i, "INO") != null ? Convert.ToString(gViewReceipts.GetRowCellValue(i, "INO")) : "", lstLedger);
                         }
@@ -250,7 +252,7 @@ namespace BRAROLIO
                                  objCaEntity1.ShareAccount,
                                  Convert.ToDecimal(gViewReceipts.GetRowCellValue(i, "Amt")), TransId, 0, TransId,
                                 dateEdit1.DateTime.Date,
-                                 gViewReceipts.GetRowCellValue(i, "IND") == null ? dateEdit1.DateTime.Date : Convert.ToDateTime(gViewReceipts.GetRowCellValue(i, "IND")),
+                                 (gViewReceipts.GetRowCellValue(i, "IND") == null || gViewReceipts.GetRowCellValue(i, "IND") == DBNull.Value) ? dateEdit1.DateTime.Date : Convert.ToDateTime(gViewReceipts.GetRowCellValue(i, "IND")),
                                  TransType, false,
                                 "-1", "-1", lueCu.EditValue == null ? "-1" : lueCu.EditValue.ToString(), "-1", "-1", gViewReceipts.GetRowCellValue(i, "INDe") != null ? Convert.ToString(gViewReceipts.GetRowCellValue(i, "INDe")) : "", gViewReceipts.GetRowCellValue(i, "INO") != null ? Convert.ToString(gViewReceipts.GetRowCellValue(i, "INO")) : "", lstLedger);
                         }
@@ -359,8 +361,8 @@ namespace BRAROLIO
         }
         /// <summary>
         /// Loads a saved closing voucher by series and number, using action "102", and fills the
-        /// form's controls and grids with it. Any exception is swallowed and the method still
-        /// returns true.
+        /// form's controls and grids with it. Any exception is caught and the method returns
+        /// false.
         /// </summary>
         private bool GetViewData()
         {
@@ -440,7 +442,7 @@ namespace BRAROLIO
             }
             catch (Exception ex)
             {
-
+                return false;
             }
             return true;
         }
