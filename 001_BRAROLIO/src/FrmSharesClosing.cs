@@ -192,6 +192,8 @@ namespace BRAROLIO
         {
             try
             {
+                Customer.Image = null;
+                Signature.Image = null;
                 Customer.Image = System.Drawing.Image.FromFile(objTC.GetCustomerPhotoPath() + objTC.GetIDByName(Convert.ToString(lueMemNo.EditValue), "1312") + ".jpg");
                 Signature.Image = System.Drawing.Image.FromFile(objTC.GetCustomerSignaturePath() + objTC.GetIDByName(Convert.ToString(lueMemNo.EditValue), "1312") + ".jpg");
             }
@@ -508,9 +510,9 @@ namespace BRAROLIO
         }
         private bool CheckAgstPendings(string TransId)
         {
-            // The check goes by this form's scroll number and date, not by the id passed in, so
-            // every voucher in a range is judged against the same scroll.
-            if (objTC.RetriveScrollAdjuseted(ScrollNumber.ToString(), dateEdit1.DateTime.Date).Count > 0)
+            // The check goes by the id passed in, so each voucher in a range is judged by its own
+            // scroll.
+            if (objTC.RetriveScrollAdjuseted(TransId).Count > 0)
                 return false;
             else
                 return true;
