@@ -79,6 +79,7 @@ namespace BRAROLIO
             }
             catch (Exception)
             {
+                return false;
             }
             return true;
         }
