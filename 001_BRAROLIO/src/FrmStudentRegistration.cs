@@ -374,31 +374,32 @@ namespace BRAROLIO
                 IsClearData = true;
                 string Comment = string.Empty;
 
-                // The scope is opened before the comment dialog, so cancelling it leaves the scope
-                // without Complete and nothing commits.
+                // The comment is asked for before the scope is opened, so cancelling it returns
+                // before anything is written.
+                FrmUpdateComment frmUpdateComment = new FrmUpdateComment();
+                frmUpdateComment.ShowDialog();
+                if (frmUpdateComment.Status)
+                {
+                    Comment = frmUpdateComment.Comment;
+                }
+                else
+                {
+                    return false;
+                }
+
                 using (TransactionScope transaction = new TransactionScope())
                 {
-                    FrmUpdateComment frmUpdateComment = new FrmUpdateComment();
-                    frmUpdateComment.ShowDialog();
-                    if (frmUpdateComment.Status)
-                    {
-                        Comment = frmUpdateComment.Comment;
-                    }
-                    else
-                    {
-                        transaction.Dispose();
-                        return false;
-                    }
-
-                    bool res = false;
+                    bool res = LstTransId.Count > 0;
 
                     for (int i = 0; i < LstTransId.Count; i++)
                     {
                         objTC.DeleteTransIdDetails(LstTransId[i].TransId);
-                        // Only the last entry's DeleteGeneralInfoDetails result is kept, so the
-                        // whole batch commits or rolls back on that one call; for an empty list
-                        // res stays false and nothing commits.
-                        res = objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId);
+                        // Any failed DeleteGeneralInfoDetails call clears res, so the whole batch
+                        // rolls back; for an empty list res stays false and nothing commits.
+                        if (!objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId))
+                        {
+                            res = false;
+                        }
                         objTC.DeleteTransUserDetails(LstTransId[i].TransId);
                         objTC.DeleteAssignAccountToCustomer(LstTransId[i].TransId);
                         // History and comment rows are written inside the same scope as the
@@ -710,7 +711,7 @@ namespace BRAROLIO
 
                 maxvno = GetMaxVnumber();
 
-                if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && Convert.ToInt64(txtVNumber.Text) != 0)
+                if (txtVNumber.Text != null && txtVNumber.Text != string.Empty && int.TryParse(txtVNumber.Text, out Item) && Item != 0)
                 {
                     Item = Convert.ToInt32(txtVNumber.Text) + 1;
 
