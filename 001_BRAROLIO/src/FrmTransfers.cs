@@ -517,6 +517,7 @@ namespace BRAROLIO
                 string strSeries = objCMC.RetriveVoucherSeriesDetailsByTableDate(dsDbData.Tables[14], deDate.DateTime.Date.Date.ToString("MM-dd-yyyy"), lueBranch.EditValue.ToString(), FrmLogin.LogInRoleId, FrmLogin.LogInUserId, TransType);
                 if (strSeries != null && strSeries != string.Empty) VSeries = strSeries;
                 else VSeries = "TN";
+                txtVSeries.Text = VSeries;
             }
             LUEVSeries.Text = VSeries;
             LUEVSeries.Enabled = true;
