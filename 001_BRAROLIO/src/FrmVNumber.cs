@@ -92,8 +92,14 @@ namespace BRAROLIO
                     }
 
                     // Digits-only typing keeps the text numeric, but a value above int.MaxValue,
-                    // such as 9999999999, throws here; pasted text can also reach this line.
-                    NewVNumber = Convert.ToInt32(txtVNumber.Text);
+                    // such as 9999999999, is rejected here; pasted text can also reach this line.
+                    int parsedVNumber;
+                    if (!int.TryParse(txtVNumber.Text, out parsedVNumber))
+                    {
+                        XtraMessageBox.Show("Please Enter a valid VNumber", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        return;
+                    }
+                    NewVNumber = parsedVNumber;
                     this.Close();
                     break;
 
