@@ -89,7 +89,7 @@ namespace BRAROLIO
             }
             if (dtTable.Rows.Count > 0)
             {
-                IntRate = Convert.ToDecimal(dtTable.Rows[0]["IR"]);
+                IntRate = dtTable.Rows[0]["IR"] == DBNull.Value ? 0m : Convert.ToDecimal(dtTable.Rows[0]["IR"]);
             }
             return IntRate;
         }
