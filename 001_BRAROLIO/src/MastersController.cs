@@ -39,12 +39,12 @@ namespace BRAROLIO
 
             objcdt.MasterName = NodeId;
             objcdt.Designation = Designation;
-            // The DateEdit DateTime values are copied straight into the entity, so an empty editor
-            // stores its default date rather than null.
-            DateTime? dtjoin = deJoinDate.DateTime;
-            objcdt.JoinDate = deJoinDate.DateTime;
-            DateTime? dtrelive = deReliveDate.DateTime;
-            objcdt.ReliveDate = deReliveDate.DateTime;
+            // The DateEdit DateTime values are copied into the entity, and an empty editor
+            // stores null.
+            DateTime? dtjoin = deJoinDate.EditValue == null || deJoinDate.EditValue == DBNull.Value ? (DateTime?)null : deJoinDate.DateTime;
+            objcdt.JoinDate = dtjoin;
+            DateTime? dtrelive = deReliveDate.EditValue == null || deReliveDate.EditValue == DBNull.Value ? (DateTime?)null : deReliveDate.DateTime;
+            objcdt.ReliveDate = dtrelive;
             objcdt.Type = Type;
             objcdt.MemberNo = MemberNo;
             string Res = objMC.CreateDirectorDetails(objcdt);
@@ -65,10 +65,10 @@ namespace BRAROLIO
 
             objcdt.MasterName = 0;
             objcdt.Designation = Designation;
-            DateTime? dtjoin = deJoinDate.DateTime;
-            objcdt.JoinDate =deJoinDate.DateTime;
-            DateTime? dtrelive = deReliveDate.DateTime;
-            objcdt.ReliveDate = deReliveDate.DateTime; ;
+            DateTime? dtjoin = deJoinDate.EditValue == null || deJoinDate.EditValue == DBNull.Value ? (DateTime?)null : deJoinDate.DateTime;
+            objcdt.JoinDate = dtjoin;
+            DateTime? dtrelive = deReliveDate.EditValue == null || deReliveDate.EditValue == DBNull.Value ? (DateTime?)null : deReliveDate.DateTime;
+            objcdt.ReliveDate = dtrelive;
             objcdt.Type = Type;
             objcdt.MemberNo = MemberNo;
             return objcdt;
