@@ -187,6 +187,7 @@ namespace BRAROLIO
             catch (Exception ex)
             {
                 ex.Message.ToString();
+                throw;
             }
 
 
