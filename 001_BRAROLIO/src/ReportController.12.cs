@@ -59,12 +59,12 @@ namespace BRAROLIO
             Build.AppendLine(" when l.EMIType = 7  then l.LoanDate  else dateadd(M, (-1), isnull(re.EMIDate,l.EMIDate)) end) end) end )[LastInterestCalDate]  ");
             // Counts full months from the first EMI date, plus one, for every EMIType.
             Build.AppendLine(" ,isnull(re.RoundOffEMI,l.RoundOffEMI)[EMI],isnull(re.Tenure,l.Tenure)Tenure,[dbo].[FullMonthsSeparation](isnull(re.EMIDate,l.EMIDate),@AsOnDate)+1[Installment No], ");
-            Build.AppendLine("  case when at.LoanType=9 then  [dbo].[calEMIDate]((case when [dbo].[FullMonthsSeparation](l.EMIDate,@AsOnDate)>isnull(re.Tenure,l.Tenure) then isnull(re.Tenure,l.Tenure) else [dbo].[FullMonthsSeparation](isnull(re.EMIDate,l.EMIDate),@AsOnDate) end),isnull(re.EMIDate,l.EMIDate),isnull(re.Date,l.LoanDate)) ");
+            Build.AppendLine("  case when at.LoanType=9 then  [dbo].[calEMIDate]((case when [dbo].[FullMonthsSeparation](isnull(re.EMIDate,l.EMIDate),@AsOnDate)>isnull(re.Tenure,l.Tenure) then isnull(re.Tenure,l.Tenure) else [dbo].[FullMonthsSeparation](isnull(re.EMIDate,l.EMIDate),@AsOnDate) end),isnull(re.EMIDate,l.EMIDate),isnull(re.Date,l.LoanDate)) ");
             // Outside LoanType 9, the instalment date is the first EMI date plus the elapsed full
             // months. It is floored at zero when the as-on date is before the first EMI. It is
-            // held at tenure − 1 months on once the months less one exceed the tenure. An EMIDate
+            // held at tenure − 1 months on once the months plus one exceed the tenure. An EMIDate
             // of 10 Jan with an as-on date of 25 Mar gives 10 Mar.
-            Build.AppendLine("  else (case when [dbo].[FullMonthsSeparation](isnull(re.EMIDate,l.EMIDate),@asondate)-1> isnull(re.tenure,l.Tenure) then dateadd(M,isnull(re.tenure,l.Tenure)-1,isnull(re.EMIDate,l.EMIDate)) else dateadd(M,(case when [dbo].[FullMonthsSeparation](isnull(re.EMIDate,l.EMIDate),@asondate)>=0 then [dbo].[FullMonthsSeparation](isnull(re.EMIDate,l.EMIDate),@asondate) else 0 end),isnull(re.EMIDate,l.EMIDate)) end) end ");
+            Build.AppendLine("  else (case when [dbo].[FullMonthsSeparation](isnull(re.EMIDate,l.EMIDate),@asondate)+1> isnull(re.tenure,l.Tenure) then dateadd(M,isnull(re.tenure,l.Tenure)-1,isnull(re.EMIDate,l.EMIDate)) else dateadd(M,(case when [dbo].[FullMonthsSeparation](isnull(re.EMIDate,l.EMIDate),@asondate)>=0 then [dbo].[FullMonthsSeparation](isnull(re.EMIDate,l.EMIDate),@asondate) else 0 end),isnull(re.EMIDate,l.EMIDate)) end) end ");
             Build.AppendLine("  [Installment Date]  ");
             Build.AppendLine("  ,(l.loanAmount -(isnull((select sum(lr.AdjustedPrincipal) from [13001_LoanReceiptDetails]   ");
             Build.AppendLine("  lr  inner join [10001_GeneralInfoDetails] gg on lr.TransId=gg.TransId  ");
@@ -303,7 +303,7 @@ namespace BRAROLIO
             {
                 Build.AppendLine("and ad.State in (" + QuoteSqlInList(State) + ")");
             }
-            if (sType && Type != "-1")
+            if (!sType && Type != "-1")
             {
                 Build.AppendLine("and b.AccountId in (" + QuoteSqlInList(Type) + ")");
             }
