@@ -1102,7 +1102,7 @@ namespace TestWebApi
 
         public IEnumerable<C13001_ScrollAdjustDetailsEntity> GettingScrollAdjustDetailsTT(string TransId)
         {
-            return ConnectionController.Get<C13001_ScrollAdjustDetailsServices>().GetScrollAdjustDetails(TransId);
+            return ConnectionController.Get<C13001_ScrollAdjustDetailsServices>().GetSScrollAdjustDetailsById(TransId);
         }
 
         public IEnumerable<C13001_SeizedDetailsEntity> GettingSeizedDetailsDetails(string TransId)
