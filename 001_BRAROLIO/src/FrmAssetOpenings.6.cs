@@ -51,9 +51,9 @@ namespace BRAROLIO {
                 
             }
             barCode.Width = 160;
-            // The column is unbound with integer type, so its values are not read from a data
-            // source field and must be supplied by the view.
-            barCode.UnboundType = DevExpress.Data.UnboundColumnType.Integer;
+            // The column is unbound with string type, so long barcodes and leading zeros are kept;
+            // its values are not read from a data source field and must be supplied by the view.
+            barCode.UnboundType = DevExpress.Data.UnboundColumnType.String;
 
             productcol.Caption = "Asset Name*";
             productcol.Name = "Asset Name*";

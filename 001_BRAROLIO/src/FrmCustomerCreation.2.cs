@@ -478,6 +478,8 @@ namespace BRAROLIO
                     {
                         try
                         {
+                            Customer.Image = null;
+                            Signature.Image = null;
                             Customer.Image = Image.FromFile(objTC.GetCustomerPhotoPath() + txtMemberShip.Text + ".jpg");
                             Signature.Image = Image.FromFile(objTC.GetCustomerSignaturePath() + txtMemberShip.Text + ".jpg");
                         }
@@ -494,6 +496,7 @@ namespace BRAROLIO
             }
             catch (Exception)
             {
+                return false;
             }
             return true;
         }

@@ -294,12 +294,12 @@ namespace BRAROLIO
             if (XtraMessageBox.Show("Do you want to Delete ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return false;
             IsClearData = true;
+            FrmUpdateComment UpdateComment = new FrmUpdateComment();
+            UpdateComment.ShowDialog();
+            if (!UpdateComment.Status)
+                return false;
             using (TransactionScope Transaction = new TransactionScope())
             {
-                FrmUpdateComment UpdateComment = new FrmUpdateComment();
-                UpdateComment.ShowDialog();
-                if (!UpdateComment.Status)
-                    return false;
                 bool DeleteReturn = false;
                 foreach (DeleteVouchers dv in LstTransId)
                 {

@@ -132,8 +132,8 @@ namespace BRAROLIO
         #region GetViewData
         /// <summary>
         /// Loads a lease-out voucher. The result tables are read by position: 0 general info, 1
-        /// lease terms, 2 asset lines, 3 paid details, 4 scroll number. The method returns true on
-        /// every path, so txtVNumber_Leave switches to view mode whenever CheckView succeeded.
+        /// lease terms, 2 asset lines, 3 paid details, 4 scroll number. An exception returns false,
+        /// so txtVNumber_Leave switches to view mode only when the load succeeded.
         /// </summary>
         private bool GetViewData()
         {
@@ -211,7 +211,7 @@ namespace BRAROLIO
             }
             catch (Exception Ex)
             {
-
+                return false;
             }
             return true;
         }
@@ -221,7 +221,7 @@ namespace BRAROLIO
         /// <summary>
         /// Loads a lease-in voucher. The table positions differ from lease-out: 0 general info, 1
         /// asset lines, 2 paid details, 3 scroll number, 4 totals. Like GetViewData, it returns
-        /// true on every path.
+        /// false on an exception.
         /// </summary>
         private bool GetLeaseInData()
         {
@@ -296,7 +296,7 @@ namespace BRAROLIO
             }
             catch (Exception Ex)
             {
-
+                return false;
             }
             return true;
         }

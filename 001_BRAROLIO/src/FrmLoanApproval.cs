@@ -647,6 +647,10 @@ namespace BRAROLIO
                 A = P * r * Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), (Convert.ToDouble(n))))
                    / (Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), (Convert.ToDouble(n)))) - 1);
             }
+            else if (r == 0 && n > 0)
+            {
+                A = P / n;
+            }
             return Math.Ceiling(A);
         }
 

@@ -204,6 +204,7 @@ namespace BRAROLIO
 
                     // Alert 140001 (the role's voucher number alert): when on, the user may pick
                     // another voucher number.
+                    int ChosenVNumber = 0;
                     if (FrmMainForm.lstURAlertDetails.Find(p => p.AlertId == "140001").Status)
                     {
                         // The user is asked about the number just assigned. Answering Yes opens
@@ -218,6 +219,7 @@ namespace BRAROLIO
                             // Whatever FrmVNumber leaves in NewVNumber becomes the voucher number,
                             // even if the dialog was closed without a choice.
                             VNumber = frmVnumber.NewVNumber;
+                            ChosenVNumber = VNumber;
                         }
                         else
                         {
@@ -265,14 +267,15 @@ namespace BRAROLIO
 
                     objGeneralHeaderEntity = new GeneralHeaderEntity();
                     // Action code "103" marks an update and "101" marks an insert. For an insert,
-                    // VNumber is sent as 0 and the server assigns the number that is saved.
+                    // the number chosen in FrmVNumber is sent; without one, VNumber is sent as 0
+                    // and the server assigns the number that is saved.
                     objGeneralHeaderEntity.Action = ((IsUpdate) ? "103" : "101");
                     objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                     objGeneralHeaderEntity.TransType = TransType;
                     objGeneralHeaderEntity.VSeries = VSeries;
                     // txtVNumber must hold a whole number when updating, otherwise Convert.ToInt32
                     // throws.
-                    objGeneralHeaderEntity.VNumber = (IsUpdate) ? Convert.ToInt32(txtVNumber.Text) : 0;
+                    objGeneralHeaderEntity.VNumber = (IsUpdate) ? Convert.ToInt32(txtVNumber.Text) : ChosenVNumber;
                     objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
                     objGeneralHeaderEntity.UpdateCommment = IsUpdate ? Comment : "";
 

@@ -154,6 +154,8 @@ namespace BRAROLIO
         {
             try
             {
+                Customer.Image = null;
+                Signature.Image = null;
                 string MembershipNo = objMC.GetMenberShipNo(Convert.ToString(lueMemName.EditValue));
                 Customer.Image = Image.FromFile(objTC.GetCustomerPhotoPath() + MembershipNo + ".jpg");
                 Signature.Image = Image.FromFile(objTC.GetCustomerSignaturePath() + MembershipNo + ".jpg");

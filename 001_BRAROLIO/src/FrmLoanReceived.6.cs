@@ -499,6 +499,8 @@ namespace BRAROLIO
             }
             catch (Exception)
             {
+                check = false;
+                return false;
             }
             check = false;
             return true;
@@ -656,14 +658,14 @@ namespace BRAROLIO
             {
                 return false;
             }
+            FrmUpdateComment UpdateComment = new FrmUpdateComment();
+            UpdateComment.ShowDialog();
+            if (!UpdateComment.Status)
+            {
+                return false;
+            }
             using (TransactionScope Transaction = new TransactionScope())
             {
-                FrmUpdateComment UpdateComment = new FrmUpdateComment();
-                UpdateComment.ShowDialog();
-                if (!UpdateComment.Status)
-                {
-                    return false;
-                }
                 bool DeleteReturn = false;
                 foreach (DeleteVouchers dv in LstTransId)
                 {

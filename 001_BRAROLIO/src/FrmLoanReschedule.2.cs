@@ -147,9 +147,10 @@ namespace BRAROLIO {
                                     txtEMI.Text = calEmiAmount(outstandingAmt, ir, Convert.ToDecimal(txtTenure.Text), 24).ToString("0.00");
                                 }
                                 else {
-                                    // Periods per year by EMIType: "2" is 12, "3" is 4, "4" is 2,
-                                    // "5" is 1. Any other value falls back to 12.
-                                    txtEMI.Text = calEmiAmount(outstandingAmt, ir, Convert.ToDecimal(txtTenure.Text), (objC13001_AccountTypeDetailsEntitty.EMIType == "2") ? 12 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "3") ? 4 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "4") ? 2 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "5") ? 1 : 12).ToString("0.00");
+                                    // Periods per year by EMIType: "1" is 52, "2" is 12, "3" is 4,
+                                    // "4" is 2, "5" is 1, "6" is 24, "8" is 365. Any other value
+                                    // falls back to 12.
+                                    txtEMI.Text = calEmiAmount(outstandingAmt, ir, Convert.ToDecimal(txtTenure.Text), (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "1") ? 52 : (objC13001_AccountTypeDetailsEntitty.EMIType == "2") ? 12 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "3") ? 4 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "4") ? 2 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "5") ? 1 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "6") ? 24 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "8") ? 365 : 12).ToString("0.00");
                                 }
                             }
                             else {
@@ -163,7 +164,7 @@ namespace BRAROLIO {
                                     txtEMI.Text = calEmiAmount(outstandingAmt, ir, Convert.ToDecimal(txtTenure.Text), 24).ToString("0.00");
                                 }
                                 else {
-                                    txtEMI.Text = calEmiAmount(outstandingAmt, ir, Convert.ToDecimal(txtTenure.Text), (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "2") ? 12 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "3") ? 4 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "4") ? 2 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "5") ? 1 : 12).ToString("0.00");
+                                    txtEMI.Text = calEmiAmount(outstandingAmt, ir, Convert.ToDecimal(txtTenure.Text), (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "1") ? 52 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "2") ? 12 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "3") ? 4 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "4") ? 2 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "5") ? 1 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "6") ? 24 : (objC13001_AccountTypeDetailsEntitty.EMIType.ToString() == "8") ? 365 : 12).ToString("0.00");
                                 }
                             }
                         }

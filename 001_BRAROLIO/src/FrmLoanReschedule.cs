@@ -243,26 +243,25 @@ namespace BRAROLIO
                 // even when the comment is cancelled or the delete fails.
                 IsClearData = true;
                 string Comment = string.Empty;
+
+                #region Comments
+                FrmUpdateComment frmClose = new FrmUpdateComment();
+                frmClose.ShowDialog();
+
+                if (frmClose.Status)
+                    Comment = frmClose.Comment;
+                else
+                {
+                    // The comment is asked for before the scope is opened, so cancelling the
+                    // comment prompt returns before anything is deleted.
+                    return false;
+                }
+
+                #endregion
+
                 using (TransactionScope tscope = new TransactionScope())
                 {
-
-                    #region Comments
-                    FrmUpdateComment frmClose = new FrmUpdateComment();
-                    frmClose.ShowDialog();
-
-                    if (frmClose.Status)
-                        Comment = frmClose.Comment;
-                    else
-                    {
-                        // Disposing without Complete rolls back the ambient transaction, so
-                        // cancelling the comment prompt leaves no partial deletes.
-                        tscope.Dispose();
-                        return false;
-                    }
-
-                    #endregion
-
-                    bool isDeleted = false;
+                    bool isDeleted = LstTransId.Count > 0;
                     for (int i = 0; i < LstTransId.Count; i++)
                     {
                         // Each voucher's rows are removed from details, users, general info,
@@ -270,7 +269,7 @@ namespace BRAROLIO
                         // comment are written, all within the same scope.
                         objTC.DeleteTransIdDetails(LstTransId[i].TransId);
                         objTC.DeleteTransUserDetails(LstTransId[i].TransId);
-                        isDeleted = objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId);
+                        isDeleted = objTC.DeleteGeneralInfoDetails(LstTransId[i].TransId) && isDeleted;
                         objTC.DeleteLoanRescheduleDetails(LstTransId[i].TransId);
 
                         objTC.DeleteAccountStatusDetails(LstTransId[i].TransId);
@@ -286,9 +285,9 @@ namespace BRAROLIO
                         objTC.Insertupdatecomment(LstTransId[i].TransId, Comment, System.DateTime.Now, TransType);
                     }
 
-                    // isDeleted holds only the result of the last DeleteGeneralInfoDetails call,
-                    // so the commit depends on the final voucher in the list. An empty list leaves
-                    // it false and the scope is disposed without completing.
+                    // isDeleted stays true only if every DeleteGeneralInfoDetails call succeeds,
+                    // so one failed voucher rolls back the whole list. An empty list leaves it
+                    // false and the scope is disposed without completing.
                     if (isDeleted)
                     {
                         tscope.Complete();

@@ -137,7 +137,8 @@ namespace BRAROLIO
             }
             catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
             return true;
         }
@@ -339,12 +340,16 @@ namespace BRAROLIO
             decimal EMI = 0;
             r = r / (m * 100);
             // A zero rate would make the denominator (1+0)^n - 1 equal to zero. The guard avoids
-            // that division, so a zero or negative rate returns an EMI of 0.
+            // that division: a zero rate returns P / n, and a negative rate an EMI of 0.
             if (r > 0)
             {
                 // Math.Pow works in double, so the power term passes through double precision
                 // before it is converted back to decimal.
                 EMI = (P * r * Convert.ToDecimal(Math.Pow(1 + Convert.ToDouble(r), Convert.ToDouble(n))) / (Convert.ToDecimal(Math.Pow(1 + Convert.ToDouble(r), Convert.ToDouble(n))) - 1));
+            }
+            else if (r == 0 && n > 0)
+            {
+                EMI = P / n;
             }
             return (EMI);
         }

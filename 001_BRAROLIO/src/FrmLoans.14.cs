@@ -845,12 +845,14 @@ namespace BRAROLIO
 
         /// <summary>
         /// Shows the member's photo and signature from their files; a missing file leaves the
-        /// picture as it is.
+        /// picture empty.
         /// </summary>
         public void PhotoandSinaturegetfilename()
         {
             try
             {
+                Customer.Image = null;
+                Signature.Image = null;
                 string code = objTC.GetIDByName(Convert.ToString(lueMemberNo.EditValue), "1312");
                 targetPhotoPath = objTC.GetCustomerPhotoPath();
                 Customer.Image = Image.FromFile(System.IO.Path.Combine(targetPhotoPath, code + ".jpg"));

@@ -158,11 +158,11 @@ namespace BRAROLIO
                             }
                             else
                             {
-                                // The last argument in this branch goes by EMI type: 3 passes 4, 4
-                                // passes 2, 5 passes 1, and every other type, including 1, 2, 6
-                                // and 8, passes 12.
-                                txtEMI.Text = calEmiAmount(prnAmt, IRR, Convert.ToDecimal(txtTenure.Text), lueEMIType.EditValue.ToString() == "3" ? 4 : lueEMIType.EditValue.ToString() == "4"
-                                    ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 : 12).ToString("0.00");
+                                // The last argument in this branch goes by EMI type: 1 passes 52,
+                                // 3 passes 4, 4 passes 2, 5 passes 1, 6 passes 24, 8 passes 365,
+                                // and every other type, including 2, passes 12.
+                                txtEMI.Text = calEmiAmount(prnAmt, IRR, Convert.ToDecimal(txtTenure.Text), lueEMIType.EditValue.ToString() == "1" ? 52 : lueEMIType.EditValue.ToString() == "3" ? 4 : lueEMIType.EditValue.ToString() == "4"
+                                    ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 : lueEMIType.EditValue.ToString() == "6" ? 24 : lueEMIType.EditValue.ToString() == "8" ? 365 : 12).ToString("0.00");
 
                             }
 
@@ -181,11 +181,11 @@ namespace BRAROLIO
                             }
                             else
                             {
-                                // Unlike the branch above, here EMI type 1 passes 52 and type 2
-                                // passes 12 explicitly. Types 6, 8 and anything else fall through
-                                // to 12.
+                                // Same mapping as the branch above, except that type 2 passes 12
+                                // explicitly: 1 passes 52, 6 passes 24, 8 passes 365, and anything
+                                // else falls through to 12.
                                 txtEMI.Text = calEmiAmount(prnAmt, IRR, Convert.ToDecimal(txtTenure.Text), lueEMIType.EditValue.ToString() == "2" ? 12 : lueEMIType.EditValue.ToString() == "3" ? 4 : lueEMIType.EditValue.ToString() == "4"
-                                    ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 : lueEMIType.EditValue.ToString() == "1" ? 52 : 12).ToString("0.00");
+                                    ? 2 : lueEMIType.EditValue.ToString() == "5" ? 1 : lueEMIType.EditValue.ToString() == "1" ? 52 : lueEMIType.EditValue.ToString() == "6" ? 24 : lueEMIType.EditValue.ToString() == "8" ? 365 : 12).ToString("0.00");
                             }
                         }
 

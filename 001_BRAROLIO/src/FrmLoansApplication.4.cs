@@ -62,6 +62,7 @@ namespace BRAROLIO
             // When alert 140001 is on, the user may swap in a different number from FrmVNumber.
             // Answering No draws a number again, so the number shown in the prompt may not be the
             // one saved.
+            int ChosenVNumber = 0;
             if (FrmMainForm.lstURAlertDetails.Find(p => p.AlertId == "140001").Status)
             {
                 if (MessageBox.Show("Do you want to Save this Vnumber " + VNumber.ToString() + " Or with another VNumber  ? ", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
@@ -69,6 +70,7 @@ namespace BRAROLIO
                     FrmVNumber frmVNumber = new FrmVNumber(VSeries, VNumber);
                     frmVNumber.ShowDialog();
                     VNumber = frmVNumber.NewVNumber;
+                    ChosenVNumber = VNumber;
                 }
                 else
 
@@ -122,13 +124,14 @@ namespace BRAROLIO
 
             objGeneralHeaderEntity = new Entities.GeneralHeaderEntity();
             // Action "103" marks an update and "101" marks an insert. A new record sends VNumber 0
-            // in the header, and the update comment is sent only on update.
+            // in the header unless a number was chosen in FrmVNumber, which is then sent, and the
+            // update comment is sent only on update.
             objGeneralHeaderEntity.Action = IsUpdate ? "103" : "101";
             objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
             objGeneralHeaderEntity.TransType = TransType;
             objGeneralHeaderEntity.VSeries = VSeries;
             // On update, txtVNumber.Text must be an integer or Convert.ToInt32 throws.
-            objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : 0;
+            objGeneralHeaderEntity.VNumber = IsUpdate ? Convert.ToInt32(txtVNumber.Text) : ChosenVNumber;
             objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
             objGeneralHeaderEntity.UpdateCommment = IsUpdate ? strComment : "";
 

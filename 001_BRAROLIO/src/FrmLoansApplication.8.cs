@@ -121,6 +121,8 @@ namespace BRAROLIO
         {
             try
             {
+                Customer.Image = null;
+                Signature.Image = null;
                 string code = objTC.GetIDByName(Convert.ToString(lueMemberNo.EditValue), "1312");
                 targetPhotoPath = objTC.GetCustomerPhotoPath();
                 Customer.Image = Image.FromFile(System.IO.Path.Combine(targetPhotoPath, code + ".jpg"));
@@ -164,7 +166,7 @@ namespace BRAROLIO
             r = r / (m * 100);
 
             // With a zero or negative rate the formula's denominator (1+r)^n − 1 would be zero or
-            // misleading, so A stays 0 and the method returns 0 instead of P / n.
+            // misleading. A zero rate uses P / n instead, and a negative rate leaves A at 0.
             if (r > 0)
 
             {
@@ -174,6 +176,10 @@ namespace BRAROLIO
                 // 1.126825. Then A ≈ 100000·0.01·1.126825 / 0.126825 ≈ 8884.88.
                 A = P * r * Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), (Convert.ToDouble(n))))
                    / (Convert.ToDecimal(Math.Pow((1 + Convert.ToDouble(r)), (Convert.ToDouble(n)))) - 1);
+            }
+            else if (r == 0 && n > 0)
+            {
+                A = P / n;
             }
 
             // Always rounds up to the next whole unit, so 8884.88 becomes 8885. The instalment

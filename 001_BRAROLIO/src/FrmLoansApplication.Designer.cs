@@ -256,7 +256,7 @@ namespace BRAROLIO
         private void gviewdocument_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e) {
             DevExpress.XtraGrid.Views.Grid.GridView currentView = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             DevExpress.XtraGrid.Columns.GridColumn currentColumnGroup = currentView.Columns["document"];
-            if (((DataTable)griddocument.DataSource).Rows.Count>=1) {
+            if (((DataTable)griddocument.DataSource).Rows.Count>=1 || currentView.IsNewItemRow(e.RowHandle)) {
                 string gdcode = currentView.GetRowCellValue(currentView.FocusedRowHandle, currentColumnGroup) is DBNull ? string.Empty : Convert.ToString(currentView.GetRowCellValue(currentView.FocusedRowHandle, currentColumnGroup));
                 if (string.IsNullOrEmpty(gdcode) || gdcode.Equals("-1")) {
                     currentView.SetColumnError(currentColumnGroup, "Please Select Document");
@@ -444,7 +444,7 @@ namespace BRAROLIO
 
         private void gviewgurantors_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e) {
             DevExpress.XtraGrid.Views.Grid.GridView currentView = sender as DevExpress.XtraGrid.Views.Grid.GridView;
-            if (((DataTable)gridgurantors.DataSource).Rows.Count >= 1) {
+            if (((DataTable)gridgurantors.DataSource).Rows.Count >= 1 || currentView.IsNewItemRow(e.RowHandle)) {
                 DevExpress.XtraGrid.Columns.GridColumn currentColumnGroup = currentView.Columns["Mname"];
                 string gdcode = currentView.GetRowCellValue(e.RowHandle, currentColumnGroup) is DBNull ? string.Empty : Convert.ToString(currentView.GetRowCellValue(e.RowHandle, currentColumnGroup));
                 if (string.IsNullOrEmpty(gdcode) || gdcode.Equals("-1")) {

@@ -749,12 +749,16 @@ namespace BRAROLIO
         }
 
         /// <summary>
-        /// Same age rule as the nominee's date of birth: the calendar years between.
+        /// Same age rule as the nominee's date of birth: whole years completed.
         /// </summary>
         private void deDOB_Leave(object sender, EventArgs e)
         {
             if (deDOB.EditValue != null)
-                txtAge.Text = Convert.ToString(DateTime.Now.Year - deDOB.DateTime.Year);
+            {
+                int age = DateTime.Now.Year - deDOB.DateTime.Year;
+                if (DateTime.Now.Date < deDOB.DateTime.Date.AddYears(age)) age--;
+                txtAge.Text = Convert.ToString(age);
+            }
         }
 
         private void lueCity_Leave(object sender, EventArgs e)

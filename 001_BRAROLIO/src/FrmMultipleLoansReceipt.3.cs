@@ -115,6 +115,7 @@ namespace BRAROLIO
 
                     // With the voucher-number alert on, Yes lets the user pick a number for the
                     // same series in FrmVNumber. No fetches the number again with GetVnumber.
+                    int ChosenVNumber = 0;
                     if (FrmMainForm.lstURAlertDetails.Find(i => i.AlertId == ((int)AlertEntry.VoucherNumber).ToString()).Status == true)
                     {
                         if (MessageBox.Show("Do you want to Save this Vnumber " + VNumber.ToString() + " Or with another VNumber  ? ", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Information) == System.Windows.Forms.DialogResult.Yes)
@@ -122,6 +123,7 @@ namespace BRAROLIO
                             FrmVNumber frmVNumber = new FrmVNumber(VSeries, VNumber);
                             frmVNumber.ShowDialog();
                             VNumber = frmVNumber.NewVNumber;
+                            ChosenVNumber = VNumber;
                         }
                         else
                         {
@@ -150,9 +152,10 @@ namespace BRAROLIO
                     objGeneralHeaderEntity.UserId = FrmLogin.LogInUserId;
                     objGeneralHeaderEntity.TransType = TransType;
                     objGeneralHeaderEntity.VSeries = VSeries;
-                    // An insert sends 0 here. An update parses txtVNumber, so the box must hold an
-                    // integer; for example, "45" becomes 45.
-                    objGeneralHeaderEntity.VNumber = IsUpdate == true ? Convert.ToInt32(txtVNumber.Text) : 0;
+                    // An insert sends 0 here unless a number was chosen in FrmVNumber, which is then
+                    // sent. An update parses txtVNumber, so the box must hold an integer; for
+                    // example, "45" becomes 45.
+                    objGeneralHeaderEntity.VNumber = IsUpdate == true ? Convert.ToInt32(txtVNumber.Text) : ChosenVNumber;
                     objGeneralHeaderEntity.CompanyId = FrmLogin.CompanyId;
                     objGeneralHeaderEntity.UpdateCommment = IsUpdate == true ? Comment : "";
 

@@ -222,7 +222,7 @@ namespace BRAROLIO
             dtAA = new DataTable("Others");
             for (int i = 0; i < objAACol.Count; i++)
             {
-                dtAA.Columns.Add(objAACol[i].FieldName);
+                dtAA.Columns.Add(objAACol[i].FieldName, objAACol[i].FieldName == "charges" ? typeof(decimal) : typeof(string));
             }
             GCAdditionalAccounts.DataSource = dtAA;
             GVAdditionalAccounts.Columns["charges"].Summary.Add(DevExpress.Data.SummaryItemType.Sum, "charges", "{0:n2}");
@@ -322,7 +322,7 @@ namespace BRAROLIO
             DataTable dtSD = new DataTable("Share Details");
             for (int i = 0; i < objSDCol.Count; i++)
             {
-                dtSD.Columns.Add(objSDCol[i].FieldName);
+                dtSD.Columns.Add(objSDCol[i].FieldName, objSDCol[i].FieldName == "Amt" ? typeof(decimal) : typeof(string));
             }
             gridCR.DataSource = dtSD;
             gviewCR.Columns["Amt"].Summary.Add(DevExpress.Data.SummaryItemType.Sum, "Amt", "{0:n2}");

@@ -324,7 +324,7 @@ namespace BRAROLIO
             {
                 GridViewColumnMenu hMenu = e.Menu as GridViewColumnMenu;
                 hMenu.Items.Clear();
-                if (hMenu.Column.Tag != null && !string.IsNullOrEmpty(hMenu.Column.Tag.ToString()))
+                if (hMenu.Column != null && hMenu.Column.Tag != null && !string.IsNullOrEmpty(hMenu.Column.Tag.ToString()))
                 {
                     MasterMenuId = hMenu.Column.Tag.ToString();
 

@@ -178,7 +178,7 @@ namespace BRAROLIO
 
                     decimal ChaeregesTaxamt = 0, tottaxamt = 0;
                     
-                    ChaeregesTaxamt = objTC.CalTaxCaluculation(e.RowHandle, Charges, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), LUETaxType.EditValue.ToString(), dateEdit.DateTime.Date,
+                    ChaeregesTaxamt = objTC.CalTaxCaluculation(e.RowHandle, Charges, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), Convert.ToString(LUETaxType.EditValue), dateEdit.DateTime.Date,
                     gviewCD, false);
                     tottaxamt = ChaeregesTaxamt;
                     gviewCD.SetRowCellValue(e.RowHandle, "TAmt", tottaxamt);
@@ -207,7 +207,7 @@ namespace BRAROLIO
                    
                     decimal Deductiontaxamt = 0, tottaxamt = 0;
 
-                    Deductiontaxamt = objTC.CalTaxCaluculation(e.RowHandle, Deduction, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), LUETaxType.EditValue.ToString(),
+                    Deductiontaxamt = objTC.CalTaxCaluculation(e.RowHandle, Deduction, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), Convert.ToString(LUETaxType.EditValue),
                     dateEdit.DateTime.Date, gviewCD,false);
                     tottaxamt = Deductiontaxamt;
                     gviewCD.SetRowCellValue(e.RowHandle, "TAmt", tottaxamt);
@@ -224,9 +224,9 @@ namespace BRAROLIO
                 // for the row.
                 if (gviewCD.GetRowCellValue(e.RowHandle, "INC") != DBNull.Value && gviewCD.GetRowCellValue(e.RowHandle, "INC") != null)
                 {
-                    // Inclusive handling needs both the INC flag and a chosen tax type. A DBNull,
+                    // Inclusive handling needs the INC flag and a chosen tax type. A null, DBNull,
                     // empty or -1 tax type drops to the plain path, where INCAmt is just CH + DE.
-                    if (Convert.ToBoolean(gviewCD.GetRowCellValue(e.RowHandle, "INC")) && LUETaxType.EditValue != DBNull.Value && LUETaxType.EditValue.ToString() != string.Empty && LUETaxType.EditValue.ToString() != "-1")
+                    if (Convert.ToBoolean(gviewCD.GetRowCellValue(e.RowHandle, "INC")) && LUETaxType.EditValue != DBNull.Value && LUETaxType.EditValue != null && LUETaxType.EditValue.ToString() != string.Empty && LUETaxType.EditValue.ToString() != "-1")
                     {
                         decimal Charge = 0, Ded = 0;
                         if (gviewCD.GetRowCellValue(e.RowHandle, "ChR") != DBNull.Value && gviewCD.GetRowCellValue(e.RowHandle, "ChR") != null && gviewCD.GetRowCellValue(e.RowHandle, "ChR").ToString() != string.Empty)
@@ -310,7 +310,7 @@ namespace BRAROLIO
                         gviewCD.SetRowCellValue(e.RowHandle, "INCAmt", (CH + DE));
                         if (CH > 0)
                         {
-                            decimal ChaeregesTaxamt = objTC.CalTaxCaluculation(e.RowHandle, CH, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), LUETaxType.EditValue.ToString(),
+                            decimal ChaeregesTaxamt = objTC.CalTaxCaluculation(e.RowHandle, CH, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), Convert.ToString(LUETaxType.EditValue),
                                 dateEdit.DateTime.Date, gviewCD, false);
                             gviewCD.SetRowCellValue(e.RowHandle, "TAmt", ChaeregesTaxamt);
                             gviewCD.SetRowCellValue(e.RowHandle, "NAmt", (CH + ChaeregesTaxamt));
@@ -319,7 +319,7 @@ namespace BRAROLIO
                         // leave TAmt and NAmt based on the deduction alone.
                         if (DE > 0)
                         {
-                            decimal Deductiontaxamt = objTC.CalTaxCaluculation(e.RowHandle, DE, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), LUETaxType.EditValue.ToString(), dateEdit.DateTime.Date, gviewCD, false);
+                            decimal Deductiontaxamt = objTC.CalTaxCaluculation(e.RowHandle, DE, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), Convert.ToString(LUETaxType.EditValue), dateEdit.DateTime.Date, gviewCD, false);
                             gviewCD.SetRowCellValue(e.RowHandle, "TAmt", Deductiontaxamt);
                             gviewCD.SetRowCellValue(e.RowHandle, "NAmt", (DE + Deductiontaxamt));
                         }
@@ -342,14 +342,14 @@ namespace BRAROLIO
                     gviewCD.SetRowCellValue(e.RowHandle, "INCAmt", (CH + DE));
                     if (CH > 0)
                     {
-                        decimal ChaeregesTaxamt = objTC.CalTaxCaluculation(e.RowHandle, CH, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), LUETaxType.EditValue.ToString(),
+                        decimal ChaeregesTaxamt = objTC.CalTaxCaluculation(e.RowHandle, CH, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), Convert.ToString(LUETaxType.EditValue),
                             dateEdit.DateTime.Date, gviewCD, false);
                         gviewCD.SetRowCellValue(e.RowHandle, "TAmt", ChaeregesTaxamt);
                         gviewCD.SetRowCellValue(e.RowHandle, "NAmt", (CH + ChaeregesTaxamt));
                     }
                     if (DE > 0)
                     {
-                        decimal Deductiontaxamt = objTC.CalTaxCaluculation(e.RowHandle, DE, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), LUETaxType.EditValue.ToString(), dateEdit.DateTime.Date, gviewCD, false);
+                        decimal Deductiontaxamt = objTC.CalTaxCaluculation(e.RowHandle, DE, Convert.ToString(gviewCD.GetRowCellValue(e.RowHandle, "AC")), Convert.ToString(LUETaxType.EditValue), dateEdit.DateTime.Date, gviewCD, false);
                         gviewCD.SetRowCellValue(e.RowHandle, "TAmt", Deductiontaxamt);
                         gviewCD.SetRowCellValue(e.RowHandle, "NAmt", (DE + Deductiontaxamt));
                     }

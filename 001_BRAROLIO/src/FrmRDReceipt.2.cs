@@ -411,7 +411,7 @@ lblPendingInstallment,lblReceivedAmount,lblInstallmentAdjusted,lblChargesAdjuste
                 // columns whose Tag names a master. MasterMenuId holds that tag until
                 // RightClikCreate uses it.
                 menu.Items.Clear();
-                if (menu.Column.Tag != null && !string.IsNullOrEmpty(menu.Column.Tag.ToString()))
+                if (menu.Column != null && menu.Column.Tag != null && !string.IsNullOrEmpty(menu.Column.Tag.ToString()))
                 {
                     MasterMenuId = menu.Column.Tag.ToString();
                     menu.Items.Clear();

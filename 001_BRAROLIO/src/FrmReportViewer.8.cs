@@ -531,8 +531,9 @@ namespace BRAROLIO
                             FilterString = Convert.ToString(view.GetRowCellValue(info.RowHandle, "NodeID"));
                             VisibleStatus = false;
                         }
-                        // A new subscription is added to CustomRowFilter each time a toggle cell
-                        // is double-clicked.
+                        // The handler is detached first, so each double-click leaves a single
+                        // subscription to CustomRowFilter.
+                        gvReport.CustomRowFilter -= new RowFilterEventHandler(gvreport_CustomRowFilter);
                         gvReport.CustomRowFilter += new RowFilterEventHandler(gvreport_CustomRowFilter);
 
                     }

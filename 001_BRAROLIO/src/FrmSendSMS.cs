@@ -205,9 +205,9 @@ namespace BRAROLIO
 
                                     if (res == "Message")
                                     {
-                                        // The message and number go into the address as they are,
-                                        // with no URL encoding.
-                                        APIInfo = APIInfo.Replace("<" + res + ">", msg1);
+                                        // The message is escaped before it goes into the address;
+                                        // the number goes in as it is.
+                                        APIInfo = APIInfo.Replace("<" + res + ">", Uri.EscapeDataString(msg1));
                                     }
                                     else if (res == "PhoneNo")
                                     {
@@ -293,7 +293,7 @@ namespace BRAROLIO
 
                                     if (res == "Message")
                                     {
-                                        APIInfo = APIInfo.Replace("<" + res + ">", msg2);
+                                        APIInfo = APIInfo.Replace("<" + res + ">", Uri.EscapeDataString(msg2));
                                     }
                                     else if (res == "PhoneNo")
                                     {

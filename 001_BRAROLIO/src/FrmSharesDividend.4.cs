@@ -379,7 +379,11 @@ namespace BRAROLIO
             if (CheckView())
             {
                 check = true;
-                GetViewData();
+                if (!GetViewData())
+                {
+                    check = false;
+                    return;
+                }
                 IsUpdate = true;
                 ViewMode();
             }
