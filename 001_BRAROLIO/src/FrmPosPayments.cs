@@ -209,6 +209,8 @@ namespace BRAROLIO
                 }
                 decimal currentAmount = 0;
                 decimal NextAmount = 0;
+                // An empty cash box counts as 0.
+                decimal cashAmount = string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDecimal(txtAmount.Text);
                 // Counts only data rows, so the new-item row is not included. The current row's own
                 // old "Amt" value is left out, so it does not lower the amount suggested for it
                 // below.
@@ -224,10 +226,10 @@ namespace BRAROLIO
                 // difference is zero or more; otherwise the row keeps its amount.
                 if (e.RowHandle == 0)
                 {
-                    if ((Convert.ToDecimal(txtBillAmount.Text) - (string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDecimal(txtAmount.Text))) >= 0)
+                    if ((Convert.ToDecimal(txtBillAmount.Text) - cashAmount) >= 0)
                     {
                         gvpayment.CellValueChanged -= new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gvpayment_CellValueChanged);
-                        gvpayment.SetRowCellValue(e.RowHandle, "Amt", ((Convert.ToDecimal(txtBillAmount.Text) - (string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDecimal(txtAmount.Text)))));
+                        gvpayment.SetRowCellValue(e.RowHandle, "Amt", ((Convert.ToDecimal(txtBillAmount.Text) - cashAmount)));
                         CalSummary();
                         gvpayment.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gvpayment_CellValueChanged);
                     }
@@ -237,9 +239,9 @@ namespace BRAROLIO
                     // Later rows get bill minus (all grid amounts plus cash). For example, bill
                     // 1000, cash 400 and earlier rows totalling 500 suggests 100. If the result is
                     // negative, nothing is written and the existing amount stays.
-                    if ((Convert.ToDecimal(txtBillAmount.Text) - (currentAmount + (string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDecimal(txtAmount.Text)))) >= 0)
+                    if ((Convert.ToDecimal(txtBillAmount.Text) - (currentAmount + cashAmount)) >= 0)
                     {
-                        NextAmount = Convert.ToDecimal(txtBillAmount.Text) - (currentAmount + (string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDecimal(txtAmount.Text)));
+                        NextAmount = Convert.ToDecimal(txtBillAmount.Text) - (currentAmount + cashAmount);
                         gvpayment.CellValueChanged -= new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(gvpayment_CellValueChanged);
                         gvpayment.SetRowCellValue(e.RowHandle, "Amt", NextAmount);
                         CalSummary();
