@@ -26,39 +26,39 @@ namespace BRAROLIO
             sb.AppendLine("  where a.TransType='210008' and  b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + ToDate.ToString("MM-dd-yyyy") + "'");
             if (SBrachs == false && Branch != "-1")
             {
-                sb.AppendLine("and b.branch in (" + Branch + ")");
+                sb.AppendLine("and b.branch in (" + SafeInList(Branch) + ")");
             }
             if (SAccounts == false && Acct != "-1")
             {
-                sb.AppendLine("and c.Account in (" + Acct + ")");
+                sb.AppendLine("and c.Account in (" + SafeInList(Acct) + ")");
             }
             if (sCurrency == false && currency != "-1")
             {
-                sb.AppendLine("and b.Currency in (" + currency + ")");
+                sb.AppendLine("and b.Currency in (" + SafeInList(currency) + ")");
             }
             if (sExecutive == false && executive != "-1")
             {
-                sb.AppendLine("and b.Executive in (" + executive + ")");
+                sb.AppendLine("and b.Executive in (" + SafeInList(executive) + ")");
             }
             if (sDivision == false && division != "-1")
             {
-                sb.AppendLine("and d.Division in (" + division + ")");
+                sb.AppendLine("and d.Division in (" + SafeInList(division) + ")");
             }
             if (sDepart == false && department != "-1")
             {
-                sb.AppendLine("and d.Department in(" + department + ")");
+                sb.AppendLine("and d.Department in(" + SafeInList(department) + ")");
             }
             if (sProject == false && project != "-1")
             {
-                sb.AppendLine("and d.Project in(" + project + ")");
+                sb.AppendLine("and d.Project in(" + SafeInList(project) + ")");
             }
             if (sPC == false && profitCenter != "-1")
             {
-                sb.AppendLine("and d.ProfitCenter in (" + profitCenter + ")");
+                sb.AppendLine("and d.ProfitCenter in (" + SafeInList(profitCenter) + ")");
             }
             if (sCC == false && costCenter != "-1")
             {
-                sb.AppendLine("and d.CostCenter in (" + costCenter + ")");
+                sb.AppendLine("and d.CostCenter in (" + SafeInList(costCenter) + ")");
             }
             DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());
             ds.Tables.Add(dt);
@@ -227,12 +227,12 @@ namespace BRAROLIO
                 sb.AppendLine(" where  isnull([Close],0)=0 and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
                 if (Branch != "-1")
                 {
-                    sb.AppendLine("and b.branch in (" + Branch + ")");
+                    sb.AppendLine("and b.branch in (" + SafeInList(Branch) + ")");
 
                 }
                 if (sLoantype == false && LoanType != "-1")
                 {
-                    sb.AppendLine("and c.AccountType in (" + LoanType + ")");
+                    sb.AppendLine("and c.AccountType in (" + SafeInList(LoanType) + ")");
 
                 }
             }
@@ -245,12 +245,12 @@ namespace BRAROLIO
                 sb.AppendLine(" where b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
                 if (Branch != "-1")
                 {
-                    sb.AppendLine("and b.branch in (" + Branch + ")");
+                    sb.AppendLine("and b.branch in (" + SafeInList(Branch) + ")");
 
                 }
                 if (sLoantype == false && LoanType != "-1")
                 {
-                    sb.AppendLine("and c.AccountType in (" + LoanType + ")");
+                    sb.AppendLine("and c.AccountType in (" + SafeInList(LoanType) + ")");
 
                 }
             }
@@ -283,47 +283,47 @@ namespace BRAROLIO
             sb.AppendLine("  and  a.PaymentType = ('" + (paymentType ?? "").Replace("'", "''") + "')");
             if (Branch != "-1")
             {
-                sb.AppendLine("and b.branch in (" + Branch + ")");
+                sb.AppendLine("and b.branch in (" + SafeInList(Branch) + ")");
 
             }
             if (sCurrency == false && currency != "-1")
             {
-                sb.AppendLine("and b.Currency in (" + currency + ")");
+                sb.AppendLine("and b.Currency in (" + SafeInList(currency) + ")");
 
             }
             if (SAccounts == false && Account != "-1")
             {
-                sb.AppendLine("and b.AccountId in (" + Account + ")");
+                sb.AppendLine("and b.AccountId in (" + SafeInList(Account) + ")");
 
             }
             if (sExecutive == false && executive != "-1")
             {
-                sb.AppendLine("and b.Executive in (" + executive + ")");
+                sb.AppendLine("and b.Executive in (" + SafeInList(executive) + ")");
 
             }
             if (sDivision == false && division != "-1")
             {
-                sb.AppendLine("and c.Division in (" + division + ")");
+                sb.AppendLine("and c.Division in (" + SafeInList(division) + ")");
 
             }
             if (sDepart == false && department != "-1")
             {
-                sb.AppendLine("and c.Department in(" + department + ")");
+                sb.AppendLine("and c.Department in(" + SafeInList(department) + ")");
 
             }
             if (sProject == false && project != "-1")
             {
-                sb.AppendLine("and c.Project in(" + project + ")");
+                sb.AppendLine("and c.Project in(" + SafeInList(project) + ")");
 
             }
             if (sPC == false && profitCenter != "-1")
             {
-                sb.AppendLine("and c.ProfitCenter in (" + profitCenter + ")");
+                sb.AppendLine("and c.ProfitCenter in (" + SafeInList(profitCenter) + ")");
 
             }
             if (sCC == false && costCenter != "-1")
             {
-                sb.AppendLine("and c.CostCenter in (" + costCenter + ")");
+                sb.AppendLine("and c.CostCenter in (" + SafeInList(costCenter) + ")");
 
             }
             DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());
@@ -351,46 +351,46 @@ namespace BRAROLIO
             sb.AppendLine(" and e.TransType = ('" + (transType ?? "").Replace("'", "''") + "')");
             if (Branch != "-1")
             {
-                sb.AppendLine("and b.branch in (" + Branch + ")");
+                sb.AppendLine("and b.branch in (" + SafeInList(Branch) + ")");
             }
             if (sCurrency == false && currency != "-1")
             {
-                sb.AppendLine("and b.Currency in (" + currency + ")");
+                sb.AppendLine("and b.Currency in (" + SafeInList(currency) + ")");
 
             }
             if (SAccounts == false && Account != "-1")
             {
-                sb.AppendLine("and b.AccountId in (" + Account + ")");
+                sb.AppendLine("and b.AccountId in (" + SafeInList(Account) + ")");
 
             }
             if (sExecutive == false && executive != "-1")
             {
-                sb.AppendLine("and b.Executive in (" + executive + ")");
+                sb.AppendLine("and b.Executive in (" + SafeInList(executive) + ")");
 
             }
             if (sDivision == false && division != "-1")
             {
-                sb.AppendLine("and c.Division in (" + division + ")");
+                sb.AppendLine("and c.Division in (" + SafeInList(division) + ")");
 
             }
             if (sDepart == false && department != "-1")
             {
-                sb.AppendLine("and c.Department in(" + department + ")");
+                sb.AppendLine("and c.Department in(" + SafeInList(department) + ")");
 
             }
             if (sProject == false && project != "-1")
             {
-                sb.AppendLine("and c.Project in(" + project + ")");
+                sb.AppendLine("and c.Project in(" + SafeInList(project) + ")");
 
             }
             if (sPC == false && profitCenter != "-1")
             {
-                sb.AppendLine("and c.ProfitCenter in (" + profitCenter + ")");
+                sb.AppendLine("and c.ProfitCenter in (" + SafeInList(profitCenter) + ")");
 
             }
             if (sCC == false && costCenter != "-1")
             {
-                sb.AppendLine("and c.CostCenter in (" + costCenter + ")");
+                sb.AppendLine("and c.CostCenter in (" + SafeInList(costCenter) + ")");
 
             }
             DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());
@@ -419,46 +419,46 @@ namespace BRAROLIO
             sb.AppendLine(" where b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
             if (Branch != "-1")
             {
-                sb.AppendLine("and b.branch in (" + Branch + ")");
+                sb.AppendLine("and b.branch in (" + SafeInList(Branch) + ")");
             }
             if (sCurrency == false && currency != "-1")
             {
-                sb.AppendLine("and b.Currency in (" + currency + ")");
+                sb.AppendLine("and b.Currency in (" + SafeInList(currency) + ")");
 
             }
             if (SAccounts == false && Account != "-1")
             {
-                sb.AppendLine("and b.AccountId in (" + Account + ")");
+                sb.AppendLine("and b.AccountId in (" + SafeInList(Account) + ")");
 
             }
             if (sExecutive == false && executive != "-1")
             {
-                sb.AppendLine("and b.Executive in (" + executive + ")");
+                sb.AppendLine("and b.Executive in (" + SafeInList(executive) + ")");
 
             }
             if (sDivision == false && division != "-1")
             {
-                sb.AppendLine("and c.Division in (" + division + ")");
+                sb.AppendLine("and c.Division in (" + SafeInList(division) + ")");
 
             }
             if (sDepart == false && department != "-1")
             {
-                sb.AppendLine("and c.Department in(" + department + ")");
+                sb.AppendLine("and c.Department in(" + SafeInList(department) + ")");
 
             }
             if (sProject == false && project != "-1")
             {
-                sb.AppendLine("and c.Project in(" + project + ")");
+                sb.AppendLine("and c.Project in(" + SafeInList(project) + ")");
 
             }
             if (sPC == false && profitCenter != "-1")
             {
-                sb.AppendLine("and c.ProfitCenter in (" + profitCenter + ")");
+                sb.AppendLine("and c.ProfitCenter in (" + SafeInList(profitCenter) + ")");
 
             }
             if (sCC == false && costCenter != "-1")
             {
-                sb.AppendLine("and c.CostCenter in (" + costCenter + ")");
+                sb.AppendLine("and c.CostCenter in (" + SafeInList(costCenter) + ")");
 
             }
             DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());

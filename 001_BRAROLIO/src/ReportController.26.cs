@@ -330,7 +330,7 @@ namespace BRAROLIO
         private static string SafeInList(string list)
         {
             // Null or empty input yields an empty string. Each caller appends the result only when
-            // Branch is neither empty nor "-1".
+            // its list is not "-1".
             if (string.IsNullOrEmpty(list))
             {
                 return string.Empty;
