@@ -61,6 +61,8 @@ namespace BRAROLIO
                     sb.AppendLine(" select 'Closing Stock'NodeID,'Closing Stock'ParentID,1 nodetype,'2'NodeLevel,tree='','Closing Stock'[NAME],10000 rnk,'aaaaaaa'sort  ");
                     sb.AppendLine(" union all  ");
                     sb.AppendLine(" select 'Undistributed NetProfit/Loss'NodeID,'Undistributed NetProfit/Loss'ParentID,1 nodetype,'2'NodeLevel,tree='','Undistributed NetProfit/Loss'[NAME],1 rnk,'00000000'sort  ");
+                    sb.AppendLine(" union all  ");
+                    sb.AppendLine(" select 'OpeningStock'NodeID,'OpeningStock'ParentID,0 nodetype,'2'NodeLevel,tree='','OpeningStock'[NAME],2 rnk,'00000000'sort  ");
                     sb.AppendLine(" order by sort  ");
 
                     // A non-zero opening stock on the chosen year's record is used as the only
@@ -179,12 +181,12 @@ namespace BRAROLIO
                     sb.AppendLine(" else '' end[View] ,* into #tt from #ttt t left join #Temp11 tt on tt.DisPlay=t.NodeID  where (t.nodetype=1 or tt.Debit+tt.credit>=0)  order by rnk  ");
                     sb.AppendLine(" select t.[View], (case when (nodeid= 'NetProfit/Loss' or nodeid = 'Closing Stock' or nodeid = 'Undistributed NetProfit/Loss') then nodeid else b.AccountType end) AType,t.NodeID,t.ParentID,t.Name[display],nodetype         ");
                     sb.AppendLine(" ,case when t.NodeType=1 then (case when (nodeid= 'NetProfit/Loss' or nodeid = 'Closing Stock' or nodeid = 'Undistributed NetProfit/Loss') then  ");
-                    // A group node's total sums every #tt row whose sort path contains its id,
-                    // which covers the node itself and all rows beneath it. The three fixed rows
-                    // have no tree path, so they keep their own amounts.
-                    sb.AppendLine(" Debit else (select sum(Debit) from #tt tt where tt.sort like '%'+t.NodeID+'%') end) else Debit end[Debit]     ");
+                    // A group node's total sums every #tt row whose sort path holds its id as a
+                    // whole path element: the node itself and all rows beneath it. The three fixed
+                    // rows have no tree path, so they keep their own amounts.
+                    sb.AppendLine(" Debit else (select sum(Debit) from #tt tt where '_'+tt.sort+'_' like '%[_]'+t.NodeID+'[_]%') end) else Debit end[Debit]     ");
                     sb.AppendLine(" ,case when t.NodeType=1 then (case when (nodeid= 'NetProfit/Loss' or nodeid = 'Closing Stock' or nodeid = 'Undistributed NetProfit/Loss') then  ");
-                    sb.AppendLine(" Credit else (select sum(Credit) from #tt tt where tt.sort like '%'+t.NodeID+'%') end) else Credit end[Credit]      ");
+                    sb.AppendLine(" Credit else (select sum(Credit) from #tt tt where '_'+tt.sort+'_' like '%[_]'+t.NodeID+'[_]%') end) else Credit end[Credit]      ");
                     sb.AppendLine(" ,rnk Ord, t.NodeLvl BodySerialNo into #tem123   ");
                     sb.AppendLine(" from #tt t left join MasterAccountType b on t.NodeID=b.MasterName     ");
                     sb.AppendLine(" select dbo.getnamebyid(n.NodeID) display,AType,CAST(n.ParentID as varchar(10))ParentID,null debit,debit-Credit debitInCC,1 NodeType,0 as Ord into #tttAS    ");
