@@ -83,9 +83,9 @@ namespace BRAROLIO
                 sb.AppendLine(" ((Debit*DATEDIFF(D,Date,isnull((select min(b.Date) from #t2 b where b.Balance>=a.Balance  and b.AccountNo=a.AccountNo),@TODate))*p.Percentage)/36500) else 0 end[int]  ");
                 // ActBalance is zero when total recoveries on the account reach this running debit
                 // balance. It is the whole debit when the shortfall is at least the debit, and
-                // otherwise the debit minus the shortfall.
+                // otherwise the shortfall.
                 sb.AppendLine(" ,case when ( isnull((select max(b.Balance) from #t2 b where b.AccountNo=a.AccountNo),0)-a.Balance)>=0 then 0  else case when (a.Balance -isnull((select max(b.Balance) from #t2 b  ");
-                sb.AppendLine(" where b.AccountNo=a.AccountNo),0))>=a.debit then a.debit else a.debit-(a.Balance -isnull((select max(b.Balance) from #t2 b where b.AccountNo=a.AccountNo),0)) end  end [ActBalance] ");
+                sb.AppendLine(" where b.AccountNo=a.AccountNo),0))>=a.debit then a.debit else (a.Balance -isnull((select max(b.Balance) from #t2 b where b.AccountNo=a.AccountNo),0)) end  end [ActBalance] ");
                 // #t3 reads #t1 and #t2, so it must come after both.
                 sb.AppendLine(" into #t3 from #t1 a inner join [13001_LoanGeneralDetails] l on a.[AccountNo]=l.AccountNo   ");
                 sb.AppendLine(" inner join [10001_PercentageDetails] p on p.MasterId=l.InterestRate  order by accountNo,a.Date ");
