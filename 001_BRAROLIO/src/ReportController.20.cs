@@ -101,7 +101,7 @@ namespace BRAROLIO
                 // with a history row when both were modified in the same second; milliseconds are
                 // dropped.
                 sb.AppendLine(" left join [10001_UpdateComment] uc on  CONVERT(varchar(20), a.ModifiedDate,113)=CONVERT(varchar(20), uc.ModifiedDate,113) and  ");
-                sb.AppendLine(" a.TransType=uc.TransType and a.TransId=a.TransId ");
+                sb.AppendLine(" a.TransType=uc.TransType and a.TransId=uc.TransId ");
                 sb.AppendLine(" where convert(varchar(8),a.ModifiedDate,112) between'" + FromDate.ToString("yyyyMMdd") + "' and '" + Todate.ToString("yyyyMMdd") + "'  ");
                 if (SUSer == false && USer!="-1")
                 {
