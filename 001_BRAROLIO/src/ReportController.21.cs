@@ -403,7 +403,7 @@ namespace BRAROLIO
                 loadQry.AppendLine("  select null Date,null instrumentno,'Total for Cheques Received' Account,''Customer,sum(Debit) [Debit],0 Credit,6 as bodyserialNo,0 Ord from [13001_TransferDetails] a inner join[10001_GeneralInfoDetails] g on a.transid = g.TransId   ");
                 loadQry.AppendLine(" inner join [10001_CommentsDetails] c on a.TransId=c.TransId  and c.RowId=a.RowId  inner join [10001_transiddetails] t on a.transid=t.transid     ");
                 loadQry.AppendLine("  left join[10001_BRSDetails] br on br.TTransId = a.TransId and br.TRowId = a.rowid and br.InstrumentNo = c.Comment1    ");
-                loadQry.AppendLine(" where a.Account  in (" + Account + ")  and g.date <= @ToDate and ((t.VSeries+ ' '+convert(varchar(12),t.VNumber) not in (select TowardsNo from [10001_BRSDetails]  brs inner join [10001_GeneralInfoDetails] g on brs.TransId=g.TransId where g.Date<=@ToDate )))  and a.Credit>0  ");
+                loadQry.AppendLine(" where a.Account  in (" + Account + ")  and g.date <= @ToDate and ((t.VSeries+ ' '+convert(varchar(12),t.VNumber) not in (select TowardsNo from [10001_BRSDetails]  brs inner join [10001_GeneralInfoDetails] g on brs.TransId=g.TransId where g.Date<=@ToDate )))  and a.Debit>0  ");
                 if (Branch != "-1")
                 {
                     loadQry.AppendLine("and g.branch in (" + Branch + ")");
