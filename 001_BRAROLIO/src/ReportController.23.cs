@@ -371,11 +371,11 @@ namespace BRAROLIO
             // non-zero, and an account with no ledger rows has null totals and is dropped.
             StrQuery.AppendLine(" select   * into #tt from #ttt t left join #tempp2 tt on tt.DisPlay=t.NodeID  where (t.nodetype=1 or tt.Debit+tt.credit>0)  order by rnk   ");
             StrQuery.AppendLine(" select   b.AccountType  AType,t.NodeID,t.ParentID,t.Name[display],nodetype         ");
-            // A group's total is the sum over the rows whose sort path contains its id, that is,
-            // its subtree. Its own row adds nothing, because sum skips the null from the left
-            // join.
-            StrQuery.AppendLine(" ,case when t.NodeType=1 then (select sum(Debit) from #tt tt where tt.sort like '%'+t.NodeID+'%')  else Debit end[Debit]     ");
-            StrQuery.AppendLine(" ,case when t.NodeType=1 then  (select sum(Credit) from #tt tt where tt.sort like '%'+t.NodeID+'%')  else Credit end[Credit]     ");
+            // A group's total is the sum over the rows whose sort path holds its id as a whole
+            // path element, that is, its subtree. Its own row adds nothing, because sum skips
+            // the null from the left join.
+            StrQuery.AppendLine(" ,case when t.NodeType=1 then (select sum(Debit) from #tt tt where '_'+tt.sort+'_' like '%[_]'+t.NodeID+'[_]%')  else Debit end[Debit]     ");
+            StrQuery.AppendLine(" ,case when t.NodeType=1 then  (select sum(Credit) from #tt tt where '_'+tt.sort+'_' like '%[_]'+t.NodeID+'[_]%')  else Credit end[Credit]     ");
             StrQuery.AppendLine(" ,rnk Ord, t.NodeLevel BodySerialNo into #tem123   ");
             StrQuery.AppendLine(" from #tt t left join MasterAccountType b on t.NodeID=b.MasterName   ");
             // Only the direct children of AccountGroup are returned, each carrying the totals
