@@ -185,8 +185,8 @@ namespace BRAROLIO
                         qry.AppendLine(" else ((Debit)-(abs(Credit)+abs(isnull([Opening Balance],0)))) end	[Total]											                            ");
                         // This sum runs across rows in rnk order, which is sub-account name order.
                         // Each row's Balance therefore includes every earlier sub-account's
-                        // opening plus Balance, not just its own.
-                        qry.AppendLine(" ,sum(isnull([Opening Balance],0)+Balance) over(order by rnk)[Balance],rnk 																		                            ");
+                        // Balance, not just its own.
+                        qry.AppendLine(" ,sum(Balance) over(order by rnk)[Balance],rnk 																		                            ");
                         qry.AppendLine(" into #temp2 from #temp1																														                            ");
                         // The left join keeps customers that have no address row, with NULL
                         // address columns. A customer with several address rows appears once per
