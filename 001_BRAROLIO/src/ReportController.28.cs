@@ -107,7 +107,7 @@ namespace BRAROLIO
             {
 
                 Hashtable mySortedNodes = new Hashtable();
-                List<MasterDetailEntity> lstAccountsList = GetBarchData();
+                List<MasterDetailEntity> lstAccountsList = GetBarchGroupData();
                 Trv.Nodes.Clear();
                 foreach (MasterDetailEntity drMasterDtails in lstAccountsList)
                 {
@@ -428,7 +428,7 @@ namespace BRAROLIO
                 sbQry.AppendLine(" group by  l.date,t.VSeries,l.Customer,t.VNumber, g.branch, g.Currency, l.Account  order by date,[bodyserialno] ");
 
                 sbQry.AppendLine(" select Date[Date], VNo, dbo.getnamebyid(branch) Branch, dbo.getnamebyid(Currency) Currency,[Liters],Debit, Credit, SUM(balance) ");
-                sbQry.AppendLine(" OVER(ORDER BY rnk)[Balance], 0 BodySerialNo, 0 ord, rnk into #temp2 from #temp1 t ");
+                sbQry.AppendLine(" OVER(ORDER BY t.ord, t.date, t.VNo, t.rnk ROWS UNBOUNDED PRECEDING)[Balance], 0 BodySerialNo, 0 ord, ROW_NUMBER() OVER(ORDER BY t.ord, t.date, t.VNo, t.rnk) rnk into #temp2 from #temp1 t ");
                 sbQry.AppendLine(" select Date,VNo, Branch,Currency,cast([Liters] as decimal(12,2))[Liters],  Debit, Credit, case when Balance > 0 ");
                 sbQry.AppendLine(" then convert(varchar(20), cast(Balance as decimal(18, 2))) +  ");
                 sbQry.AppendLine(" ' Dr' else convert(varchar(20), cast(abs(Balance) as decimal(18, 2)))+' Cr' end[Balance] from #temp2 ");
