@@ -75,6 +75,7 @@ namespace BRAROLIO
                 strQry.AppendLine(" \t\tinner join [13001_LoanDepositDetails] o on a.Transid=o.transid  ");
                 strQry.AppendLine(" \t\twhere status=1 and a.loantype=@AccountType and g.date<=@AsOnDate) ");
                 strQry.AppendLine(" \t\tselect * from Temptable ");
+                strQry.AppendLine(" \t\torder by VNumber,case when Date is null then 1 else 0 end,BodySerialNo ");
                 strQry.AppendLine(" end ");
 
                 DataTable dtTransData = objTC.GetDataTableUsingQry(strQry.ToString());
@@ -366,11 +367,11 @@ namespace BRAROLIO
                 // when their debit or credit for the range is nonzero.
                 strQry.AppendLine(" else '' end[View] ,* into #tt from #ttt t left join #tempp2 tt on tt.DisPlay=t.NodeID  where (t.nodetype=1 or tt.Debit+tt.credit>0)  order by rnk     ");
                 strQry.AppendLine(" select t.[View],t.NodeID,t.ParentID,t.Name[Name],nodetype        ");
-                // Group rows (NodeType 1) total every #tt row whose sort path text contains this
-                // node's id. A sort path lists all ancestor ids, so descendants' balances are
+                // Group rows (NodeType 1) total every #tt row whose sort path contains this node's
+                // id as a whole path element. A sort path lists all ancestor ids, so descendants' balances are
                 // included.
-                strQry.AppendLine(" ,case when t.NodeType=1 then  (select sum(Debit) from #tt tt where tt.sort like '%'+t.NodeID+'%') else Debit end[Debit]    ");
-                strQry.AppendLine(" ,case when t.NodeType=1 then  (select sum(Credit) from #tt tt where tt.sort like '%'+t.NodeID+'%')  else Credit end[Credit]    ");
+                strQry.AppendLine(" ,case when t.NodeType=1 then  (select sum(Debit) from #tt tt where '_'+tt.sort+'_' like '%[_]'+t.NodeID+'[_]%') else Debit end[Debit]    ");
+                strQry.AppendLine(" ,case when t.NodeType=1 then  (select sum(Credit) from #tt tt where '_'+tt.sort+'_' like '%[_]'+t.NodeID+'[_]%')  else Credit end[Credit]    ");
                 strQry.AppendLine(" ,rnk Ord, t.NodeLvl BodySerialNo from #tt t      ");
                 strQry.AppendLine(" union all ");
                 // Ord 50000 puts the grand total after the tree rows, whose Ord is their rank.
