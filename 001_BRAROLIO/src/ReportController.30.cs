@@ -65,7 +65,7 @@ namespace BRAROLIO
                 if (Former_List.Count > 0)
                 {
                     FinancialYearBalanceDetailsEntity FinancialYearBalance2 = objUCC.GetFinancialYearBalanceDetails(Former_List[Former_List.Count - 1].FinancialYear);
-                    _strUQry.AppendLine(" declare @PFromDate datetime='" + FromDate.ToString("MM-dd-yyyy") + "' " + "declare @PToDate datetime='" + Todate.ToString("MM-dd-yyyy") + "' " + "declare @PCloseStask decimal ='0.00' ");
+                    _strUQry.AppendLine(" declare @PFromDate datetime='" + Former_List[Former_List.Count - 1].StartDate.ToString("MM-dd-yyyy") + "' " + "declare @PToDate datetime='" + Former_List[Former_List.Count - 1].EndDate.ToString("MM-dd-yyyy") + "' " + "declare @PCloseStask decimal ='0.00' ");
                     // Closing stock is valued per ProductId and ProductBatch at average received
                     // cost times quantity on hand. Example: 10 units received worth 500 and 4
                     // issued gives 500 / 10 * (10 - 4) = 300. A batch with more issued than
@@ -148,7 +148,7 @@ namespace BRAROLIO
                             if (FinancialYearBalanceList[0].OpeningStockValue > 0)
                             {
                                 _strUQry.AppendLine("union all  ");
-                                _strUQry.AppendLine("select 'Opening Stock' as DisPlay, 'OpeningStock' Id,'OpeningStock' AType,  " + FinancialYearBalance2.OpeningStockValue + " Debit,  0 as Credit,  0 as BodySerialNo,0 as Ord        ");
+                                _strUQry.AppendLine("select 'Opening Stock' as DisPlay, 'OpeningStock' Id,'OpeningStock' AType,  " + FinancialYearBalanceList[0].OpeningStockValue + " Debit,  0 as Credit,  0 as BodySerialNo,0 as Ord        ");
 
                             }
                         }
@@ -312,7 +312,7 @@ namespace BRAROLIO
                 // of the union (PreviousYear, CurrentYear), and aliases in later selects are
                 // ignored. Ord places each line: opening stock 0, groups 107900034 and 107900033
                 // at 1 and 2, Net Purchases 3, group 107900035 at 4 and Gross profit 5.
-                _strUQry.AppendLine(" select '15' as ScheduleNo,null BreakUp,(select a.debit from #ttemp a where a.ID='OpeningStock')[PreviousYear],(select a.debit from #temp a where a.ID='OpeningStock')[CurrentYear] ,0 ord into #tt1 ");
+                _strUQry.AppendLine(" select '15' as ScheduleNo,null BreakUp,(select sum(a.debit) from #ttemp a where a.ID='OpeningStock')[PreviousYear],(select sum(a.debit) from #temp a where a.ID='OpeningStock')[CurrentYear] ,0 ord into #tt1 ");
                 _strUQry.AppendLine(" union all ");
                 _strUQry.AppendLine(" select dbo.getnamebyid( a.MasterName) as ScheduleNo,null BreakUp,(select   Sum(att.Debit-att.Credit)  ");
                 // The cast lets the schedule's account type be compared with AType, which also
@@ -489,7 +489,7 @@ namespace BRAROLIO
 
                 // One Balance column per side. The Ord values and the side-by-side join match the
                 // comparative layout.
-                _strUQry.AppendLine(" select '15' as ScheduleNo,null BreakUp,(select a.debit from #temp a where a.ID='OpeningStock')[Balance] ,0 ord into #tt1 ");
+                _strUQry.AppendLine(" select '15' as ScheduleNo,null BreakUp,(select sum(a.debit) from #temp a where a.ID='OpeningStock')[Balance] ,0 ord into #tt1 ");
                 _strUQry.AppendLine(" union all ");
                 _strUQry.AppendLine(" select dbo.getnamebyid( a.MasterName) as ScheduleNo,null BreakUp, ");
                 _strUQry.AppendLine(" (select   Sum(att.Debit-att.Credit)  ");
