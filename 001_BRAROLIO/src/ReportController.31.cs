@@ -239,8 +239,8 @@ namespace BRAROLIO
                 strQuery.AppendLine("  case when SUM(debit - credit) < 0 then abs(SUM(debit - credit)) else 0.00 end Credit, 0 as BodySerialNo, 0 ord   into #temppl   ");
                 strQuery.AppendLine("  from #temp       having SUM(debit - credit)<0      ");
                 strQuery.AppendLine("  union all   ");
-                strQuery.AppendLine("  select 'Gross Loss Transfered' Display,'Gross Loss Transfered' Id,'Gross Loss Transfered' AType,case when SUM(debit - credit) < 0 then abs(SUM(debit - credit)) else 0.00 end Debit,      ");
-                strQuery.AppendLine("  case when SUM(debit - credit) > 0 then abs(SUM(debit - credit)) else 0.00 end Credit, 0 as BodySerialNo, 0 ord      ");
+                strQuery.AppendLine("  select 'Gross Loss Transfered' Display,'Gross Loss Transfered' Id,'Gross Loss Transfered' AType,case when SUM(debit - credit) > 0 then abs(SUM(debit - credit)) else 0.00 end Debit,      ");
+                strQuery.AppendLine("  case when SUM(debit - credit) < 0 then abs(SUM(debit - credit)) else 0.00 end Credit, 0 as BodySerialNo, 0 ord      ");
                 strQuery.AppendLine("  from #temp   having SUM(debit - credit)>0      ");
                 strQuery.AppendLine("  union all      ");
                 strQuery.AppendLine("  select  dbo.GetNameById(l.Account)[DisPlay], l.Account ID,AccountType AType,case when SUM(Debit - Credit) > 0 then SUM(Debit - Credit) else 0.00 end Debit,      ");
@@ -280,10 +280,10 @@ namespace BRAROLIO
                 strQuery.AppendLine("  where a.MasterName in (107900028,107900029,107900030)  ");
                 strQuery.AppendLine("  group by a.MasterName ");
                 strQuery.AppendLine("  union all ");
-                strQuery.AppendLine("  select 'Net Profit' as ScheduleNo,null BreakUp, (select  SUM(debit - credit)   ");
+                strQuery.AppendLine("  select 'Net Profit' as ScheduleNo,null BreakUp, (select  abs(SUM(debit - credit))   ");
                 // This column has no alias. In a union the column names come from the first
                 // SELECT, so the amount lands under Balance.
-                strQuery.AppendLine("  from #temppl a having  SUM(debit - credit) > 0 )  ,4 as Ord ");
+                strQuery.AppendLine("  from #temppl a having  SUM(debit - credit) < 0 )  ,4 as Ord ");
                 strQuery.AppendLine("  select 'Gross Profit Transfered' as ScheduleNo,null BreakUp, (select   abs(SUM(debit - credit))   ");
                 strQuery.AppendLine("  from #temppl a where a.AType='Gross Profit Transfered' ) [Balance] ,0 as Ord into #tt2 ");
                 strQuery.AppendLine("  union all ");
@@ -299,7 +299,7 @@ namespace BRAROLIO
                 strQuery.AppendLine("  group by a.MasterName ");
                 strQuery.AppendLine("  union all ");
                 strQuery.AppendLine("  select 'Net Loss' as ScheduleNo,null BreakUp, (select  abs(SUM(debit - credit)) ");
-                strQuery.AppendLine("  from #temppl a having  SUM(debit - credit) < 0 )  ,4 as Ord ");
+                strQuery.AppendLine("  from #temppl a having  SUM(debit - credit) > 0 )  ,4 as Ord ");
                 // Ord runs 0 to 4 on both sides, so each output row pairs a debit-side line with
                 // the credit-side line at the same position. Both tables bring ScheduleNo,
                 // BreakUp, Balance and Ord, so the result repeats those column names.
@@ -347,8 +347,8 @@ namespace BRAROLIO
                     // The P-prefixed variables drive the previous-year copies of the stock and
                     // ledger queries. Those copies fill #TEMP999, #ttemp and #ttemppl in place of
                     // #TEMP99, #temp and #temppl.
-                    strQuery.AppendLine(" declare @PFromDate datetime='" + FromDate.ToString("MM-dd-yyyy") + "' " +
-                                                "declare @PToDate datetime='" + Todate.ToString("MM-dd-yyyy") + "' " +
+                    strQuery.AppendLine(" declare @PFromDate datetime='" + Previous_finYearList[Previous_finYearList.Count - 1].StartDate.ToString("MM-dd-yyyy") + "' " +
+                                                "declare @PToDate datetime='" + Previous_finYearList[Previous_finYearList.Count - 1].EndDate.ToString("MM-dd-yyyy") + "' " +
                                                 "declare @PCloseStask decimal ='0.00' ");
 
                     strQuery.AppendLine("select 'Closing Stock' as DisPlay,'Closing Stock' AType,  case when((case when(sum(ReceivedValue) = 0 and sum(ReceivedQty) = 0)   ");
@@ -443,7 +443,7 @@ namespace BRAROLIO
                                 strQuery.AppendLine("union all  ");
 
                                 strQuery.AppendLine("select 'Opening Stock' as DisPlay, 'OpeningStock' Id,'OpeningStock' AType,  "
-                                             + EntityPre_FinancialYearBalanceDetailsEntity.OpeningStockValue + " Debit,  0 as Credit,  0 as BodySerialNo,0 as Ord        ");
+                                             + finbalanceDetails[0].OpeningStockValue + " Debit,  0 as Credit,  0 as BodySerialNo,0 as Ord        ");
                             }
 
 
@@ -487,8 +487,8 @@ namespace BRAROLIO
                     strQuery.AppendLine(" case when SUM(debit - credit) < 0 then abs(SUM(debit - credit)) else 0.00 end Credit, 0 as BodySerialNo, 0 ord    into #ttemppl  ");
                     strQuery.AppendLine(" from #ttemp       having SUM(debit - credit)<0      ");
                     strQuery.AppendLine(" union all   ");
-                    strQuery.AppendLine(" select 'Gross Loss Transfered' Display,'Gross Loss Transfered' Id,'Gross Loss Transfered' AType,case when SUM(debit - credit) < 0 then abs(SUM(debit - credit)) else 0.00 end Debit,      ");
-                    strQuery.AppendLine(" case when SUM(debit - credit) > 0 then abs(SUM(debit - credit)) else 0.00 end Credit, 0 as BodySerialNo, 0 ord      ");
+                    strQuery.AppendLine(" select 'Gross Loss Transfered' Display,'Gross Loss Transfered' Id,'Gross Loss Transfered' AType,case when SUM(debit - credit) > 0 then abs(SUM(debit - credit)) else 0.00 end Debit,      ");
+                    strQuery.AppendLine(" case when SUM(debit - credit) < 0 then abs(SUM(debit - credit)) else 0.00 end Credit, 0 as BodySerialNo, 0 ord      ");
                     strQuery.AppendLine(" from #ttemp   having SUM(debit - credit)>0      ");
                     strQuery.AppendLine(" union all      ");
                     strQuery.AppendLine(" select  dbo.GetNameById(l.Account)[DisPlay], l.Account ID,AccountType AType,case when SUM(Debit - Credit) > 0 then SUM(Debit - Credit) else 0.00 end Debit,      ");
@@ -649,8 +649,8 @@ namespace BRAROLIO
                 strQuery.AppendLine(" case when SUM(debit - credit) < 0 then abs(SUM(debit - credit)) else 0.00 end Credit, 0 as BodySerialNo, 0 ord   into #temppl   ");
                 strQuery.AppendLine(" from #temp       having SUM(debit - credit)<0      ");
                 strQuery.AppendLine(" union all   ");
-                strQuery.AppendLine(" select 'Gross Loss Transfered' Display,'Gross Loss Transfered' Id,'Gross Loss Transfered' AType,case when SUM(debit - credit) < 0 then abs(SUM(debit - credit)) else 0.00 end Debit,      ");
-                strQuery.AppendLine(" case when SUM(debit - credit) > 0 then abs(SUM(debit - credit)) else 0.00 end Credit, 0 as BodySerialNo, 0 ord      ");
+                strQuery.AppendLine(" select 'Gross Loss Transfered' Display,'Gross Loss Transfered' Id,'Gross Loss Transfered' AType,case when SUM(debit - credit) > 0 then abs(SUM(debit - credit)) else 0.00 end Debit,      ");
+                strQuery.AppendLine(" case when SUM(debit - credit) < 0 then abs(SUM(debit - credit)) else 0.00 end Credit, 0 as BodySerialNo, 0 ord      ");
                 strQuery.AppendLine(" from #temp   having SUM(debit - credit)>0      ");
                 strQuery.AppendLine(" union all      ");
                 strQuery.AppendLine(" select  dbo.GetNameById(l.Account)[DisPlay], l.Account ID,AccountType AType,case when SUM(Debit - Credit) > 0 then SUM(Debit - Credit) else 0.00 end Debit,      ");
@@ -723,11 +723,11 @@ namespace BRAROLIO
                     strQuery.AppendLine("  where a.MasterName in (107900028,107900029,107900030)  ");
                     strQuery.AppendLine("  group by a.MasterName ");
                     strQuery.AppendLine("  union all ");
-                    strQuery.AppendLine("  select 'Net Profit' as ScheduleNo,null BreakUp,(select  SUM(debit - credit)   ");
-                    strQuery.AppendLine("  from #ttemppl a having  SUM(debit - credit) > 0 )  , (select  SUM(debit - credit) ");
+                    strQuery.AppendLine("  select 'Net Profit' as ScheduleNo,null BreakUp,(select  abs(SUM(debit - credit))   ");
+                    strQuery.AppendLine("  from #ttemppl a having  SUM(debit - credit) < 0 )  , (select  abs(SUM(debit - credit)) ");
                     // Both amounts here are unaliased and take their names, PreviousYear and
                     // Balance, from the first SELECT of the union.
-                    strQuery.AppendLine("  from #temppl a having  SUM(debit - credit) > 0 )  ,4 as Ord ");
+                    strQuery.AppendLine("  from #temppl a having  SUM(debit - credit) < 0 )  ,4 as Ord ");
                     strQuery.AppendLine("  select 'Gross Profit Transfered' as ScheduleNo,null BreakUp, (select   abs(SUM(debit - credit))   ");
                     strQuery.AppendLine("  from #ttemppl a where a.AType='Gross Profit Transfered' ) [PreviousYear], (select   abs(SUM(debit - credit))   ");
                     strQuery.AppendLine("  from #temppl a where a.AType='Gross Profit Transfered' ) [Balance] ,0 as Ord into #tt2 ");
@@ -745,8 +745,8 @@ namespace BRAROLIO
                     strQuery.AppendLine("  group by a.MasterName ");
                     strQuery.AppendLine("  union all ");
                     strQuery.AppendLine("  select 'Net Loss' as ScheduleNo,null BreakUp, (select  abs(SUM(debit - credit)) ");
-                    strQuery.AppendLine("  from #ttemppl a having  SUM(debit - credit) < 0 ), (select  abs(SUM(debit - credit)) ");
-                    strQuery.AppendLine("  from #temppl a having  SUM(debit - credit) < 0 )  ,4 as Ord ");
+                    strQuery.AppendLine("  from #ttemppl a having  SUM(debit - credit) > 0 ), (select  abs(SUM(debit - credit)) ");
+                    strQuery.AppendLine("  from #temppl a having  SUM(debit - credit) > 0 )  ,4 as Ord ");
                     strQuery.AppendLine("  select * from   #tt1 a full outer join  #tt2 b on a.Ord=b.Ord  ");
                     strQuery.AppendLine("  drop table #tt1 drop table #tt2  ");
                     strQuery.AppendLine("  drop table #temp drop table #temp99 drop table #temppl    ");
