@@ -234,6 +234,10 @@ namespace BRAROLIO
                 _Query.AppendLine(" from[10001_LedgerDetails] l   inner join[10001_GeneralInfoDetails] TGI on l.TransId = TGI.TransId   ");
                 _Query.AppendLine(" where    l.Date between @PFromDate and @PToDate  and     TGI.Executive = '" + PFYentityLt[PFYentityLt.Count - 1].FinancialYear + "'  and   ");
                 _Query.AppendLine(" l.Account = '100000053'   ");
+                if (!IsBranch && Branch != "-1")
+                {
+                    _Query.AppendLine("and TGI.branch in (" + Branch + ")");
+                }
                 _Query.AppendLine("  Group by l.Account   ");
 
 
@@ -724,7 +728,7 @@ namespace BRAROLIO
             // SELECT INTO fails when its table already exists. Every temp table made above
             // therefore has to be gone before the same session runs this batch again.
             _Query.AppendLine(" drop table #temp drop table #temppl drop table #tempp2  drop table #temp99    ");
-            _Query.AppendLine(" drop table #ttemp drop table #ttemppl drop table #ttempp2  drop table #ttemp99    ");
+            _Query.AppendLine(" drop table #ttemp drop table #ttemppl drop table #ttempp2  drop table #temp999    ");
             _Query.AppendLine(" drop table #tttUD   drop table #ttttUD  drop table #tt1    drop table #tt2  ");
 
             _Table = objTC.GetDataTableUsingQry(_Query.ToString());
