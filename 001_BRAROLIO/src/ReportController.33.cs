@@ -232,7 +232,7 @@ namespace BRAROLIO
                    sb.AppendLine(" inner join [10001_GeneralInfoDetails]  c  ");
                    sb.AppendLine(" on  b.TransId=c.TransId ");
                    sb.AppendLine(" inner join [10001_TransIDDetails] t on t.TransId=a.TransId  inner join [13001_AccountStatusDetails] ac on ac.TransId=b.TransId ");
-                   sb.AppendLine(" where a.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and ac.Status=1 ");
+                   sb.AppendLine(" where a.date <= '" + Todate.ToString("MM-dd-yyyy") + "'" + (close ? " " : "  and ac.Status=1 "));
                    if (Branch != "-1")
                    {
                        sb.AppendLine("and c.branch in (" + Branch + ")");
