@@ -52,15 +52,16 @@ namespace BRAROLIO
                     strsql.AppendLine("  set @StartDate='" + FromDate.ToString("MM-dd-yyyy") + "';  ");
                     strsql.AppendLine("  set @EndDate='" + ToDate.ToString("MM-dd-yyyy") + "' ;  ");
                     // The recursive CTE gives one row per month, stepping one month from
-                    // @StartDate while still before @EndDate. For 15 Jan to 10 Apr that is 15 Jan,
-                    // 15 Feb and 15 Mar. Only the month and year of each row are used later.
+                    // @StartDate while still within the month of @EndDate. For 15 Jan to 10 Apr that
+                    // is 15 Jan, 15 Feb, 15 Mar and 15 Apr. Only the month and year of each row are
+                    // used later.
                     strsql.AppendLine("  with Dates(date) as   ");
                     strsql.AppendLine("  (   ");
                     strsql.AppendLine("  select @StartDate as date    ");
                     strsql.AppendLine("  union all    ");
                     strsql.AppendLine("  select DATEADD(M,1,[date])   ");
                     strsql.AppendLine("  from Dates     ");
-                    strsql.AppendLine("  where DATEADD(M,1,[date])<@EndDate   ");
+                    strsql.AppendLine("  where DATEADD(M,1,[date])<=EOMONTH(@EndDate)   ");
                     strsql.AppendLine("  )   ");
                     strsql.AppendLine("  select a.date into #tt from Dates a   ");
                     // MAXRECURSION 0 lifts the default limit of 100 levels, so ranges longer than
