@@ -75,16 +75,15 @@ namespace BRAROLIO
                 }
                 else
                 {
-                    // 1=1 gives the following "and" a where clause to attach to when no category
-                    // filter is added.
+                    // 1=1 keeps every ledger row when no category filter is added.
                     stbl.AppendLine(" where 1=1");
                 }
-                // The net-positive test runs on each ledger row before grouping, so rows netting
-                // to zero or less never reach the sums below.
-                stbl.AppendLine(" and ((Debit)-(credit))>0																		");
                 stbl.AppendLine(" select dbo.GetNameById(MembershipNo)MemberShipNo,CustomerCode,[Customer],[Category] 				");
                 stbl.AppendLine(" ,sum([No Of Sahres])[No Of Sahres],([ShareValue])[ShareValue],sum([Total ShareValue])[Total ShareValue]	");
                 stbl.AppendLine(" from #ttt    group by MembershipNo,CustomerCode,[Customer],[Category],[ShareValue] 			");
+                // The net-positive test runs on the summed shares after grouping, so groups netting
+                // to zero or less are left out.
+                stbl.AppendLine(" having sum([No Of Sahres])>0																		");
                 stbl.AppendLine(" order by case when left(dbo.GetNameById(MembershipNo),1) 							");
                 stbl.AppendLine(" like '%[A-Za-z]%' then left(dbo.GetNameById(MembershipNo),1) + right('0000000000'  +    	");
                 stbl.AppendLine(" substring(dbo.GetNameById(MembershipNo),2,len(dbo.GetNameById(MembershipNo)) - 1), 9) 			");
