@@ -85,7 +85,7 @@ namespace BRAROLIO
                 {
                     strQry.AppendLine(" declare @FromDate date='" + FromDate.ToString("MM-dd-yyyy") + "' declare @ToDate date='" + Todate.ToString("MM-dd-yyyy") + "' ");
                     strQry.AppendLine(" select a.Date,dbo.GetNameById(b.Branch)Branch,t.VSeries+' '+cast(t.VNumber as varchar(10))[VNo],dbo.GetNameById(a.MemberShipNo)[MemberShip No],dbo.GetNameById(a.Customer)[Name],a.Credit*a.ShareValue[Credit],");
-                    strQry.AppendLine(" a.Debit*a.ShareValue [Debit],(a.Credit*a.ShareValue) -(a.Debit*a.ShareValue)[Balance], ROW_NUMBER() over(order by a.date) as rnk ");
+                    strQry.AppendLine(" a.Debit*a.ShareValue [Debit],(a.Debit*a.ShareValue) -(a.Credit*a.ShareValue)[Balance], ROW_NUMBER() over(order by a.date) as rnk ");
                     strQry.AppendLine(" into #tt  from [13001_SharesLedgerDetails]  a inner join [10001_GeneralInfoDetails] b on a.transid=b.transid");
                     strQry.AppendLine(" /*inner join [130001_MemberShipDetails] m on a.MemberShipNo=m.MemberShipNo and a.Customer=m.RowId */ inner join [10001_transiddetails] t on t.transid=a.TransId");
                     strQry.AppendLine(" /* inner join[10001_CategoryAcctDetails] d on m.Category = d.Category  and b.Branch = d.masterid */ ");
