@@ -257,8 +257,8 @@ namespace BRAROLIO
                             strqry.AppendLine("	select [MembershipNo],Customer,dbo.GetNamebyId(Account)[Account], case when Balance>0 then convert(varchar(20),cast(Balance as decimal(18,2)))+' Dr'  ");
                             strqry.AppendLine("	else convert(varchar(20),cast( abs(Balance) as decimal(18,2)))+' Cr'  end[Balance] from #temp2   ");
                             strqry.AppendLine(" union all  ");
-                            strqry.AppendLine(" select 'TOTAL'[MembershipNo],''Customer,''[Account],case when sum(Balance) > 0 then cast(cast(sum(Balance) as decimal(18, 2)) as nvarchar(15)) +' Cr'  ");
-                            strqry.AppendLine(" else  cast(cast(ABS(sum(Balance)) as decimal(18, 2)) as nvarchar(15)) +' Dr'end[Balance] from #temp2  drop table #temp1 drop table #temp2 drop table #MembersTable ");
+                            strqry.AppendLine(" select 'TOTAL'[MembershipNo],''Customer,''[Account],case when sum(Balance) > 0 then cast(cast(sum(Balance) as decimal(18, 2)) as nvarchar(15)) +' Dr'  ");
+                            strqry.AppendLine(" else  cast(cast(ABS(sum(Balance)) as decimal(18, 2)) as nvarchar(15)) +' Cr'end[Balance] from #temp2  drop table #temp1 drop table #temp2 drop table #MembersTable ");
                         }
                         else
                         {
@@ -292,8 +292,8 @@ namespace BRAROLIO
                             strqry.AppendLine("	select [MembershipNo],Customer,dbo.GetNamebyId(Account)[Account], case when Balance>0 then convert(varchar(20),cast(Balance as decimal(18,2)))+' Dr'  ");
                             strqry.AppendLine("	else convert(varchar(20),cast( abs(Balance) as decimal(18,2)))+' Cr'  end[Balance] from #temp2   ");
                             strqry.AppendLine(" union all  ");
-                            strqry.AppendLine(" select 'TOTAL'[MembershipNo],''Customer,''[Account],case when sum(Balance) > 0 then cast(cast(sum(Balance) as decimal(18, 2)) as nvarchar(15)) +' Cr'  ");
-                            strqry.AppendLine(" else  cast(cast(ABS(sum(Balance)) as decimal(18, 2)) as nvarchar(15)) +' Dr'end[Balance] from #temp2  drop table #temp1 drop table #temp2 drop table #MembersTable ");
+                            strqry.AppendLine(" select 'TOTAL'[MembershipNo],''Customer,''[Account],case when sum(Balance) > 0 then cast(cast(sum(Balance) as decimal(18, 2)) as nvarchar(15)) +' Dr'  ");
+                            strqry.AppendLine(" else  cast(cast(ABS(sum(Balance)) as decimal(18, 2)) as nvarchar(15)) +' Cr'end[Balance] from #temp2  drop table #temp1 drop table #temp2 drop table #MembersTable ");
                         }
 
 
