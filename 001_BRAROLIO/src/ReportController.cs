@@ -441,6 +441,8 @@ namespace BRAROLIO
                             //Child Level
                             for (int j = 0; j < ChildRows.Length; j++)
                             {
+                                if (ChildRows[j]["ParentID"].ToString() != parentRows[i1]["NodeID"].ToString())
+                                    continue;
                                 treeNode_Child = new TreeNode();
                                 treeNode_Child.Text = ChildRows[j]["Name"].ToString();
                                 treeNode_Child.Tag = ChildRows[j]["ID"].ToString();
