@@ -48,10 +48,10 @@ namespace BRAROLIO
             _sbSql.AppendLine(" , isnull((select sum(aa.AdjustedAmount) from dbo.[10001_BillPendingAdjustedDetails] aa  inner join [10001_GeneralInfoDetails] bb on aa.TransId=bb.TransId where aa.TRowId = a.RowId and aa.TTransId = a.TransId  and bb.Executive=b.Executive), 0)[AlreadyAdjusted]  ");
             _sbSql.AppendLine(" ,a.Customer,b.BillReference  ");
             _sbSql.AppendLine(" from[10001_BillsPendingDetails] a inner join[10001_GeneralInfoDetails] b on a.TransId=b.TransId  ");
-            // Each address row of the account whose city matches yields its own result row.
-            _sbSql.AppendLine(" inner join dbo.[10001_TransIDDetails] c on a.TransId= c.TransId   inner join [10001_AddressInfoDetails] ad on ad.MasterName=a.Account ");
+            // A bill is listed once when the account has at least one address row in the city.
+            _sbSql.AppendLine(" inner join dbo.[10001_TransIDDetails] c on a.TransId= c.TransId ");
             // The comparison is inclusive, so bills dated on @BillDate are listed.
-            _sbSql.AppendLine(" where a.Account= @Account and b.Branch= @Branch and BillDate<=@BillDate and a.BillType= @BillType and ad.city=@Cities ");
+            _sbSql.AppendLine(" where a.Account= @Account and b.Branch= @Branch and BillDate<=@BillDate and a.BillType= @BillType and exists (select 1 from [10001_AddressInfoDetails] ad where ad.MasterName=a.Account and ad.city=@Cities) ");
             // Repeats the AlreadyAdjusted subquery because a select alias cannot be used in WHERE.
             // Any change to one copy must be made in the other. Only bills with a remaining
             // balance above zero are kept, so fully or over-adjusted bills never appear.
