@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Data;
+using System.Globalization;
 using TestWebApi;
 
 namespace BRAROLIO
@@ -28,7 +29,7 @@ namespace BRAROLIO
                 // latest WEF on or before the date count.
                 string Query = @" declare @Master nvarchar(50) = '" + (Account ?? string.Empty).Replace("'", "''") + @"' 
  declare @Date date = '" + dtDate.ToString("MM-dd-yyyy") + @"' 
- declare @Amount decimal = '" + Amount.ToString() + @"' 
+ declare @Amount decimal = '" + Amount.ToString(CultureInfo.InvariantCulture) + @"' 
  select ph.Percentage[TaxPercentage], isnull(pc.Percentage, 0)[CessPercentage]  
  , tph.[Vat In Account]  
  [Vat In Account]  
@@ -102,7 +103,7 @@ where a.MasterId = @Master
                     // accounts, so the cess branch below always clears those cells.
                     string Query1 = @" declare @Master nvarchar(50) = '" + (Account ?? string.Empty).Replace("'", "''") + @"' 
  declare @Date date = '" + dtDate.ToString("MM-dd-yyyy") + @"' 
- declare @Amount decimal = '" + Amount.ToString() + @"' 
+ declare @Amount decimal = '" + Amount.ToString(CultureInfo.InvariantCulture) + @"' 
  select ph.Percentage[TaxPercentage], 0[CessPercentage]  
  , tph.[Vat In Account][Vat In Account]  
  , tph.[Vat Out Account][Vat Out Account]  
