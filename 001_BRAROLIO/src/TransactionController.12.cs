@@ -337,6 +337,7 @@ namespace BRAROLIO
                         }
                     }
                 }
+                isSaved = true;
             }
             catch (Exception)
             {
