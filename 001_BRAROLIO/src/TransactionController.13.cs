@@ -65,7 +65,7 @@ namespace BRAROLIO
         {
             List<C130001_MemberShipDetailsEntity> LstEnt = new List<C130001_MemberShipDetailsEntity>();
             var objList = objTC.GettingMembershipDetails(TransId);
-            if (objList != null)
+            if (objList != null && objList.Any())
             {
                 LstEnt = objList.ToList();
                 dtPurchaseDate.EditValue = LstEnt[0].PurchaseDate;
@@ -98,7 +98,7 @@ namespace BRAROLIO
         {
             List<C130001_MemberShipDetailsEntity> LstEnt = new List<C130001_MemberShipDetailsEntity>();
             var objList = objTC.GettingMembershipDetails(TransId);
-            if (objList != null)
+            if (objList != null && objList.Any())
             {
                 LstEnt = objList.ToList();
                 dtPurchaseDate.EditValue = LstEnt[0].PurchaseDate;
