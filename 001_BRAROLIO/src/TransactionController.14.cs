@@ -67,14 +67,6 @@ namespace BRAROLIO
                                         string toCustomerCode, string toCategory, string toMembershipNo, string ToCustomer,
                                         string toShareValue, string transferShares, string ToTotalShareValue, bool IsUpDate)
         {
-            if (IsUpDate)
-            {
-                // The update path deletes the saved row for TransId before anything below runs. A
-                // number that fails to parse further down therefore throws after the delete, with
-                // no new row inserted.
-                objTC.DeleteShareTransferDetails(TransId);
-            }
-
             C13001_ShareTransferDetailsEntity sEnt = new C13001_ShareTransferDetailsEntity();
             sEnt.TransId = TransId;
             sEnt.FromCustomerCode = fromCustomerCode;
@@ -94,6 +86,13 @@ namespace BRAROLIO
             sEnt.TransferShares = Convert.ToInt32(transferShares);
             sEnt.ToShareValue = Convert.ToDecimal(toShareValue);
             sEnt.ToTotalShareValue = Convert.ToDecimal(ToTotalShareValue);
+
+            if (IsUpDate)
+            {
+                // The update path deletes the saved row for TransId only after every number above
+                // has parsed, so a parse failure leaves the saved row in place.
+                objTC.DeleteShareTransferDetails(TransId);
+            }
 
             objTC.InsertShareTransferDetails(sEnt);
 
@@ -258,17 +257,12 @@ namespace BRAROLIO
         #region Loan General Detail
 
         /// <summary>
-        /// On update, the saved loan details for TransId are deleted first, and then a fresh row is
-        /// inserted from the given values.
+        /// On update, the saved loan details for TransId are deleted just before a fresh row is
+        /// inserted from the given values, so a value that fails to convert leaves them in place.
         /// </summary>
         public bool InsertLoanGeneralDetail(string TransId, DateTime loanDate, string loanType, string memberNo, string accountNo, string eMIType, string loanAmount,
                                             string tenure, string intType, string intRate, string emi, string roundOffEmi, string director, DateTime EMIDate, string downPayment, string IRR, bool IsUpdate)
         {
-            if (IsUpdate)
-            {
-                objTC.DeleteLoanGeneraLDetails(TransId);
-            }
-
             C13001_LoanGeneralDetailsEntity loanEnt = new C13001_LoanGeneralDetailsEntity();
             loanEnt.TransId = TransId;
             loanEnt.LoanDate = (Convert.ToString(loanDate) == string.Empty) ? DateTime.Today.Date : loanDate;
@@ -290,6 +284,10 @@ namespace BRAROLIO
             loanEnt.Director = director;
             loanEnt.EMIDate = (Convert.ToString(EMIDate) == string.Empty) ? DateTime.Today.Date : Convert.ToDateTime(EMIDate);
             loanEnt.IRR = (IRR == null || Convert.ToString(IRR) == string.Empty) ? 0 : Convert.ToDecimal(IRR);
+            if (IsUpdate)
+            {
+                objTC.DeleteLoanGeneraLDetails(TransId);
+            }
             objTC.InsertLoanGeneraLDetails(loanEnt);
             return true;
         }
@@ -399,9 +397,8 @@ namespace BRAROLIO
                     lueIntRate.EditValue = lueIntRate.Properties.GetKeyValueByDisplayText(lueIntRate.Properties.GetDisplayText(lst[0].InterestRate));
 
                     txtIRR.Text = lst[0].IRR.ToString();
-                    // ToString is called on the stored string, so a null OldAccountNo raises
-                    // NullReferenceException here.
-                    txtOldAccountNo.Text = lst[0].OldAccountNo.ToString();
+                    // A null OldAccountNo leaves the field blank.
+                    txtOldAccountNo.Text = Convert.ToString(lst[0].OldAccountNo);
                     lueSeason.EditValue = lueSeason.Properties.GetKeyValueByDisplayText(lueSeason.Properties.GetDisplayText(lst[0].Season));
                     lueFarmType.EditValue = lueFarmType.Properties.GetKeyValueByDisplayText(lueFarmType.Properties.GetDisplayText(lst[0].FarmType));
                     luePurpose.EditValue = luePurpose.Properties.GetKeyValueByDisplayText(luePurpose.Properties.GetDisplayText(lst[0].Purpose));
@@ -420,16 +417,12 @@ namespace BRAROLIO
         }
 
         /// <summary>
-        /// On update, the saved opening balance for TransId is deleted first, so only one opening
-        /// record is inserted.
+        /// On update, the saved opening balance for TransId is deleted just before the insert, so
+        /// only one opening record is kept and a value that fails to convert leaves it in place.
         /// </summary>
         public bool InsertLoanOpeningDetail(string TransId, string openingBalance, string pendingInstallments, string principlePending,
                                            string intPendings, DateTime LICD, bool IsUpdate)
         {
-            if (IsUpdate)
-            {
-                objTC.DeleteLoanOpeningDetails(TransId);
-            }
             C13001_LoanOpeningDetailsEntity oEnt = new C13001_LoanOpeningDetailsEntity();
             oEnt.TransId = TransId;
             // Each blank count or amount is stored as 0, and non-numeric text throws
@@ -439,6 +432,10 @@ namespace BRAROLIO
             oEnt.PrinciplePending = (principlePending == null || Convert.ToString(principlePending) == string.Empty) ? 0 : Convert.ToDecimal(principlePending);
             oEnt.IntesestPending = (intPendings == null || Convert.ToString(intPendings) == string.Empty) ? 0 : Convert.ToDecimal(intPendings);
             oEnt.LastIntCalDate = (Convert.ToString(LICD) == string.Empty) ? DateTime.Now : LICD;
+            if (IsUpdate)
+            {
+                objTC.DeleteLoanOpeningDetails(TransId);
+            }
             objTC.InsertLoanOpeningDetails(oEnt);
             return true;
         }
