@@ -179,7 +179,7 @@ namespace BRAROLIO
 
         /// <summary>
         /// Same fill as the overload above, but the records come from a table supplied by the
-        /// caller instead of the data service.
+        /// caller instead of the data service, and they replace the grid's rows.
         /// </summary>
         public bool RetriveIntCalDetails(string transId, DataTable dtt, GridControl grid, GridView gview)
         {
@@ -189,6 +189,7 @@ namespace BRAROLIO
             DataTable dtGrid = (DataTable)grid.DataSource;
             if (list.Count > 0)
             {
+                dtGrid.Rows.Clear();
                 for (int i = 0; i < list.Count; i++)
                 {
                     DataRow dr = dtGrid.NewRow();
