@@ -371,7 +371,8 @@ namespace BRAROLIO
                     }
                     else if (lstPropertyDetails[i].Images != null && lstPropertyDetails[i].Images.Length != 0)
                     {
-                        gview.SetRowCellValue(i, "pic", lstPropertyDetails[i].Images);
+                        MemoryStream ms = new MemoryStream(lstPropertyDetails[i].Images);
+                        gview.SetRowCellValue(i, "pic", System.Drawing.Image.FromStream(ms));
                     }
                 }
             }
@@ -423,7 +424,8 @@ namespace BRAROLIO
                     }
                     else if (lstPropertyDetails[i].Images != null && lstPropertyDetails[i].Images.Length != 0)
                     {
-                        gview.SetRowCellValue(i, "pic", lstPropertyDetails[i].Images);
+                        MemoryStream ms = new MemoryStream(lstPropertyDetails[i].Images);
+                        gview.SetRowCellValue(i, "pic", System.Drawing.Image.FromStream(ms));
                     }
 
                 }
