@@ -452,8 +452,8 @@ namespace BRAROLIO
         public bool RetriveDepositnumberDetails(string TransId, DataTable dtt,DevExpress.XtraEditors.LookUpEdit luetype, DevExpress.XtraEditors.TextEdit txtopeningBalance, DevExpress.XtraEditors.TextEdit txtinterestPayable, DevExpress.XtraEditors.TextEdit txtamount, DevExpress.XtraEditors.TextEdit txtyear, DevExpress.XtraEditors.TextEdit txtmonth, DevExpress.XtraEditors.TextEdit txtdays, DevExpress.XtraEditors.TextEdit txtmaturityAmount, DevExpress.XtraEditors.DateEdit dematurityDate, DevExpress.XtraEditors.DateEdit deintCalDate, DevExpress.XtraEditors.TextEdit txtmonthlyInstallments, DevExpress.XtraEditors.LookUpEdit lueinterestRate, DevExpress.XtraEditors.DateEdit deaccountStartDate,DevExpress.XtraEditors.TextEdit txtCP)
         {
             List<Entities.C13001_DepositNumberDetailsEntity> _d = GeneralController.DataTableToList<Entities.C13001_DepositNumberDetailsEntity>(dtt);
-            // An empty table throws on index 0 before this check is reached.
-            if(_d[0] != null) {
+            // An empty table leaves the editors as they are.
+            if(_d.Count > 0 && _d[0] != null) {
 
                 luetype.EditValue = luetype.Properties.GetKeyValueByDisplayText(luetype.Properties.GetDisplayText(_d[0].Type));                               
                     txtopeningBalance.Text = _d[0].OpeningBalanceAmount.ToString();
@@ -504,7 +504,7 @@ namespace BRAROLIO
                     PaymentMode = paymentMode,
                     PaymentType = cashMode,
                     InstrumentNo = Convert.ToString(gvView.GetRowCellValue(i, "INo")),
-                    InstrumentDate = gvView.GetRowCellValue(i, "INo") != null && Convert.ToString(gvView.GetRowCellValue(i, "INo")) != string.Empty ? Convert.ToDateTime(gvView.GetRowCellValue(i, "ID")) : (DateTime?)null,
+                    InstrumentDate = gvView.GetRowCellValue(i, "INo") != null && Convert.ToString(gvView.GetRowCellValue(i, "INo")) != string.Empty && Convert.ToString(gvView.GetRowCellValue(i, "ID")) != string.Empty ? Convert.ToDateTime(gvView.GetRowCellValue(i, "ID")) : (DateTime?)null,
                     TransferType = transferMode,
                     BodySerialNo = i,
                     CompanyId = FrmLogin.CompanyId
@@ -537,7 +537,7 @@ namespace BRAROLIO
                     PaymentMode = paymentMode,
                     PaymentType = cashMode,
                     InstrumentNo = Convert.ToString(gvView.GetRowCellValue(i, "INo")),
-                    InstrumentDate = gvView.GetRowCellValue(i, "INo") != null && Convert.ToString(gvView.GetRowCellValue(i, "INo")) != string.Empty ? Convert.ToDateTime(gvView.GetRowCellValue(i, "ID")) : (DateTime?)null,
+                    InstrumentDate = gvView.GetRowCellValue(i, "INo") != null && Convert.ToString(gvView.GetRowCellValue(i, "INo")) != string.Empty && Convert.ToString(gvView.GetRowCellValue(i, "ID")) != string.Empty ? Convert.ToDateTime(gvView.GetRowCellValue(i, "ID")) : (DateTime?)null,
                     TransferType = transferMode,
                     BodySerialNo = i,
                     CompanyId = FrmLogin.CompanyId
