@@ -87,7 +87,7 @@ namespace BRAROLIO
             MaterInfoEntity objMode2 = new MaterInfoEntity();
             objMode0.Id = "-1";
             objMode0.Name = "Please Select";
-            objMode1.Id = "1"; objMode1.Name = "Agst Deliveries";
+            objMode1.Id = "1"; objMode1.Name = "Agst Order";
             objMode2.Id = "2"; objMode2.Name = "Agst Deliveries";
 
             lstMode.Add(objMode1);
