@@ -370,7 +370,7 @@ namespace BRAROLIO
                 // Type 230013 entries between the year mark reached at LICD and the one reached at
                 // @ToDate are added as one row. That row is dated at LICD unless the computed mark
                 // falls after it.
-                memberdetails.AppendLine("			select case when( DateAdd(YY,dbo.[FullMonthsSeparation]((case when @DT=1 then c.OpenDate else b.FYST end),@toDate)/12,(case when @DT=1 then c.OpenDate else b.FYST end))>cast( b.licd as datetime)) then DateAdd(YY,dbo.[FullMonthsSeparation]((case when @DT=1 then c.OpenDate else b.FYST end),@toDate)/12,c.opendate) else cast( b.licd as datetime) end date,a.ProfitCenter AccountNo,a.Account,0 as Debit,0 as Credit,sum(Credit-Debit)balance ,0 as rnk ");
+                memberdetails.AppendLine("			select case when( DateAdd(YY,dbo.[FullMonthsSeparation]((case when @DT=1 then c.OpenDate else b.FYST end),@toDate)/12,(case when @DT=1 then c.OpenDate else b.FYST end))>cast( b.licd as datetime)) then DateAdd(YY,dbo.[FullMonthsSeparation]((case when @DT=1 then c.OpenDate else b.FYST end),@toDate)/12,(case when @DT=1 then c.OpenDate else b.FYST end)) else cast( b.licd as datetime) end date,a.ProfitCenter AccountNo,a.Account,0 as Debit,0 as Credit,sum(Credit-Debit)balance ,0 as rnk ");
                 memberdetails.AppendLine("			from [10001_LedgerDetails] a inner join [10001_TransidDetails] t on a.transid=t.transid ");
                 memberdetails.AppendLine("			inner join [13001_DepositGeneralDetails] c on  a.ProfitCenter = c.AccountNo");
                 memberdetails.AppendLine("			join #tt61 b on a.ProfitCenter=b.AccountNo and a.account=b.AccountType");
@@ -382,10 +382,10 @@ namespace BRAROLIO
                 memberdetails.AppendLine("			when  lead(SD) over (partition by Accountno order by Date,AccountNo)=SD then  DATEDIFF(D,Date,isnull(lead(Date) over (partition by Accountno order by Date,AccountNo),MaturityDate)) ");
                 memberdetails.AppendLine("			else DATEDIFF(D,Date,(case when EndDate>@ToDate then @ToDate else EndDate end))+1 end [Days] ");
                 // Term-deposit interest has no leap-day rule. Only Calculations 1 gets the flat
-                // 30-day month, and only when the segment starts on the 1st and maturity is on or
-                // after the unclamped month end. All other segments, including Calculations 3,
+                // 30-day month, and only when the segment starts on the 1st and both maturity and
+                // the chosen date are on or after the unclamped month end. All other segments, including Calculations 3,
                 // count actual days.
-                memberdetails.AppendLine(" 			, case when sd=date  and isnull(lead(SD) over (partition by Accountno order by Date,AccountNo),case when MaturityDate>(case when EndDate>@ToDate then @ToDate else EndDate end) then (case when EndDate>@ToDate then @ToDate else EndDate end) else MaturityDate end)<>SD and MaturityDate>=EndDate  then case when Calculations=1 then Balance*30*roi/36500 else (Balance*(DATEDIFF(D,Date,EndDate) +1)*roi)/36500 end ");
+                memberdetails.AppendLine(" 			, case when sd=date  and isnull(lead(SD) over (partition by Accountno order by Date,AccountNo),case when MaturityDate>(case when EndDate>@ToDate then @ToDate else EndDate end) then (case when EndDate>@ToDate then @ToDate else EndDate end) else MaturityDate end)<>SD and MaturityDate>=EndDate and EndDate<=@ToDate  then case when Calculations=1 then Balance*30*roi/36500 else (Balance*(DATEDIFF(D,Date,EndDate) +1)*roi)/36500 end ");
                 memberdetails.AppendLine("			when date>SD and lead(SD) over (partition by Accountno order by Date,AccountNo)<>SD then  (Balance*(DATEDIFF(D,Date,(case when EndDate>@ToDate then @ToDate else EndDate end)) +1)*roi)/36500");
                 memberdetails.AppendLine("			when  lead(SD) over (partition by Accountno order by Date,AccountNo)=SD then  (Balance*(DATEDIFF(D,Date,isnull(lead(Date) over (partition by Accountno order by Date,AccountNo),case when MaturityDate>(case when EndDate>@ToDate then @ToDate else EndDate end) then (case when EndDate>@ToDate then @ToDate else EndDate end) else MaturityDate end )))*roi)/36500 ");
                 memberdetails.AppendLine("			else(Balance*(DATEDIFF(D,Date,case when MaturityDate>(case when EndDate>@ToDate then @ToDate else EndDate end) then (case when EndDate>@ToDate then @ToDate else EndDate end) else MaturityDate end )+1)*roi)/36500 end [Int] ");
