@@ -167,7 +167,7 @@ namespace BRAROLIO
                     gview.SetRowCellValue(i, "Addint", ds.Tables[0].Rows[0]["AddInt"]);
                     gview.SetRowCellValue(i, "CAcc", ds.Tables[0].Rows[0]["ContraAccount"]);
                     gview.SetRowCellValue(i, "TANo", ds.Tables[0].Rows[0]["ToAccountNo"]);
-                    gview.SetRowCellValue(i, "DS", 0);
+                    gview.SetRowCellValue(i, "DS", ds.Tables[0].Rows[0]["DayStatus"]);
                     // A fresh RowId is issued on every fill.
                     gview.SetRowCellValue(i, "RowId", Guid.NewGuid().ToString());
                 }
@@ -211,7 +211,7 @@ namespace BRAROLIO
                 sQry.AppendLine(" inner join [13001_AccountStatusDetails] sa on b.AccountNo= sa.AccountNo inner join[13001_AccountTypeDetails] at on at.MasterId = b.loantype    ");
                 sQry.AppendLine(" where sa.Status= 1 and  b.AccountNo=@AccountNo  ");
                 sQry.AppendLine(" and isnull((select dateadd(D,1,(max(ig.ToDate))) from[13001_InterestCalculationDetails]    ");
-                sQry.AppendLine(" ic inner join[13001_InterestCalculationHeaderDetails] ig on ic.TransId = ig.TransId where ic.AccountNo = b.AccountNo and ic.AccountType = b.LoanType)    ");
+                sQry.AppendLine(" ic inner join[13001_InterestCalculationHeaderDetails] ig on ic.TransId = ig.TransId where ic.AccountNo = b.AccountNo and ic.AccountType = b.LoanType  and ic.transId<> @TransId )    ");
                 sQry.AppendLine(" ,(case when a.Date <> b.LoanDate then DATEADD(D,1, c.lastIntCalDate) else b.LoanDate end))<=@ToDate  ");
                 if (indiudal)
                 {
