@@ -62,11 +62,11 @@ namespace BRAROLIO
                 _sb.AppendLine(" inner join [13001_AccountStatusDetails] sa on b.AccountNo= sa.AccountNo inner join[13001_AccountTypeDetails] at on at.MasterId = b.loantype    ");
                 // An account is listed only while open and only when the day after its last
                 // calculation is strictly before @ToDate. This check counts every earlier
-                // calculation. For example, a calculation ending 30-Jun leaves no row for an
-                // @ToDate of 1-Jul.
+                // calculation except those of the transaction found for VS/VN. For example, a
+                // calculation ending 30-Jun leaves no row for an @ToDate of 1-Jul.
                 _sb.AppendLine(" where sa.Status= 1 and  b.AccountNo=@AccountNo  ");
                 _sb.AppendLine(" and isnull((select dateadd(D,1,(max(ig.ToDate))) from[13001_InterestCalculationDetails]    ");
-                _sb.AppendLine(" ic inner join[13001_InterestCalculationHeaderDetails] ig on ic.TransId = ig.TransId where ic.AccountNo = b.AccountNo and ic.AccountType = b.LoanType)    ");
+                _sb.AppendLine(" ic inner join[13001_InterestCalculationHeaderDetails] ig on ic.TransId = ig.TransId where ic.AccountNo = b.AccountNo and ic.AccountType = b.LoanType and ic.transId<> @TransId )    ");
                 _sb.AppendLine(" ,(case when a.Date <> b.LoanDate then DATEADD(D,1, c.lastIntCalDate) else b.LoanDate end))<@ToDate  ");
                 // If no account qualified, @StartDate is null and the month calendar comes out
                 // empty, so every result set is empty.
