@@ -30,9 +30,9 @@ namespace BRAROLIO
                 sbBal.AppendLine(" union all ");
                 sbBal.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Credit-Debit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
                 sbBal.AppendLine(" where AccountNo = '" + Convert.ToString(dgvIC.GetRowCellValue(i, "ANo")).Replace("'", "''") + "' and date between '" + DtSDate.ToString("MM-dd-yyyy") + "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
-                // Each output balance is that row's own amount plus the preceding row's amount in
-                // rnk order. Balance is Credit minus Debit.
-                sbBal.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+                // Each output balance is the running total of the amounts up to that row in rnk
+                // order. Balance is Credit minus Debit.
+                sbBal.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk))balance, rnk from #tt    ");
                 sbBal.AppendLine(" order by rnk ");
                 sbBal.AppendLine(" drop table #tt ");
                 DataTable dtbalance = objTC.GetDataTableUsingQry(sbBal.ToString());
@@ -141,7 +141,7 @@ namespace BRAROLIO
         public void CalInterestforIC(DataTable dtDetails, string Branch,string AccountType,string AccountNo, DateTime dtLastPaidDate, DateTime dtDate, DateTime DtSDate,decimal IntRate)
         {
                 // The query has the same shape as the grid version: an opening balance row, then
-                // entries in the span, each combined with the preceding row's amount.
+                // entries in the span, each carrying the running total up to it.
                 StringBuilder sbBal = new StringBuilder();
              
                 sbBal.AppendLine("  select cast( '" + DtSDate.ToString("MM-dd-yyyy") + "' as datetime) date,AccountNo,Account,0 as Debit,0 as Credit,sum(Credit-Debit)balance ,0 as rnk ");
@@ -150,7 +150,7 @@ namespace BRAROLIO
                 sbBal.AppendLine(" union all ");
                 sbBal.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Credit-Debit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
                 sbBal.AppendLine(" where AccountNo = '" + (AccountNo ?? "").Replace("'", "''") + "' and date between '" + DtSDate.ToString("MM-dd-yyyy") + "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
-                sbBal.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+                sbBal.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk))balance, rnk from #tt    ");
                 sbBal.AppendLine(" order by rnk ");
                 sbBal.AppendLine(" drop table #tt ");
                 DataTable dtbalance = objTC.GetDataTableUsingQry(sbBal.ToString());
@@ -238,7 +238,7 @@ namespace BRAROLIO
                 sbBal.AppendLine(" union all ");
                 sbBal.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Debit - Credit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
                 sbBal.AppendLine(" where AccountNo = '" + Convert.ToString(dgvIC.GetRowCellValue(i, "ANo")).Replace("'", "''") + "' and date between '" + DtSDate.ToString("MM-dd-yyyy") + "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
-                sbBal.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+                sbBal.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk))balance, rnk from #tt    ");
                 sbBal.AppendLine(" order by rnk ");
                 sbBal.AppendLine(" drop table #tt ");
                 DataTable dtbalance = objTC.GetDataTableUsingQry(sbBal.ToString());
