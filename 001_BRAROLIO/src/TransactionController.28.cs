@@ -111,7 +111,7 @@ namespace BRAROLIO
                     // The running balance is ordered by date and then rnk. On a shared date the
                     // opening rows, with rnk 0, come first.
                     sb.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by date,rnk)) balance, rnk from #tt     ");
-                    sb.AppendLine(" order by rnk  ");
+                    sb.AppendLine(" order by date,rnk  ");
 
                     sb.AppendLine(" drop table #tt  ");
                 }
@@ -273,11 +273,11 @@ namespace BRAROLIO
                                             }
                                             if (d == (dr.Length - 1))
                                             {
-                                                intAmt += (Convert.ToDecimal(dr[d]["Balance"]) * (toDate.Date.Subtract(Convert.ToDateTime(dr[d]["date"]).Date).Days + 1) * CummulativeIntAmt / 36500);
+                                                intAmt += (balance * (toDate.Date.Subtract(Convert.ToDateTime(dr[d]["date"]).Date).Days + 1) * CummulativeIntAmt / 36500);
                                             }
                                             else
                                             {
-                                                intAmt += (Convert.ToDecimal(dr[d]["Balance"]) * (Convert.ToDateTime(dr[d + 1]["date"]).Date).Date.Subtract(Convert.ToDateTime(dr[d]["date"]).Date).Days * CummulativeIntAmt / 36500);
+                                                intAmt += (balance * (Convert.ToDateTime(dr[d + 1]["date"]).Date).Date.Subtract(Convert.ToDateTime(dr[d]["date"]).Date).Days * CummulativeIntAmt / 36500);
                                             }
                                         }
                                     }
@@ -300,13 +300,13 @@ namespace BRAROLIO
                                         }
                                         else if (dt > dtDate && dtDate == toDate)
                                         {
-                                            // Days are counted from the column's Tag date through
-                                            // toDate inclusive.
-                                            dgvIC.SetRowCellValue(i, dgvIC.Columns[q].FieldName, val * (toDate.Subtract(Convert.ToDateTime(dgvIC.Columns[q].Tag)).Days + 1) * CummulativeIntAmt / 36500);
+                                            // Days are counted from the month start (fromDate)
+                                            // through toDate inclusive.
+                                            dgvIC.SetRowCellValue(i, dgvIC.Columns[q].FieldName, val * (toDate.Subtract(fromDate).Days + 1) * CummulativeIntAmt / 36500);
                                         }
                                         else
                                         {
-                                            dgvIC.SetRowCellValue(i, dgvIC.Columns[q].FieldName, val * (toDate.Subtract(Convert.ToDateTime(dgvIC.Columns[q].Tag)).Days + 1) * CummulativeIntAmt / 36500);
+                                            dgvIC.SetRowCellValue(i, dgvIC.Columns[q].FieldName, val * (toDate.Subtract(fromDate).Days + 1) * CummulativeIntAmt / 36500);
                                         }
                                     }
                                 }
