@@ -50,18 +50,18 @@ namespace BRAROLIO
                 strb.AppendLine(" where t.transtype<>'230013' and AccountNo = '" + SqlText(AccountNo) + "' and date between @fromDate and @toDate" +
                                 "  and Account='" + SqlText(AccountType) + "'");
                 strb.AppendLine(" union all ");
-                // The 230013 total inside the period is dated the same number of years after the
-                // account's opendate when that boundary falls after @fromDate. Otherwise it is
+                // The 230013 total inside the period is dated at the year boundary counted from
+                // @FYFromdateDate when that boundary falls after @fromDate. Otherwise it is
                 // dated @fromDate.
                 strb.AppendLine(" select case when( DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,@FYFromdateDate)>" +
-                                "cast( @fromDate as datetime)) then DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,c.opendate) else cast( @fromDate as datetime) end date,a.AccountNo,a.Account,0 as Debit,0 as Credit,sum(Credit-Debit)balance ,0 as rnk ");
+                                "cast( @fromDate as datetime)) then DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,@FYFromdateDate) else cast( @fromDate as datetime) end date,a.AccountNo,a.Account,0 as Debit,0 as Credit,sum(Credit-Debit)balance ,0 as rnk ");
                 strb.AppendLine(" from [13001_AccountLedgerDetails] a inner join [10001_TransidDetails] t on a.transid=t.transid ");
                 strb.AppendLine(" inner join [13001_DepositGeneralDetails] c on  a.AccountNo = c.AccountNo");
                 strb.AppendLine(" where t.transtype='230013' and a.AccountNo='" + SqlText(AccountNo) + "'  and a.date between " +
                                 "   DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@FromDate)/12,@FYFromdateDate)" +
                                 "  and DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,@FYFromdateDate)" +
                                 "  and a.Account='" + SqlText(AccountType) + "'");
-                // opendate is grouped because the row date above is built from it.
+                // opendate is grouped as well; an account has one open date, so it adds no rows.
                 strb.AppendLine(" group by a.AccountNo, a.Account ,c.opendate ");
                 // Rows sharing a date are merged, so each date carries one row. rnk then numbers
                 // the dates in order.
@@ -174,7 +174,7 @@ namespace BRAROLIO
                                     "date between @fromDate and @toDate  and Account='" + SqlText(AccountType) + "'");
                     strb.AppendLine(" union all ");
                     strb.AppendLine(" select case when( DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,@FYFromdateDate)>" +
-                                    "cast( @fromDate as datetime)) then DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,c.opendate)" +
+                                    "cast( @fromDate as datetime)) then DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,@FYFromdateDate)" +
                                     " else cast( @fromDate as datetime) end date,a.AccountNo,a.Account,0 as Debit,0 as Credit,sum(Credit-Debit)balance ,0 as rnk ");
                     strb.AppendLine(" from [13001_AccountLedgerDetails] a inner join [10001_TransidDetails] t on a.transid=t.transid ");
                     strb.AppendLine(" inner join [13001_DepositGeneralDetails] c on  a.AccountNo = c.AccountNo");
@@ -366,9 +366,9 @@ namespace BRAROLIO
                                                 {
                                                     dgvIC.SetRowCellValue(i, dgvIC.Columns[j].FieldName, dB * 30 * dIntrstRate / 36500);
                                                 }
-                                                else if (dt > dtDate && dtDate == dtTo)
+                                                else if (Convert.ToDateTime(dgvIC.Columns[j].Tag).AddDays(DateTime.DaysInMonth(Convert.ToDateTime(dgvIC.Columns[j].Tag).Year, Convert.ToDateTime(dgvIC.Columns[j].Tag).Month) - Convert.ToDateTime(dgvIC.Columns[j].Tag).Day) > dtDate && dtDate == dtTo)
                                                 {
-                                                    dgvIC.SetRowCellValue(i, dgvIC.Columns[j].FieldName, dB * (dtTo.Subtract(Convert.ToDateTime(dgvIC.Columns[j].Tag)).Days + 1) * dIntrstRate / 36500);
+                                                    dgvIC.SetRowCellValue(i, dgvIC.Columns[j].FieldName, dB * (dtTo.Subtract(dtFrom).Days + 1) * dIntrstRate / 36500);
                                                 }
                                                 else
                                                 {
