@@ -54,9 +54,9 @@ namespace BRAROLIO
                 strqry.AppendLine(" union all ");
 
                 // '230013' rows inside the year window are dated at the year count added to
-                // c.opendate when that anniversary, counted from @FYFromdateDate, is after
-                // @fromDate. Otherwise they are dated at @fromDate.
-                strqry.AppendLine(" select case when( DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,@FYFromdateDate)>cast( @fromDate as datetime)) then DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,c.opendate) else cast( @fromDate as datetime) end date,a.AccountNo,a.Account,0 as Debit,0 as Credit,sum(Credit-Debit)balance ,0 as rnk ");
+                // @FYFromdateDate when that anniversary is after @fromDate. Otherwise they are
+                // dated at @fromDate.
+                strqry.AppendLine(" select case when( DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,@FYFromdateDate)>cast( @fromDate as datetime)) then DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,@FYFromdateDate) else cast( @fromDate as datetime) end date,a.AccountNo,a.Account,0 as Debit,0 as Credit,sum(Credit-Debit)balance ,0 as rnk ");
                 strqry.AppendLine(" from [13001_AccountLedgerDetails] a inner join [10001_TransidDetails] t on a.transid=t.transid ");
                 strqry.AppendLine(" inner join [13001_DepositGeneralDetails] c on  a.AccountNo = c.AccountNo");
                 strqry.AppendLine(" where t.transtype='230013' and a.AccountNo='" + EscapeSqlLiteral(AccountNo) + "'  and a.date between   DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@FromDate)/12,@FYFromdateDate)  and DateAdd(YY,dbo.[FullMonthsSeparation](@FYFromdateDate,@toDate)/12,@FYFromdateDate)  and a.Account='" + EscapeSqlLiteral(AccountType) + "'");
@@ -166,6 +166,16 @@ namespace BRAROLIO
                     {
                         DataRow dr = DtDetails.NewRow();
                         dAmt = Convert.ToDecimal(drr[ia]["Balance"]);
+                        // Rows whose span ends before the start are skipped, and a row that
+                        // began before the start is charged from the start.
+                        if (ia < drr.Length - 1 && Convert.ToDateTime(drr[ia + 1]["date"]).Date <= fromdate.Date)
+                        {
+                            continue;
+                        }
+                        if (Convert.ToDateTime(drr[ia]["date"]).Date < fromdate.Date)
+                        {
+                            drr[ia]["date"] = fromdate.Date;
+                        }
                         if (ia == 0)
                         {
                             // Only the first row can have a gap before it. When fromdate is
@@ -177,10 +187,10 @@ namespace BRAROLIO
                                 dr["Amount"] = dAmt;
                                 if (ia == (drr.Length - 1))
                                 {
-                                    decimal bint = (dAmt * ((Convert.ToDateTime(drr[ia]["date"]).Date).Date.Subtract(fromdate.Date).Days + 1) * IntRate) / 36500;
-                                    dr["FromDate"] = (fromdate);
-                                    dr["ToDate"] = Convert.ToDateTime(drr[ia]["date"]).Date;
-                                    dr["NoOfDays"] = Convert.ToDateTime(drr[ia]["date"]).Date.Subtract(fromdate.Date).Days;
+                                    decimal bint = (dAmt * (todate.Date.Subtract(Convert.ToDateTime(drr[ia]["date"]).Date).Days + 1) * IntRate) / 36500;
+                                    dr["FromDate"] = Convert.ToDateTime(drr[ia]["date"]).Date;
+                                    dr["ToDate"] = todate.Date;
+                                    dr["NoOfDays"] = (todate.Date.Subtract(Convert.ToDateTime(drr[ia]["date"]).Date).Days + 1);
                                     dr["InterestRate"] = IntRate;
                                     dr["Interest"] = bint;
                                 }
@@ -249,7 +259,7 @@ namespace BRAROLIO
             strqry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Credit-Debit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
             strqry.AppendLine(" where AccountNo = '" + EscapeSqlLiteral(Convert.ToString(dgvIC.GetRowCellValue(i, "ANo"))) + "' and date between '" + DtSDate.ToString("MM-dd-yyyy") + "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
 
-            strqry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+            strqry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk)) balance, rnk from #tt    ");
             strqry.AppendLine(" order by rnk ");
             strqry.AppendLine(" drop table #tt ");
 
@@ -382,7 +392,7 @@ namespace BRAROLIO
                             else if (dtActualDate > dtDate && dtDate == todate)
                             {
 
-                                dgvIC.SetRowCellValue(i, dgvIC.Columns[j].FieldName, (dAmt * (todate.Subtract(Convert.ToDateTime(dgvIC.Columns[j].Tag)).Days + 1) * ROI / 36500));
+                                dgvIC.SetRowCellValue(i, dgvIC.Columns[j].FieldName, (dAmt * (todate.Subtract(Fromdate).Days + 1) * ROI / 36500));
                             }
                             else
                             {
