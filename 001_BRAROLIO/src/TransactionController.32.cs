@@ -27,7 +27,7 @@ namespace BRAROLIO
             query.AppendLine(" union all ");
             query.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Credit-Debit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
             query.AppendLine(" where AccountNo = '" + Convert.ToString(dgvIC.GetRowCellValue(i, "ANo")).Replace("'", "''")+ "' and date between '" +DtSDate.ToString("MM-dd-yyyy")+ "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
-            query.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+            query.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk))balance, rnk from #tt    ");
             query.AppendLine(" order by rnk ");
             query.AppendLine(" drop table #tt ");
             DataTable t = objTC.GetDataTableUsingQry(query.ToString());
