@@ -168,9 +168,19 @@ namespace BRAROLIO
                         {
                             DataRow drInterestDetails = DtDetails.NewRow();
                             _amt = Convert.ToDecimal(dr[i]["Balance"]);
+                            // Rows whose span ends before the start are skipped, and a row that
+                            // began before the start is charged from the start.
+                            if (i < dr.Length - 1 && Convert.ToDateTime(dr[i + 1]["date"]).Date <= _frmDate.Date)
+                            {
+                                continue;
+                            }
+                            if (Convert.ToDateTime(dr[i]["date"]).Date < _frmDate.Date)
+                            {
+                                dr[i]["date"] = _frmDate.Date;
+                            }
                             // This handles a first row dated after the start. If it is also the
-                            // last row, the time from the start up to its date (not including that
-                            // date) is charged at its balance. Otherwise the row covers its own
+                            // last row, it is charged from its date to the end date inclusive.
+                            // Otherwise the row covers its own
                             // date to the next row's date.
                             if (i == 0 && _frmDate < Convert.ToDateTime(dr[i]["date"]).Date)
                             {
@@ -178,10 +188,10 @@ namespace BRAROLIO
                                 drInterestDetails["Amount"] = _amt;
                                 if (i == dr.Length - 1)
                                 {
-                                    decimal _int = _amt * Convert.ToDateTime(dr[i]["date"]).Date.Subtract(_frmDate.Date).Days * IntRate / 36500;
-                                    drInterestDetails["FromDate"] = _frmDate;
-                                    drInterestDetails["ToDate"] = Convert.ToDateTime(dr[i]["date"]).Date;
-                                    drInterestDetails["NoOfDays"] = Convert.ToDateTime(dr[i]["date"]).Date.Subtract(_frmDate.Date).Days;
+                                    decimal _int = _amt * (_tooDate.Date.Subtract(Convert.ToDateTime(dr[i]["date"]).Date).Days + 1) * IntRate / 36500;
+                                    drInterestDetails["FromDate"] = Convert.ToDateTime(dr[i]["date"]).Date;
+                                    drInterestDetails["ToDate"] = _tooDate.Date;
+                                    drInterestDetails["NoOfDays"] = (_tooDate.Date.Subtract(Convert.ToDateTime(dr[i]["date"]).Date).Days + 1);
                                     drInterestDetails["InterestRate"] = IntRate;
                                     drInterestDetails["Interest"] = _int;
                                     sum += _int;
