@@ -45,9 +45,9 @@ namespace BRAROLIO
                 strQuery.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Debit-Credit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
                 strQuery.AppendLine(" where AccountNo = '" + Convert.ToString(dgvIC.GetRowCellValue(i, "ANo")).Replace("'", "''") + "' and date between '" + DtSDate.ToString("MM-dd-yyyy") + "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
 
-                // LAG with default 0 means the first row keeps its own balance. Every later row
-                // adds the balance of the row just before it.
-                strQuery.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+                // The running sum means the first row keeps its own balance. Every later row
+                // adds the balances of all rows before it.
+                strQuery.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk))balance, rnk from #tt    ");
                 strQuery.AppendLine(" order by rnk ");
                 strQuery.AppendLine(" drop table #tt ");
 
@@ -181,9 +181,9 @@ namespace BRAROLIO
 
                                     // With no entries this month, the previous month's balance
                                     // carries over. If that balance is zero, it falls back to the
-                                    // first row dated on or before FirstDate, or to 0 when there
+                                    // last row dated on or before FirstDate, or to 0 when there
                                     // is none.
-                                    decimal amt = Convert.ToDecimal(dgvIC.GetRowCellValue(i, dgvIC.Columns[ic - 3].FieldName)) == 0 ? dfR.Length > 0 ? Convert.ToDecimal(dfR[0]["Balance"]) : 0 : Convert.ToDecimal(dgvIC.GetRowCellValue(i, dgvIC.Columns[ic - 3].FieldName));
+                                    decimal amt = Convert.ToDecimal(dgvIC.GetRowCellValue(i, dgvIC.Columns[ic - 3].FieldName)) == 0 ? dfR.Length > 0 ? Convert.ToDecimal(dfR[dfR.Length - 1]["Balance"]) : 0 : Convert.ToDecimal(dgvIC.GetRowCellValue(i, dgvIC.Columns[ic - 3].FieldName));
 
                                     dgvIC.SetRowCellValue(i, dgvIC.Columns[ic - 1].FieldName, amt);
 
