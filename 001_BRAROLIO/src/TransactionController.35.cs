@@ -86,6 +86,13 @@ namespace BRAROLIO
                     if (dtLastPaidDate.Date > tFDate)
                     {
                         tFDate = dtLastPaidDate;
+                        // The balance in force on the last paid date is charged from that date.
+                        DataRow[] drrPaid = dt.Select("( date <= '" + tFDate.ToString() + "')");
+                        if (drrPaid.Length > 0)
+                        {
+                            drrPaid[drrPaid.Length - 1]["date"] = tFDate;
+                        }
+                        drr = dt.Select("( date >= '" + tFDate.ToString() + "' and date <= '" + tTDate.ToString() + "' )");
                     }
                     decimal rBal = Convert.ToDecimal(drr[drr.Length - 1]["Balance"]) + totInt;
                     decimal rTI = 0;
@@ -154,7 +161,7 @@ namespace BRAROLIO
                                     Row["FromDate"] = Convert.ToDateTime(drr[i]["date"]).Date;
                                     Row["ToDate"] = Convert.ToDateTime(drr[i + 1]["date"]).Date;
                                     Row["InterestRate"] = IntRate + Convert.ToDecimal(drr[i]["IntRate"]);
-                                    Row["NoOfDays"] = (tTDate.Date.Subtract(Convert.ToDateTime(drr[i]["date"]).Date).Days + 1);
+                                    Row["NoOfDays"] = (Convert.ToDateTime(drr[i + 1]["date"]).Date.Subtract(Convert.ToDateTime(drr[i]["date"]).Date).Days + 1);
                                     Row["Interest"] = Int;
                                     dtDetails.Rows.Add(Row);
                                     continue;
@@ -211,7 +218,7 @@ namespace BRAROLIO
             sb.AppendLine(" union all ");
             sb.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Credit-Debit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
             sb.AppendLine(" where AccountNo = '" + safeAccountNo + "' and date between '" + DtSDate.ToString("MM-dd-yyyy") + "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
-            sb.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+            sb.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk))balance, rnk from #tt    ");
             sb.AppendLine(" order by rnk ");
             sb.AppendLine(" drop table #tt ");
 
@@ -328,11 +335,11 @@ namespace BRAROLIO
                             {
                                 // A month with no entries repeats the previous month's balance for
                                 // the whole month. If that balance is 0, it falls back to the
-                                // first row dated on or before the start, or 0 when there is none.
+                                // last row dated on or before the start, or 0 when there is none.
                                 // The first visible column (j == 5) is left as it stands.
                                 if (j != 5)
                                 {
-                                    decimal amt1 = Convert.ToDecimal(dgvIC.GetRowCellValue(i, dgvIC.Columns[j - 3].FieldName)) == 0 ? (drr1.Length > 0 ? Convert.ToDecimal(drr1[0]["Balance"]) : 0) : Convert.ToDecimal(dgvIC.GetRowCellValue(i, dgvIC.Columns[j - 3].FieldName));
+                                    decimal amt1 = Convert.ToDecimal(dgvIC.GetRowCellValue(i, dgvIC.Columns[j - 3].FieldName)) == 0 ? (drr1.Length > 0 ? Convert.ToDecimal(drr1[drr1.Length - 1]["Balance"]) : 0) : Convert.ToDecimal(dgvIC.GetRowCellValue(i, dgvIC.Columns[j - 3].FieldName));
                                     dgvIC.SetRowCellValue(i, dgvIC.Columns[j - 1].FieldName, amt1);
                                     dgvIC.SetRowCellValue(i, dgvIC.Columns[j].FieldName, amt1 * DateTime.DaysInMonth(Convert.ToDateTime(dgvIC.Columns[j].Tag).Year, Convert.ToDateTime(dgvIC.Columns[j].Tag).Month) * Convert.ToDecimal(dgvIC.GetRowCellValue(i, "ROI")) / 36500);
                                 }
