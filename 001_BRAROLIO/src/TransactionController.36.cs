@@ -43,9 +43,9 @@ namespace BRAROLIO
                 // 1 in date order, so they sort after the opening row.
                 qtry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Debit-Credit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
                 qtry.AppendLine(" where AccountNo = '" + Convert.ToString(dgvIC.GetRowCellValue(i, "ANo")).Replace("'", "''") + "' and date between '" + DtSDate.ToString("MM-dd-yyyy") + "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
-                // Each returned balance is the row's own amount plus the previous row's amount by
-                // rnk. LAG gives 0 for the first row.
-                qtry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+                // Each returned balance is the running total of the amounts of this row and all
+                // earlier rows by rnk.
+                qtry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk))balance, rnk from #tt    ");
                 qtry.AppendLine(" order by rnk ");
                 qtry.AppendLine(" drop table #tt ");
                 DataTable dtbal = objTC.GetDataTableUsingQry(qtry.ToString());
@@ -75,12 +75,19 @@ namespace BRAROLIO
                         // The days between the previous period end and this entry's date are
                         // charged at this entry's balance. For example, a balance of 10000 for 30
                         // days at ROI 12 gives 10000 * 30 * 12 / 36500 = 98.63.
-                        d = Convert.ToDateTime(dtbal.Rows[j]["Date"]).Subtract(mdt).Days;
+                        d = Math.Max(0, Convert.ToDateTime(dtbal.Rows[j]["Date"]).Subtract(mdt).Days);
                         bal = Convert.ToDecimal(dtbal.Rows[j]["Balance"]);
                         // The rate is a yearly percentage on a 365-day year. Dividing by 36500
                         // turns percent per year into a daily fraction.
                         Int += bal * d * aret / 36500;
-                        mdt = Convert.ToDateTime(dtbal.Rows[j]["Date"]);
+                        if (Convert.ToDateTime(dtbal.Rows[j]["Date"]) > mdt)
+                        {
+                            mdt = Convert.ToDateTime(dtbal.Rows[j]["Date"]);
+                        }
+                    }
+                    if (toDt > mdt)
+                    {
+                        Int += bal * toDt.Subtract(mdt).Days * aret / 36500;
                     }
                 }
                 else
@@ -124,7 +131,7 @@ namespace BRAROLIO
                 qtry.AppendLine(" union all ");
                 qtry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Debit-Credit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
                 qtry.AppendLine(" where AccountNo = '" + (AccountNo ?? "").Replace("'", "''") + "' and date between '" + DtSDate.ToString("MM-dd-yyyy") + "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
-                qtry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+                qtry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk))balance, rnk from #tt    ");
                 qtry.AppendLine(" order by rnk ");
                 qtry.AppendLine(" drop table #tt ");
                  
@@ -148,7 +155,7 @@ namespace BRAROLIO
                     for (int j = 0; j < dtbal.Rows.Count; j++)
                     {
                         DataRow dr = dtDetails.NewRow();
-                        d = Convert.ToDateTime(dtbal.Rows[j]["Date"]).Subtract(mdt).Days;
+                        d = Math.Max(0, Convert.ToDateTime(dtbal.Rows[j]["Date"]).Subtract(mdt).Days);
 
                         bal = Convert.ToDecimal(dtbal.Rows[j]["Balance"]);
                         // This is the interest for this period only. Each detail row stands alone,
@@ -157,7 +164,10 @@ namespace BRAROLIO
                         // Saved before mdt moves on, so the row's FromDate is the previous period
                         // end.
                         DateTime fromDt = mdt;
-                        mdt = Convert.ToDateTime(dtbal.Rows[j]["Date"]);
+                        if (Convert.ToDateTime(dtbal.Rows[j]["Date"]) > mdt)
+                        {
+                            mdt = Convert.ToDateTime(dtbal.Rows[j]["Date"]);
+                        }
 
                         dr["Amount"]=bal;
                         dr["FromDate"] = fromDt;
@@ -167,6 +177,20 @@ namespace BRAROLIO
                         dr["Interest"]=Int;
                         dtDetails.Rows.Add(dr);
 
+                    }
+                    // The days from the last entry (or the start) to dtDate are charged at the
+                    // last balance.
+                    if (toDt > mdt)
+                    {
+                        DataRow dr = dtDetails.NewRow();
+                        d = toDt.Subtract(mdt).Days;
+                        dr["Amount"] = bal;
+                        dr["FromDate"] = mdt;
+                        dr["ToDate"] = toDt;
+                        dr["NoOfDays"] = d;
+                        dr["InterestRate"] = intrate;
+                        dr["Interest"] = bal * d * intrate / 36500;
+                        dtDetails.Rows.Add(dr);
                     }
                 }
            
@@ -188,7 +212,7 @@ namespace BRAROLIO
             qtry.AppendLine(" union all ");
             qtry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Debit-Credit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
             qtry.AppendLine(" where AccountNo = '" + Convert.ToString(dgvIC.GetRowCellValue(i, "ANo")).Replace("'", "''") + "' and date between '" + DtSDate.ToString("MM-dd-yyyy") + "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
-            qtry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+            qtry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk))balance, rnk from #tt    ");
             qtry.AppendLine(" order by rnk ");
             qtry.AppendLine(" drop table #tt ");
             DataTable dtbal = objTC.GetDataTableUsingQry(qtry.ToString());
@@ -211,10 +235,17 @@ namespace BRAROLIO
             {
                 for (int j = 0; j < dtbal.Rows.Count; j++)
                 {
-                    d = Convert.ToDateTime(dtbal.Rows[j]["Date"]).Subtract(mdt).Days;
+                    d = Math.Max(0, Convert.ToDateTime(dtbal.Rows[j]["Date"]).Subtract(mdt).Days);
                     bal = Convert.ToDecimal(dtbal.Rows[j]["Balance"]);
                     Int += bal * d * aret / 36500;
-                    mdt = Convert.ToDateTime(dtbal.Rows[j]["Date"]);
+                    if (Convert.ToDateTime(dtbal.Rows[j]["Date"]) > mdt)
+                    {
+                        mdt = Convert.ToDateTime(dtbal.Rows[j]["Date"]);
+                    }
+                }
+                if (toDt > mdt)
+                {
+                    Int += bal * toDt.Subtract(mdt).Days * aret / 36500;
                 }
             }
             else
