@@ -76,7 +76,7 @@ namespace BRAROLIO
            {
                for (int j = 0; j < dtLoanDetails.Rows.Count; j++)
                {
-                   NoOfDays = Date1.Subtract(Convert.ToDateTime(dtLoanDetails.Rows[j]["Date"])).Days;
+                   NoOfDays = Date1.Subtract(Convert.ToDateTime(dtLoanDetails.Rows[j]["LICD"])).Days;
                    Amt = Convert.ToDecimal(dtLoanDetails.Rows[j]["Balance"]);
                    // Simple interest at ROI percent a year on a 365-day year. For example, a
                    // balance of 10000 at 12 for 30 days gives 10000*30*12/36500 = 98.63. DueAmt
@@ -479,7 +479,10 @@ namespace BRAROLIO
                repLedger.ShareValue = dtbl.Rows[i]["SV"] == DBNull.Value || dtbl.Rows[i]["SV"] == null || Convert.ToString(dtbl.Rows[i]["SV"]) == string.Empty ? 0 : Convert.ToDecimal(dtbl.Rows[i]["SV"]);
                repLedger.PostAccount = Convert.ToString(dtbl.Rows[i]["ToAcc"]);
                repLedger.AccountNo =System.Convert.ToString(dtbl.Rows[i]["ACCNo"]);
-               repLedger.RowId = Convert.ToString(dtbl.Rows[i]["RowId"]);
+               if (!string.IsNullOrEmpty(Convert.ToString(dtbl.Rows[i]["RowId"])))
+               {
+                   repLedger.RowId = Convert.ToString(dtbl.Rows[i]["RowId"]);
+               }
                obj1.Add(repLedger);
            }
 
