@@ -107,9 +107,8 @@ namespace BRAROLIO
         {
             DataTable dt = new DataTable();
 
-            // Any exception is swallowed here and the method still returns dt. That is an empty
-            // table if the query failed, or the loaded rows with the form controls only partly
-            // filled.
+            // Any exception is shown in a message box and null is returned, as for an account
+            // with no balance. The form controls may already be partly filled.
             try
             {
                 StringBuilder sb = new StringBuilder();
@@ -305,9 +304,10 @@ namespace BRAROLIO
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                XtraMessageBox.Show(ex.Message);
+                return null;
             }
             return dt;
         }
