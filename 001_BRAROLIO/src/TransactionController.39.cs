@@ -39,11 +39,10 @@ namespace BRAROLIO
                 // silently cut to 10 when it is assigned to the nvarchar(10) variable.
                 sb.AppendLine(" Declare @AccountNo nvarchar(10)='" + (AccountNo ?? string.Empty).Replace("'", "''") + "' ");
                 // When no voucher matches VSeries and VNumber, @TransId is NULL. Every
-                // "TTransId=@TransId" subquery then comes back empty, so nothing is excluded.
-                // "TransId not in (@TransId)" and "TransId<>@TransId" then match no receipt rows,
-                // so those sums fall back to 0 or to the isnull default. More than one matching
-                // voucher makes the subquery raise an error, and the method returns an empty
-                // DataSet.
+                // "TTransId=@TransId" subquery then comes back empty, so nothing is excluded, and
+                // the receipt filters test "@TransId is null" first, so no receipt row is left
+                // out either. More than one matching voucher makes the subquery raise an error,
+                // and the method returns an empty DataSet.
                 sb.AppendLine(" Declare @TransId nvarchar(100)=(Select TransId from [10001_TransIDDetails] where VSeries='" + (VSeries ?? string.Empty).Replace("'", "''") + "' and VNumber='" + VNumber.ToString() + "') ");
                 // If several rows match, a select-assignment keeps the values from whichever row
                 // comes last. A NULL IntType leaves @INTT NULL, which sends a type-1 loan to the
@@ -160,12 +159,12 @@ namespace BRAROLIO
                 sb.AppendLine(" 						union all  ");
                 sb.AppendLine(" 						select l.AccountNo,l.loantype,l.LoanDate[Date],lo.PrinciplePending[creditInCC],(lo.PrinciplePending)-isnull((select sum(lr.Amount) from [13001_LoanAddLoanDetails] lr where lr.accountno=l.AccountNo),0)[Credit] from [13001_LoanGeneralDetails] l   ");
                 sb.AppendLine(" 						inner join [13001_LoanOpeningDetails] lo on lo.TransId=l.TransId  inner join [13001_accountstatusdetails] ac on ac.AccountNo=l.AccountNo  ");
-                sb.AppendLine(" 						inner join [13001_AccountTypeDetails] at on at.MasterId=l.LoanType where ac.status=1 and  (lo.PrinciplePending)>0 and l.AccountNo=@AccountNo  and a.TransId not in (select t.TransId from [13001_ScrollAdjustDetails] t where t.TTransId=@TransId) ");
+                sb.AppendLine(" 						inner join [13001_AccountTypeDetails] at on at.MasterId=l.LoanType where ac.status=1 and  (lo.PrinciplePending)>0 and l.AccountNo=@AccountNo  and l.TransId not in (select t.TransId from [13001_ScrollAdjustDetails] t where t.TTransId=@TransId) ");
                 sb.AppendLine(" 						--and ( @AllOption2=0 or l.LoanType in (Select * from dbo.CommaSplit(@Option2,@cc)))   ");
                 sb.AppendLine(" 						union all  ");
                 sb.AppendLine(" 						select l.AccountNo,at.InterestAccount,l.LoanDate[Date],lo.IntesestPending[creditInCC],lo.IntesestPending[Credit] from [13001_LoanGeneralDetails] l   ");
                 sb.AppendLine(" 						inner join [13001_LoanOpeningDetails] lo on lo.TransId=l.TransId  inner join [13001_accountstatusdetails] ac on ac.AccountNo=l.AccountNo  ");
-                sb.AppendLine(" 						inner join [13001_AccountTypeDetails] at on at.MasterId=l.LoanType where ac.status=1 and at.SubLoanType<>7 and lo.IntesestPending >0 and l.AccountNo=@AccountNo  and a.TransId not in (select t.TransId from [13001_ScrollAdjustDetails] t where t.TTransId=@TransId) ");
+                sb.AppendLine(" 						inner join [13001_AccountTypeDetails] at on at.MasterId=l.LoanType where ac.status=1 and at.SubLoanType<>7 and lo.IntesestPending >0 and l.AccountNo=@AccountNo  and l.TransId not in (select t.TransId from [13001_ScrollAdjustDetails] t where t.TTransId=@TransId) ");
                 sb.AppendLine(" 						--and ( @AllOption2=0 or l.LoanType in (Select * from dbo.CommaSplit(@Option2,@cc)))   ");
                 sb.AppendLine(" 						) a  ");
                 // AgeDay counts the days from the EMI date to the date the instalment was covered,
@@ -363,7 +362,7 @@ namespace BRAROLIO
                 sb.AppendLine("			,(select  sum(t.PP) from #tt3 t Where t.emidate<=@AsonDate)[PendingPrinciple],case when SubLoanType=7 then round(isnull((select sum(t.Int) from #t4 t where t.AccountNo=a.AccountNo),0),0) else (select  sum(t.pi) from #tt3 t Where t.emidate<=@AsonDate) end[PendingInt],sum(round(case when a.AgeDay>0 then ( case when a.AddIntCalType=1 then ((a.EMI*a.AddIntRate)/100 )  ");
                 // Adjustments from the receipt being re-entered are left out so its own penal
                 // interest still shows as outstanding.
-                sb.AppendLine("			when a.AddIntCalType=2 then ((a.EMI*a.AddIntRate*a.AgeDay)/36500 ) else 0 end) else 0 end,0) )-isnull((Select sum(lr.AdjustedAddInterest+lr.RebateAmount) from [13001_LoanReceiptDetails] lr where lr.AccountNo=a.AccountNo   and lr.TransId not in (@TransId)),0)[AddInt],(select  sum(Balance) from #tt3 t Where t.emidate<=@AsonDate)[EMIBalance],a.AddIntCalType,p.Percentage ,0 as [PInt]");
+                sb.AppendLine("			when a.AddIntCalType=2 then ((a.EMI*a.AddIntRate*a.AgeDay)/36500 ) else 0 end) else 0 end,0) )-isnull((Select sum(lr.AdjustedAddInterest+lr.RebateAmount) from [13001_LoanReceiptDetails] lr where lr.AccountNo=a.AccountNo   and (@TransId is null or lr.TransId<>@TransId)),0)[AddInt],(select  sum(Balance) from #tt3 t Where t.emidate<=@AsonDate)[EMIBalance],a.AddIntCalType,p.Percentage ,0 as [PInt]");
                 sb.AppendLine("			 from #tt3 a ");
                 sb.AppendLine("			inner join [13001_LoanGeneralDetails] l on a.AccountNo=l.AccountNo inner join [10001_PercentageDetails] p on p.MasterId=l.InterestRate  ");
                 sb.AppendLine("			where /*a.EMIDate<=@AsOnDate and*/ a.AccountNo=@AccountNo ");
@@ -374,7 +373,7 @@ namespace BRAROLIO
                 sb.AppendLine("			order by case when left((a.AccountNo),1) like '%[A-Za-z]%' then left((a.AccountNo),1) + right('0000000000'  + substring((a.AccountNo),2,len((a.AccountNo)) - 1), 9) else right('0000000000' + (a.AccountNo), 10) end  ");
 
                 sb.AppendLine("			select *,case when (sum(b.AddInt) over (order by b.emino))>b.AdjstAddInt then case when (sum(b.AddInt) over (order by b.emino))-b.AdjstAddInt>b.AddInt then b.AddInt else (sum(b.AddInt) over (order by b.emino))-b.AdjstAddInt end   else 0 end[PAI],0 as AP ,0 as AI  from (select *,round((case when a.AgeDay>0 then ( case when a.AddIntCalType=1 then ((a.EMI*a.AddIntRate)/100 )  ");
-                sb.AppendLine("			when a.AddIntCalType=2 then ((a.EMI*a.AddIntRate*a.AgeDay)/36500 ) else 0 end) else 0 end ),0)[AddInt],isnull((Select sum(lr.AdjustedAddInterest+lr.RebateAmount) from [13001_LoanReceiptDetails] lr where lr.AccountNo=a.AccountNo and lr.TransId not in (@TransId)),0)AdjstAddInt From #tt3 a ) b");
+                sb.AppendLine("			when a.AddIntCalType=2 then ((a.EMI*a.AddIntRate*a.AgeDay)/36500 ) else 0 end) else 0 end ),0)[AddInt],isnull((Select sum(lr.AdjustedAddInterest+lr.RebateAmount) from [13001_LoanReceiptDetails] lr where lr.AccountNo=a.AccountNo and (@TransId is null or lr.TransId<>@TransId)),0)AdjstAddInt From #tt3 a ) b");
                 // Only sub loan type 7 adds a third result set, the #t4 accrual rows. The other
                 // branches return two tables: the summary first, then the per-instalment or
                 // per-segment detail.
@@ -392,7 +391,7 @@ namespace BRAROLIO
                 sb.AppendLine(" begin ");
                 // The receipt being re-entered is left out here, so LICD falls back to the last
                 // calculation date before that receipt. ALICD still includes it.
-                sb.AppendLine("         select l.accountNo,isnull((select max(lr.IntCalculateddate) from[13001_LoanReceiptDetails] lr where lr.AccountNo = l.AccountNo and lr.TransId<>@TransId),     ");
+                sb.AppendLine("         select l.accountNo,isnull((select max(lr.IntCalculateddate) from[13001_LoanReceiptDetails] lr where lr.AccountNo = l.AccountNo and (@TransId is null or lr.TransId<>@TransId)),     ");
                 sb.AppendLine("		case when l.LoanDate<>g.Date then ( c.LastIntCalDate )   else  l.LoanDate end )[LICD] ");
                 sb.AppendLine("		,isnull((select max(lr.IntCalculateddate) from[13001_LoanReceiptDetails] lr where lr.AccountNo = l.AccountNo),     ");
                 sb.AppendLine("		case when l.LoanDate<>g.Date then isnull(c.PenalLastIntCalDate,c.LastIntCalDate)   else  l.LoanDate end )[ALICD]  ");
@@ -523,7 +522,7 @@ namespace BRAROLIO
 				// ActBalance is 0 when total repayments cover this disbursement's cumulative
 				// balance. It is the full debit when the shortfall is at least the debit.
 				sb.AppendLine(" 		,case when ( isnull((select max(b.Balance) from #t62 b where b.AccountNo=a.AccountNo),0)-a.Balance)>=0 then 0  else case when (a.Balance -isnull((select max(b.Balance) from #t62 b   ");
-				sb.AppendLine(" 		where b.AccountNo=a.AccountNo),0))>=a.debit then a.debit else a.debit-(isnull((select max(b.Balance) from #t62 b where b.AccountNo=a.AccountNo),0)) end  end [ActBalance]  ");
+				sb.AppendLine(" 		where b.AccountNo=a.AccountNo),0))>=a.debit then a.debit else a.Balance-(isnull((select max(b.Balance) from #t62 b where b.AccountNo=a.AccountNo),0)) end  end [ActBalance]  ");
 				sb.AppendLine(" 		into #t63 from #t61 a inner join [13001_LoanGeneralDetails] l on a.[AccountNo]=l.AccountNo    ");
 				sb.AppendLine(" 		inner join [10001_PercentageDetails] p on p.MasterId=l.InterestRate inner join [13001_AccountTypeDetails] at on at.MasterId=l.LoanType order by accountNo,a.Date 	  ");
 				// LoanDate is the earliest disbursement still unpaid, LICD is the last repayment
@@ -531,7 +530,7 @@ namespace BRAROLIO
 				sb.AppendLine("		select  (branch)[Branch],(l.MemberNo)MemberNo,(a.Project)Customer,isnull((select min(t.date) from #t63 t where t.AccountNo=a.AccountNo and t.ActBalance>0),l.LoanDate) LoanDate,l.emidate EMIDate,isnull((select max(t.Date) from #t62 t where t.AccountNo=a.AccountNo),l.LoanDate)[LICD],  ");
 				sb.AppendLine(" 		isnull((select min(t.enddate) from #t63 t where t.AccountNo=a.AccountNo and t.ActBalance>0),l.LoanDate )EndDate,(a.AccountNo)AccountNo,(l.LoanType)[LoanType]  ");
 				sb.AppendLine(" 		,sum(a.Debit)[LoanAmount],l.EMI,sum(a.ActBalance)[BalancePrinciple],sum(a.Debit)-sum(a.ActBalance)[PaidPrinciple],0 [PaidInterest]  ");
-				sb.AppendLine(" 		,sum(a.Debit )[PendingPrinciple],sum(Int)-isnull((select  t.credit from #t66 t where t.AccountNo=a.AccountNo ),0) [PendingInt],sum(addint)-isnull((Select sum(lr.AdjustedAddInterest+lr.RebateAmount) from [13001_LoanReceiptDetails] lr where lr.AccountNo=a.AccountNo   and lr.TransId not in (@TransId) ),0)[AddInt],0 [EMIBalance] ,AddIntCalType,p.Percentage,0 as [PInt] ");
+				sb.AppendLine(" 		,sum(a.Debit )[PendingPrinciple],sum(Int)-isnull((select  t.credit from #t66 t where t.AccountNo=a.AccountNo ),0) [PendingInt],sum(addint)-isnull((Select sum(lr.AdjustedAddInterest+lr.RebateAmount) from [13001_LoanReceiptDetails] lr where lr.AccountNo=a.AccountNo   and (@TransId is null or lr.TransId<>@TransId) ),0)[AddInt],0 [EMIBalance] ,AddIntCalType,p.Percentage,0 as [PInt] ");
 				sb.AppendLine(" 		from #t63 a inner join [13001_LoanGeneralDetails] l on a.AccountNo=l.AccountNo   ");
 				sb.AppendLine(" 		inner join [10001_GeneralInfoDetails] g on l.TransId=g.transid   inner join [13001_AccountTypeDetails] at on at.MasterId=l.LoanType inner join [10001_PercentageDetails] p on p.MasterId=l.InterestRate ");
 				sb.AppendLine(" 		where  a.accountNo=@AccountNo  ");
@@ -615,11 +614,11 @@ namespace BRAROLIO
                 sb.AppendLine(" 		bb.PreviousEMIDate EMIDate,bb.LoanDate [PreviousEMIDate] ,  ");
                 sb.AppendLine(" 		case when bb.LoanDate<>bb.[EnterDate] then isnull((select round(sum(ll.Amt),0) from (select ((t.Amount*bb.Percentage*DATEDIFF(D,t.LoanDate,bb.PreviousEMIDate))/36500)[Amt] from [13001_LoanAddLoanDetails] t  ");
                 sb.AppendLine(" 		where t.TransId=bb.TransId and t.LoanDate<bb.PreviousEMIDate) ll),0) else round(((bb.LoanAmount*bb.Percentage*DATEDIFF(D,bb.LoanDate,bb.PreviousEMIDate))/36500)+case when bb.ALDate is not null  ");
-                sb.AppendLine(" 		and bb.ALDate<DATEDIFF(D,bb.LoanDate,bb.PreviousEMIDate) then ((bb.Amount*bb.Percentage*DATEDIFF(D,bb.ALDate,bb.PreviousEMIDate))/36500) else 0 end,0) end EMIAmount  ");
-                sb.AppendLine(" 		,case when bb.ALDate is not null and bb.ALDate<DATEDIFF(D,bb.LoanDate,bb.PreviousEMIDate) then bb.Amount+bb.LoanAmount else bb.LoanAmount end LoanAmount  ");
+                sb.AppendLine(" 		and bb.ALDate<bb.PreviousEMIDate then ((bb.Amount*bb.Percentage*DATEDIFF(D,bb.ALDate,bb.PreviousEMIDate))/36500) else 0 end,0) end EMIAmount  ");
+                sb.AppendLine(" 		,case when bb.ALDate is not null and bb.ALDate<bb.PreviousEMIDate then bb.Amount+bb.LoanAmount else bb.LoanAmount end LoanAmount  ");
                 sb.AppendLine(" 		, case when bb.LoanDate<>bb.[EnterDate] then isnull((select round(sum(ll.Amt),0) from (select ((t.Amount*bb.Percentage*DATEDIFF(D,t.LoanDate,bb.PreviousEMIDate))/36500)[Amt] from [13001_LoanAddLoanDetails] t  ");
                 sb.AppendLine(" 		where t.TransId=bb.TransId and t.LoanDate<bb.PreviousEMIDate) ll),0) else round(((bb.LoanAmount*bb.Percentage*DATEDIFF(D,bb.LoanDate,bb.PreviousEMIDate))/36500)+case when bb.ALDate is not null  ");
-                sb.AppendLine(" 		and bb.ALDate<DATEDIFF(D,bb.LoanDate,bb.PreviousEMIDate) then ((bb.Amount*bb.Percentage*DATEDIFF(D,bb.ALDate,bb.PreviousEMIDate))/36500) else 0 end,0) end Interest, ");
+                sb.AppendLine(" 		and bb.ALDate<bb.PreviousEMIDate then ((bb.Amount*bb.Percentage*DATEDIFF(D,bb.ALDate,bb.PreviousEMIDate))/36500) else 0 end,0) end Interest, ");
                 sb.AppendLine(" 		bb.EMIType,bb.Percentage,0 [Principle],0 [ClosingBalance] from		 ");
                 sb.AppendLine(" 		(select l.TransId,l.Accountno,g.date[EnterDate],g.branch,at.SubLoanType,l.loanAmount,case when l.PenalIntType<>'-1' and l.PenalIntType<>'' then  l.PenalIntType else at.AddIntCalType end AddIntCalType, ");
                 sb.AppendLine(" 		case when l.PenalIntRate<>0 then l.PenalIntRate else at.AddIntRate end AddIntRate,g.AccountId[Customer],0 [EMINo],l.Tenure, l.LoanDate,re.ALDate,re.Amount, ");
@@ -687,13 +686,13 @@ namespace BRAROLIO
                 sb.AppendLine(" 		select  (branch)[Branch],(l.MemberNo)MemberNo,(a.Customer)Customer,l.LoanDate,(select min(t.EMIDate) from #tt73 t where t.AccountNo=a.AccountNo)EMIDate,(select t.LICD from #tt71 t where t.AccountNo=a.accountNo)[LICD],(select Max(t.EMIDate) from #tt73 t where t.AccountNo=a.AccountNo)EndDate,(a.AccountNo)AccountNo,(l.LoanType)[LoanType]  ");
                 sb.AppendLine(" 		,(select  sum(t.Principal) from #tt73 t where t.AccountNo=a.AccountNo) [LoanAmount],(select  max(t.EMI) from #tt73 t where t.AccountNo=a.AccountNo and t.EMIDate<=@AsOnDate)[EMI],(select  sum(t.Principal) from #tt73 t where t.AccountNo=a.AccountNo) -isnull((select sum(t.credit) from #t72 t where t.AccountNo=a.AccountNo and t.Account=l.LoanType),0)[BalancePrinciple],isnull((select sum(t.credit) from #t72 t where t.AccountNo=a.AccountNo and t.Account=l.LoanType),0)[PaidPrinciple],isnull((select sum(t.credit) from #t72 t where t.AccountNo=a.AccountNo and t.Account<>l.LoanType),0)[PaidInterest]  ");
                 sb.AppendLine(" 		,(select  sum(t.PP) from #tt73 t where t.AccountNo=a.AccountNo and t.EMIDate<=@AsOnDate  )[PendingPrinciple],(select sum(t.PI) from #tt73 t where t.AccountNo=a.AccountNo and t.EMIDate<=@AsOnDate)[PendingInt],sum(round(case when a.AgeDay>0 then ( case when a.AddIntCalType=1 then ((a.EMI*a.AddIntRate)/100 )   ");
-                sb.AppendLine(" 		when a.AddIntCalType=2 then ((a.EMI*a.AddIntRate*a.AgeDay)/36500 ) else 0 end) else 0 end,0))-isnull((Select sum(lr.AdjustedAddInterest+lr.RebateAmount) from [13001_LoanReceiptDetails] lr where lr.AccountNo=a.AccountNo   and lr.TransId not in (@TransId)),0)[AddInt],(select  sum(t.Balance) from #tt73 t where t.AccountNo=a.AccountNo and t.EMIDate<=@AsOnDate  )[EMIBalance],a.AddIntCalType,p.Percentage ,0 as [PInt] ");
+                sb.AppendLine(" 		when a.AddIntCalType=2 then ((a.EMI*a.AddIntRate*a.AgeDay)/36500 ) else 0 end) else 0 end,0))-isnull((Select sum(lr.AdjustedAddInterest+lr.RebateAmount) from [13001_LoanReceiptDetails] lr where lr.AccountNo=a.AccountNo   and (@TransId is null or lr.TransId<>@TransId)),0)[AddInt],(select  sum(t.Balance) from #tt73 t where t.AccountNo=a.AccountNo and t.EMIDate<=@AsOnDate  )[EMIBalance],a.AddIntCalType,p.Percentage ,0 as [PInt] ");
                 sb.AppendLine(" 		from #tt73 a	inner join [13001_LoanGeneralDetails] l on a.AccountNo=l.AccountNo inner join [10001_PercentageDetails] p on p.MasterId=l.InterestRate  ");
                 sb.AppendLine(" 		--where a.EMIDate<=@AsOnDate  ");
                 sb.AppendLine(" 		group by a.AccountNo,SubLoanType,l.MemberNo,a.Customer,l.LoanDate,l.LoanType,a.branch,a.AddIntCalType,p.Percentage	--having sum(Balance)>0  ");
                 sb.AppendLine(" 		order by case when left((a.AccountNo),1) like '%[A-Za-z]%' then left((a.AccountNo),1) + right('0000000000'  + substring((a.AccountNo),2,len((a.AccountNo)) - 1), 9) else right('0000000000' + (a.AccountNo), 10) end   ");
                 sb.AppendLine(" 			select *,case when (sum(b.AddInt) over (order by b.emino))>b.AdjstAddInt then case when (sum(b.AddInt) over (order by b.emino))-b.AdjstAddInt>b.AddInt then b.AddInt else (sum(b.AddInt) over (order by b.emino))-b.AdjstAddInt end   else 0 end[PAI],0 as AP ,0 as AI  from (select *,round((case when a.AgeDay>0 then ( case when a.AddIntCalType=1 then ((a.EMI*a.AddIntRate)/100 )  ");
-                sb.AppendLine(" 			when a.AddIntCalType=2 then ((a.EMI*a.AddIntRate*a.AgeDay)/36500 ) else 0 end) else 0 end ),0)[AddInt],isnull((Select sum(lr.AdjustedAddInterest+lr.RebateAmount) from [13001_LoanReceiptDetails] lr where lr.AccountNo=a.AccountNo and lr.TransId not in (@TransId)),0)AdjstAddInt From #tt73 a ) b");
+                sb.AppendLine(" 			when a.AddIntCalType=2 then ((a.EMI*a.AddIntRate*a.AgeDay)/36500 ) else 0 end) else 0 end ),0)[AddInt],isnull((Select sum(lr.AdjustedAddInterest+lr.RebateAmount) from [13001_LoanReceiptDetails] lr where lr.AccountNo=a.AccountNo and (@TransId is null or lr.TransId<>@TransId)),0)AdjstAddInt From #tt73 a ) b");
                 sb.AppendLine(" 		drop table #tt71	drop table #t72 drop table #tt77 drop table #tt73  ");
 
                 sb.AppendLine(" end ");
