@@ -109,7 +109,7 @@ namespace BRAROLIO
             date.Properties.CalendarDateEditing = false;
             date.Properties.CalendarTimeEditing= DevExpress.Utils.DefaultBoolean.False;
            
-            date.EditValue = DateTime.Now.Ticks;
+            date.EditValue = DateTime.Now;
         }
 
         /// <summary>
