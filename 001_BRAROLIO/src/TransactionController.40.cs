@@ -119,13 +119,13 @@ namespace BRAROLIO
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
             }
 
-            // Any exception is swallowed, and the caller gets the table as it stood, which is
-            // empty if the query did not finish.
+            // Any exception is shown in a message box, and the caller gets the table as it stood,
+            // which is empty if the query did not finish.
             return dsEmibalnce;
         }
 
