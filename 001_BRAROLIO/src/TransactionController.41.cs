@@ -210,6 +210,7 @@ namespace BRAROLIO
                     objSTEnt.Date = dtDate;
                     objSTEnt.MRP = MRP;
                     objTC.InsertStockLedgerDetails(objSTEnt);
+                    addFlag = true;
                 }
             }
             catch (Exception ex)
