@@ -544,13 +544,13 @@ namespace BRAROLIO
                 sbQry.AppendLine(" from[13001_AccountLedgerDetails] a  ");
                 sbQry.AppendLine(" left join [13001_AdditionalLoanDetails] al on a.transid=al.transid ");
                 sbQry.AppendLine(" where a.AccountNo = @AccountNo and  al.loandate between @FromDate and @ToDate    ");
-                // Each output balance is the row's own net plus only the previous row's net, taken
-                // in date then rnk order. LAG's default of 0 leaves the first row's balance as its
-                // own.
-                sbQry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by date,rnk) + balance)balance, rnk from #tt     ");
-                // Rows come back ordered by rnk, so the rnk 0 opening rows come first. The loop
-                // below pairs each row with the one after it in this order.
-                sbQry.AppendLine(" order by rnk  ");
+                // Each output balance is the running total of the nets up to and including that
+                // row, taken in date then rnk order; rows tied on both (the opening rows) share
+                // one total.
+                sbQry.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by date,rnk))balance, rnk from #tt     ");
+                // Rows come back ordered by date then rnk, so the rnk 0 opening rows come first.
+                // The loop below pairs each row with the one after it in this order.
+                sbQry.AppendLine(" order by date, rnk  ");
                 sbQry.AppendLine(" drop table #tt  ");
 
                 DataTable dtpendings = objTC.GetDataTableUsingQry(sbQry.ToString());
