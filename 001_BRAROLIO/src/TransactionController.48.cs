@@ -121,7 +121,7 @@ namespace BRAROLIO
                // loan shows 0. BalancePrinciple is not clamped and can go negative.
                dt = objTC.GetDataTableUsingQry(StrQuery.ToString());
                // The grid must already be bound to a DataTable. A null or different source throws,
-               // and the catch below swallows it.
+               // and the catch below reports it.
                DataTable dtTemp = (DataTable)gcView.DataSource;
                if (dtTemp.Rows.Count > 0)
                {
@@ -136,25 +136,25 @@ namespace BRAROLIO
                gcView.DataSource = dtTemp;
                if (dt.Rows.Count > 0)
                {
-                   // Values are written by row handle j, which follows the view's current sort and
-                   // filter order. The blank rows only line up with dt while the view shows them
-                   // in insertion order.
+                   // Values are written into dtTemp row j directly, so the view's current sort and
+                   // filter order does not change which row receives them.
                    for (int j = 0; j < dt.Rows.Count; j++)
                    {
-                       gvView.SetRowCellValue(j, "ANO", Convert.ToString(dt.Rows[j]["AccountNo"]));
-                       gvView.SetRowCellValue(j, "LT", Convert.ToString(dt.Rows[j]["LoanType"]));
-                       gvView.SetRowCellValue(j, "PB", Convert.ToDecimal(dt.Rows[j]["BalancePrinciple"]));
-                       gvView.SetRowCellValue(j, "I", Convert.ToDecimal(dt.Rows[j]["BalInt"]));
+                       dtTemp.Rows[j]["ANO"] = Convert.ToString(dt.Rows[j]["AccountNo"]);
+                       dtTemp.Rows[j]["LT"] = Convert.ToString(dt.Rows[j]["LoanType"]);
+                       dtTemp.Rows[j]["PB"] = Convert.ToDecimal(dt.Rows[j]["BalancePrinciple"]);
+                       dtTemp.Rows[j]["I"] = Convert.ToDecimal(dt.Rows[j]["BalInt"]);
                        // "B" is the principal plus interest balance. Both come from the clamped
                        // query columns.
-                       gvView.SetRowCellValue(j, "B", Convert.ToDecimal(dt.Rows[j]["BalancePrinciple"]) + Convert.ToDecimal(dt.Rows[j]["BalInt"]));
+                       dtTemp.Rows[j]["B"] = Convert.ToDecimal(dt.Rows[j]["BalancePrinciple"]) + Convert.ToDecimal(dt.Rows[j]["BalInt"]);
                        // Each refill gives every row a new RowId, so ids do not survive a reload.
-                       gvView.SetRowCellValue(j, "RowId", Guid.NewGuid().ToString());
+                       dtTemp.Rows[j]["RowId"] = Guid.NewGuid().ToString();
                    }
                }
            }
            catch (Exception Ex)
            {
+               MessageBox.Show(Ex.Message);
            }
            // Errors are not rethrown. The caller gets whatever dt held when the failure happened,
            // an empty table if the query itself failed.
