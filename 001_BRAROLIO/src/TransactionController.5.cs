@@ -19,7 +19,7 @@ namespace BRAROLIO
         {
             if (isUpdate)
             {
-                return objTC.DeletePDDetails(transId);
+                objTC.DeletePDDetails(transId);
             }
             var lstPaymentDetails = new List<C10001_PaymentDetailsEntity>();
             // The grid must be bound to a DataTable. Any other source throws InvalidCastException,
