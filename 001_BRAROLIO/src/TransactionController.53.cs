@@ -181,9 +181,9 @@ namespace BRAROLIO
                 objSbMasterChild.AppendLine(" select AccountNo,TransType,VSeries,VNumber from [13001_AccountLedgerDetails] ALD ");
                 objSbMasterChild.AppendLine(" inner join MasterDetails mt on mt.NodeID=Ald.AccountNo and MasterType='1312'");
                 objSbMasterChild.AppendLine(" inner join [10001_TransIDDetails] td on td.TransId=ald.TransId ");
-                // A ledger row counts only if both its series differs from VS and its number
-                // differs from VN. A row matching either one is excluded.
-                objSbMasterChild.AppendLine(" where AlD.AccountNo='"+ EscapeSqlLiteral(AccountNo) + "' and VSeries<>'"+EscapeSqlLiteral(VS)+"' and VNumber<>"+VN.ToString()+" ");
+                // A ledger row counts if its series differs from VS or its number differs from
+                // VN. Only rows matching both are excluded.
+                objSbMasterChild.AppendLine(" where AlD.AccountNo='"+ EscapeSqlLiteral(AccountNo) + "' and (VSeries<>'"+EscapeSqlLiteral(VS)+"' or VNumber<>"+VN.ToString()+") ");
 
                 dtCheckMasterChild = objTC.GetDataTableUsingQry(objSbMasterChild.ToString());
 
