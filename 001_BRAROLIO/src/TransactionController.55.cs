@@ -245,7 +245,7 @@ namespace BRAROLIO
             dqry.AppendLine("  begin ");
             dqry.AppendLine(" \t ;with Numbers (N) as (  select 1  union all   ");
             dqry.AppendLine(" \t select 1+N from Numbers where N<= (select  case when EMIType=7 then 0 else Tenure end  from [13001_LoanGeneralDetails] where AccountNo=@AccountNo))   ");
-            dqry.AppendLine(" \t select isnull(re.RoundOffEMI, l.RoundOffEMI)RoundOffEMI,case when l.EMIType=1 then DATEADD(d,7, l.EMIDate)  when l.EMIType=2 then DATEADD(M,b.n-1 , l.EMIDate)   ");
+            dqry.AppendLine(" \t select isnull(re.RoundOffEMI, l.RoundOffEMI)RoundOffEMI,case when l.EMIType=1 then DATEADD(d,(b.n-1)*7, l.EMIDate)  when l.EMIType=2 then DATEADD(M,b.n-1 , l.EMIDate)   ");
             dqry.AppendLine(" \t when l.EMIType=3 then DATEADD(M,(b.n-1)*3 , l.EMIDate) when l.EMIType=4 then DATEADD(M,(b.n-1)*6 , l.EMIDate)   ");
             dqry.AppendLine(" \t when l.EMIType=5 then DATEADD(YY,b.n-1 , l.EMIDate) when l.EMIType=6 then DATEADD(D,(b.n-1)*15, l.EMIDate)  when l.EMIType=8 then DATEADD(D,(b.n-1), l.EMIDate)   ");
             dqry.AppendLine(" \t when l.EMIType=7 then DATEADD(M,l.Tenure , l.EMIDate) else DATEADD(M,b.n-1 , l.EMIDate) end   EMIDate, ");
@@ -258,13 +258,13 @@ namespace BRAROLIO
             dqry.AppendLine(" \t inner join [13001_AccountTypeDetails] at on at.MasterId=l.LoanType  ");
             dqry.AppendLine(" \t left join [13001_LoanEMIDetails] le on l.TransId=le.TransId  ");
             dqry.AppendLine(" \t left join(select aa.*,bb.date[ALDate] from  [13001_AdditionalLoanDetails] aa inner join [10001_GeneralInfoDetails] bb on aa.TransId=bb.TransId )re on re.Accountno=l.AccountNo ");
-            dqry.AppendLine(" \t where l.accountno=@AccountNo ");
+            dqry.AppendLine(" \t where l.accountno=@AccountNo option (maxrecursion 0) ");
             dqry.AppendLine("  end ");
             dqry.AppendLine("  else ");
             dqry.AppendLine("  begin ");
             dqry.AppendLine("\t ;with Numbers (N) as (  select 1  union all   ");
             dqry.AppendLine("\t select 1+N from Numbers where N<= (select  case when EMIType=7 then 0 else Tenure end  from [13001_LoanGeneralDetails] where AccountNo=@AccountNo))   ");
-            dqry.AppendLine("\t select l.RoundOffEMI,case when l.EMIType=1 then DATEADD(d,7, l.EMIDate)  when l.EMIType=2 then DATEADD(M,b.n-1 , l.EMIDate)   ");
+            dqry.AppendLine("\t select l.RoundOffEMI,case when l.EMIType=1 then DATEADD(d,(b.n-1)*7, l.EMIDate)  when l.EMIType=2 then DATEADD(M,b.n-1 , l.EMIDate)   ");
             dqry.AppendLine("\t when l.EMIType=3 then DATEADD(M,(b.n-1)*3 , l.EMIDate) when l.EMIType=4 then DATEADD(M,(b.n-1)*6 , l.EMIDate)   ");
             dqry.AppendLine("\t when l.EMIType=5 then DATEADD(YY,b.n-1 , l.EMIDate) when l.EMIType=6 then DATEADD(D,(b.n-1)*15, l.EMIDate)  when l.EMIType=8 then DATEADD(D,(b.n-1), l.EMIDate)   ");
             dqry.AppendLine("\t when l.EMIType=7 then DATEADD(M,l.Tenure , l.EMIDate) else DATEADD(M,b.n-1 , l.EMIDate) end   EMIDate, ");
@@ -274,7 +274,7 @@ namespace BRAROLIO
             dqry.AppendLine("\t inner join [10001_PercentageDetails] p on p.MasterId=l.InterestRate   ");
             dqry.AppendLine("\t inner join [13001_AccountTypeDetails] at on at.MasterId=l.LoanType  ");
             dqry.AppendLine("\t left join [13001_LoanEMIDetails] le on l.TransId=le.TransId   ");
-            dqry.AppendLine("\t where l.accountno=@AccountNo ");
+            dqry.AppendLine("\t where l.accountno=@AccountNo option (maxrecursion 0) ");
             dqry.AppendLine(" end ");
             DataTable dtEMIdetails1 = objTC.GetDataTableUsingQry(dqry.ToString());
             dtEMIdetails.Rows.Clear();
@@ -436,14 +436,14 @@ namespace BRAROLIO
                 if (Isupdate)
                 {
                      dqry = "select  vseries+' '+CONVERT(nvarchar(50),vnumber)[VNO] from[130001_MemberShipDetails] a inner join [10001_TransIDDetails] t on a.TransId=t.TransId \n"
-                           + " where RowId = '" + SqlLiteral(Customer) + "' and Category<> '-1'  and Category<>'" + SqlLiteral(Category) + "' and t.TransId = '230001'  union all \n"
+                           + " where RowId = '" + SqlLiteral(Customer) + "' and Category<> '-1'  and Category<>'" + SqlLiteral(Category) + "' and t.TransType = '230001'  union all \n"
                            + " select vseries+' '+CONVERT(nvarchar(50),vnumber)[VNO] from[130001_MemberShipDetails] a inner join[10001_TransIDDetails] t on a.TransId = t.TransId \n"
                            + " inner join[10001_GeneralInfoDetails] g on g.TransId = a.TransId  where RowId = '" + SqlLiteral(Customer) + "' and Category<> '-1' and Category='" + SqlLiteral(Category) + "' and t.TransType = '230002'  and g.Executive = '1' ";
                 }
                 else
                 {
                      dqry = "select  vseries+' '+CONVERT(nvarchar(50),vnumber)[VNO] from[130001_MemberShipDetails] a inner join [10001_TransIDDetails] t on a.TransId=t.TransId \n"
-                            + " where RowId = '" + SqlLiteral(Customer) + "' and Category<> '-1' and Category<>'" + SqlLiteral(Category) + "' and t.TransId = '230001'  union all \n"
+                            + " where RowId = '" + SqlLiteral(Customer) + "' and Category<> '-1' and Category<>'" + SqlLiteral(Category) + "' and t.TransType = '230001'  union all \n"
                             + " select vseries+' '+CONVERT(nvarchar(50),vnumber)[VNO] from[130001_MemberShipDetails] a inner join[10001_TransIDDetails] t on a.TransId = t.TransId \n"
                             + " inner join[10001_GeneralInfoDetails] g on g.TransId = a.TransId  where RowId = '" + SqlLiteral(Customer) + "' and Category<> '-1' and Category='" + SqlLiteral(Category) + "' and t.TransType = '230002'  and g.Executive = '1' and t.TransId<>'" + SqlLiteral(TransId) + "' ";
                 }
