@@ -251,7 +251,7 @@ namespace BRAROLIO
                                     // that row.
                                     lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                     lentry.InstrumentNo = "";
-                                    lstLedgerEntity.Add(lentry);
+                                    lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                                 }
                                 if (Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt")) > 0)
                                 {
@@ -265,7 +265,7 @@ namespace BRAROLIO
                                     lentry.InstrumentDate = dtDate;
                                     lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                     lentry.InstrumentNo = "";
-                                    lstLedgerEntity.Add(lentry);
+                                    lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                                 }
                                 if (Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt")) > 0)
                                 {
@@ -280,7 +280,7 @@ namespace BRAROLIO
                                     lentry.InstrumentDate = dtDate;
                                     lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                     lentry.InstrumentNo = "";
-                                    lstLedgerEntity.Add(lentry);
+                                    lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                                 }
                                 if (Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT")) > 0)
                                 {
@@ -294,7 +294,7 @@ namespace BRAROLIO
                                     lentry.InstrumentDate = dtDate;
                                     lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                     lentry.InstrumentNo = "";
-                                    lstLedgerEntity.Add(lentry);
+                                    lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                                 }
                                 if (Convert.ToDecimal(gview.GetRowCellValue(i, "CEAMT")) > 0)
                                 {
@@ -308,7 +308,7 @@ namespace BRAROLIO
                                     lentry.InstrumentDate = dtDate;
                                     lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                     lentry.InstrumentNo = "";
-                                    lstLedgerEntity.Add(lentry);
+                                    lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                                 }
                             }
                         }
@@ -330,7 +330,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString(); ;
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                             if (Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt")) > 0)
                             {
@@ -344,7 +344,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                             if (Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt")) > 0)
                             {
@@ -358,7 +358,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                             if (Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT")) > 0)
                             {
@@ -372,7 +372,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                             if (Convert.ToDecimal(gview.GetRowCellValue(i, "CEAMT")) > 0)
                             {
@@ -386,7 +386,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                         }
                     }
@@ -429,7 +429,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                             if (Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt")) > 0)
                             {
@@ -443,7 +443,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                             if (Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt")) > 0)
                             {
@@ -458,7 +458,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
 
                             // This pass writes cess before VAT, while the first pass writes VAT
@@ -476,7 +476,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                             if (Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT")) > 0)
                             {
@@ -490,7 +490,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                         }
 
@@ -511,7 +511,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                             if (Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt")) > 0)
                             {
@@ -525,7 +525,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                             if (Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt")) > 0)
                             {
@@ -539,7 +539,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                             if (Convert.ToDecimal(gview.GetRowCellValue(i, "CEAMT")) > 0)
                             {
@@ -553,7 +553,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                             if (Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT")) > 0)
                             {
@@ -567,7 +567,7 @@ namespace BRAROLIO
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
                                 lentry.InstrumentNo = "";
-                                lstLedgerEntity.Add(lentry);
+                                lstLedgerEntity.Add(CopyLedgerEntry(lentry));
                             }
                         }
                     }
@@ -576,8 +576,32 @@ namespace BRAROLIO
             catch (Exception ex)
             {
                 ex.Message.ToString();
+                throw;
             }
             return lstLedgerEntity;
+        }
+
+        private static C10001_LedgerDetailsEntity CopyLedgerEntry(C10001_LedgerDetailsEntity source)
+        {
+            C10001_LedgerDetailsEntity copy = new C10001_LedgerDetailsEntity();
+            copy.TransId = source.TransId;
+            copy.RowId = source.RowId;
+            copy.BodyName = source.BodyName;
+            copy.BodySerialNo = source.BodySerialNo;
+            copy.Division = source.Division;
+            copy.Department = source.Department;
+            copy.Project = source.Project;
+            copy.ProfitCenter = source.ProfitCenter;
+            copy.CostCenter = source.CostCenter;
+            copy.Account = source.Account;
+            copy.ContraAccount = source.ContraAccount;
+            copy.Debit = source.Debit;
+            copy.Credit = source.Credit;
+            copy.Date = source.Date;
+            copy.InstrumentDate = source.InstrumentDate;
+            copy.Narration = source.Narration;
+            copy.InstrumentNo = source.InstrumentNo;
+            return copy;
         }
     }
 }
