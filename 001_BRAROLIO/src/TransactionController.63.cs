@@ -538,17 +538,16 @@ namespace BRAROLIO
                 lueAccessType.EditValue = lueAccessType.Properties.GetKeyValueByDisplayText(lueAccessType.Properties.GetDisplayText(lstObjC3328[0].Accesstype));
                 try
                 {
-                    // The stored time span is added to whatever the editor already holds. An
-                    // editor at midnight yields the stored time, while one at 10:00 with 02:30
-                    // stored yields 12:30. If the sum fails, the editor keeps its value.
-                    deFromTime.EditValue = deFromTime.DateTime.Add(lstObjC3328[0].Fromtime);
+                    // The stored time span replaces the editor's time of day, and its date is
+                    // kept. If the sum fails, the editor keeps its value.
+                    deFromTime.EditValue = deFromTime.DateTime.Date.Add(lstObjC3328[0].Fromtime);
                 }
                 catch (Exception ex)
                 {
                 }
                 try
                 {
-                    deToTime.EditValue = deToTime.DateTime.Add(lstObjC3328[0].ToTime);
+                    deToTime.EditValue = deToTime.DateTime.Date.Add(lstObjC3328[0].ToTime);
                 }
                 catch (Exception ex)
                 {
