@@ -507,13 +507,13 @@ namespace BRAROLIO
             try
             {
                 decimal topCount;
-                // Quantity is parsed with the invariant culture and written back from the number,
-                // so only the parsed value goes into TOP.
+                // Quantity is parsed with the invariant culture and written back from the whole
+                // part of the number, so only the parsed value goes into TOP.
                 if (!decimal.TryParse(Quantity, NumberStyles.Number, CultureInfo.InvariantCulture, out topCount))
                 {
                     return dt;
                 }
-                string top = topCount.ToString(CultureInfo.InvariantCulture);
+                string top = decimal.Truncate(topCount).ToString(CultureInfo.InvariantCulture);
                 StringBuilder sb = new StringBuilder();
                 // When updating, status rows belonging to this TransId are dropped from the join,
                 // so serials already held by this lease still count as free.
@@ -565,7 +565,7 @@ namespace BRAROLIO
                 {
                     return dt;
                 }
-                string top = topCount.ToString(CultureInfo.InvariantCulture);
+                string top = decimal.Truncate(topCount).ToString(CultureInfo.InvariantCulture);
                 StringBuilder sb = new StringBuilder();
                 if (IsUpdate)
                 {
