@@ -655,11 +655,10 @@ and AccountNo = '" + EscapeSql(AccoutNo) + @"'  ";
                     sbQry.AppendLine(" join  [13001_InsuranceHeader] e on e.TransId=b.Transid  ");
                     sbQry.AppendLine(" where a.AccountNo='" + EscapeSql(AccountNo) + "'   and b.Date<='" + dtDate.ToString("MM-dd-yyyy") + "'  ");
                     sbQry.AppendLine(" group by a.AccountNo,a.LoanType  ");
-                    // Accounts whose balance is zero or negative return no row, so no limit is
-                    // enforced for them.
-                    sbQry.AppendLine(" having((Sum(isnull(e.SanctionAmount,0))-  ");
-                    sbQry.AppendLine(" (isnull((Select Sum(aa.Debit)-Sum(Credit) from [10001_LedgerDetails] aa join [10001_TransIdDetails] bb on bb.Transid=aa.Transid where aa.ProfitCenter=a.AccountNo and aa.Account=a.LoanType),0)  ");
-                    sbQry.AppendLine(" )))>0  ");
+                    // Only accounts with a sanction amount return a row; one whose balance is zero
+                    // or negative (fully drawn) still returns its row, so the limit is enforced.
+                    // A sanction of 0 means no limit, as in FrmLoans.CheckSanctionAmount.
+                    sbQry.AppendLine(" having Sum(isnull(e.SanctionAmount,0))>0  ");
                     DataTable dtt = new DataTable();
                     dtt = objTC.GetDataTableUsingQry(sbQry.ToString());
                     if (dtt.Rows.Count > 0)
@@ -672,9 +671,9 @@ and AccountNo = '" + EscapeSql(AccoutNo) + @"'  ";
                         {
                             CrCreditlimit = 0;
                         }
-                        // Both values must be positive. An exact match (amount equal to limit) is
+                        // The amount must be positive. An exact match (amount equal to limit) is
                         // accepted.
-                        if (CrLoanAmount > 0 && CrCreditlimit > 0)
+                        if (CrLoanAmount > 0)
                         {
                             if (CrLoanAmount > CrCreditlimit)
                             {
