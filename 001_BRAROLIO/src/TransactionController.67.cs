@@ -147,7 +147,7 @@ namespace BRAROLIO
                         {
                             if (list[ik].Images.Length > 0)
                             {
-                                gview.SetRowCellValue(ik, "pic", list[ik].Images);
+                                gview.SetRowCellValue(ik, "pic", System.Drawing.Image.FromStream(new System.IO.MemoryStream(list[ik].Images)));
                             }
                         }
                     }
@@ -390,6 +390,16 @@ namespace BRAROLIO
             {
                 sb.AppendLine(" select isnull(sum(debit-credit),0)[Amount]  from [10001_Ledgerdetails] a Join [10001_TransIDDetails] b on a.TransId=b.TransId  ");
                 sb.AppendLine(" where ProfitCenter='" + SqlLiteral(AccountNo) + "' and a.date<='" + dtDate.ToString("MM-dd-yyyy") + "'  and a.transId<>'" + SqlLiteral(TransId) + "' ");
+            }
+            else if (AccountNo == string.Empty && Account == string.Empty && TransId == string.Empty)
+            {
+                sb.AppendLine(" select isnull(sum(debit-credit),0)[Amount]  from [10001_Ledgerdetails] a Join [10001_TransIDDetails] b on a.TransId=b.TransId  ");
+                sb.AppendLine(" where  a.date<='" + dtDate.ToString("MM-dd-yyyy") + "'  ");
+            }
+            else if (AccountNo == string.Empty && Account == string.Empty && TransId != string.Empty)
+            {
+                sb.AppendLine(" select isnull(sum(debit-credit),0)[Amount]  from [10001_Ledgerdetails] a Join [10001_TransIDDetails] b on a.TransId=b.TransId  ");
+                sb.AppendLine(" where  a.date<='" + dtDate.ToString("MM-dd-yyyy") + "' and a.transId<>'" + SqlLiteral(TransId) + "' ");
             }
 
             DataTable DT = objTC.GetDataTableUsingQry(sb.ToString());
