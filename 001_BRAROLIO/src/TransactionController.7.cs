@@ -373,7 +373,7 @@ namespace BRAROLIO
             {
                 for (int cnt = 0; cnt < gview.DataRowCount; cnt++)
                 {
-                    if (Convert.ToDecimal(gview.GetRowCellValue(cnt, "Debit")) != 0 && Convert.ToDecimal(gview.GetRowCellValue(cnt, "Debit")) > 0)
+                    if (gview.GetRowCellValue(cnt, "Debit") != DBNull.Value && Convert.ToDecimal(gview.GetRowCellValue(cnt, "Debit")) != 0 && Convert.ToDecimal(gview.GetRowCellValue(cnt, "Debit")) > 0)
                     {
                         objLDE = new C10001_LedgerDetailsEntity();
                         objLDE.TransId = TransId;
@@ -431,7 +431,7 @@ namespace BRAROLIO
                         objLDE.InstrumentNo = "";
                         listLDE.Add(objLDE);
                     }
-                    if (Convert.ToDecimal(gview.GetRowCellValue(cnt, "Credit")) != 0 && Convert.ToDecimal(gview.GetRowCellValue(cnt, "Credit")) > 0)
+                    if (gview.GetRowCellValue(cnt, "Credit") != DBNull.Value && Convert.ToDecimal(gview.GetRowCellValue(cnt, "Credit")) != 0 && Convert.ToDecimal(gview.GetRowCellValue(cnt, "Credit")) > 0)
                     {
                         objLDE = new C10001_LedgerDetailsEntity();
                         objLDE.TransId = TransId;
