@@ -202,6 +202,7 @@ namespace BRAROLIO
                 // All collected entries go in one call. If the grid has no rows, or no positive
                 // amounts, the call receives an empty list.
                 objTC.InsertLedgerDetailsEntity(Ve10001_LedgerDetailsEntity);
+                result = true;
                 if (result)
                 {
                     return true;
