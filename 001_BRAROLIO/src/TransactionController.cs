@@ -281,13 +281,13 @@ namespace BRAROLIO
                 lstMaster = lst.ToList();
             try
             {
-                if (lstMaster.Count > 0)
+                if (lstMaster.Count == 0)
                 {
                     lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText("-1"));
                 }
                 else
                 {
-                    lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(lstMaster[1].NodeID));
+                    lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(lstMaster[0].NodeID));
                 }
                 if (lueMaster.EditValue == DBNull.Value || lueMaster.EditValue == null)
                 {
