@@ -181,7 +181,7 @@ namespace BRAROLIO
                                     }
                                     else if (dtChange > dtDate && dtDate == MonthEnd)
                                     {
-                                        dgvIC.SetRowCellValue(i, dgvIC.Columns[iColumn].FieldName, dbalance * (MonthEnd.Subtract(Convert.ToDateTime(dgvIC.Columns[iColumn].Tag)).Days + 1) * ROI / 36500);
+                                        dgvIC.SetRowCellValue(i, dgvIC.Columns[iColumn].FieldName, dbalance * (MonthEnd.Date.Subtract(MonthStart.Date).Days + 1) * ROI / 36500);
                                     }
                                     else
                                     {
@@ -220,7 +220,7 @@ namespace BRAROLIO
                 Bakscript.AppendLine(" union all ");
                 Bakscript.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Credit-Debit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
                 Bakscript.AppendLine(" where AccountNo = '" + Convert.ToString(dgvIC.GetRowCellValue(i, "ANo")).Replace("'", "''") + "' and date between '" + DtSDate.ToString("MM-dd-yyyy") + "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
-                Bakscript.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+                Bakscript.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk))balance, rnk from #tt    ");
                 Bakscript.AppendLine(" order by rnk ");
                 Bakscript.AppendLine(" drop table #tt ");
                 DataTable dtopening = objTC.GetDataTableUsingQry(Bakscript.ToString());
@@ -284,7 +284,7 @@ namespace BRAROLIO
             Bakscript.AppendLine(" union all ");
             Bakscript.AppendLine(" select date, AccountNo, Account, Debit, Credit, (Credit-Debit)balance, ROW_NUMBER() over(order by Date) as rnk from[13001_AccountLedgerDetails] ");
             Bakscript.AppendLine(" where AccountNo = '" + (AccountNo ?? "").Replace("'", "''") + "' and date between '" + DtSDate.ToString("MM-dd-yyyy") + "' and '" + dtDate.ToString("MM-dd-yyyy") + "' ");
-            Bakscript.AppendLine(" select date, AccountNo, Account, Debit, Credit, (LAG(balance, 1, 0) over(order by rnk) + balance)balance, rnk from #tt    ");
+            Bakscript.AppendLine(" select date, AccountNo, Account, Debit, Credit, (sum(balance) over(order by rnk))balance, rnk from #tt    ");
             Bakscript.AppendLine(" order by rnk ");
             Bakscript.AppendLine(" drop table #tt ");
             DataTable dtopening = objTC.GetDataTableUsingQry(Bakscript.ToString());
