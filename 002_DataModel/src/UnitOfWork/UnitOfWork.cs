@@ -2630,7 +2630,7 @@ namespace DataModel.UnitOfWork
             }
             catch (Exception)
             {
-                return table;
+                throw;
             }
             finally
             {
