@@ -80,7 +80,9 @@ namespace Services
 					cfg.CreateMap<C10001_AccountBankDetailsEntity, DataModel.C10001_AccountBankDetails>();
 				});
 				var accountDetails = config.CreateMapper().Map<List<C10001_AccountBankDetailsEntity>, List<DataModel.C10001_AccountBankDetails>>(AccountLimitDetailsEntity);
-				_unitOfWork.C10001_AccountBankDetailsRepository.InsertMultiple(accountDetails);
+				// The rows carry no ID, so each stored row that holds all the values of a listed row is deleted.
+				_unitOfWork.C10001_AccountBankDetailsRepository.Deletemuliple(_unitOfWork.C10001_AccountBankDetailsRepository.GetMany(p => accountDetails.Any(d => d.MasterName == p.MasterName && d.MasterType == p.MasterType && d.BankName == p.BankName && d.BankType == p.BankType
+					&& d.BankA_CNo == p.BankA_CNo && d.IFSCCode == p.IFSCCode && d.BankBranch == p.BankBranch && d.BankPhoneNo == p.BankPhoneNo && d.BodySerialNo == p.BodySerialNo)));
 				_unitOfWork.Save();
 				flag = true;
 			}
