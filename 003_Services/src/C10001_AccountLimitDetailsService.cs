@@ -70,8 +70,8 @@ return true;
         }
 
         /// <summary>
-        /// This overload maps the list and hands it to InsertMultiple, the same call as the bulk
-        /// create, and returns true whether or not the list is empty.
+        /// This overload deletes the stored rows whose MasterName and MasterType match a listed
+        /// row, and returns true whether or not the list is empty.
         /// </summary>
         public bool DeleteAccountLimitInfoDetails(List<C10001_AccountLimitDetailsEntity> lstAccountLimitDetailsEntity)
         {
@@ -87,7 +87,7 @@ var config = new MapperConfiguration(cfg =>
 var mapper = config.CreateMapper();
 var doc = mapper.Map<List<C10001_AccountLimitDetailsEntity>, List<DataModel.C10001_AccountLimitDetails>>(docEntity);
 // auto mapper code ends here
-_unitOfWork.C10001_AccountLimitDetailsRepository.InsertMultiple(doc);
+_unitOfWork.C10001_AccountLimitDetailsRepository.Deletemuliple(_unitOfWork.C10001_AccountLimitDetailsRepository.GetMany(p => doc.Any(d => d.MasterName == p.MasterName && d.MasterType == p.MasterType)));
 _unitOfWork.Save();
             }
 return true;
