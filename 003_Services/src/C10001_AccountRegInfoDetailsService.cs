@@ -106,8 +106,8 @@ namespace Services
         }
 
         /// <summary>
-        /// This overload maps the list and passes it to InsertMultiple, the same call as the bulk
-        /// create, and returns true even for an empty list.
+        /// This overload deletes the stored rows whose MasterName and MasterType match a listed
+        /// row, and returns true even for an empty list.
         /// </summary>
         public bool DeleteAccountRegInfoDetails(List<C10001_AccountRegInfoDetailsEntity> lstAccountRegInfoDetailsEntity)
         {
@@ -123,7 +123,7 @@ namespace Services
                 var mapper = config.CreateMapper();
                 var doc = mapper.Map<List<C10001_AccountRegInfoDetailsEntity>, List<DataModel.C10001_AccountRegInfoDetails>>(docEntity);
                 // auto mapper code ends here
-                _unitOfWork.C10001_AccountRegInfoDetailsRepository.InsertMultiple(doc);
+                _unitOfWork.C10001_AccountRegInfoDetailsRepository.Deletemuliple(_unitOfWork.C10001_AccountRegInfoDetailsRepository.GetMany(p => doc.Any(d => d.MasterName == p.MasterName && d.MasterType == p.MasterType)));
                 _unitOfWork.Save();
             }
             return true;
