@@ -38,13 +38,13 @@ namespace Services
         }
 
         /// <summary>
-        /// The PrintFormat argument is never used: every row in the table is deleted.
+        /// Deletes every row that has the given PrintFormat.
         /// </summary>
         public bool DeleteAdditionalPrintFormatDetails(string PrintFormat)
         {
             bool result = false;
 
-            var entity = _unitOfWork.C10001_AdditionalPrintFormatDetailsRepository.GetAll();
+            var entity = _unitOfWork.C10001_AdditionalPrintFormatDetailsRepository.GetMany(p => p.PrintFormat == PrintFormat).ToList();
 
             if (entity != null)
             {
@@ -77,11 +77,11 @@ namespace Services
         }
 
         /// <summary>
-        /// Only PrintFormat filters the rows; TransactionName is accepted but not applied.
+        /// Rows are filtered by both PrintFormat and TransactionName.
         /// </summary>
         public IEnumerable<C10001_AdditionalPrintFormatDetailsEntity> GetAdditionalPrintFormatDetails(string PrintFormat, string TransactionName)
         {
-            var AdditionalPrintFormatValuesList = _unitOfWork.C10001_AdditionalPrintFormatDetailsRepository.GetMany(p => p.PrintFormat == PrintFormat).ToList();
+            var AdditionalPrintFormatValuesList = _unitOfWork.C10001_AdditionalPrintFormatDetailsRepository.GetMany(p => p.PrintFormat == PrintFormat && p.TranscationName == TransactionName).ToList();
 
             if (AdditionalPrintFormatValuesList.Any())
             {
@@ -92,7 +92,7 @@ namespace Services
                 return mapper.Map<List<C10001_AdditionalPrintFormatDetails>, List<C10001_AdditionalPrintFormatDetailsEntity>>(AdditionalPrintFormatValuesList.ToList());
             }
 
-            // Null, not an empty list, when no row has this format.
+            // Null, not an empty list, when no row has this format and transaction.
             return null;
         }
 
