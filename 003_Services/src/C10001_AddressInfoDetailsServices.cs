@@ -187,7 +187,7 @@ namespace Services
 
                 IMapper iMapper = config.CreateMapper();
                 var result = iMapper.Map<List<C10001_AddressInfoDetailsEntity>, List<C10001_AddressInfoDetails>>(lstitem);
-                _unitOfWork.C10001_AddressInfoDetailsRepository.InsertMultiple(result);
+                _unitOfWork.C10001_AddressInfoDetailsRepository.Deletemuliple(_unitOfWork.C10001_AddressInfoDetailsRepository.GetMany(p => result.Any(d => d.MasterName == p.MasterName && d.MasterType == p.MasterType && d.RowId == p.RowId)));
                 _unitOfWork.Save();
                 returnresult = true;
             }
