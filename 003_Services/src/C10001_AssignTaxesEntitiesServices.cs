@@ -110,7 +110,8 @@ namespace Services
                 });
                 IMapper iMapper = config.CreateMapper();
                 List<C10001_AssignTaxes> AssignTaxesEntity = iMapper.Map<List<C10001_AssignTaxesEntities>, List<C10001_AssignTaxes>>(lstAssignTaxesEntityE);
-                _unitOfWork.C10001_AssignTaxesRepository.InsertMultiple(AssignTaxesEntity);
+                // The rows carry no Id, so each stored row that holds all the values of a listed row is deleted.
+                _unitOfWork.C10001_AssignTaxesRepository.Deletemuliple(_unitOfWork.C10001_AssignTaxesRepository.GetMany(p => AssignTaxesEntity.Any(d => d.MasterId == p.MasterId && d.TaxRate == p.TaxRate && d.WEF == p.WEF && d.MasterType == p.MasterType)));
 
                 _unitOfWork.Save();
                 result = true;
