@@ -127,21 +127,20 @@ namespace Services
                 }
                 else
                 {
-                    // With no row for the transaction, one is created with Status false whatever
-                    // status was passed, and the method still returns false.
+                    // With no row for the transaction, one is created with the status passed in.
                     C10001_AuditStatusDetails _C10001_AuditStatusDetails = new C10001_AuditStatusDetails();
                     _C10001_AuditStatusDetails.TransId = TransId;
                     _C10001_AuditStatusDetails.UserId = UserId;
-                    _C10001_AuditStatusDetails.Status = false;
+                    _C10001_AuditStatusDetails.Status = status;
                     _unitOfWork.C10001_AuditStatusDetailsRepository.Insert(_C10001_AuditStatusDetails);
                     _unitOfWork.Save();
+                    IsUpdated = true;
 
 
 
                 }
             }
-            // True only when existing rows were changed; false both for a null TransId and for the
-            // insert path.
+            // True when rows were changed or inserted; false for a null TransId.
             return IsUpdated;
         }
 
