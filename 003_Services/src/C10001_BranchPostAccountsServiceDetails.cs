@@ -61,8 +61,8 @@ namespace Services
         }
 
         /// <summary>
-        /// The mapped rows are passed to InsertMultiple. True is returned only when the list had at
-        /// least one element.
+        /// The stored rows whose MasterId and MasterType match a listed row are deleted. True is
+        /// returned only when the list had at least one element.
         /// </summary>
         public bool DeleteBranchPostAccountsDetails(List<C10001_BranchPostAccountsEntity> lstAccountBankDetailsEntity)
         {
@@ -77,7 +77,7 @@ namespace Services
                 });
                 var mapper = config.CreateMapper();
                 var dataToInsert = mapper.Map<List<C10001_BranchPostAccountsEntity>, List<C10001_BranchPostAccounts>>(lst);
-                _unitOfWork.C10001_BranchPostAccountsRepository.InsertMultiple(dataToInsert);
+                _unitOfWork.C10001_BranchPostAccountsRepository.Deletemuliple(_unitOfWork.C10001_BranchPostAccountsRepository.GetMany(p => dataToInsert.Any(d => d.MasterId == p.MasterId && d.MasterType == p.MasterType)));
                 _unitOfWork.Save();
                 returnStatus = true;
             }
