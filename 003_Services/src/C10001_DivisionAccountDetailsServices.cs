@@ -107,7 +107,7 @@ namespace Services
                 var mapper = config.CreateMapper();
                 var lstDivisionAccountDetails = mapper.Map<List<C10001_DivisionAccountDetailsEntity>, List<C10001_DivisionAccountDetails>>(DivisionAccountDetailsEntity);
 
-                _unitOfWork.C10001_DivisionAccountDetailsRepository.InsertMultiple(lstDivisionAccountDetails);
+                _unitOfWork.C10001_DivisionAccountDetailsRepository.Deletemuliple(_unitOfWork.C10001_DivisionAccountDetailsRepository.GetMany(p => lstDivisionAccountDetails.Any(d => d.MasterName == p.MasterName)));
                 _unitOfWork.Save();
                 isreturn = true;
             }
