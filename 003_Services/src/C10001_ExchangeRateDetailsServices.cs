@@ -70,7 +70,8 @@ namespace Services
                 });
                 IMapper iMapper = config.CreateMapper();
                 var strDactShare = iMapper.Map<List<C10001_ExchangeRateDetailsEntity>, List<C10001_ExchangeRateDetails>>(lstExchangeRateDetails);
-                _unitOfWork.C10001_ExchangeRateDetailsRepository.InsertMultiple(strDactShare);
+                var lstStored = strDactShare.SelectMany(d => _unitOfWork.C10001_ExchangeRateDetailsRepository.GetMany(p => p.MasterId == d.MasterId && p.RowId == d.RowId)).ToList();
+                _unitOfWork.C10001_ExchangeRateDetailsRepository.Deletemuliple(lstStored);
                 _unitOfWork.Save();
                 returnvalue = true;
             }
