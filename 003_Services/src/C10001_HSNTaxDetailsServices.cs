@@ -88,7 +88,9 @@ namespace Services
                 var config = new MapperConfiguration(cfg => cfg.CreateMap<C10001_HSNTaxDetailsEntities, C10001_HSNTaxDetails>());
                 var mapper = config.CreateMapper();
                 List<C10001_HSNTaxDetails> lstHSNTaxDetails = mapper.Map<List<C10001_HSNTaxDetailsEntities>, List<C10001_HSNTaxDetails>>(data);
-                _unitOfWork.C10001_HSNTaxDetailsRepository.InsertMultiple(lstHSNTaxDetails);
+                // The rows carry no Id, so each stored row that holds all the values of a listed row is deleted.
+                _unitOfWork.C10001_HSNTaxDetailsRepository.Deletemuliple(_unitOfWork.C10001_HSNTaxDetailsRepository.GetMany(p => lstHSNTaxDetails.Any(d => d.MasterId == p.MasterId && d.Type == p.Type && d.FromValue == p.FromValue
+                    && d.Tovalue == p.Tovalue && d.WEF == p.WEF && d.TaxRate == p.TaxRate && d.Cess == p.Cess)));
                 _unitOfWork.Save();
                 blnresult = true;
                 #endregion
