@@ -97,7 +97,7 @@ namespace Services
         /// <summary>
         /// Reads the rows for one master. Null is returned when there are none.
         /// </summary>
-        public IEnumerable<C10001_AccountRegInfoDetailsEntity> GetMasterPropertiesHistoryDetails(string MasterId)
+        public IEnumerable<C10001_MasterPropertiesHistoryDetailsEntity> GetMasterPropertiesHistoryDetails(string MasterId)
         {
             List<C10001_MasterPropertiesHistoryDetails> lstMasterPropertiesHistoryDetails = _unitOfWork.C10001_MasterPropertiesHistoryDetailsRepository.GetMany(p => p.MasterId == MasterId).ToList();
             if (lstMasterPropertiesHistoryDetails.Any())
@@ -107,7 +107,7 @@ namespace Services
                     cfg.CreateMap<C10001_MasterPropertiesHistoryDetails, C10001_MasterPropertiesHistoryDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                return iMapper.Map<List<C10001_MasterPropertiesHistoryDetails>, List<C10001_AccountRegInfoDetailsEntity>>(lstMasterPropertiesHistoryDetails.ToList());
+                return iMapper.Map<List<C10001_MasterPropertiesHistoryDetails>, List<C10001_MasterPropertiesHistoryDetailsEntity>>(lstMasterPropertiesHistoryDetails.ToList());
             }
             return null;
         }
