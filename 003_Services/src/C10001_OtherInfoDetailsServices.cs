@@ -125,7 +125,7 @@ namespace Services
                 });
                 IMapper iMapper = config.CreateMapper();
                 List<C10001_OtherInfoDetails> OtherInfoDetails = iMapper.Map<List<C10001_OtherInfoDetailsEntity>, List<C10001_OtherInfoDetails>>(lstOtherInfoDetailsEntitye);
-                _unitOfWork.C10001_OtherInfoDetailsRepository.InsertMultiple(OtherInfoDetails);
+                _unitOfWork.C10001_OtherInfoDetailsRepository.Deletemuliple(_unitOfWork.C10001_OtherInfoDetailsRepository.GetMany(p => OtherInfoDetails.Any(d => d.TransId == p.TransId)));
 
                 _unitOfWork.Save();
                 result = true;
