@@ -180,7 +180,7 @@ namespace Services
                 });
                 IMapper iMapper = config.CreateMapper();
                 List<C10001_PersonalInfoDetails> lstpersonalinfodetails = iMapper.Map<List<C10001_PersonalInfoDetailsEntity>, List<C10001_PersonalInfoDetails>>(query);
-                _unitOfWork.C10001_PersonalInfoDetailsRepository.InsertMultiple(lstpersonalinfodetails);
+                _unitOfWork.C10001_PersonalInfoDetailsRepository.Deletemuliple(_unitOfWork.C10001_PersonalInfoDetailsRepository.GetMany(p => lstpersonalinfodetails.Any(d => d.MasterName == p.MasterName && d.MasterType == p.MasterType && d.RowId == p.RowId)));
                 _unitOfWork.Save();
                 isdeleted = true;
             }
