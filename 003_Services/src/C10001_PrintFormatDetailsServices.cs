@@ -42,13 +42,13 @@ namespace Services
         }
 
         /// <summary>
-        /// FormatType is ignored; every layout row is deleted.
+        /// Deletes every layout row whose FormatType matches.
         /// </summary>
         public bool DeletePrintFormatDetails(string FormatType)
         {
             bool result = false;
 
-            var entity = _unitOfWork.C10001_PrintFormatDetailsRepository.GetAll();
+            var entity = _unitOfWork.C10001_PrintFormatDetailsRepository.GetMany(p => p.FormatType == FormatType).ToList();
 
             if (entity != null)
             {
