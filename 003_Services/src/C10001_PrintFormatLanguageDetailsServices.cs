@@ -45,13 +45,13 @@ namespace Services
         }
 
         /// <summary>
-        /// FormatType is unused; this empties the whole table.
+        /// Deletes every row of the given FormatType.
         /// </summary>
         public bool DeletePrintFormatLanguageDetails(string FormatType)
         {
             bool result = false;
 
-            var entity = _unitOfWork.C10001_PrintFormatLanguageDetailsRepository.GetAll();
+            var entity = _unitOfWork.C10001_PrintFormatLanguageDetailsRepository.GetMany(p => p.FormatType == FormatType).ToList();
 
             if (entity != null)
             {
