@@ -167,7 +167,6 @@ namespace Services
 
                 if (Obj != null)
                 {
-                    // SetLanguage is not copied here, so an update keeps the stored language.
                     Obj.CompanyId = SMSTransactionDetailsEntity.CompanyId;
                     Obj.Transaction = SMSTransactionDetailsEntity.Transaction;
                     Obj.Phone1 = SMSTransactionDetailsEntity.Phone1;
@@ -177,6 +176,7 @@ namespace Services
                     Obj.MessageType = SMSTransactionDetailsEntity.MessageType;
                     Obj.IsDPhone1 = SMSTransactionDetailsEntity.IsDPhone1;
                     Obj.IsDPhone2 = SMSTransactionDetailsEntity.IsDPhone2;
+                    Obj.SetLanguage = SMSTransactionDetailsEntity.SetLanguage;
 
                     _unitOfWork.C10001_SMSTransactionDetailsRepository.Update(Obj);
                     _unitOfWork.Save();
