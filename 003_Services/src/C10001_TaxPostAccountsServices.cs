@@ -72,9 +72,10 @@ namespace Services
                 });
                 IMapper mapper = config.CreateMapper();
                 var dataModel = mapper.Map<List<C10001_TaxPostAccountsEntities>, List<C10001_TaxPostAccounts>>(entity);
-                // This path inserts the mapped rows and saves them; it returns true whenever the
-                // list is not empty.
-                _unitOfWork.C10001_TaxPostAccountsRepository.InsertMultiple(dataModel);
+                // This path deletes the stored rows whose MasterId matches a listed row and saves;
+                // it returns true whenever the list is not empty.
+                var masterIds = entity.Select(e => e.MasterId).ToList();
+                _unitOfWork.C10001_TaxPostAccountsRepository.Deletemuliple(_unitOfWork.C10001_TaxPostAccountsRepository.GetMany(p => masterIds.Contains(p.MasterId)));
                 _unitOfWork.Save();
                 flag = true;
             }
