@@ -101,9 +101,9 @@ namespace Services
         /*Get Update Comments Details*/
         public IEnumerable<C10001_UpdateCommentEntity> GetUpdateCommentsDetails(string TransactionType, string UserId)
         {
-            // Compares TransId with TransactionType and never uses UserId; it also loads the whole
-            // table before filtering.
-            var _UpdateComment = _unitOfWork.C10001_UpdateCommentRepository.GetAll().ToList().Where(p => p.TransId == TransactionType).ToList();
+            // Matches TransType with TransactionType; UserId is not applied, as the table has no user
+            // column. It also loads the whole table before filtering.
+            var _UpdateComment = _unitOfWork.C10001_UpdateCommentRepository.GetAll().ToList().Where(p => p.TransType == TransactionType).ToList();
             if (_UpdateComment.Any())
             {
                 return new MapperConfiguration(cfg => cfg.CreateMap<C10001_UpdateComment, C10001_UpdateCommentEntity>().ReverseMap()).CreateMapper().Map<List<C10001_UpdateComment>, List<C10001_UpdateCommentEntity>>(_UpdateComment.ToList());
