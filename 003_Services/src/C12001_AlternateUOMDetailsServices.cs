@@ -62,7 +62,7 @@ namespace Services
             {
                 var List = new MapperConfiguration(cfg => cfg.CreateMap<C12001_AlternateUOMDetailsEntity, C12001_AlternateUOMDetails>()).CreateMapper()
                 .Map<List<C12001_AlternateUOMDetailsEntity>, List<C12001_AlternateUOMDetails>>(lstC12001_AlternateUOMDetailsEntity);
-                _unitOfWork.C12001_AlternateUOMDetailsRepository.InsertMultiple(List);
+                _unitOfWork.C12001_AlternateUOMDetailsRepository.Deletemuliple(_unitOfWork.C12001_AlternateUOMDetailsRepository.GetMany(p => List.Any(d => d.MasterId == p.MasterId && d.RowId == p.RowId)));
                 _unitOfWork.Save();
                 isDeleted = true;
             }
