@@ -82,7 +82,7 @@ namespace Services
 
                 List<C12001_CustomerWisePrices> lstItemsData = iMapper.Map<List<C12001_CustomerWisePricesEntity>, List<C12001_CustomerWisePrices>>(lstItems);
 
-                this._unitOfWork.C12001_CustomerWisePricesRepository.InsertMultiple(lstItemsData);
+                this._unitOfWork.C12001_CustomerWisePricesRepository.Deletemuliple(this._unitOfWork.C12001_CustomerWisePricesRepository.GetMany(p => lstItemsData.Any(d => d.Id == p.Id)));
                 this._unitOfWork.Save();
 
                 flag = true;
