@@ -81,7 +81,7 @@ namespace Services
 
                 List<C12001_MasterMRPDetails> lstItemsData = iMapper.Map<List<C12001_MasterMRPDetailsEntity>, List<C12001_MasterMRPDetails>>(lstItems);
 
-                this._unitOfWork.C12001_MasterMRPDetailsRepository.InsertMultiple(lstItemsData);
+                this._unitOfWork.C12001_MasterMRPDetailsRepository.Deletemuliple(this._unitOfWork.C12001_MasterMRPDetailsRepository.GetMany(p => lstItemsData.Any(d => d.MasterId == p.MasterId && d.RowId == p.RowId)));
                 this._unitOfWork.Save();
 
                 flag = true;
