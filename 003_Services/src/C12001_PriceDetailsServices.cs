@@ -83,7 +83,9 @@ namespace Services
 
                 List<C12001_PriceDetails> lstItemsData = iMapper.Map<List<C12001_PriceDetailsEntity>, List<C12001_PriceDetails>>(lstItems);
 
-                this._unitOfWork.C12001_PriceDetailsRepository.InsertMultiple(lstItemsData);
+                // The rows carry no Id, so each stored row that holds all the values of a listed row is deleted.
+                this._unitOfWork.C12001_PriceDetailsRepository.Deletemuliple(this._unitOfWork.C12001_PriceDetailsRepository.GetMany(p => lstItemsData.Any(d => d.MasterId == p.MasterId && d.Rate == p.Rate && d.WEF == p.WEF
+                    && d.Inclusive == p.Inclusive && d.UOM == p.UOM && d.BodyName == p.BodyName && d.MRP == p.MRP)));
                 this._unitOfWork.Save();
 
                 flag = true;
