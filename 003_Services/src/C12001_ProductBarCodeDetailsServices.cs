@@ -176,12 +176,18 @@ namespace Services
             // A null entity gives false without touching the repository.
             if (ProductBarCodeDetailsEntity != null)
             {
-                // The row is looked up by companyId through GetByID, and the fetched row itself is
-                // passed to Update; none of the entity's values are copied onto it.
+                // The row is looked up by companyId through GetByID, and the entity's values are
+                // copied onto the fetched row before it is passed to Update.
                 var productBarCodeDetails = _unitOfWork.C12001_ProductBarCodeDetailsRepository.GetByID(companyId);
 
                 if (productBarCodeDetails != null)
                 {
+                    productBarCodeDetails.BarCode = ProductBarCodeDetailsEntity.BarCode;
+                    productBarCodeDetails.Product = ProductBarCodeDetailsEntity.Product;
+                    productBarCodeDetails.UOM = ProductBarCodeDetailsEntity.UOM;
+                    productBarCodeDetails.Rate = ProductBarCodeDetailsEntity.Rate;
+                    productBarCodeDetails.MRP = ProductBarCodeDetailsEntity.MRP;
+                    productBarCodeDetails.FormatType = ProductBarCodeDetailsEntity.FormatType;
                     _unitOfWork.C12001_ProductBarCodeDetailsRepository.Update(productBarCodeDetails);
 
                     _unitOfWork.Save();
