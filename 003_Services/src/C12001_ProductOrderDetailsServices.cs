@@ -102,7 +102,7 @@ namespace Services
                 });
                 IMapper iMapper = config.CreateMapper();
                 List<C12001_ProductOrderDetails> destination = iMapper.Map<List<C12001_ProductOrderDetailsEntity>, List<C12001_ProductOrderDetails>>(newProductOrderDetailsEntity);
-                _unitOfWork.C12001_ProductOrderDetailsRepository.InsertMultiple(destination);
+                _unitOfWork.C12001_ProductOrderDetailsRepository.Deletemuliple(_unitOfWork.C12001_ProductOrderDetailsRepository.GetMany(p => destination.Any(d => d.MasterName == p.MasterName && d.MasterType == p.MasterType)));
                 _unitOfWork.Save();
 
                 isDelete = true;
