@@ -147,7 +147,9 @@ namespace Services
                 var mapper = config.CreateMapper();
                 var lstAccountSeriesDetails = mapper.Map<List<C13001_AccountSeriesDetailsEntity>, List<C13001_AccountSeriesDetails>>(AccountSeriesDetailsEntity);
 
-                _unitOfWork.C13001_AccountSeriesDetailsRepository.InsertMultiple(lstAccountSeriesDetails);
+                // The given rows carry no Id, so the stored rows equal to them are the ones removed.
+                _unitOfWork.C13001_AccountSeriesDetailsRepository.Deletemuliple(_unitOfWork.C13001_AccountSeriesDetailsRepository.GetMany(p => lstAccountSeriesDetails.Any(e =>
+                    e.MasterId == p.MasterId && e.Master_Type == p.Master_Type && e.Account_Type == p.Account_Type && e.Series == p.Series && e.No == p.No && e.WEF == p.WEF)));
                 _unitOfWork.Save();
                 isreturn = true;
             }
