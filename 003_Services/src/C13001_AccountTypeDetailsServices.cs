@@ -108,7 +108,7 @@ namespace Services
         }
 
         /// <summary>
-        /// This Method is used to create new C13001_AccountTypeDetails.
+        /// This Method is used to delete the given C13001_AccountTypeDetails.
         /// </summary>
         /// <param name="lstAccountTypeDetailsEntity">new AccountTypeDetailsEntity</param>
         /// <returns>bool</returns>
@@ -125,7 +125,7 @@ namespace Services
                 });
                 IMapper iMapper = config.CreateMapper();
                 List<C13001_AccountTypeDetails> destination = iMapper.Map<List<C13001_AccountTypeDetailsEntitty>, List<C13001_AccountTypeDetails>>(newAccountTypeDetailsEntity);
-                _unitOfWork.C13001_AccountTypeDetailsRepository.InsertMultiple(destination);
+                _unitOfWork.C13001_AccountTypeDetailsRepository.Deletemuliple(_unitOfWork.C13001_AccountTypeDetailsRepository.GetMany(p => destination.Any(d => d.MasterId == p.MasterId && d.MasterType == p.MasterType)));
                 _unitOfWork.Save();
 
                 isDelete = true;
