@@ -108,7 +108,7 @@ namespace Services
                 });
                 IMapper iMapper = config.CreateMapper();
                 List<C13001_AccountVoucherSeriesDetails> destination = iMapper.Map<List<C13001_AccountVoucherSeriesDetailsEntity>, List<C13001_AccountVoucherSeriesDetails>>(newAccountVoucherSeriesDetailsEntity);
-                _unitOfWork.C13001_AccountVoucherSeriesDetailsRepository.InsertMultiple(destination);
+                _unitOfWork.C13001_AccountVoucherSeriesDetailsRepository.Deletemuliple(_unitOfWork.C13001_AccountVoucherSeriesDetailsRepository.GetMany(p => destination.Any(d => d.Id == p.Id)));
                 _unitOfWork.Save();
 
                 isDelete = true;
