@@ -109,7 +109,11 @@ namespace Services
                 IMapper iMapper = config.CreateMapper();
                 var Lststudent = iMapper.Map<List<C13001_CustomerPropertyDetailsEntity>, List<C13001_CustomerPropertyDetails>>(student);
 
-                _unitOfWork.C13001_CustomerPropertyDetailsRepository.InsertMultiple(Lststudent);
+                // The given rows carry no Id, so the stored rows equal to them are the ones removed.
+                _unitOfWork.C13001_CustomerPropertyDetailsRepository.Deletemuliple(_unitOfWork.C13001_CustomerPropertyDetailsRepository.GetMany(p => Lststudent.Any(e =>
+                    e.MasterName == p.MasterName && e.MasterType == p.MasterType && e.SurveyNo == p.SurveyNo && e.NoOfAcers == p.NoOfAcers && e.Others1 == p.Others1 && e.Others2 == p.Others2
+                    && e.Others3 == p.Others3 && e.VillageName == p.VillageName && e.PassBookNo == p.PassBookNo && e.East == p.East && e.West == p.West && e.North == p.North
+                    && e.South == p.South && e.MemberNo == p.MemberNo && e.MemberName == p.MemberName && e.Relation == p.Relation && e.ValueOfProperty == p.ValueOfProperty)));
 
                 _unitOfWork.Save();
                 result = true;
