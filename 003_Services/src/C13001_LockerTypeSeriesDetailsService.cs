@@ -130,7 +130,7 @@ namespace Services
         }
 
         /// <summary>
-        /// Despite the name, this maps and inserts the given rows; it returns false for an empty
+        /// Maps and deletes the given rows; it returns false for an empty
         /// list, unlike the create overload.
         /// </summary>
         public bool DeleteLockerTypeSeriesDetails(List<C13001_LockerTypeSeriesDetailsEntity> lstAccountSeriesDetailsEntity)
@@ -145,7 +145,9 @@ namespace Services
                 //then to the mapping
                 List<C13001_LockerTypeSeriesDetails> tbllst = mapper.Map<List<C13001_LockerTypeSeriesDetailsEntity>, List<C13001_LockerTypeSeriesDetails>>(lstcol);
 
-                _unitOfWork.C13001_LockerTypeSeriesDetailsRepository.InsertMultiple(tbllst);
+                // The given rows carry no Id, so the stored rows equal to them are the ones removed.
+                _unitOfWork.C13001_LockerTypeSeriesDetailsRepository.Deletemuliple(_unitOfWork.C13001_LockerTypeSeriesDetailsRepository.GetMany(p => tbllst.Any(e =>
+                    e.MasterId == p.MasterId && e.Master_Type == p.Master_Type && e.Account_Type == p.Account_Type && e.Series == p.Series && e.No == p.No && e.WEF == p.WEF)));
                 _unitOfWork.Save();
 
                 Result = true;
