@@ -119,7 +119,7 @@ namespace Services
                 }).CreateMapper();
 
                 var lstC13001_MachineConfigDetails = mapper.Map<List<Entities.C13001_MachineConfigDetailsEntity>, List<C13001_MachineConfigDetails>>(lstAccountVoucherSeriesDetailsEntities);
-                _unitOfWork.C13001_MachineConfigDetailsRepository.InsertMultiple(lstC13001_MachineConfigDetails);
+                _unitOfWork.C13001_MachineConfigDetailsRepository.Deletemuliple(_unitOfWork.C13001_MachineConfigDetailsRepository.GetMany(p => lstC13001_MachineConfigDetails.Any(d => d.Id == p.Id)));
                 _unitOfWork.Save();
                 result = true;
             }
