@@ -98,7 +98,9 @@ namespace Services
                 mapper
                     .Map<List<Entities.C13001_MemberSeriesDetailsEntity>, List<C13001_MemberSeriesDetails>>(
                         lstMemberSeriesDetailsEntities);
-            _unitOfWork.C13001_MemberSeriesDetailsRepository.InsertMultiple(lstC13001_MemberSeriesDetails);
+            // The given rows carry no Id, so the stored rows equal to them are the ones removed.
+            _unitOfWork.C13001_MemberSeriesDetailsRepository.Deletemuliple(_unitOfWork.C13001_MemberSeriesDetailsRepository.GetMany(p => lstC13001_MemberSeriesDetails.Any(e =>
+                e.MasterId == p.MasterId && e.MasterType == p.MasterType && e.CustomerType == p.CustomerType && e.Series == p.Series && e.No == p.No && e.WEF == p.WEF && e.RowId == p.RowId)));
             _unitOfWork.Save();
             result = true;
 
