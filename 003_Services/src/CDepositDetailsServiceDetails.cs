@@ -241,8 +241,8 @@ namespace Services
             // One call carries every attached table, so all parts of the deposit reach the
             // procedure together in a single execution.
             var ds = _unitOfWork.ExecWithStoreProcedure(proc, lstParameters.ToArray());
-            // A data set with no tables is treated as a failure instead of throwing.
-            if (ds.Tables.Count > 0)
+            // A data set with fewer than two tables is treated as a failure instead of throwing.
+            if (ds.Tables.Count > 1)
             {
                 // The stored procedure reports its outcome in the second result set and the saved
                 // value in the first. The first cell of table 1 must read exactly "Success", with
@@ -265,7 +265,7 @@ namespace Services
             }
             else
             {
-                // This is reached when the procedure returns no result sets at all. It gives the
+                // This is reached when the procedure returns fewer than two result sets. It gives the
                 // same "Faild" string as a rejected status, so callers cannot tell the two apart.
                 return "Faild";
             }
