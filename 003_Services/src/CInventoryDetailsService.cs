@@ -191,10 +191,10 @@ namespace Services
 
             var ds = _unitOfWork.ExecWithStoreProcedure(sp, param.ToArray());
 
-            // Only the existence of some table is checked, yet table 1 row 0 is read next. A reply
-            // holding exactly one table, or an empty table 1, throws rather than reaching the
+            // Both result sets must exist and hold a row before table 1 row 0 is read. A reply
+            // holding exactly one table, or an empty table, reaches the
             // "Faild" path.
-            if (ds.Tables.Count > 0)
+            if (ds.Tables.Count > 1 && ds.Tables[0].Rows.Count > 0 && ds.Tables[1].Rows.Count > 0)
             {
                 // The second result set carries the status and the first carries the value handed
                 // back. For example, tables [["V-12"], ["Success"]] return "V-12".
