@@ -82,8 +82,8 @@ namespace Services
 
             DataSet result = _unitOfWork.ExecWithStoreProcedure(SP, sp.ToArray());
             // Table 1 holds the status and table 0 the returned value; with fewer than two tables,
-            // Tables[1] throws.
-            if (result.Tables.Count > 0)
+            // "Faild" is returned.
+            if (result.Tables.Count > 1)
             {
                 if (Convert.ToString(result.Tables[1].Rows[0][0]) == "Success")
                 {
