@@ -107,7 +107,14 @@ namespace Services
                 }).CreateMapper();
 
                 var lstMasterBatchDetail = mapper.Map<List<Entities.MasterBatchDetailEntity>, List<DataModel.MasterBatchDetail>>(lstmasterGeneralDetailEntitys);
-                _unitOfWork.MasterBatchDetailRepository.InsertMultiple(lstMasterBatchDetail);
+                foreach (var masterBatchDetail in lstMasterBatchDetail)
+                {
+                    var storedMasterBatchDetail = _unitOfWork.MasterBatchDetailRepository.GetByID(masterBatchDetail.MasterName);
+                    if (storedMasterBatchDetail != null)
+                    {
+                        _unitOfWork.MasterBatchDetailRepository.Delete(storedMasterBatchDetail);
+                    }
+                }
                 _unitOfWork.Save();
                 result = true;
             }
