@@ -122,9 +122,9 @@ namespace Services
                 paramList.Add(pTempLedgerDetails);
             }
             // The status must be in the first cell of the second result table and the returned
-            // value in the first cell of the first; a missing table or row throws.
+            // value in the first cell of the first; a missing status table or row returns the failure marker.
             var result = _unitOfWork.ExecWithStoreProcedure(Proc, paramList.ToArray());
-            if (result.Tables.Count > 0)
+            if (result.Tables.Count > 1 && result.Tables[1].Rows.Count > 0)
             {
                 if (Convert.ToString(result.Tables[1].Rows[0][0]) == "Success")
                 {
