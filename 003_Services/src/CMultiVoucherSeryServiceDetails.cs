@@ -81,13 +81,11 @@ namespace Services
         }
 
         /// <summary>
-        /// Filters only on branch, transaction type and series type. The financial year, role and
-        /// user arguments take no part in the query, so rows for every year, role and user are
-        /// returned.
+        /// Filters on financial year, branch, role, user, transaction type and series type.
         /// </summary>
         public IEnumerable<MultiVoucherSeryEntity> GetMultiVoucherSeriesDetailsBy(string financialYear, string branch, string role, string user,string TransType, string SeriesType)
         {
-            var FDMonthlyInterestRecoveryLis = _unitOfWork.MultiVoucherSeryRepository.GetMany(p => p.Branch == branch && p.TransactionType == TransType && p.SeriesType==SeriesType).ToList();
+            var FDMonthlyInterestRecoveryLis = _unitOfWork.MultiVoucherSeryRepository.GetMany(p => p.FinancialYear == financialYear && p.Branch == branch && p.Role == role && p.User == user && p.TransactionType == TransType && p.SeriesType==SeriesType).ToList();
             if (FDMonthlyInterestRecoveryLis != null && FDMonthlyInterestRecoveryLis.Count>0)
             {
                 var config = new MapperConfiguration(cfg =>
