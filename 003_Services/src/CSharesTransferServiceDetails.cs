@@ -104,10 +104,9 @@ namespace Services
 
             DataSet ds = _unitOfWork.ExecWithStoreProcedure(sqlQuery, Parameter.ToArray());
 
-            // Having at least one table does not guarantee a second one. The status is read from
-            // Tables[1], so the procedure must return two result sets, each with a row, or this
-            // throws.
-            if (ds.Tables.Count > 0)
+            // The status is read from Tables[1], so fewer than two result sets report "Faild";
+            // the second result set must have a row or this throws.
+            if (ds.Tables.Count > 1)
             {
                 if (Convert.ToString(ds.Tables[1].Rows[0][0]) == "Success")
                 {
