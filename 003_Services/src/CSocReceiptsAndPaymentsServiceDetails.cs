@@ -154,7 +154,7 @@ namespace Services
             DataSet ds = _unitOfWork.ExecWithStoreProcedure(sqlQuery, Parameter.ToArray());
             // The status comes from Tables[1] while the return value comes from Tables[0], so the
             // procedure must return both sets in that order, each with at least one row.
-            if (ds.Tables.Count > 0)
+            if (ds.Tables.Count > 1)
             {
                 if (Convert.ToString(ds.Tables[1].Rows[0][0]) == "Success")
                 {
