@@ -55,9 +55,9 @@ namespace Services
                 Obj_Parameter.Add(Param1);
             }
             DataSet Ds = _unitOfWork.ExecWithStoreProcedure(SQuery, Obj_Parameter.ToArray());
-            // Only the table count is checked, yet the next line reads table 1, row 0. A result
-            // with one table, or an empty second table, throws instead of returning "Faild".
-            if (Ds.Tables.Count > 0)
+            // The second table and its first row must exist before table 1, row 0 is read;
+            // otherwise "Faild" is returned.
+            if (Ds.Tables.Count > 1 && Ds.Tables[1].Rows.Count > 0)
             {
                 if (Convert.ToString(Ds.Tables[1].Rows[0][0]) == "Success")
                 {
