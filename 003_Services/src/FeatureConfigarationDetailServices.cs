@@ -101,9 +101,8 @@ namespace Services
                 var FeatureConfigurationUpdate = _unitOfWork.FeatureConfigarationDetailRepository.GetByID(Id);
                 if (FeatureConfigurationUpdate != null)
                 {
-                    // The key is taken from the entity, not from the Id argument, so the two can
-                    // differ.
-                    FeatureConfigurationUpdate.Id = featureConfigarationDetailEntity.Id;
+                    // The key is taken from the Id argument, so the tracked record keeps its key.
+                    FeatureConfigurationUpdate.Id = Id;
                     FeatureConfigurationUpdate.Name = featureConfigarationDetailEntity.Name;
                     FeatureConfigurationUpdate.ParentId = featureConfigarationDetailEntity.ParentId;
                     FeatureConfigurationUpdate.ModuleId = featureConfigarationDetailEntity.ModuleId;
