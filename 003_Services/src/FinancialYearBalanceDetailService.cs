@@ -138,9 +138,9 @@ namespace Services
 
                 if (Obj != null)
                 {
-                    // Only FinancialYear is copied; the stock values given are ignored. When
-                    // FinancialYear is the key, this changes the key of a tracked row.
-                    Obj.FinancialYear = FinancialYearBalanceDetailsEntity.FinancialYear;
+                    // Only the stock values are copied; FinancialYear is the key and is left as it is.
+                    Obj.ClosingStockValue = FinancialYearBalanceDetailsEntity.ClosingStockValue;
+                    Obj.OpeningStockValue = FinancialYearBalanceDetailsEntity.OpeningStockValue;
 
                     _unitOfWork.FinancialYearBalanceDetailRepository.Update(Obj);
                     _unitOfWork.Save();
