@@ -97,7 +97,8 @@ namespace Services
 
        
         /// <summary>
-        /// Only FinancialYear is written; every other field in the argument is ignored.
+        /// ShortName, dates, Status, Open, RowId and BodySerialNo are written from the argument;
+        /// FinancialYear is the key and is left as it is.
         /// </summary>
         public bool UpdateFinancialYearDetail(string UserId, FinancialYearDetailEntity financialYearDetailsEntity)
         {
@@ -109,7 +110,13 @@ namespace Services
 
                 if (Obj != null)
                 {
-                    Obj.FinancialYear = financialYearDetailsEntity.FinancialYear;
+                    Obj.ShortName = financialYearDetailsEntity.ShortName;
+                    Obj.StartDate = financialYearDetailsEntity.StartDate;
+                    Obj.EndDate = financialYearDetailsEntity.EndDate;
+                    Obj.Status = financialYearDetailsEntity.Status;
+                    Obj.Open = financialYearDetailsEntity.Open;
+                    Obj.RowId = financialYearDetailsEntity.RowId;
+                    Obj.BodySerialNo = financialYearDetailsEntity.BodySerialNo;
 
                     _unitOfWork.FinancialYearDetailRepository.Update(Obj);
                     _unitOfWork.Save();
