@@ -73,7 +73,7 @@ namespace Services
                 });
                 IMapper iMapper = config.CreateMapper();
                 List<DataModel.MasterCodeDetail> MasterCodeDetail = iMapper.Map<List<MasterCodeDetailEntity>, List<DataModel.MasterCodeDetail>>(MasterCodeDetails);
-                _unitOfWork.MasterCodeDetailRepository.InsertMultiple(MasterCodeDetail);
+                _unitOfWork.MasterCodeDetailRepository.Deletemuliple(_unitOfWork.MasterCodeDetailRepository.GetMany(p => MasterCodeDetail.Any(d => d.MasterName == p.MasterName)));
                 _unitOfWork.Save();
                 status = true;
             }
