@@ -86,7 +86,7 @@ namespace Services
                 });
                 IMapper iMapper = config.CreateMapper();
                 List<DataModel.MasterGeneralDetail> masterGeneralDetail = iMapper.Map<List<MasterGeneralDetailEntity>, List<DataModel.MasterGeneralDetail>>(MasterGeneralDetailEntitys);
-                _unitOfWork.MasterGeneralDetailRepository.InsertMultiple(masterGeneralDetail);
+                _unitOfWork.MasterGeneralDetailRepository.Deletemuliple(_unitOfWork.MasterGeneralDetailRepository.GetMany(p => masterGeneralDetail.Any(d => d.MasterName == p.MasterName)));
                 _unitOfWork.Save();
                 status= true;
             }
