@@ -87,7 +87,7 @@ namespace Services
                 });
                 IMapper iMapper = config.CreateMapper();
                 List<DataModel.MasterInfoDetail> MasterCodeDetail = iMapper.Map<List<MasterInfoDetailEntity>, List<DataModel.MasterInfoDetail>>(MasterInfoDetailEntitys);
-                _unitOfWork.MasterInfoDetailRepository.InsertMultiple(MasterCodeDetail);
+                _unitOfWork.MasterInfoDetailRepository.Deletemuliple(_unitOfWork.MasterInfoDetailRepository.GetMany(p => MasterCodeDetail.Any(d => d.MasterId == p.MasterId && d.MasterType == p.MasterType)));
                 _unitOfWork.Save();
                 status = true;
             }
