@@ -161,9 +161,8 @@ namespace Services
                 _paramList.Add(TempOtherAccountDetails);
             }
             DataSet ds = _unitOfWork.ExecWithStoreProcedure(StoreProc, _paramList.ToArray());
-            // This guard proves only one table exists, yet Tables[1] is read next and throws when
-            // the procedure returns a single table.
-            if (ds.Tables.Count > 0)
+            // Both result tables must exist before Tables[1] is read; a single table means failure.
+            if (ds.Tables.Count > 1)
             {
                 // Status is taken from the second table and the key from the first; the procedure
                 // must return them in that order.
