@@ -108,8 +108,18 @@ namespace Services
 				var releaseDetail = _unitOfWork.ReleaseDetailRepository.GetByID(ReleaseNumber);
 				if (releaseDetail != null)
 				{
-					releaseDetail.ReleaseNumber = ReleaseDetailEntity.ReleaseNumber;
-					_unitOfWork.ReleaseDetailRepository.Update(releaseDetail);
+					if (releaseDetail.ReleaseNumber != ReleaseDetailEntity.ReleaseNumber)
+					{
+						_unitOfWork.ReleaseDetailRepository.Delete(releaseDetail);
+						_unitOfWork.ReleaseDetailRepository.Insert(new DataModel.ReleaseDetail
+						{
+							ReleaseNumber = ReleaseDetailEntity.ReleaseNumber
+						});
+					}
+					else
+					{
+						_unitOfWork.ReleaseDetailRepository.Update(releaseDetail);
+					}
 					_unitOfWork.Save();
 					flag = true;
 				}
