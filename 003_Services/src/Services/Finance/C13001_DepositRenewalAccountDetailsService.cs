@@ -68,7 +68,7 @@ namespace Services.Services.Finance
             return flag;
         }
         /// <summary>
-        /// Maps and inserts the given entries and returns true only when the list was non-empty. An
+        /// Maps and deletes the given entries and returns true only when the list was non-empty. An
         /// empty list gives false.
         /// </summary>
         public bool DeleteDivisionAccountDetails(List<C13001_DepositRenewalAccountDetailsEntity> lstDivisionAccountDetailsEntity)
@@ -78,7 +78,7 @@ namespace Services.Services.Finance
             if (lstC13001_DivisionAccountDetails.Any())
             {
                 var _mapData = new MapperConfiguration(cfg => { cfg.CreateMap<C13001_DepositRenewalAccountDetailsEntity, DataModel.C13001_DepositRenewalAccountDetails>(); }).CreateMapper().Map<List<C13001_DepositRenewalAccountDetailsEntity>, List<DataModel.C13001_DepositRenewalAccountDetails>>(lstC13001_DivisionAccountDetails);
-                _unitOfWork.C13001_DepositRenewalAccountDetailsRepository.InsertMultiple(_mapData);
+                _unitOfWork.C13001_DepositRenewalAccountDetailsRepository.Deletemuliple(_unitOfWork.C13001_DepositRenewalAccountDetailsRepository.GetMany(p => _mapData.Any(d => d.TransId == p.TransId)));
                 _unitOfWork.Save();
                 flag = true;
             }
