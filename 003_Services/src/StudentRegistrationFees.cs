@@ -88,9 +88,9 @@ namespace Services
 
             var ds = _unitOfWork.ExecWithStoreProcedure(sp, param.ToArray());
 
-            // Tables[1] is read without checking that a second result set exists, so a one-table
-            // reply throws instead of giving "Faild".
-            if (ds.Tables.Count > 0)
+            // Tables[1] is read only when a second result set exists, so a one-table reply gives
+            // "Faild".
+            if (ds.Tables.Count > 1)
             {
                 if (Convert.ToString(ds.Tables[1].Rows[0][0]) == "Success")
                 {
