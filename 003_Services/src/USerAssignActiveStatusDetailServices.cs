@@ -83,15 +83,15 @@ namespace Services
         }
 
         /// <summary>
-        /// Returns the record with the latest WEF for the user. dtDate is not used, so a record
-        /// dated later than dtDate can still be returned.
+        /// Returns the record with the latest WEF on or before the day of dtDate for the user; a
+        /// record without a WEF comes after the dated ones.
         /// </summary>
         public USerAssignActiveStatusDetailEntity GetPresentUSerAssignActiveStatusDetail(string UserId, DateTime dtDate)
         {
 
             // Groups by WEF, newest first, and takes one row from each group; if several rows
             // share the latest WEF, which one comes back is not fixed.
-            var GetFinalGrp = from qry in _unitOfWork.USerAssignActiveStatusDetailRepository.GetMany(p => p.UserId == UserId)
+            var GetFinalGrp = from qry in _unitOfWork.USerAssignActiveStatusDetailRepository.GetMany(p => p.UserId == UserId && (p.WEF == null || p.WEF < dtDate.Date.AddDays(1)))
                               group qry by qry.WEF into g
                               orderby g.Key descending
                               select g.First();
