@@ -98,9 +98,8 @@ namespace Services
                               select g;
 
             var _FinalGrp = GetFinalGrp.FirstOrDefault();
-            // Single throws if two records share the latest WEF, so each user may have only one
-            // record per WEF date.
-            var _UserAssign = _FinalGrp != null ? _FinalGrp.Single() : null;
+            // If two records share the latest WEF, the first of them is taken.
+            var _UserAssign = _FinalGrp != null ? _FinalGrp.First() : null;
             if (_UserAssign != null)
             {
                 return new USerAssignRoleDetailEntity()
