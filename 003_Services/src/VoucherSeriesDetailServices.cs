@@ -97,7 +97,7 @@ namespace Services
 		public IEnumerable<VoucherSeriesDetailEntity> GetVoucherSeriesDetailsBy(string financialYear, string branch,
 			string role, string user, string TransType)
 		{
-			var voucherSeriesDetails = _unitOfWork.VoucherSeriesDetailRepository.GetMany(p => p.Branch == branch && p.Role == role && p.User == user && p.TransactionType == TransType).ToList();
+			var voucherSeriesDetails = _unitOfWork.VoucherSeriesDetailRepository.GetMany(p => p.FinancialYear == financialYear && p.Branch == branch && p.Role == role && p.User == user && p.TransactionType == TransType).ToList();
 			if (voucherSeriesDetails != null && voucherSeriesDetails.Count > 0)
 			{
 				var config = new MapperConfiguration(cfg =>
