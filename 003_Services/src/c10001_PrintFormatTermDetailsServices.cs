@@ -63,10 +63,9 @@ namespace Services
         public bool DeletePrintFormatTermDetails(string FormatType)
         {
             var result = false;
-            // GetAll is used, not a filter on FormatType, so every term row in the table is
-            // removed whatever format type is passed.
-            var termDetails = _unitOfWork.C10001_PrintFormatTermDetailsRepository.GetAll();
-            // This tests the sequence, not its contents, so an empty table still reports true.
+            // Only the term rows of the given format type are removed.
+            var termDetails = _unitOfWork.C10001_PrintFormatTermDetailsRepository.GetMany(p => p.FormatType == FormatType);
+            // This tests the sequence, not its contents, so no matching rows still reports true.
             if (termDetails != null)
             {
                 _unitOfWork.C10001_PrintFormatTermDetailsRepository.Deletemuliple(termDetails);
