@@ -329,11 +329,11 @@ namespace BRAROLIO
                         strSql.AppendLine("           select t.[View], (case when (nodeid= 'NetProfit/Loss' or nodeid = 'Closing Stock' or nodeid = 'Undistributed NetProfit/Loss') then nodeid else b.AccountType end) AType,t.NodeID,t.ParentID,t.Name[display],nodetype          ");
                         strSql.AppendLine("           ,case when t.NodeType=1 then (case when (nodeid= 'NetProfit/Loss' or nodeid = 'Closing Stock' or nodeid = 'Undistributed NetProfit/Loss') then   ");
                         // A group node's Debit is the sum over every #tt row whose sort path
-                        // contains the node id. For example, node 100000004 collects the row with
+                        // holds the node id as a whole path element. For example, node 100000004 collects the row with
                         // path "100000004_100000005". The three label rows keep their own values.
-                        strSql.AppendLine("           Debit else (select sum(Debit) from #tt tt where tt.sort like '%'+t.NodeID+'%') end) else Debit end[Debit]      ");
+                        strSql.AppendLine("           Debit else (select sum(Debit) from #tt tt where '_'+tt.sort+'_' like '%[_]'+t.NodeID+'[_]%') end) else Debit end[Debit]      ");
                         strSql.AppendLine("           ,case when t.NodeType=1 then (case when (nodeid= 'NetProfit/Loss' or nodeid = 'Closing Stock' or nodeid = 'Undistributed NetProfit/Loss') then   ");
-                        strSql.AppendLine("           Credit else (select sum(Credit) from #tt tt where tt.sort like '%'+t.NodeID+'%') end) else Credit end[Credit]       ");
+                        strSql.AppendLine("           Credit else (select sum(Credit) from #tt tt where '_'+tt.sort+'_' like '%[_]'+t.NodeID+'[_]%') end) else Credit end[Credit]       ");
                         strSql.AppendLine("           ,rnk Ord, t.NodeLvl BodySerialNo ");
                         strSql.AppendLine(" into      #tem123    ");
                         strSql.AppendLine(" from #tt  t ");

@@ -128,6 +128,8 @@ namespace BRAROLIO
                             Trv.Nodes.Add(myNode);
                             for (int j = 0; j < childs.Length; j++)
                             {
+                                if (childs[j]["ParentID"].ToString() != roots[i]["NodeID"].ToString())
+                                    continue;
                                 childNode1 = new TreeNode();
                                 childNode1.Text = childs[j]["Name"].ToString();
                                 childNode1.Tag = childs[j]["ID"].ToString();
@@ -280,6 +282,8 @@ namespace BRAROLIO
                             Trv.Nodes.Add(myNode);
                             for (int j = 0; j < childs.Length; j++)
                             {
+                                if (childs[j]["ParentID"].ToString() != roots[i]["NodeID"].ToString())
+                                    continue;
                                 childNode1 = new TreeNode();
                                 childNode1.Text = childs[j]["Name"].ToString();
                                 childNode1.Tag = childs[j]["ID"].ToString();
@@ -420,6 +424,8 @@ namespace BRAROLIO
                             Trv.Nodes.Add(myNode);
                             for (int j = 0; j < childs.Length; j++)
                             {
+                                if (childs[j]["ParentID"].ToString() != roots[i]["NodeID"].ToString())
+                                    continue;
                                 childNode1 = new TreeNode();
                                 childNode1.Text = childs[j]["Name"].ToString();
                                 childNode1.Tag = childs[j]["ID"].ToString();

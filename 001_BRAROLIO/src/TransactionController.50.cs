@@ -329,7 +329,7 @@ namespace BRAROLIO
                 objPdDetails.PaymentMode = "";
                 objPdDetails.PaymentType = Convert.ToString(gvView.GetRowCellValue(i, "RT"));
                 objPdDetails.InstrumentNo = Convert.ToString(gvView.GetRowCellValue(i, "INo"));
-                if (gvView.GetRowCellValue(i, "INo") != null && Convert.ToString(gvView.GetRowCellValue(i, "INo")) != string.Empty)
+                if (gvView.GetRowCellValue(i, "INo") != null && Convert.ToString(gvView.GetRowCellValue(i, "INo")) != string.Empty && Convert.ToString(gvView.GetRowCellValue(i, "ID")) != string.Empty)
                 {
                     objPdDetails.InstrumentDate = Convert.ToDateTime(gvView.GetRowCellValue(i, "ID"));
                 }
