@@ -70,8 +70,7 @@ namespace Services
                 });
                 IMapper iMapper = config.CreateMapper();
                 var strDactShare = iMapper.Map<List<C10001_ExchangeRateDetailsEntity>, List<C10001_ExchangeRateDetails>>(lstExchangeRateDetails);
-                var lstStored = strDactShare.SelectMany(d => _unitOfWork.C10001_ExchangeRateDetailsRepository.GetMany(p => p.MasterId == d.MasterId && p.RowId == d.RowId)).ToList();
-                _unitOfWork.C10001_ExchangeRateDetailsRepository.Deletemuliple(lstStored);
+                _unitOfWork.C10001_ExchangeRateDetailsRepository.Deletemuliple(_unitOfWork.C10001_ExchangeRateDetailsRepository.GetMany(p => strDactShare.Any(d => d.MasterId == p.MasterId && d.RowId == p.RowId)));
                 _unitOfWork.Save();
                 returnvalue = true;
             }
