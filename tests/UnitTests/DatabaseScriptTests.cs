@@ -143,7 +143,7 @@ namespace UnitTests
         public void LoginDefaultsHoldAMenuRowForEachTagThatTheMainFormsHandlersOpenAndAFeatureForEachNameTheScreensFind()
         {
             var tags = new List<string>();
-            foreach (string file in Directory.GetFiles(Path.Combine(Call.RepositoryRoot(), "001_BRAROLIO", "src"), "FrmMainForm*.cs"))
+            foreach (string file in Directory.GetFiles(Path.Combine(Call.RepositoryRoot(), "BRAROLIO", "src"), "FrmMainForm*.cs"))
                 foreach (string body in Call.Members(File.ReadAllText(file)).Where(b => Regex.IsMatch(b, @"void (MastersBarButtonItemClick|TransactionsGalleryButtonItemClick|OpenSettings)\(")))
                     tags.AddRange(Regex.Matches(body, @"case ""(\d+)"":").Cast<Match>().Select(m => m.Groups[1].Value).Where(t => t != "00000000"));
             Assert.True(tags.Count > 60, "tags found: " + tags.Count);
@@ -152,7 +152,7 @@ namespace UnitTests
             Assert.Empty(Scripts.Value.MenuModules.Except(new[] { "100", "101", "102", "103" }));
             // Each report code that ReportController.GetReportData (or GetReportDataAsync) dispatches has a Reports row or an
             // opener: a screen's new FrmReportViewer("code", ..); the viewer's drill-down from a report to itself opens nothing new.
-            string source = Path.Combine(Call.RepositoryRoot(), "001_BRAROLIO", "src");
+            string source = Path.Combine(Call.RepositoryRoot(), "BRAROLIO", "src");
             var reports = Regex.Matches(File.ReadAllText(Path.Combine(source, "ReportController.3.cs")), @"case ""(\d+)"":")
                 .Cast<Match>().Concat(Regex.Matches(File.ReadAllText(Path.Combine(source, "ReportController.35.cs")), @"ReportName == ""(\d+)""").Cast<Match>()).Select(m => m.Groups[1].Value).ToList();
             Assert.True(reports.Count > 100, "report codes found: " + reports.Count);
@@ -168,7 +168,7 @@ namespace UnitTests
             }
             Assert.Empty(reports.Where(r => !Scripts.Value.MenuIds.Contains(r) && !opened.Contains(r)));
             var names = new List<string>();
-            foreach (string file in Directory.GetFiles(Path.Combine(Call.RepositoryRoot(), "001_BRAROLIO", "src"), "*.cs", SearchOption.AllDirectories))
+            foreach (string file in Directory.GetFiles(Path.Combine(Call.RepositoryRoot(), "BRAROLIO", "src"), "*.cs", SearchOption.AllDirectories))
                 names.AddRange(Regex.Matches(File.ReadAllText(file), @"\.Find\(\s*(\w+)\s*=>\s*\1\.Name\s*==\s*""(\w+)""").Cast<Match>().Select(m => m.Groups[2].Value));
             Assert.NotEmpty(names);
             Assert.Empty(names.Distinct().Where(n => !Scripts.Value.FeatureNames.Contains(n)));
@@ -422,7 +422,7 @@ namespace UnitTests
                 var calls = new Dictionary<string, Call>(StringComparer.OrdinalIgnoreCase);
                 var chooser = new Dictionary<string, List<string>>();
                 var bodies = new List<string>();
-                foreach (string file in Directory.GetFiles(Path.Combine(root, "003_Services", "src"), "*.cs"))
+                foreach (string file in Directory.GetFiles(Path.Combine(root, "Services", "src"), "*.cs"))
                 {
                     string text = File.ReadAllText(file);
                     foreach (string body in Members(text))
@@ -450,7 +450,7 @@ namespace UnitTests
                     }
                 }
                 // The procedures that DataModel runs: the function imports of WEBAPIDBEntities, and the repository's exec texts.
-                string dataModel = Path.Combine(root, "002_DataModel", "src");
+                string dataModel = Path.Combine(root, "DataModel", "src");
                 foreach (Match m in Regex.Matches(File.ReadAllText(Path.Combine(dataModel, "WEBAPIDBEntities.cs")), @"ExecuteFunction<\w+>\(""(\w+)"""))
                     Add(calls, m.Groups[1].Value, new string[0], new string[0]);
                 foreach (Match m in Regex.Matches(File.ReadAllText(Path.Combine(dataModel, "GenericRepository", "GenericRepository.cs")), @"""exec (\w+) ([^""]*)"""))

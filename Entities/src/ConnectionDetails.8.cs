@@ -5,7 +5,7 @@ namespace Entities
     public partial class ConnectionDetails
     {
         /// <summary>
-        /// Creates each table that is missing: the tables of the EF model (002_DataModel/Model/WEBAPIDBModel.ssdl, the same
+        /// Creates each table that is missing: the tables of the EF model (DataModel/Model/WEBAPIDBModel.ssdl, the same
         /// names, columns, keys and identities), then the tables that only the code's SQL and the procedures use. A table
         /// that exists is left as it is, so the release upgrade keeps the data. One batch, no GO.
         /// </summary>
