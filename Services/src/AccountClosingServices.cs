@@ -176,8 +176,7 @@ namespace Services
             parameters.Add(new SqlParameter("@VSeries", VSeries));
             parameters.Add(new SqlParameter("@VNumber", VNumber));
            
-            var PIVDataSet = _unitOfWork.ExecWithStoreProcedure(strProcedureName, parameters.ToArray());
-            return PIVDataSet;
+            return _unitOfWork.ExecWithStoreProcedure(strProcedureName, parameters.ToArray());
         }
         public DataSet GetFormLoadAccountClosing(int SubModlueId, string RoleId, string UserId, string TransType, string Date, string Branch, string AccountType, string AccountNo, string Customer)
         {
@@ -194,8 +193,7 @@ namespace Services
             parameters.Add(new SqlParameter("@Customer", Customer));
 
 
-            var PIVDataSet = _unitOfWork.ExecWithStoreProcedure(strProcedureName, parameters.ToArray());
-            return PIVDataSet;
+            return _unitOfWork.ExecWithStoreProcedure(strProcedureName, parameters.ToArray());
         }
 
     }

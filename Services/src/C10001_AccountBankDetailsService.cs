@@ -50,14 +50,14 @@ namespace Services
 		/// <returns>The <see cref="bool"/></returns>
 		public bool CreateAccountBankDetails(List<C10001_AccountBankDetailsEntity> lstAccountBankDetailsEntity)
 		{
-			var AccountLimitDetailsEntity = lstAccountBankDetailsEntity.ToList();
-			if (AccountLimitDetailsEntity.Any())
+			var lstBankDetails = lstAccountBankDetailsEntity.ToList();
+			if (lstBankDetails.Any())
 			{
 				MapperConfiguration config = new MapperConfiguration(cfg =>
 				{
 					cfg.CreateMap<C10001_AccountBankDetailsEntity, DataModel.C10001_AccountBankDetails>();
 				});
-				var accountDetails = config.CreateMapper().Map<List<C10001_AccountBankDetailsEntity>, List<DataModel.C10001_AccountBankDetails>>(AccountLimitDetailsEntity);
+				var accountDetails = config.CreateMapper().Map<List<C10001_AccountBankDetailsEntity>, List<DataModel.C10001_AccountBankDetails>>(lstBankDetails);
 				_unitOfWork.C10001_AccountBankDetailsRepository.InsertMultiple(accountDetails);
 				_unitOfWork.Save();
 			}
@@ -72,14 +72,14 @@ namespace Services
 		public bool DeleteBankAccountDetails(List<C10001_AccountBankDetailsEntity> lstAccountBankDetailsEntity)
 		{
 			bool flag = false;
-			var AccountLimitDetailsEntity = lstAccountBankDetailsEntity.ToList();
-			if (AccountLimitDetailsEntity.Any())
+			var lstBankDetails = lstAccountBankDetailsEntity.ToList();
+			if (lstBankDetails.Any())
 			{
 				MapperConfiguration config = new MapperConfiguration(cfg =>
 				{
 					cfg.CreateMap<C10001_AccountBankDetailsEntity, DataModel.C10001_AccountBankDetails>();
 				});
-				var accountDetails = config.CreateMapper().Map<List<C10001_AccountBankDetailsEntity>, List<DataModel.C10001_AccountBankDetails>>(AccountLimitDetailsEntity);
+				var accountDetails = config.CreateMapper().Map<List<C10001_AccountBankDetailsEntity>, List<DataModel.C10001_AccountBankDetails>>(lstBankDetails);
 				// The rows carry no ID, so each stored row that holds all the values of a listed row is deleted.
 				_unitOfWork.C10001_AccountBankDetailsRepository.Deletemuliple(_unitOfWork.C10001_AccountBankDetailsRepository.GetMany(p => accountDetails.Any(d => d.MasterName == p.MasterName && d.MasterType == p.MasterType && d.BankName == p.BankName && d.BankType == p.BankType
 					&& d.BankA_CNo == p.BankA_CNo && d.IFSCCode == p.IFSCCode && d.BankBranch == p.BankBranch && d.BankPhoneNo == p.BankPhoneNo && d.BodySerialNo == p.BodySerialNo)));

@@ -21,18 +21,18 @@ namespace Services
 
         public string CreateAccountTypeSequenceDetails(C10001_AccountTypeSequenceDetailsEntity AccountTypeSequenceDetailsEntity)
         {
-            DataModel.C10001_AccountTypeSequenceDetails itemStock = new DataModel.C10001_AccountTypeSequenceDetails()
+            DataModel.C10001_AccountTypeSequenceDetails newRow = new DataModel.C10001_AccountTypeSequenceDetails()
             {
 
                 AccountType = AccountTypeSequenceDetailsEntity.AccountType,
                 Sequence = AccountTypeSequenceDetailsEntity.Sequence
             };
 
-            _unitOfWork.C10001_AccountTypeSequenceDetailsRepository.Insert(itemStock);
+            _unitOfWork.C10001_AccountTypeSequenceDetailsRepository.Insert(newRow);
             _unitOfWork.Save();
             // Returns the object's ToString, not a key, so the value says nothing about which row
             // was saved.
-            return itemStock.ToString();
+            return newRow.ToString();
         }
 
         /// <summary>
@@ -50,8 +50,8 @@ namespace Services
                     cfg.CreateMap<C10001_AccountTypeSequenceDetailsEntity, DataModel.C10001_AccountTypeSequenceDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var stockIns = iMapper.Map<List<C10001_AccountTypeSequenceDetailsEntity>, List<DataModel.C10001_AccountTypeSequenceDetails>>(accList);
-                _unitOfWork.C10001_AccountTypeSequenceDetailsRepository.InsertMultiple(stockIns);
+                var mappedRows = iMapper.Map<List<C10001_AccountTypeSequenceDetailsEntity>, List<DataModel.C10001_AccountTypeSequenceDetails>>(accList);
+                _unitOfWork.C10001_AccountTypeSequenceDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
 
             }

@@ -25,7 +25,7 @@ namespace Services
         /// </summary>
         public string CreateBrsDetails(C10001_BRSDetailsEntity BRSDetailsEntity)
         {
-            DataModel.C10001_BRSDetails itemStock = new DataModel.C10001_BRSDetails()
+            DataModel.C10001_BRSDetails newRow = new DataModel.C10001_BRSDetails()
             {
 
                 BankAccount = BRSDetailsEntity.BankAccount,
@@ -53,10 +53,10 @@ namespace Services
             };
 
 
-            _unitOfWork.C10001_BRSDetailsRepository.Insert(itemStock);
+            _unitOfWork.C10001_BRSDetailsRepository.Insert(newRow);
             _unitOfWork.Save();
             // Returns the caller's TransId as given, not a database-generated key.
-            return itemStock.TransId;
+            return newRow.TransId;
         }
 
         /// <summary>
@@ -66,16 +66,16 @@ namespace Services
         {
 
 
-            var stockList = lstAccountLedgerDetailsEntity.ToList();
-            if (stockList.Any())
+            var lstBrs = lstAccountLedgerDetailsEntity.ToList();
+            if (lstBrs.Any())
             {
                 var config = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C10001_BRSDetailsEntity, DataModel.C10001_BRSDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var stockIns = iMapper.Map<List<C10001_BRSDetailsEntity>, List<DataModel.C10001_BRSDetails>>(stockList);
-                _unitOfWork.C10001_BRSDetailsRepository.InsertMultiple(stockIns);
+                var mappedRows = iMapper.Map<List<C10001_BRSDetailsEntity>, List<DataModel.C10001_BRSDetails>>(lstBrs);
+                _unitOfWork.C10001_BRSDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
 
             }
@@ -94,10 +94,10 @@ namespace Services
             bool returnStatus = false;
             if (TransId != string.Empty)
             {
-                var stock = _unitOfWork.C10001_BRSDetailsRepository.GetMany(p => p.TransId == TransId);
-                if (stock != null)
+                var brsRows = _unitOfWork.C10001_BRSDetailsRepository.GetMany(p => p.TransId == TransId);
+                if (brsRows != null)
                 {
-                    _unitOfWork.C10001_BRSDetailsRepository.Deletemuliple(stock);
+                    _unitOfWork.C10001_BRSDetailsRepository.Deletemuliple(brsRows);
                     _unitOfWork.Save();
                     returnStatus = true;
                 }
@@ -110,17 +110,17 @@ namespace Services
         /// </summary>
         public IEnumerable<C10001_BRSDetailsEntity> GetAllBrsDetails()
         {
-            var stockDetail = _unitOfWork.C10001_BRSDetailsRepository.GetAll().ToList();
+            var allBrsRows = _unitOfWork.C10001_BRSDetailsRepository.GetAll().ToList();
 
-            if (stockDetail.Any())
+            if (allBrsRows.Any())
             {
                 var config = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<DataModel.C10001_BRSDetails, C10001_BRSDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var stockIns = iMapper.Map<List<DataModel.C10001_BRSDetails>, List<C10001_BRSDetailsEntity>>(stockDetail.ToList());
-                return stockIns;
+                var mappedRows = iMapper.Map<List<DataModel.C10001_BRSDetails>, List<C10001_BRSDetailsEntity>>(allBrsRows.ToList());
+                return mappedRows;
 
             }
             else
@@ -133,17 +133,17 @@ namespace Services
         /// </summary>
         public IEnumerable<C10001_BRSDetailsEntity> GetBrsDetails(string TransId)
         {
-            var stock = _unitOfWork.C10001_BRSDetailsRepository.GetMany(p => p.TransId == TransId).ToList();
+            var brsRows = _unitOfWork.C10001_BRSDetailsRepository.GetMany(p => p.TransId == TransId).ToList();
 
-            if (stock.Any())
+            if (brsRows.Any())
             {
                 var config = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<DataModel.C10001_BRSDetails, C10001_BRSDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var stockIns = iMapper.Map<List<DataModel.C10001_BRSDetails>, List<C10001_BRSDetailsEntity>>(stock.ToList());
-                return stockIns;
+                var mappedRows = iMapper.Map<List<DataModel.C10001_BRSDetails>, List<C10001_BRSDetailsEntity>>(brsRows.ToList());
+                return mappedRows;
             }
             else
                 return null;

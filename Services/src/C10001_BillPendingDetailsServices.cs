@@ -50,13 +50,13 @@ namespace Services
         {
             // An empty list skips the mapping and the save, yet the method still returns true, so
             // true never means rows were written.
-            var ddd = lstPendingDetailsEntity.ToList();
-            if (ddd.Any())
+            var lstEntities = lstPendingDetailsEntity.ToList();
+            if (lstEntities.Any())
             {
                 // The mapper is rebuilt on every call and maps by matching property names, so a
                 // renamed property on either side is silently left unset.
                 var PendingEntity = new MapperConfiguration(cfg => cfg.CreateMap<C10001_BillsPendingDetailsEntity, DataModel.C10001_BillsPendingDetails>())
-                             .CreateMapper().Map<List<C10001_BillsPendingDetailsEntity>, List<DataModel.C10001_BillsPendingDetails>>(ddd);
+                             .CreateMapper().Map<List<C10001_BillsPendingDetailsEntity>, List<DataModel.C10001_BillsPendingDetails>>(lstEntities);
 
                 _unitOfWork.C10001_BillPendingDetailsRepository.InsertMultiple(PendingEntity);
                 _unitOfWork.Save();

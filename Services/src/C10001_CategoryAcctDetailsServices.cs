@@ -64,8 +64,8 @@ namespace Services
                     cfg.CreateMap<C10001_CategoryAcctDetailsEntity, C10001_CategoryAcctDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var strDactShare = iMapper.Map<List<C10001_CategoryAcctDetailsEntity>, List<C10001_CategoryAcctDetails>>(lstCategoryAcctDetails);
-                _unitOfWork.C10001_CategoryAcctDetailsRepository.InsertMultiple(strDactShare);
+                var mappedRows = iMapper.Map<List<C10001_CategoryAcctDetailsEntity>, List<C10001_CategoryAcctDetails>>(lstCategoryAcctDetails);
+                _unitOfWork.C10001_CategoryAcctDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
             }
             return true;
@@ -81,9 +81,9 @@ namespace Services
                     cfg.CreateMap<C10001_CategoryAcctDetailsEntity, C10001_CategoryAcctDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var strDactShare = iMapper.Map<List<C10001_CategoryAcctDetailsEntity>, List<C10001_CategoryAcctDetails>>(lstCategoryAcctDetails);
+                var mappedRows = iMapper.Map<List<C10001_CategoryAcctDetailsEntity>, List<C10001_CategoryAcctDetails>>(lstCategoryAcctDetails);
                 // The rows carry no Id, so each stored row that holds all the values of a listed row is deleted.
-                _unitOfWork.C10001_CategoryAcctDetailsRepository.Deletemuliple(_unitOfWork.C10001_CategoryAcctDetailsRepository.GetMany(p => strDactShare.Any(d => d.MasterId == p.MasterId && d.ShareAccount == p.ShareAccount && d.ShareAmount == p.ShareAmount
+                _unitOfWork.C10001_CategoryAcctDetailsRepository.Deletemuliple(_unitOfWork.C10001_CategoryAcctDetailsRepository.GetMany(p => mappedRows.Any(d => d.MasterId == p.MasterId && d.ShareAccount == p.ShareAccount && d.ShareAmount == p.ShareAmount
                     && d.EntrenceAccount == p.EntrenceAccount && d.EntranceAmount == p.EntranceAmount && d.Account1 == p.Account1 && d.Amount1 == p.Amount1 && d.Account2 == p.Account2 && d.Amount2 == p.Amount2
                     && d.WEF == p.WEF && d.MasterType == p.MasterType && d.Category == p.Category && d.DividendAccount == p.DividendAccount)));
                 _unitOfWork.Save();

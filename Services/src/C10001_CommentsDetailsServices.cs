@@ -49,11 +49,11 @@ namespace Services
         public bool CreateCommentsDetail(List<Entities.C10001_Comments_DetailsEntity> lstcommentsDetailsEntity)
         {
             // With no rows nothing is saved, but the result is still true.
-            var ddd = lstcommentsDetailsEntity.ToList();
-            if (ddd.Any())
+            var lstEntities = lstcommentsDetailsEntity.ToList();
+            if (lstEntities.Any())
             {
                 var CommentsEntity = new MapperConfiguration(cfg => cfg.CreateMap<C10001_Comments_DetailsEntity, DataModel.C10001_CommentsDetails>())
-                             .CreateMapper().Map<List<C10001_Comments_DetailsEntity>, List<DataModel.C10001_CommentsDetails>>(ddd);
+                             .CreateMapper().Map<List<C10001_Comments_DetailsEntity>, List<DataModel.C10001_CommentsDetails>>(lstEntities);
                 _unitOfWork.C10001_Comments_Details_TableDetailRepository.InsertMultiple(CommentsEntity);
                 _unitOfWork.Save();
             }
@@ -88,11 +88,11 @@ namespace Services
         /// </summary>
         IEnumerable<C10001_Comments_DetailsEntity> ICommentsDetailsServices.GetAllCommentDetails()
         {
-            var generalInfoList = _unitOfWork.C10001_Comments_Details_TableDetailRepository.GetAll().ToList();
-            if (generalInfoList.Any())
+            var commentsList = _unitOfWork.C10001_Comments_Details_TableDetailRepository.GetAll().ToList();
+            if (commentsList.Any())
             {
                 return new MapperConfiguration(cfg => cfg.CreateMap<C10001_CommentsDetails, C10001_Comments_DetailsEntity>().ReverseMap())
-                     .CreateMapper().Map<List<C10001_CommentsDetails>, List<C10001_Comments_DetailsEntity>>(generalInfoList);
+                     .CreateMapper().Map<List<C10001_CommentsDetails>, List<C10001_Comments_DetailsEntity>>(commentsList);
             }
             return null;
         }

@@ -52,8 +52,8 @@ namespace Services
                     cfg.CreateMap<C10001_ExchangeRateDetailsEntity, C10001_ExchangeRateDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var strDactShare = iMapper.Map<List<C10001_ExchangeRateDetailsEntity>, List<C10001_ExchangeRateDetails>>(lstExchangeRateDetails);
-                _unitOfWork.C10001_ExchangeRateDetailsRepository.InsertMultiple(strDactShare);
+                var mappedRows = iMapper.Map<List<C10001_ExchangeRateDetailsEntity>, List<C10001_ExchangeRateDetails>>(lstExchangeRateDetails);
+                _unitOfWork.C10001_ExchangeRateDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
             }
             return true;
@@ -69,8 +69,8 @@ namespace Services
                     cfg.CreateMap<C10001_ExchangeRateDetailsEntity, C10001_ExchangeRateDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var strDactShare = iMapper.Map<List<C10001_ExchangeRateDetailsEntity>, List<C10001_ExchangeRateDetails>>(lstExchangeRateDetails);
-                _unitOfWork.C10001_ExchangeRateDetailsRepository.Deletemuliple(_unitOfWork.C10001_ExchangeRateDetailsRepository.GetMany(p => strDactShare.Any(d => d.MasterId == p.MasterId && d.RowId == p.RowId)));
+                var mappedRows = iMapper.Map<List<C10001_ExchangeRateDetailsEntity>, List<C10001_ExchangeRateDetails>>(lstExchangeRateDetails);
+                _unitOfWork.C10001_ExchangeRateDetailsRepository.Deletemuliple(_unitOfWork.C10001_ExchangeRateDetailsRepository.GetMany(p => mappedRows.Any(d => d.MasterId == p.MasterId && d.RowId == p.RowId)));
                 _unitOfWork.Save();
                 returnvalue = true;
             }

@@ -45,11 +45,11 @@ namespace Services
         public bool CreateFinanceDetails(List<Entities.C10001_FinanaceDetailsEntities> lstFinanceDetailsEntity)
         {
             // An empty list leads to no insert and no save, but true is still returned.
-            var ddd = lstFinanceDetailsEntity.ToList();
-            if (ddd.Any())
+            var lstEntities = lstFinanceDetailsEntity.ToList();
+            if (lstEntities.Any())
             {
                 var FinanEntity = new MapperConfiguration(cfg => cfg.CreateMap<C10001_FinanaceDetailsEntities, DataModel.C10001_FinanaceDetails>())
-                             .CreateMapper().Map<List<C10001_FinanaceDetailsEntities>, List<DataModel.C10001_FinanaceDetails>>(ddd);
+                             .CreateMapper().Map<List<C10001_FinanaceDetailsEntities>, List<DataModel.C10001_FinanaceDetails>>(lstEntities);
 
                 _unitOfWork.C10001_FinanaceDetailsRepository.InsertMultiple(FinanEntity);
                 _unitOfWork.Save();

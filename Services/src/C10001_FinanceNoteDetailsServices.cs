@@ -47,11 +47,11 @@ namespace Services
         public bool CreateFinanceNoteDetails(List<Entities.C10001_FinanceNoteDetailsEntity> lstFinanceNoteDetailsEntity)
         {
             // As in the other services, an empty list is not saved but still returns true.
-            var ddd = lstFinanceNoteDetailsEntity.ToList();
-            if (ddd.Any())
+            var lstEntities = lstFinanceNoteDetailsEntity.ToList();
+            if (lstEntities.Any())
             {
                 var FnNoteEntity = new MapperConfiguration(cfg => cfg.CreateMap<C10001_FinanceNoteDetailsEntity, DataModel.C10001_FinanceNoteDetails>())
-                             .CreateMapper().Map<List<C10001_FinanceNoteDetailsEntity>, List<DataModel.C10001_FinanceNoteDetails>>(ddd);
+                             .CreateMapper().Map<List<C10001_FinanceNoteDetailsEntity>, List<DataModel.C10001_FinanceNoteDetails>>(lstEntities);
 
                 _unitOfWork.C10001_FinanceNoteDetailsRepository.InsertMultiple(FnNoteEntity);
                 _unitOfWork.Save();

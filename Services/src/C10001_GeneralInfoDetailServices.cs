@@ -55,11 +55,11 @@ namespace Services
         public bool CreateGeneralInfoDetail(List<C10001_GeneralInfoDetailsEntity> lstgeneralInfoDetailsEntity)
         {
             // An empty list is skipped without a save, and true is still returned.
-            var ddd = lstgeneralInfoDetailsEntity.ToList();
-            if (ddd.Any())
+            var lstEntities = lstgeneralInfoDetailsEntity.ToList();
+            if (lstEntities.Any())
             {
                 var GenInfoEntity = new MapperConfiguration(cfg => cfg.CreateMap<C10001_GeneralInfoDetailsEntity, DataModel.C10001_GeneralInfoDetails>())
-                             .CreateMapper().Map<List<C10001_GeneralInfoDetailsEntity>, List<DataModel.C10001_GeneralInfoDetails>>(ddd);
+                             .CreateMapper().Map<List<C10001_GeneralInfoDetailsEntity>, List<DataModel.C10001_GeneralInfoDetails>>(lstEntities);
 
                 _unitOfWork.C10001_GeneralInfoDetailsRepository.InsertMultiple(GenInfoEntity);
                 _unitOfWork.Save();

@@ -88,11 +88,11 @@ namespace Services
         public IEnumerable<C10001_GridFixSizeDetailsEntity> GetAllGridFixSizeDetails()
         {
 
-            var ChargesSummaryEnts = _unitOfWork.C10001_GridFixSizeDetailsRepository.GetAll().ToList();
-            if (ChargesSummaryEnts.Any())
+            var storedRows = _unitOfWork.C10001_GridFixSizeDetailsRepository.GetAll().ToList();
+            if (storedRows.Any())
             {
                 var mapper = new MapperConfiguration(cfg => { cfg.CreateMap<C10001_GridFixSizeDetails, C10001_GridFixSizeDetailsEntity>().ReverseMap(); }).CreateMapper();
-                return mapper.Map<List<C10001_GridFixSizeDetails>, List<C10001_GridFixSizeDetailsEntity>>(ChargesSummaryEnts);
+                return mapper.Map<List<C10001_GridFixSizeDetails>, List<C10001_GridFixSizeDetailsEntity>>(storedRows);
             }
             // Null, not an empty list, when there are no rows.
             return null;
@@ -101,11 +101,11 @@ namespace Services
         public C10001_GridFixSizeDetailsEntity GetGridFixSizeDetailById(string Id)
         {
 
-            var ChargesSummaryEnt = _unitOfWork.C10001_GridFixSizeDetailsRepository.GetByID(Id);
-            if (ChargesSummaryEnt != null)
+            var storedRow = _unitOfWork.C10001_GridFixSizeDetailsRepository.GetByID(Id);
+            if (storedRow != null)
             {
                 var mapper = new MapperConfiguration(cfg => { cfg.CreateMap<C10001_GridFixSizeDetails, C10001_GridFixSizeDetailsEntity>().ReverseMap(); }).CreateMapper();
-                return mapper.Map<C10001_GridFixSizeDetails, C10001_GridFixSizeDetailsEntity>(ChargesSummaryEnt);
+                return mapper.Map<C10001_GridFixSizeDetails, C10001_GridFixSizeDetailsEntity>(storedRow);
             }
             return null;
         }
@@ -115,11 +115,11 @@ namespace Services
         {
             // Loads the whole table into memory before filtering by TransType; the string must
             // parse as an int.
-            var ChargesSummaryEnts = _unitOfWork.C10001_GridFixSizeDetailsRepository.GetAll().ToList().Where(p=>p.TransType==Convert.ToInt32(transType)).ToList();
-            if (ChargesSummaryEnts.Any())
+            var storedRows = _unitOfWork.C10001_GridFixSizeDetailsRepository.GetAll().ToList().Where(p=>p.TransType==Convert.ToInt32(transType)).ToList();
+            if (storedRows.Any())
             {
                 var mapper = new MapperConfiguration(cfg => { cfg.CreateMap<C10001_GridFixSizeDetails, C10001_GridFixSizeDetailsEntity>().ReverseMap(); }).CreateMapper();
-                return mapper.Map<List<C10001_GridFixSizeDetails>, List<C10001_GridFixSizeDetailsEntity>>(ChargesSummaryEnts.ToList());
+                return mapper.Map<List<C10001_GridFixSizeDetails>, List<C10001_GridFixSizeDetailsEntity>>(storedRows.ToList());
             }
             return null;
         }

@@ -65,9 +65,9 @@ namespace Services
                 var config = new MapperConfiguration(cfg => cfg.CreateMap<C10001_HSNTaxDetailsEntities, C10001_HSNTaxDetails>());
                 var mapper = config.CreateMapper();
 
-                List<C10001_HSNTaxDetails> lstEmployee1 = mapper.Map<List<C10001_HSNTaxDetailsEntities>, List<C10001_HSNTaxDetails>>(data);
+                List<C10001_HSNTaxDetails> lstModels = mapper.Map<List<C10001_HSNTaxDetailsEntities>, List<C10001_HSNTaxDetails>>(data);
 
-                _unitOfWork.C10001_HSNTaxDetailsRepository.InsertMultiple(lstEmployee1);
+                _unitOfWork.C10001_HSNTaxDetailsRepository.InsertMultiple(lstModels);
                 _unitOfWork.Save();
                 #endregion
             }

@@ -55,9 +55,9 @@ namespace Services
                 var config = new MapperConfiguration(cfg => cfg.CreateMap<C10001_ImagesEntity, C10001_Images>());
                 var mapper = config.CreateMapper();
 
-                List<C10001_Images> lstEmployee1 = mapper.Map<List<C10001_ImagesEntity>, List<C10001_Images>>(data);
+                List<C10001_Images> lstModels = mapper.Map<List<C10001_ImagesEntity>, List<C10001_Images>>(data);
 
-                _unitOfWork.C10001_ImagesDetailsRepository.InsertMultiple(lstEmployee1);
+                _unitOfWork.C10001_ImagesDetailsRepository.InsertMultiple(lstModels);
                 _unitOfWork.Save();
                 #endregion
             }

@@ -54,8 +54,8 @@ namespace Services
                     cfg.CreateMap<C10001_MasterHistoryDetailsEntity, C10001_MasterHistoryDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var strDactShare = iMapper.Map<List<C10001_MasterHistoryDetailsEntity>, List<C10001_MasterHistoryDetails>>(lstMasterHistoryDetails);
-                _unitOfWork.C10001_MasterHistoryDetailsRepository.InsertMultiple(strDactShare);
+                var mappedRows = iMapper.Map<List<C10001_MasterHistoryDetailsEntity>, List<C10001_MasterHistoryDetails>>(lstMasterHistoryDetails);
+                _unitOfWork.C10001_MasterHistoryDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
             }
             return true;

@@ -53,8 +53,8 @@ namespace Services
                     cfg.CreateMap<C10001_MasterPropertiesHistoryDetailsEntity, C10001_MasterPropertiesHistoryDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var strDactShare = iMapper.Map<List<C10001_MasterPropertiesHistoryDetailsEntity>, List<C10001_MasterPropertiesHistoryDetails>>(lstMasterPropertiesHistoryDetails);
-                _unitOfWork.C10001_MasterPropertiesHistoryDetailsRepository.InsertMultiple(strDactShare);
+                var mappedRows = iMapper.Map<List<C10001_MasterPropertiesHistoryDetailsEntity>, List<C10001_MasterPropertiesHistoryDetails>>(lstMasterPropertiesHistoryDetails);
+                _unitOfWork.C10001_MasterPropertiesHistoryDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
             }
             return true;

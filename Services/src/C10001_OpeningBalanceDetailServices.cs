@@ -61,9 +61,9 @@ namespace Services
                 var config = new MapperConfiguration(cfg => cfg.CreateMap<C10001_OpeningBalanceDetailsEntity, C10001_OpeningBalanceDetails>());
                 var mapper = config.CreateMapper();
 
-                List<C10001_OpeningBalanceDetails> lstEmployee1 = mapper.Map<List<C10001_OpeningBalanceDetailsEntity>, List<C10001_OpeningBalanceDetails>>(data);
+                List<C10001_OpeningBalanceDetails> lstModels = mapper.Map<List<C10001_OpeningBalanceDetailsEntity>, List<C10001_OpeningBalanceDetails>>(data);
 
-                _unitOfWork.C10001_OpeningBalanceDetailsRepository.InsertMultiple(lstEmployee1);
+                _unitOfWork.C10001_OpeningBalanceDetailsRepository.InsertMultiple(lstModels);
                 _unitOfWork.Save();
                 #endregion
             }

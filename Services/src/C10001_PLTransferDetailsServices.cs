@@ -106,8 +106,8 @@ namespace Services
                     cfg.CreateMap<DataModel.C10001_PLTransferDetails, C10001_PLTransferDetailsEntity>().ReverseMap();
                 });
                 IMapper mapper = config.CreateMapper();
-                var companyDetailsEntity = mapper.Map<List<DataModel.C10001_PLTransferDetails>, List<C10001_PLTransferDetailsEntity>>(listEntity.ToList());
-                return companyDetailsEntity;
+                var lstEntities = mapper.Map<List<DataModel.C10001_PLTransferDetails>, List<C10001_PLTransferDetailsEntity>>(listEntity.ToList());
+                return lstEntities;
             }
             return null;
         }

@@ -63,9 +63,9 @@ namespace Services
                 var config = new MapperConfiguration(cfg => cfg.CreateMap<C10001_PaymentDetailsEntity, C10001_PaymentDetails>());
                 var mapper = config.CreateMapper();
 
-                List<C10001_PaymentDetails> lstEmployee1 = mapper.Map<List<C10001_PaymentDetailsEntity>, List<C10001_PaymentDetails>>(data);
+                List<C10001_PaymentDetails> lstModels = mapper.Map<List<C10001_PaymentDetailsEntity>, List<C10001_PaymentDetails>>(data);
 
-                _unitOfWork.C10001_PaymentDetailsRepository.InsertMultiple(lstEmployee1);
+                _unitOfWork.C10001_PaymentDetailsRepository.InsertMultiple(lstModels);
                 _unitOfWork.Save();
                 #endregion
             }

@@ -51,11 +51,11 @@ namespace Services
         public IEnumerable<C10001_SMSAPIConfigurationEntity> GetAllSMSAPIConfigurationDetails()
         {
 
-            var ChargesSummaryEnts = _unitOfWork.C10001_SMSAPIConfigurationRepository.GetAll().ToList();
-            if (ChargesSummaryEnts.Any())
+            var storedRows = _unitOfWork.C10001_SMSAPIConfigurationRepository.GetAll().ToList();
+            if (storedRows.Any())
             {
                 var mapper = new MapperConfiguration(cfg => { cfg.CreateMap<C10001_SMSAPIConfiguration, C10001_SMSAPIConfigurationEntity>().ReverseMap(); }).CreateMapper();
-                return mapper.Map<List<C10001_SMSAPIConfiguration>, List<C10001_SMSAPIConfigurationEntity>>(ChargesSummaryEnts);
+                return mapper.Map<List<C10001_SMSAPIConfiguration>, List<C10001_SMSAPIConfigurationEntity>>(storedRows);
             }
             // Null, not an empty list, when nothing is configured.
             return null;

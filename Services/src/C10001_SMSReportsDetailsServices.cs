@@ -95,11 +95,11 @@ namespace Services
         public IEnumerable<C10001_SMSReportsDetailsEntity> GetAllSMSReportsDetails()
         {
 
-            var ChargesSummaryEnts = _unitOfWork.C10001_SMSReportsDetailsRepository.GetAll().ToList();
-            if (ChargesSummaryEnts.Any())
+            var storedRows = _unitOfWork.C10001_SMSReportsDetailsRepository.GetAll().ToList();
+            if (storedRows.Any())
             {
                 var mapper = new MapperConfiguration(cfg => { cfg.CreateMap<C10001_SMSReportsDetails, C10001_SMSReportsDetailsEntity>().ReverseMap(); }).CreateMapper();
-                return mapper.Map<List<C10001_SMSReportsDetails>, List<C10001_SMSReportsDetailsEntity>>(ChargesSummaryEnts);
+                return mapper.Map<List<C10001_SMSReportsDetails>, List<C10001_SMSReportsDetailsEntity>>(storedRows);
             }
             return null;
         }

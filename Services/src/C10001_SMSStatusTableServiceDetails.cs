@@ -24,7 +24,7 @@ namespace Services
         /// </summary>
         public string CreateSMSStatusTableDetails(C10001_SMSStatusTableEntity ReportTypeDetailsEntity)
         {
-            DataModel.C10001_SMSStatusTable SMSContactDetailsRepository = new DataModel.C10001_SMSStatusTable()
+            DataModel.C10001_SMSStatusTable smsStatus = new DataModel.C10001_SMSStatusTable()
             {
                CompanyName = ReportTypeDetailsEntity.CompanyName,
                AccountNo= ReportTypeDetailsEntity.AccountNo,
@@ -36,9 +36,9 @@ namespace Services
                Time= ReportTypeDetailsEntity.Time,
                VNO= ReportTypeDetailsEntity.VNO
             };
-            _unitOfWork.C10001_SMSStatusTableRepository.Insert(SMSContactDetailsRepository);
+            _unitOfWork.C10001_SMSStatusTableRepository.Insert(smsStatus);
             _unitOfWork.Save();
-            return SMSContactDetailsRepository.CompanyName;
+            return smsStatus.CompanyName;
         }
 
         /// <summary>
@@ -50,10 +50,10 @@ namespace Services
             bool isDeleted = false;
             if (Id != string.Empty)
             {
-                var SMSContactDetailsRepository = _unitOfWork.C10001_SMSStatusTableRepository.GetMany(p => p.CustomerName == Id);
-                if (SMSContactDetailsRepository != null)
+                var smsStatus = _unitOfWork.C10001_SMSStatusTableRepository.GetMany(p => p.CustomerName == Id);
+                if (smsStatus != null)
                 {
-                    _unitOfWork.C10001_SMSStatusTableRepository.Deletemuliple(SMSContactDetailsRepository);
+                    _unitOfWork.C10001_SMSStatusTableRepository.Deletemuliple(smsStatus);
                     _unitOfWork.Save();
                     isDeleted = true;
                 }

@@ -34,8 +34,8 @@ namespace Services
                     cfg.CreateMap<C1001_AccountGroupSequenceDetailsEntity, DataModel.C1001_AccountGroupSequenceDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var stockIns = iMapper.Map<List<C1001_AccountGroupSequenceDetailsEntity>, List<DataModel.C1001_AccountGroupSequenceDetails>>(accList);
-                _unitOfWork.C1001_AccountGroupSequenceDetailsRepository.InsertMultiple(stockIns);
+                var mappedRows = iMapper.Map<List<C1001_AccountGroupSequenceDetailsEntity>, List<DataModel.C1001_AccountGroupSequenceDetails>>(accList);
+                _unitOfWork.C1001_AccountGroupSequenceDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
 
             }
@@ -47,17 +47,17 @@ namespace Services
 
         public string CreateAccountGroupSequenceDetails(C1001_AccountGroupSequenceDetailsEntity AccountGroupSequenceDetailsEntity)
         {
-            DataModel.C1001_AccountGroupSequenceDetails itemStock = new DataModel.C1001_AccountGroupSequenceDetails()
+            DataModel.C1001_AccountGroupSequenceDetails newRow = new DataModel.C1001_AccountGroupSequenceDetails()
             {
 
                 GroupId = AccountGroupSequenceDetailsEntity.GroupId,
                 Sequence = AccountGroupSequenceDetailsEntity.Sequence
             };
 
-            _unitOfWork.C1001_AccountGroupSequenceDetailsRepository.Insert(itemStock);
+            _unitOfWork.C1001_AccountGroupSequenceDetailsRepository.Insert(newRow);
             _unitOfWork.Save();
             // Returns the object's ToString, not the saved key.
-            return itemStock.ToString();
+            return newRow.ToString();
         }
 
         /// <summary>

@@ -128,11 +128,11 @@ namespace Services
             List<DataModel.C12001_InventoryAdditionalDetails> C12001_InventoryAdditionalDetails = _unitOfWork.C12001_InventoryAdditionalDetailsRepository.GetMany(p => p.TransId == TransId).ToList();
             if (C12001_InventoryAdditionalDetails.Any())
             {
-                var D12002_InvoiceGRD = new MapperConfiguration(cfg => {
+                var lstEntities = new MapperConfiguration(cfg => {
                     cfg.CreateMap<DataModel.C12001_InventoryAdditionalDetails, C12001_InventoryAdditionalDetailsEntity>().ReverseMap();
                 }).CreateMapper().Map<List<DataModel.C12001_InventoryAdditionalDetails>, List<C12001_InventoryAdditionalDetailsEntity>>(C12001_InventoryAdditionalDetails.ToList());
 
-                return D12002_InvoiceGRD;
+                return lstEntities;
             }
             // Null means no detail rows exist for this TransId; callers must check for it before
             // enumerating.

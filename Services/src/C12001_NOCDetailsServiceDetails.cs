@@ -23,7 +23,7 @@ namespace Services
         /// </summary>
         public string CreatNOCDetails(C12001_NOCDetailsEntity chargesDeductionsDetailsEntity)
         {
-            var newchargesDeductionsDetails = new C12001_NOCDetails
+            var nocDetails = new C12001_NOCDetails
             {
                 TransId = chargesDeductionsDetailsEntity.TransId,
                 RowId = chargesDeductionsDetailsEntity.RowId,
@@ -35,9 +35,9 @@ namespace Services
                  PendingAmount =  chargesDeductionsDetailsEntity.PendingAmount
                 
             };
-            _unitOfWork.C12001_NOCDetailsRepository.Insert(newchargesDeductionsDetails);
+            _unitOfWork.C12001_NOCDetailsRepository.Insert(nocDetails);
             _unitOfWork.Save();
-            return newchargesDeductionsDetails.TransId;
+            return nocDetails.TransId;
         }
 
         /// <summary>
@@ -53,9 +53,9 @@ namespace Services
                     cfg.CreateMap<C12001_NOCDetailsEntity, C12001_NOCDetails>();
                 }
                             );
-                IMapper chargesDeductionsDetailsmapper = config.CreateMapper();
-                var SchemeDetails = chargesDeductionsDetailsmapper.Map<List<C12001_NOCDetailsEntity>, List<C12001_NOCDetails>>(lstc12001_NOCDetailsEntity);
-                _unitOfWork.C12001_NOCDetailsRepository.InsertMultiple(SchemeDetails);
+                IMapper nocDetailsMapper = config.CreateMapper();
+                var mappedRows = nocDetailsMapper.Map<List<C12001_NOCDetailsEntity>, List<C12001_NOCDetails>>(lstc12001_NOCDetailsEntity);
+                _unitOfWork.C12001_NOCDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
             }
             return true;
@@ -95,9 +95,9 @@ namespace Services
                     cfg.CreateMap<C12001_NOCDetails, C12001_NOCDetailsEntity>().ReverseMap();
                 }
                         );
-                IMapper chargesDeductionsDetailsmapper = config.CreateMapper();
-                var chargesDeductionsDetails = chargesDeductionsDetailsmapper.Map<List<C12001_NOCDetails>, List<C12001_NOCDetailsEntity>>(lstc12001_NOCDetailsEntity);
-                return chargesDeductionsDetails;
+                IMapper nocDetailsMapper = config.CreateMapper();
+                var lstEntities = nocDetailsMapper.Map<List<C12001_NOCDetails>, List<C12001_NOCDetailsEntity>>(lstc12001_NOCDetailsEntity);
+                return lstEntities;
             }
             return null;
         }
@@ -107,17 +107,17 @@ namespace Services
         /// </summary>
         public IEnumerable<C12001_NOCDetailsEntity> GetNOCDetails(string TransId)
         {
-            var lstc11001_ProductDetailsEntity = _unitOfWork.C12001_NOCDetailsRepository.GetMany(p => p.TransId == TransId).ToList();
-            if (lstc11001_ProductDetailsEntity.Any())
+            var lstNOCDetails = _unitOfWork.C12001_NOCDetailsRepository.GetMany(p => p.TransId == TransId).ToList();
+            if (lstNOCDetails.Any())
             {
                 var config = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C12001_NOCDetails, C12001_NOCDetailsEntity>().ReverseMap();
                 }
                         );
-                IMapper chargesDeductionsDetailsmapper = config.CreateMapper();
-                var chargesDeductionsDetails = chargesDeductionsDetailsmapper.Map<List<C12001_NOCDetails>, List<C12001_NOCDetailsEntity>>(lstc11001_ProductDetailsEntity.ToList());
-                return chargesDeductionsDetails;
+                IMapper nocDetailsMapper = config.CreateMapper();
+                var lstEntities = nocDetailsMapper.Map<List<C12001_NOCDetails>, List<C12001_NOCDetailsEntity>>(lstNOCDetails.ToList());
+                return lstEntities;
             }
             return null;
         }

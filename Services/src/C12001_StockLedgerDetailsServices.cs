@@ -62,9 +62,9 @@ namespace Services
             {
                 // A fresh mapper configuration is built on every call; entity and row must share
                 // property names for AutoMapper to copy them.
-                var _customerDetailsentityToDataModelMapper = new MapperConfiguration(cfg => cfg.CreateMap<C12001_StockLedgerDetailsEntity, C12001_StockLedgerDetails>()).CreateMapper();
+                var _stockLedgerEntityToDataModelMapper = new MapperConfiguration(cfg => cfg.CreateMap<C12001_StockLedgerDetailsEntity, C12001_StockLedgerDetails>()).CreateMapper();
 
-                var _iEnumerableDataModel = _customerDetailsentityToDataModelMapper.Map<List<C12001_StockLedgerDetailsEntity>, List<C12001_StockLedgerDetails>>(searchResults);
+                var _iEnumerableDataModel = _stockLedgerEntityToDataModelMapper.Map<List<C12001_StockLedgerDetailsEntity>, List<C12001_StockLedgerDetails>>(searchResults);
                 _unitOfWork.C12001_StockLedgerDetailsRepository.InsertMultiple(_iEnumerableDataModel);
                 _unitOfWork.Save();
             }
@@ -101,9 +101,9 @@ namespace Services
             var searchResults = _unitOfWork.C12001_StockLedgerDetailsRepository.GetAll().ToList();
             if (searchResults.Any())
             {
-                var _customerDetailsDataModelToentityMapper = new MapperConfiguration(cfg => cfg.CreateMap<C12001_StockLedgerDetails, C12001_StockLedgerDetailsEntity>().ReverseMap()).CreateMapper();
+                var _stockLedgerDataModelToEntityMapper = new MapperConfiguration(cfg => cfg.CreateMap<C12001_StockLedgerDetails, C12001_StockLedgerDetailsEntity>().ReverseMap()).CreateMapper();
 
-                return _customerDetailsDataModelToentityMapper.Map<List<C12001_StockLedgerDetails>, List<C12001_StockLedgerDetailsEntity>>(searchResults);
+                return _stockLedgerDataModelToEntityMapper.Map<List<C12001_StockLedgerDetails>, List<C12001_StockLedgerDetailsEntity>>(searchResults);
             }
             // An empty table yields null rather than an empty list, so callers must check for null
             // before iterating.
@@ -116,8 +116,8 @@ namespace Services
             var searchResults = _unitOfWork.C12001_StockLedgerDetailsRepository.GetMany(x => x.TransId == TransId).ToList();
             if (searchResults.Any())
             {
-                var _customerEntityDetailsDataModelToentityMapper = new MapperConfiguration(cfg => cfg.CreateMap<C12001_StockLedgerDetails, C12001_StockLedgerDetailsEntity>().ReverseMap()).CreateMapper();
-                return _customerEntityDetailsDataModelToentityMapper.Map<List<C12001_StockLedgerDetails>, List<C12001_StockLedgerDetailsEntity>>(searchResults.ToList());
+                var _stockLedgerDataModelToEntityMapper = new MapperConfiguration(cfg => cfg.CreateMap<C12001_StockLedgerDetails, C12001_StockLedgerDetailsEntity>().ReverseMap()).CreateMapper();
+                return _stockLedgerDataModelToEntityMapper.Map<List<C12001_StockLedgerDetails>, List<C12001_StockLedgerDetailsEntity>>(searchResults.ToList());
             }
             return null;
         }

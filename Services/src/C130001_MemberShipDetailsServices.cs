@@ -89,10 +89,10 @@ namespace Services
             {
                 // Removes every row sharing the TransId, since one transaction can hold several
                 // membership rows.
-                var DBTransactionDetails = _unitOfWork.C130001_MemberShipDetailsRepository.GetMany(p => p.TransId == TransId);
-                if (DBTransactionDetails != null)
+                var storedRows = _unitOfWork.C130001_MemberShipDetailsRepository.GetMany(p => p.TransId == TransId);
+                if (storedRows != null)
                 {
-                    _unitOfWork.C130001_MemberShipDetailsRepository.Deletemuliple(DBTransactionDetails);
+                    _unitOfWork.C130001_MemberShipDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     result = true;
                 }
@@ -110,8 +110,8 @@ namespace Services
 
             if (MemberShipDetailsLst.Any())
             {
-                var _reimbursement = new MapperConfiguration(cfg => { cfg.CreateMap<C130001_MemberShipDetails, C130001_MemberShipDetailsEntity>().ReverseMap(); }).CreateMapper().Map<List<C130001_MemberShipDetails>, List<C130001_MemberShipDetailsEntity>>(MemberShipDetailsLst);
-                return _reimbursement;
+                var memberShipEntities = new MapperConfiguration(cfg => { cfg.CreateMap<C130001_MemberShipDetails, C130001_MemberShipDetailsEntity>().ReverseMap(); }).CreateMapper().Map<List<C130001_MemberShipDetails>, List<C130001_MemberShipDetailsEntity>>(MemberShipDetailsLst);
+                return memberShipEntities;
             }
             return null;
         }

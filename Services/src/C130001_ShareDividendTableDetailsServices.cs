@@ -57,8 +57,8 @@ namespace Services
                 }
                             );
                 IMapper ShareDividendDetailsmapper = config.CreateMapper();
-                var SchemeDetails = ShareDividendDetailsmapper.Map<List<C130001_ShareDividendTableDetailsEntity>, List<C130001_ShareDividendTableDetails>>(lstc130001_ShareDividendTableDetailsEntity);
-                _unitOfWork.C130001_ShareDividendTableDetailsRepository.InsertMultiple(SchemeDetails);
+                var mappedRows = ShareDividendDetailsmapper.Map<List<C130001_ShareDividendTableDetailsEntity>, List<C130001_ShareDividendTableDetails>>(lstc130001_ShareDividendTableDetailsEntity);
+                _unitOfWork.C130001_ShareDividendTableDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
             }
             return true;

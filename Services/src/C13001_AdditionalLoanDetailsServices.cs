@@ -72,9 +72,9 @@ namespace Services
                     cfg.CreateMap<C13001_AdditionalLoanDetailsEntity, C13001_AdditionalLoanDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var Lststudent = iMapper.Map<List<C13001_AdditionalLoanDetailsEntity>, List<C13001_AdditionalLoanDetails>>(lstAdditionalLoanDetailsent);
+                var lstModels = iMapper.Map<List<C13001_AdditionalLoanDetailsEntity>, List<C13001_AdditionalLoanDetails>>(lstAdditionalLoanDetailsent);
 
-                _unitOfWork.C13001_AdditionalLoanDetailsRepository.InsertMultiple(Lststudent);
+                _unitOfWork.C13001_AdditionalLoanDetailsRepository.InsertMultiple(lstModels);
 
                 _unitOfWork.Save();
             }
@@ -88,10 +88,10 @@ namespace Services
             if (TransId != string.Empty)
             {
                 // Every row sharing this TransId is removed, not just one.
-                var deletecompanyprofile = _unitOfWork.C13001_AdditionalLoanDetailsRepository.GetMany(p => p.TransId == TransId);
-                if (deletecompanyprofile != null)
+                var storedRows = _unitOfWork.C13001_AdditionalLoanDetailsRepository.GetMany(p => p.TransId == TransId);
+                if (storedRows != null)
                 {
-                    _unitOfWork.C13001_AdditionalLoanDetailsRepository.Deletemuliple(deletecompanyprofile);
+                    _unitOfWork.C13001_AdditionalLoanDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     result = true;
                 }                
@@ -113,8 +113,8 @@ namespace Services
                     cfg.CreateMap<C13001_AdditionalLoanDetails, C13001_AdditionalLoanDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var studentmap = iMapper.Map<List<C13001_AdditionalLoanDetails>, List<C13001_AdditionalLoanDetailsEntity>>(C13001_AdditionalLoanDetails.ToList());
-                return studentmap;
+                var lstEntities = iMapper.Map<List<C13001_AdditionalLoanDetails>, List<C13001_AdditionalLoanDetailsEntity>>(C13001_AdditionalLoanDetails.ToList());
+                return lstEntities;
             }
             return null;
         }
@@ -131,8 +131,8 @@ namespace Services
                     cfg.CreateMap<C13001_AdditionalLoanDetails, C13001_AdditionalLoanDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var studentmap = iMapper.Map<List<C13001_AdditionalLoanDetails>, List<C13001_AdditionalLoanDetailsEntity>>(C13001_AdditionalLoanDetails);
-                return studentmap;
+                var lstEntities = iMapper.Map<List<C13001_AdditionalLoanDetails>, List<C13001_AdditionalLoanDetailsEntity>>(C13001_AdditionalLoanDetails);
+                return lstEntities;
             }
             return null;
         }

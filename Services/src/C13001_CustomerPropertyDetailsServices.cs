@@ -67,9 +67,9 @@ namespace Services
                     cfg.CreateMap<C13001_CustomerPropertyDetailsEntity, C13001_CustomerPropertyDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var Lststudent = iMapper.Map<List<C13001_CustomerPropertyDetailsEntity>, List<C13001_CustomerPropertyDetails>>(lstCustomerPropertyDetailsEntities);
+                var lstModels = iMapper.Map<List<C13001_CustomerPropertyDetailsEntity>, List<C13001_CustomerPropertyDetails>>(lstCustomerPropertyDetailsEntities);
 
-                _unitOfWork.C13001_CustomerPropertyDetailsRepository.InsertMultiple(Lststudent);
+                _unitOfWork.C13001_CustomerPropertyDetailsRepository.InsertMultiple(lstModels);
 
                 _unitOfWork.Save();
             }
@@ -86,10 +86,10 @@ namespace Services
             // Only the empty string is turned away. A null Id is passed on to the query.
             if(Id !=string.Empty)
             {
-                var deletecompanyprofile = _unitOfWork.C13001_CustomerPropertyDetailsRepository.GetMany(p => p.MasterName == Id);
-                if(deletecompanyprofile != null)
+                var storedRows = _unitOfWork.C13001_CustomerPropertyDetailsRepository.GetMany(p => p.MasterName == Id);
+                if(storedRows != null)
                 {
-                    _unitOfWork.C13001_CustomerPropertyDetailsRepository.Deletemuliple(deletecompanyprofile);
+                    _unitOfWork.C13001_CustomerPropertyDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     result = true;
                 }
@@ -100,17 +100,17 @@ namespace Services
         public bool DeleteCustomerPropertyDetails(List<C13001_CustomerPropertyDetailsEntity> lstCustomerPropertyDetailsEntity)
         {
             bool result = false;
-            List<C13001_CustomerPropertyDetailsEntity> student = lstCustomerPropertyDetailsEntity.ToList();
-            if (student.Any())
+            List<C13001_CustomerPropertyDetailsEntity> lstPropertyEntities = lstCustomerPropertyDetailsEntity.ToList();
+            if (lstPropertyEntities.Any())
             {
                 var config = new MapperConfiguration(cfg => {
                     cfg.CreateMap<C13001_CustomerPropertyDetailsEntity, C13001_CustomerPropertyDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var Lststudent = iMapper.Map<List<C13001_CustomerPropertyDetailsEntity>, List<C13001_CustomerPropertyDetails>>(student);
+                var lstModels = iMapper.Map<List<C13001_CustomerPropertyDetailsEntity>, List<C13001_CustomerPropertyDetails>>(lstPropertyEntities);
 
                 // The given rows carry no Id, so the stored rows equal to them are the ones removed.
-                _unitOfWork.C13001_CustomerPropertyDetailsRepository.Deletemuliple(_unitOfWork.C13001_CustomerPropertyDetailsRepository.GetMany(p => Lststudent.Any(e =>
+                _unitOfWork.C13001_CustomerPropertyDetailsRepository.Deletemuliple(_unitOfWork.C13001_CustomerPropertyDetailsRepository.GetMany(p => lstModels.Any(e =>
                     e.MasterName == p.MasterName && e.MasterType == p.MasterType && e.SurveyNo == p.SurveyNo && e.NoOfAcers == p.NoOfAcers && e.Others1 == p.Others1 && e.Others2 == p.Others2
                     && e.Others3 == p.Others3 && e.VillageName == p.VillageName && e.PassBookNo == p.PassBookNo && e.East == p.East && e.West == p.West && e.North == p.North
                     && e.South == p.South && e.MemberNo == p.MemberNo && e.MemberName == p.MemberName && e.Relation == p.Relation && e.ValueOfProperty == p.ValueOfProperty)));
@@ -135,8 +135,8 @@ namespace Services
                     cfg.CreateMap<C13001_CustomerPropertyDetails, C13001_CustomerPropertyDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var studentmap = iMapper.Map<List<C13001_CustomerPropertyDetails>, List<C13001_CustomerPropertyDetailsEntity>>(CustomerPropertyDetails);
-                return studentmap;
+                var lstEntities = iMapper.Map<List<C13001_CustomerPropertyDetails>, List<C13001_CustomerPropertyDetailsEntity>>(CustomerPropertyDetails);
+                return lstEntities;
             }
             return null;
         }
@@ -156,8 +156,8 @@ namespace Services
                     cfg.CreateMap<C13001_CustomerPropertyDetails, C13001_CustomerPropertyDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var studentmap = iMapper.Map<List<C13001_CustomerPropertyDetails>, List<C13001_CustomerPropertyDetailsEntity>>(CustomerPropertyDetails.ToList());
-                return studentmap;
+                var lstEntities = iMapper.Map<List<C13001_CustomerPropertyDetails>, List<C13001_CustomerPropertyDetailsEntity>>(CustomerPropertyDetails.ToList());
+                return lstEntities;
             }
             return null;
         }

@@ -55,9 +55,9 @@ namespace Services
                     cfg.CreateMap<C13001_DepositDetailsEntity, C13001_DepositDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var Lststudent = iMapper.Map<List<C13001_DepositDetailsEntity>, List<C13001_DepositDetails>>(lstDepositDetailsEntities);
+                var lstModels = iMapper.Map<List<C13001_DepositDetailsEntity>, List<C13001_DepositDetails>>(lstDepositDetailsEntities);
 
-                _unitOfWork.C13001_DepositDetailsRepository.InsertMultiple(Lststudent);
+                _unitOfWork.C13001_DepositDetailsRepository.InsertMultiple(lstModels);
 
                 _unitOfWork.Save();
             }
@@ -73,10 +73,10 @@ namespace Services
             bool result = false;
             if (TransId != string.Empty)
             {
-                var deletecompanyprofile = _unitOfWork.C13001_DepositDetailsRepository.GetMany(p => p.TransId == TransId);
-                if (deletecompanyprofile != null)
+                var storedRows = _unitOfWork.C13001_DepositDetailsRepository.GetMany(p => p.TransId == TransId);
+                if (storedRows != null)
                 {
-                    _unitOfWork.C13001_DepositDetailsRepository.Deletemuliple(deletecompanyprofile);
+                    _unitOfWork.C13001_DepositDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     result = true;
 
@@ -97,8 +97,8 @@ namespace Services
                     cfg.CreateMap<C13001_DepositDetails, C13001_DepositDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var studentmap = iMapper.Map<List<C13001_DepositDetails>, List<C13001_DepositDetailsEntity>>(C13001_DepositDetails);
-                return studentmap;
+                var lstEntities = iMapper.Map<List<C13001_DepositDetails>, List<C13001_DepositDetailsEntity>>(C13001_DepositDetails);
+                return lstEntities;
             }
             return null;
         }
@@ -116,8 +116,8 @@ namespace Services
                     cfg.CreateMap<C13001_DepositDetails, C13001_DepositDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var studentmap = iMapper.Map<List<C13001_DepositDetails>, List<C13001_DepositDetailsEntity>>(C13001_DepositDetails.ToList());
-                return studentmap;
+                var lstEntities = iMapper.Map<List<C13001_DepositDetails>, List<C13001_DepositDetailsEntity>>(C13001_DepositDetails.ToList());
+                return lstEntities;
             }
             return null;
         }

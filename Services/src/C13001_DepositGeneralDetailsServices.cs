@@ -60,9 +60,9 @@ namespace Services
                     cfg.CreateMap<C13001_DepositGeneralDetailsEntity, C13001_DepositGeneralDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var Lststudent = iMapper.Map<List<C13001_DepositGeneralDetailsEntity>, List<C13001_DepositGeneralDetails>>(lstDepositGeneralDetailsEntity);
+                var lstModels = iMapper.Map<List<C13001_DepositGeneralDetailsEntity>, List<C13001_DepositGeneralDetails>>(lstDepositGeneralDetailsEntity);
 
-                _unitOfWork.C13001_DepositGeneralDetailsRepository.InsertMultiple(Lststudent);
+                _unitOfWork.C13001_DepositGeneralDetailsRepository.InsertMultiple(lstModels);
 
                 _unitOfWork.Save();
             }
@@ -76,10 +76,10 @@ namespace Services
             if (TransId != string.Empty)
             {
                 // Every header under this TransId is removed, not just the first one.
-                var deletecompanyprofile = _unitOfWork.C13001_DepositGeneralDetailsRepository.GetMany(p => p.TransId == TransId);
-                if (deletecompanyprofile != null)
+                var storedRows = _unitOfWork.C13001_DepositGeneralDetailsRepository.GetMany(p => p.TransId == TransId);
+                if (storedRows != null)
                 {
-                    _unitOfWork.C13001_DepositGeneralDetailsRepository.Deletemuliple(deletecompanyprofile);
+                    _unitOfWork.C13001_DepositGeneralDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     result = true;
                 }
@@ -99,8 +99,8 @@ namespace Services
                     cfg.CreateMap<C13001_DepositGeneralDetails, C13001_DepositGeneralDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var studentmap = iMapper.Map<List<C13001_DepositGeneralDetails>, List<C13001_DepositGeneralDetailsEntity>>(C13001_DepositGeneralDetails);
-                return studentmap;
+                var lstEntities = iMapper.Map<List<C13001_DepositGeneralDetails>, List<C13001_DepositGeneralDetailsEntity>>(C13001_DepositGeneralDetails);
+                return lstEntities;
             }
             return null;
         }
@@ -117,8 +117,8 @@ namespace Services
                     cfg.CreateMap<C13001_DepositGeneralDetails, C13001_DepositGeneralDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var studentmap = iMapper.Map<List<C13001_DepositGeneralDetails>, List<C13001_DepositGeneralDetailsEntity>>(C13001_DepositGeneralDetails.ToList());
-                return studentmap;
+                var lstEntities = iMapper.Map<List<C13001_DepositGeneralDetails>, List<C13001_DepositGeneralDetailsEntity>>(C13001_DepositGeneralDetails.ToList());
+                return lstEntities;
             }
             return null;
         }

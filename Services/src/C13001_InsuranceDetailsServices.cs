@@ -91,11 +91,11 @@ namespace Services
 
             if ((TransId != string.Empty))
             {
-                var dividendpayouts = this._unitOfWork.C13001_InsuranceDetailsRepository.GetMany(p => p.TransId == TransId);
+                var storedRows = this._unitOfWork.C13001_InsuranceDetailsRepository.GetMany(p => p.TransId == TransId);
 
-                if (dividendpayouts != null)
+                if (storedRows != null)
                 {
-                    this._unitOfWork.C13001_InsuranceDetailsRepository.Deletemuliple(dividendpayouts);
+                    this._unitOfWork.C13001_InsuranceDetailsRepository.Deletemuliple(storedRows);
                     this._unitOfWork.Save();
 
                     bresult = true;

@@ -31,17 +31,17 @@ namespace Services
         {
 
 
-            C13001_LedgerDate LoanOpeningDetailobj = new C13001_LedgerDate
+            C13001_LedgerDate ledgerDate = new C13001_LedgerDate
             {
 
                 TransId = LoanOpeningDetailsEntity.TransId,
                 LedgerDate = LoanOpeningDetailsEntity.LedgerDate,
                 AccountBranch = LoanOpeningDetailsEntity.AccountBranch
             };
-            this._unitOfWork.C13001_LedgerDateRepository.Insert(LoanOpeningDetailobj);
+            this._unitOfWork.C13001_LedgerDateRepository.Insert(ledgerDate);
             this._unitOfWork.Save();
 
-            return LoanOpeningDetailobj.TransId;
+            return ledgerDate.TransId;
 
 
         }

@@ -63,8 +63,8 @@ namespace Services
                     cfg.CreateMap<C13001_LienStatusDetailsEntity, DataModel.C13001_LienStatusDetails>();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var warehouseIns = iMapper.Map<List<C13001_LienStatusDetailsEntity>, List<DataModel.C13001_LienStatusDetails>>(actStateList);
-                _unitOfWork.C13001_LienStatusDetailsRepository.InsertMultiple(warehouseIns);
+                var mappedRows = iMapper.Map<List<C13001_LienStatusDetailsEntity>, List<DataModel.C13001_LienStatusDetails>>(actStateList);
+                _unitOfWork.C13001_LienStatusDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
 
             }
@@ -109,8 +109,8 @@ namespace Services
                     cfg.CreateMap<DataModel.C13001_LienStatusDetails, C13001_LienStatusDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var warehouseIns = iMapper.Map<List<DataModel.C13001_LienStatusDetails>, List<C13001_LienStatusDetailsEntity>>(actState.ToList());
-                return warehouseIns;
+                var mappedRows = iMapper.Map<List<DataModel.C13001_LienStatusDetails>, List<C13001_LienStatusDetailsEntity>>(actState.ToList());
+                return mappedRows;
             }
             else
                 return null;
@@ -122,17 +122,17 @@ namespace Services
         /// </summary>
         public IEnumerable<C13001_LienStatusDetailsEntity> GetAllLienStatusDetails()
         {
-            var warehouseDetail = _unitOfWork.C13001_LienStatusDetailsRepository.GetAll().ToList();
+            var allLienRows = _unitOfWork.C13001_LienStatusDetailsRepository.GetAll().ToList();
 
-            if (warehouseDetail.Any())
+            if (allLienRows.Any())
             {
                 var config = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<DataModel.C13001_LienStatusDetails, C13001_LienStatusDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var warehouseIns = iMapper.Map<List<DataModel.C13001_LienStatusDetails>, List<C13001_LienStatusDetailsEntity>>(warehouseDetail.ToList());
-                return warehouseIns;
+                var mappedRows = iMapper.Map<List<DataModel.C13001_LienStatusDetails>, List<C13001_LienStatusDetailsEntity>>(allLienRows.ToList());
+                return mappedRows;
 
             }
             else
@@ -232,8 +232,8 @@ namespace Services
                     cfg.CreateMap<DataModel.C13001_LienStatusDetails, C13001_LienStatusDetailsEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                var warehouseIns = iMapper.Map<List<DataModel.C13001_LienStatusDetails>, List<C13001_LienStatusDetailsEntity>>(actState.ToList());
-                return warehouseIns;
+                var mappedRows = iMapper.Map<List<DataModel.C13001_LienStatusDetails>, List<C13001_LienStatusDetailsEntity>>(actState.ToList());
+                return mappedRows;
             }
             else
                 return null;

@@ -23,7 +23,7 @@ namespace Services
         /// </summary>
         public string CreatLoanAdditionalAccountsDetails(C13001_LoanAdditionalAccountsEntity PaymentDetailsEntity)
         {
-            var LoanOtherModel = new DataModel.C13001_LoanAdditionalAccounts
+            var newRow = new DataModel.C13001_LoanAdditionalAccounts
             {
                 TransId = PaymentDetailsEntity.TransId,
                 Date = PaymentDetailsEntity.Date,
@@ -31,9 +31,9 @@ namespace Services
                 Account = PaymentDetailsEntity.Account,
                 RowId=PaymentDetailsEntity.RowId
             };
-                _unitOfWork.C13001_LoanAdditionalAccountsRepository.Insert(LoanOtherModel);
+                _unitOfWork.C13001_LoanAdditionalAccountsRepository.Insert(newRow);
                 _unitOfWork.Save();
-                return LoanOtherModel.TransId;
+                return newRow.TransId;
         }
 
         public bool CreateLoanAdditionalAccountsDetails(System.Collections.Generic.List<C13001_LoanAdditionalAccountsEntity> lstPaymentDetailsEntity)

@@ -45,15 +45,15 @@ namespace Services
         public string CreateLoanEMIDetails(C13001_LoanEMIDetailsEntity LoanOtherDetailsEntity)
         {
 
-            var LoanOtherModel = new DataModel.C13001_LoanEMIDetails
+            var newRow = new DataModel.C13001_LoanEMIDetails
             {
                 TransId = LoanOtherDetailsEntity.TransId,
                 RoundOffPrinciple = LoanOtherDetailsEntity.RoundOffPrinciple,
                 RoundOffIntrest = LoanOtherDetailsEntity.RoundOffIntrest,
             };
-            _unitOfWork.C13001_LoanEMIDetailsRepository.Insert(LoanOtherModel);
+            _unitOfWork.C13001_LoanEMIDetailsRepository.Insert(newRow);
             _unitOfWork.Save();
-            return LoanOtherModel.TransId;
+            return newRow.TransId;
         }
 
         public bool DeleteLoanEMIDetails(string Id)

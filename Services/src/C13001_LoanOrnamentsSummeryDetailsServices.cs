@@ -57,8 +57,8 @@ namespace Services
             if (lstOrnamentsSummeryDetails.Any())
             {
                 // A new mapper is built on each call, mapping members by matching names only.
-                var commentSummeryMaped = new MapperConfiguration(cfg => cfg.CreateMap<C13001_LoanOrnamentsSummeryDetailsEntity, C13001_LoanOrnamentsSummeryDetails>()).CreateMapper().Map<List<C13001_LoanOrnamentsSummeryDetailsEntity>, List<C13001_LoanOrnamentsSummeryDetails>>(lstOrnamentsSummeryDetails);
-                _unitOfWork.C13001_LoanOrnamentsSummeryDetailsRepository.InsertMultiple(commentSummeryMaped);
+                var mappedRows = new MapperConfiguration(cfg => cfg.CreateMap<C13001_LoanOrnamentsSummeryDetailsEntity, C13001_LoanOrnamentsSummeryDetails>()).CreateMapper().Map<List<C13001_LoanOrnamentsSummeryDetailsEntity>, List<C13001_LoanOrnamentsSummeryDetails>>(lstOrnamentsSummeryDetails);
+                _unitOfWork.C13001_LoanOrnamentsSummeryDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
             }
             return true;

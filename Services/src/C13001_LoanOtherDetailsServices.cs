@@ -79,12 +79,12 @@ namespace Services
             // whose TransId is null.
             if (Id != string.Empty)
             {
-                var bankIOF = _unitOfWork.C13001_LoanOtherDetailsRepository.GetMany(p => p.TransId == Id);
+                var storedRows = _unitOfWork.C13001_LoanOtherDetailsRepository.GetMany(p => p.TransId == Id);
                 // The result of GetMany is not checked for emptiness, so an Id with no rows still
                 // reports true.
-                if (bankIOF != null)
+                if (storedRows != null)
                 {
-                    _unitOfWork.C13001_LoanOtherDetailsRepository.Deletemuliple(bankIOF);
+                    _unitOfWork.C13001_LoanOtherDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     retVal = true;
                 }

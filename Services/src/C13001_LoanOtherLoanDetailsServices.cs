@@ -28,7 +28,7 @@ namespace Services
         public string CreatLoanOtherLoanDetails(C13001_LoanOtherLoanDetailsEntity chargesDeductionsDetailsEntity)
         {
 
-            C13001_LoanOtherLoanDetails chargesDeductionsDetails = new C13001_LoanOtherLoanDetails()
+            C13001_LoanOtherLoanDetails otherLoanDetails = new C13001_LoanOtherLoanDetails()
             {
                 TransId =chargesDeductionsDetailsEntity.TransId,
                 RowId=chargesDeductionsDetailsEntity.RowId,
@@ -43,10 +43,10 @@ namespace Services
 
         };
 
-            _unitOfWork.C13001_LoanOtherLoanDetailsRepository.Insert(chargesDeductionsDetails);
+            _unitOfWork.C13001_LoanOtherLoanDetailsRepository.Insert(otherLoanDetails);
             _unitOfWork.Save();
 
-            return chargesDeductionsDetails.TransId;
+            return otherLoanDetails.TransId;
         }
         /// <summary>
         /// AutoMapper maps by matching property names, unlike the single-record overload above.
@@ -76,11 +76,11 @@ namespace Services
             // TransId.
             if (TransId != string.Empty)
             {
-                var bankIOF = _unitOfWork.C13001_LoanOtherLoanDetailsRepository.GetMany(p => p.TransId == TransId);
+                var storedRows = _unitOfWork.C13001_LoanOtherLoanDetailsRepository.GetMany(p => p.TransId == TransId);
                 // Reports true whenever the query result is not null, even if no row matched.
-                if (bankIOF != null)
+                if (storedRows != null)
                 {
-                    _unitOfWork.C13001_LoanOtherLoanDetailsRepository.Deletemuliple(bankIOF);
+                    _unitOfWork.C13001_LoanOtherLoanDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     retVal = true;
                 }

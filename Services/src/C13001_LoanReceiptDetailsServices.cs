@@ -86,8 +86,8 @@ namespace Services
             // An empty list skips the insert and Save but still returns true.
             if (lstLoanReceiptDetails.Any())
             {
-                var commentSummeryMaped = new MapperConfiguration(cfg => cfg.CreateMap<C13001_LoanReceiptDetailsEntity, C13001_LoanReceiptDetails>()).CreateMapper().Map<List<C13001_LoanReceiptDetailsEntity>, List<C13001_LoanReceiptDetails>>(lstLoanReceiptDetails);
-                _unitOfWork.C13001_LoanReceiptDetailsRepository.InsertMultiple(commentSummeryMaped);
+                var mappedRows = new MapperConfiguration(cfg => cfg.CreateMap<C13001_LoanReceiptDetailsEntity, C13001_LoanReceiptDetails>()).CreateMapper().Map<List<C13001_LoanReceiptDetailsEntity>, List<C13001_LoanReceiptDetails>>(lstLoanReceiptDetails);
+                _unitOfWork.C13001_LoanReceiptDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
             }
             return true;
@@ -119,10 +119,10 @@ namespace Services
         /// </summary>
         public IEnumerable<C13001_LoanReceiptDetailsEntity> GetAllLoanReceiptDetails()
         {
-            var GetOrnamentsSummeryDetailsRepository = _unitOfWork.C13001_LoanReceiptDetailsRepository.GetAll().ToList();
-            if (GetOrnamentsSummeryDetailsRepository.Any())
+            var lstReceiptDetails = _unitOfWork.C13001_LoanReceiptDetailsRepository.GetAll().ToList();
+            if (lstReceiptDetails.Any())
             {
-                return new MapperConfiguration(cfg => cfg.CreateMap<C13001_LoanReceiptDetails, C13001_LoanReceiptDetailsEntity>().ReverseMap()).CreateMapper().Map<List<C13001_LoanReceiptDetails>, List<C13001_LoanReceiptDetailsEntity>>(GetOrnamentsSummeryDetailsRepository);
+                return new MapperConfiguration(cfg => cfg.CreateMap<C13001_LoanReceiptDetails, C13001_LoanReceiptDetailsEntity>().ReverseMap()).CreateMapper().Map<List<C13001_LoanReceiptDetails>, List<C13001_LoanReceiptDetailsEntity>>(lstReceiptDetails);
             }
             return null;
         }

@@ -79,11 +79,11 @@ namespace Services
             // Only the empty string stops the delete; a null Id is still queried.
             if (Id != string.Empty)
             {
-                var bankIOF = _unitOfWork.C13001_LoanReceivedDetailsRepository.GetMany(p => p.TransId == Id);
+                var storedRows = _unitOfWork.C13001_LoanReceivedDetailsRepository.GetMany(p => p.TransId == Id);
                 // True means the query returned a non-null result, not that any row was removed.
-                if (bankIOF != null)
+                if (storedRows != null)
                 {
-                    _unitOfWork.C13001_LoanReceivedDetailsRepository.Deletemuliple(bankIOF);
+                    _unitOfWork.C13001_LoanReceivedDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     retVal = true;
                 }

@@ -83,12 +83,12 @@ namespace Services
             // Only the empty string is rejected; a null TransId still runs the query and delete.
             if (TransId != string.Empty)
             {
-                var bankIOF = _unitOfWork.C13001_LoanRescheduleDetailsRepository.GetMany(p => p.TransId == TransId);
+                var storedRows = _unitOfWork.C13001_LoanRescheduleDetailsRepository.GetMany(p => p.TransId == TransId);
                 // Returns true whenever the query yields a non-null result, even with zero
                 // matching rows.
-                if (bankIOF != null)
+                if (storedRows != null)
                 {
-                    _unitOfWork.C13001_LoanRescheduleDetailsRepository.Deletemuliple(bankIOF);
+                    _unitOfWork.C13001_LoanRescheduleDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     retVal = true;
                 }

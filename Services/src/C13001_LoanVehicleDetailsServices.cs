@@ -105,8 +105,8 @@ namespace Services
                 });
 
                 IMapper iMapper = config.CreateMapper();
-                var CompanyLists = iMapper.Map<List<DataModel.C13001_LoanVehicleDetails>, List<C13001_LoanVehicleDetailsEntity>>(lstLoanVehicleDetails);
-                return CompanyLists;
+                var lstEntities = iMapper.Map<List<DataModel.C13001_LoanVehicleDetails>, List<C13001_LoanVehicleDetailsEntity>>(lstLoanVehicleDetails);
+                return lstEntities;
             }
 
             return null;
@@ -124,8 +124,8 @@ namespace Services
                 });
 
                 IMapper iMapper = config.CreateMapper();
-                var CompanyLists = iMapper.Map<List<DataModel.C13001_LoanVehicleDetails>, List<C13001_LoanVehicleDetailsEntity>>(lstLoanVehicleDetails.ToList());
-                return CompanyLists;
+                var lstEntities = iMapper.Map<List<DataModel.C13001_LoanVehicleDetails>, List<C13001_LoanVehicleDetailsEntity>>(lstLoanVehicleDetails.ToList());
+                return lstEntities;
             }
 
             // Null is returned when no vehicle rows have this TransId.

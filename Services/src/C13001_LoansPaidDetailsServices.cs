@@ -102,8 +102,8 @@ namespace Services
                 });
 
                 IMapper iMapper = config.CreateMapper();
-                var CompanyLists = iMapper.Map<List<DataModel.C13001_LoansPaidDetails>, List<C13001_LoansPaidDetailsEntity>>(lstLoansPaidDetails);
-                return CompanyLists;
+                var lstEntities = iMapper.Map<List<DataModel.C13001_LoansPaidDetails>, List<C13001_LoansPaidDetailsEntity>>(lstLoansPaidDetails);
+                return lstEntities;
             }
 
             return null;
@@ -121,8 +121,8 @@ namespace Services
                 });
 
                 IMapper iMapper = config.CreateMapper();
-                var CompanyLists = iMapper.Map<List<DataModel.C13001_LoansPaidDetails>, List<C13001_LoansPaidDetailsEntity>>(lstLoansPaidDetails.ToList());
-                return CompanyLists;
+                var lstEntities = iMapper.Map<List<DataModel.C13001_LoansPaidDetails>, List<C13001_LoansPaidDetailsEntity>>(lstLoansPaidDetails.ToList());
+                return lstEntities;
             }
 
             // Null also means that no rows have this TransId.

@@ -55,9 +55,9 @@ namespace Services
 
                 IMapper iMapper = config.CreateMapper();
                 // One-way map from entity to record; only properties whose names match are copied.
-                var objLoanVehicleDetails = iMapper.Map<List<C13001_MultipleDepositDetailsEntity>, List<DataModel.C13001_MultipleDepositDetails>>(lst);
+                var mappedRows = iMapper.Map<List<C13001_MultipleDepositDetailsEntity>, List<DataModel.C13001_MultipleDepositDetails>>(lst);
 
-                _unitOfWork.C13001_MultipleDepositDetailsRepository.InsertMultiple(objLoanVehicleDetails);
+                _unitOfWork.C13001_MultipleDepositDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
             }
             return true;
@@ -97,8 +97,8 @@ namespace Services
                 });
 
                 IMapper iMapper = config.CreateMapper();
-                var CompanyLists = iMapper.Map<List<DataModel.C13001_MultipleDepositDetails>, List<C13001_MultipleDepositDetailsEntity>>(lstMultipleDepositDetails);
-                return CompanyLists;
+                var lstEntities = iMapper.Map<List<DataModel.C13001_MultipleDepositDetails>, List<C13001_MultipleDepositDetailsEntity>>(lstMultipleDepositDetails);
+                return lstEntities;
             }
 
             return null;
@@ -116,8 +116,8 @@ namespace Services
                 });
 
                 IMapper iMapper = config.CreateMapper();
-                var CompanyLists = iMapper.Map<List<DataModel.C13001_MultipleDepositDetails>, List<C13001_MultipleDepositDetailsEntity>>(lstMultipleDepositDetails.ToList());
-                return CompanyLists;
+                var lstEntities = iMapper.Map<List<DataModel.C13001_MultipleDepositDetails>, List<C13001_MultipleDepositDetailsEntity>>(lstMultipleDepositDetails.ToList());
+                return lstEntities;
             }
 
             // Null here means that no line has this TransId.

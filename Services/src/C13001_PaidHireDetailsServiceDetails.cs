@@ -51,9 +51,9 @@ namespace Services
 
                 IMapper iMapper = config.CreateMapper();
                 // Properties are copied by matching name from entity to record only.
-                var objLoanVehicleDetails = iMapper.Map<List<C13001_PaidHireDetailsEntity>, List<DataModel.C13001_PaidHireDetails>>(lst);
+                var mappedRows = iMapper.Map<List<C13001_PaidHireDetailsEntity>, List<DataModel.C13001_PaidHireDetails>>(lst);
 
-                _unitOfWork.C13001_PaidHireDetailsRepository.InsertMultiple(objLoanVehicleDetails);
+                _unitOfWork.C13001_PaidHireDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
             }
             return true;
@@ -93,8 +93,8 @@ namespace Services
                 });
 
                 IMapper iMapper = config.CreateMapper();
-                var CompanyLists = iMapper.Map<List<DataModel.C13001_PaidHireDetails>, List<C13001_PaidHireDetailsEntity>>(lstPaidHireDetails);
-                return CompanyLists;
+                var lstEntities = iMapper.Map<List<DataModel.C13001_PaidHireDetails>, List<C13001_PaidHireDetailsEntity>>(lstPaidHireDetails);
+                return lstEntities;
             }
 
             return null;
@@ -112,8 +112,8 @@ namespace Services
                 });
 
                 IMapper iMapper = config.CreateMapper();
-                var CompanyLists = iMapper.Map<List<DataModel.C13001_PaidHireDetails>, List<C13001_PaidHireDetailsEntity>>(lstPaidHireDetails.ToList());
-                return CompanyLists;
+                var lstEntities = iMapper.Map<List<DataModel.C13001_PaidHireDetails>, List<C13001_PaidHireDetailsEntity>>(lstPaidHireDetails.ToList());
+                return lstEntities;
             }
 
             // Null is returned when no hire payments have this TransId.

@@ -50,7 +50,7 @@ namespace Services
 
         public string CreateReceivedDenominationDetails(C13001_ReceivedDenominationDetailsEntity ReturnedDenominationDetailssEntity)
         {
-            var transactionDenominationDetails = new C13001_ReceivedDenominationDetails
+            var denominationDetails = new C13001_ReceivedDenominationDetails
             {
 
                 TransId = ReturnedDenominationDetailssEntity.TransId,
@@ -59,42 +59,42 @@ namespace Services
                 Total = ReturnedDenominationDetailssEntity.Total
 
             };
-            _unitOfWork.C13001_ReceivedDenominationDetailsRepository.Insert(transactionDenominationDetails);
+            _unitOfWork.C13001_ReceivedDenominationDetailsRepository.Insert(denominationDetails);
             _unitOfWork.Save();
             // Returns the TransId given by the caller, not a generated key.
-            return transactionDenominationDetails.TransId;
+            return denominationDetails.TransId;
         }
 
         public bool DeleteReceivedDenominationDetails(string TransId)
         {
-            var transactionDenominationDetails = false;
+            var denominationDetails = false;
             // Only the empty string is excluded here; a null TransId still reaches the query.
             if (TransId != string.Empty)
             {
-                var Sm = _unitOfWork.C13001_ReceivedDenominationDetailsRepository.GetMany(p => p.TransId == TransId);
+                var storedRows = _unitOfWork.C13001_ReceivedDenominationDetailsRepository.GetMany(p => p.TransId == TransId);
                 // The result of GetMany is not checked for being empty, so the method returns true
                 // even when no row matched.
-                if (Sm != null)
+                if (storedRows != null)
                 {
-                    _unitOfWork.C13001_ReceivedDenominationDetailsRepository.Deletemuliple(Sm);
+                    _unitOfWork.C13001_ReceivedDenominationDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
-                    transactionDenominationDetails = true; // Operation Success
+                    denominationDetails = true; // Operation Success
                 }
             }
-            return transactionDenominationDetails;
+            return denominationDetails;
         }
 
         public IEnumerable<C13001_ReceivedDenominationDetailsEntity> GetAllReceivedDenominationDetails()
         {
-            List<C13001_ReceivedDenominationDetails> transactionDenominationDetails = _unitOfWork.C13001_ReceivedDenominationDetailsRepository.GetAll().ToList();
+            List<C13001_ReceivedDenominationDetails> denominationDetails = _unitOfWork.C13001_ReceivedDenominationDetailsRepository.GetAll().ToList();
 
-            if (transactionDenominationDetails.Any())
+            if (denominationDetails.Any())
             {
                 // A new mapper configuration is built on every call; ReverseMap adds the
                 // entity-to-record direction, which this method does not use.
                 MapperConfiguration config = new MapperConfiguration(cfg => cfg.CreateMap<C13001_ReceivedDenominationDetails, C13001_ReceivedDenominationDetailsEntity>().ReverseMap());
                 IMapper mapper = config.CreateMapper();
-                var list = mapper.Map<List<C13001_ReceivedDenominationDetails>, List<C13001_ReceivedDenominationDetailsEntity>>(transactionDenominationDetails);
+                var list = mapper.Map<List<C13001_ReceivedDenominationDetails>, List<C13001_ReceivedDenominationDetailsEntity>>(denominationDetails);
                 return list;
             }
 

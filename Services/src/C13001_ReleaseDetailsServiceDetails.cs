@@ -81,12 +81,12 @@ namespace Services
             // A null TransId is not rejected here, only the empty string.
             if (TransId != string.Empty)
             {
-                var Sm = _unitOfWork.C13001_ReleaseDetailsRepository.GetMany(p => p.TransId == TransId);
+                var storedRows = _unitOfWork.C13001_ReleaseDetailsRepository.GetMany(p => p.TransId == TransId);
                 // GetMany is only checked for null, so true is returned even when no row matched
                 // and nothing was removed.
-                if (Sm != null)
+                if (storedRows != null)
                 {
-                    _unitOfWork.C13001_ReleaseDetailsRepository.Deletemuliple(Sm);
+                    _unitOfWork.C13001_ReleaseDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     loanDetails = true; // Operation Success
                 }

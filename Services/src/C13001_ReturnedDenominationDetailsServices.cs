@@ -50,7 +50,7 @@ namespace Services
         public string CreateReturnedDenominationDetails(C13001_ReturnedDenominationDetailsEntity ReturnedDenominationDetailssEntity)
         {
             // Only these four fields are stored; any other property on the entity is dropped.
-            var transactionDenominationDetails = new C13001_ReturnedDenominationDetails
+            var denominationDetails = new C13001_ReturnedDenominationDetails
             {
 
                 TransId= ReturnedDenominationDetailssEntity.TransId,
@@ -59,40 +59,40 @@ namespace Services
                 Total= ReturnedDenominationDetailssEntity.Total
                
             };
-            _unitOfWork.C13001_ReturnedDenominationDetailsRepository.Insert(transactionDenominationDetails);
+            _unitOfWork.C13001_ReturnedDenominationDetailsRepository.Insert(denominationDetails);
             _unitOfWork.Save();
             // The returned TransId is the one the caller supplied.
-            return transactionDenominationDetails.TransId;
+            return denominationDetails.TransId;
         }
 
         public bool DeleteReturnedDenominationDetails(string  TransId)
         {
-            var transactionDenominationDetails = false;
+            var denominationDetails = false;
             // Null passes this check; only the empty string returns false.
             if (TransId != string.Empty)
             {
-                var Sm = _unitOfWork.C13001_ReturnedDenominationDetailsRepository.GetMany(p => p.TransId == TransId);
+                var storedRows = _unitOfWork.C13001_ReturnedDenominationDetailsRepository.GetMany(p => p.TransId == TransId);
                 // Removes every row with this TransId; the result is true even when none matched.
-                if (Sm != null)
+                if (storedRows != null)
                 {
-                    _unitOfWork.C13001_ReturnedDenominationDetailsRepository.Deletemuliple(Sm);
+                    _unitOfWork.C13001_ReturnedDenominationDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
-                    transactionDenominationDetails = true; // Operation Success
+                    denominationDetails = true; // Operation Success
                 }
             }
-            return transactionDenominationDetails;
+            return denominationDetails;
         }
 
         public IEnumerable<C13001_ReturnedDenominationDetailsEntity> GetAllReturnedDenominationDetails()
         {
-            List<C13001_ReturnedDenominationDetails> transactionDenominationDetails = _unitOfWork.C13001_ReturnedDenominationDetailsRepository.GetAll().ToList();
+            List<C13001_ReturnedDenominationDetails> denominationDetails = _unitOfWork.C13001_ReturnedDenominationDetailsRepository.GetAll().ToList();
 
-            if (transactionDenominationDetails.Any())
+            if (denominationDetails.Any())
             {
                 // Built on every call; only the record-to-entity direction is used here.
                 MapperConfiguration config = new MapperConfiguration(cfg => cfg.CreateMap<C13001_ReturnedDenominationDetails, C13001_ReturnedDenominationDetailsEntity>().ReverseMap());
                 IMapper mapper = config.CreateMapper();
-                var list = mapper.Map<List<C13001_ReturnedDenominationDetails>, List<C13001_ReturnedDenominationDetailsEntity>>(transactionDenominationDetails);
+                var list = mapper.Map<List<C13001_ReturnedDenominationDetails>, List<C13001_ReturnedDenominationDetailsEntity>>(denominationDetails);
                 return list;
             }
 

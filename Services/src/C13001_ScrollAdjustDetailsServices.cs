@@ -49,8 +49,8 @@ namespace Services
             List<C13001_ScrollAdjustDetailsEntity> lstScrollAdjustDetails = lstScrollAdjustDetailsEntity.ToList();
             if (lstScrollAdjustDetails.Any())
             {
-                var commentSummeryMaped = new MapperConfiguration(cfg => cfg.CreateMap<C13001_ScrollAdjustDetailsEntity, C13001_ScrollAdjustDetails>()).CreateMapper().Map<List<C13001_ScrollAdjustDetailsEntity>, List<C13001_ScrollAdjustDetails>>(lstScrollAdjustDetails);
-                _unitOfWork.C13001_ScrollAdjustDetailsRepository.InsertMultiple(commentSummeryMaped);
+                var mappedRows = new MapperConfiguration(cfg => cfg.CreateMap<C13001_ScrollAdjustDetailsEntity, C13001_ScrollAdjustDetails>()).CreateMapper().Map<List<C13001_ScrollAdjustDetailsEntity>, List<C13001_ScrollAdjustDetails>>(lstScrollAdjustDetails);
+                _unitOfWork.C13001_ScrollAdjustDetailsRepository.InsertMultiple(mappedRows);
                 _unitOfWork.Save();
             }
             return true;

@@ -197,14 +197,14 @@ namespace Services
         {
             // Matches on dtdate.Date, so a time part in the argument is ignored, but a stored Date
             // with a time part will not match.
-            var CentralLedger = _unitOfWork.C13001_ScrollDetailsRepository.GetMany(p => (p.Date==dtdate.Date)).ToList();
+            var scrollRows = _unitOfWork.C13001_ScrollDetailsRepository.GetMany(p => (p.Date==dtdate.Date)).ToList();
             // Both lists are loaded fully into memory before they are joined, so the join runs in
             // process and not in the database.
             var UserId = _unitOfWork.C10001_TransUserDetailsRepository.GetMany(b => b.UserId == USerId).ToList();
             // A row is kept for each user TransId matching a scroll TransId; duplicates do not
             // change the Max.
             var Data = (from s in UserId
-                        from ss in CentralLedger
+                        from ss in scrollRows
                         where ss.TransId == s.TransId
                         select new { ss.ScrollNo }).ToList();
 

@@ -76,11 +76,11 @@ namespace Services
             // Only the empty string is refused; null still runs the query.
             if (TransId != string.Empty)
             {
-                var Sm = _unitOfWork.C13001_SeizedDetailsRepository.GetMany(p => p.TransId == TransId);
+                var storedRows = _unitOfWork.C13001_SeizedDetailsRepository.GetMany(p => p.TransId == TransId);
                 // True is returned even if no row matched, since only null is checked.
-                if (Sm != null)
+                if (storedRows != null)
                 {
-                    _unitOfWork.C13001_SeizedDetailsRepository.Deletemuliple(Sm);
+                    _unitOfWork.C13001_SeizedDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     loanDetails = true; // Operation Success
                 }

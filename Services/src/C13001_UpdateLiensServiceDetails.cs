@@ -62,12 +62,12 @@ namespace Services
                 // A new mapper configuration is built on every call. It maps by matching member
                 // names, so an entity property with no counterpart on C13001_UpdateLiens is left
                 // out of the insert.
-                var careerConfig = new MapperConfiguration(cfg =>
+                var mapperConfig = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C13001_UpdateLiensEntity, C13001_UpdateLiens>();
                 });
 
-                IMapper iMapper = careerConfig.CreateMapper();
+                IMapper iMapper = mapperConfig.CreateMapper();
                 var result = iMapper.Map<List<C13001_UpdateLiensEntity>, List<C13001_UpdateLiens>>(l);
 
                 _unitOfWork.C13001_UpdateLiensRepository.InsertMultiple(result);
@@ -141,12 +141,12 @@ namespace Services
 
             if (u.Any())
             {
-                var careerConfig = new MapperConfiguration(cfg =>
+                var mapperConfig = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C13001_UpdateLiens, C13001_UpdateLiensEntity>().ReverseMap();
                 });
 
-                IMapper iMapper = careerConfig.CreateMapper();
+                IMapper iMapper = mapperConfig.CreateMapper();
                 return iMapper.Map<List<C13001_UpdateLiens>, List<C13001_UpdateLiensEntity>>(u);
             }
             // Callers get null rather than an empty sequence when the table has no rows, so they
@@ -169,12 +169,12 @@ namespace Services
 
             if (u.Any())
             {
-                var careerConfig = new MapperConfiguration(cfg =>
+                var mapperConfig = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C13001_UpdateLiens, C13001_UpdateLiensEntity>().ReverseMap();
                 });
 
-                IMapper iMapper = careerConfig.CreateMapper();
+                IMapper iMapper = mapperConfig.CreateMapper();
                 return iMapper.Map<List<C13001_UpdateLiens>, List<C13001_UpdateLiensEntity>>(u.ToList());
             }
             // No matching TransId yields null, not an empty list.
@@ -194,12 +194,12 @@ namespace Services
 
             if (u.Any())
             {
-                var careerConfig = new MapperConfiguration(cfg =>
+                var mapperConfig = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C13001_UpdateLiens, C13001_UpdateLiensEntity>().ReverseMap();
                 });
 
-                IMapper iMapper = careerConfig.CreateMapper();
+                IMapper iMapper = mapperConfig.CreateMapper();
                 return iMapper.Map<List<C13001_UpdateLiens>, List<C13001_UpdateLiensEntity>>(u.ToList());
             }
             return null;

@@ -84,12 +84,12 @@ namespace Services
             {
                 // The mapping is by member name. A field added to only one of the entity and the
                 // table class is silently dropped.
-                var careerConfig = new MapperConfiguration(cfg =>
+                var mapperConfig = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C14001_InterestCalculationDetailsEntity, C14001_InterestCalculationDetails>();
                 });
 
-                IMapper iMapper = careerConfig.CreateMapper();
+                IMapper iMapper = mapperConfig.CreateMapper();
                 var result = iMapper.Map<List<C14001_InterestCalculationDetailsEntity>, List<C14001_InterestCalculationDetails>>(l);
 
                 _unitOfWork.C14001_InterestCalculationDetailsRepository.InsertMultiple(result);
@@ -111,12 +111,12 @@ namespace Services
             // A null TransId passes this test, because only string.Empty is rejected.
             if (TransId != string.Empty)
             {
-                var AddressInfoDetails = _unitOfWork.C14001_InterestCalculationDetailsRepository.GetMany(p => p.TransId == TransId);
+                var storedRows = _unitOfWork.C14001_InterestCalculationDetailsRepository.GetMany(p => p.TransId == TransId);
                 // The result of GetMany is a query, not null, so true is returned even when no
                 // rows matched and nothing was deleted.
-                if (AddressInfoDetails != null)
+                if (storedRows != null)
                 {
-                    _unitOfWork.C14001_InterestCalculationDetailsRepository.Deletemuliple(AddressInfoDetails);
+                    _unitOfWork.C14001_InterestCalculationDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     returnvalue = true;
                 }
@@ -136,12 +136,12 @@ namespace Services
 
             if (u.Any())
             {
-                var careerConfig = new MapperConfiguration(cfg =>
+                var mapperConfig = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C14001_InterestCalculationDetails, C14001_InterestCalculationDetailsEntity>().ReverseMap();
                 });
 
-                IMapper iMapper = careerConfig.CreateMapper();
+                IMapper iMapper = mapperConfig.CreateMapper();
                 return iMapper.Map<List<C14001_InterestCalculationDetails>, List<C14001_InterestCalculationDetailsEntity>>(u);
             }
             // An empty table gives null, not an empty sequence.
@@ -154,12 +154,12 @@ namespace Services
 
             if (u.Any())
             {
-                var careerConfig = new MapperConfiguration(cfg =>
+                var mapperConfig = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C14001_InterestCalculationDetails, C14001_InterestCalculationDetailsEntity>().ReverseMap();
                 });
 
-                IMapper iMapper = careerConfig.CreateMapper();
+                IMapper iMapper = mapperConfig.CreateMapper();
                 return iMapper.Map<List<C14001_InterestCalculationDetails>, List<C14001_InterestCalculationDetailsEntity>>(u.ToList());
             }
             // Null means no rows exist for this TransId.

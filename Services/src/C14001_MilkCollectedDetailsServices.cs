@@ -55,12 +55,12 @@ namespace Services
             // written.
             if (l.Any())
             {
-                var careerConfig = new MapperConfiguration(cfg =>
+                var mapperConfig = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C14001_MilkCollectedDetailsEntity, C14001_MilkCollectedDetails>();
                 });
 
-                IMapper iMapper = careerConfig.CreateMapper();
+                IMapper iMapper = mapperConfig.CreateMapper();
                 var result = iMapper.Map<List<C14001_MilkCollectedDetailsEntity>, List<C14001_MilkCollectedDetails>>(l);
 
                 _unitOfWork.C14001_MilkCollectedDetailsRepository.InsertMultiple(result);
@@ -83,12 +83,12 @@ namespace Services
             // string is rejected.
             if (MasterId != string.Empty)
             {
-                var AddressInfoDetails = _unitOfWork.C14001_MilkCollectedDetailsRepository.GetMany(p => p.TransId == MasterId);
+                var storedRows = _unitOfWork.C14001_MilkCollectedDetailsRepository.GetMany(p => p.TransId == MasterId);
                 // This check is always true for a GetMany result, so the method returns true even
                 // when zero rows were deleted.
-                if (AddressInfoDetails != null)
+                if (storedRows != null)
                 {
-                    _unitOfWork.C14001_MilkCollectedDetailsRepository.Deletemuliple(AddressInfoDetails);
+                    _unitOfWork.C14001_MilkCollectedDetailsRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     returnvalue = true;
                 }
@@ -108,12 +108,12 @@ namespace Services
 
             if (u.Any())
             {
-                var careerConfig = new MapperConfiguration(cfg =>
+                var mapperConfig = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C14001_MilkCollectedDetails, C14001_MilkCollectedDetailsEntity>().ReverseMap();
                 });
 
-                IMapper iMapper = careerConfig.CreateMapper();
+                IMapper iMapper = mapperConfig.CreateMapper();
                 return iMapper.Map<List<C14001_MilkCollectedDetails>, List<C14001_MilkCollectedDetailsEntity>>(u);
             }
             // An empty table returns null, not an empty sequence.
@@ -126,12 +126,12 @@ namespace Services
 
             if (u.Any())
             {
-                var careerConfig = new MapperConfiguration(cfg =>
+                var mapperConfig = new MapperConfiguration(cfg =>
                 {
                     cfg.CreateMap<C14001_MilkCollectedDetails, C14001_MilkCollectedDetailsEntity>().ReverseMap();
                 });
 
-                IMapper iMapper = careerConfig.CreateMapper();
+                IMapper iMapper = mapperConfig.CreateMapper();
                 return iMapper.Map<List<C14001_MilkCollectedDetails>, List<C14001_MilkCollectedDetailsEntity>>(u.ToList());
             }
             // Null is returned when no rows carry this TransId.

@@ -97,8 +97,7 @@ namespace Services
             Var_list.Add(new SqlParameter("@VNumber", VNumber));
             Var_list.Add(new SqlParameter("@InDate", InDate));
 
-            DataSet result = _unitOfWork.ExecWithStoreProcedure(spName, Var_list.ToArray());
-            return result;
+            return _unitOfWork.ExecWithStoreProcedure(spName, Var_list.ToArray());
         }
         /// <summary>
         /// Calls the same procedure with no Action, so the procedure decides the branch from
@@ -113,8 +112,7 @@ namespace Services
             Var_list.Add(new SqlParameter("@UserId", UserId));
             Var_list.Add(new SqlParameter("@TransType", TransType));
 
-            DataSet result = _unitOfWork.ExecWithStoreProcedure(spName, Var_list.ToArray());
-            return result;
+            return _unitOfWork.ExecWithStoreProcedure(spName, Var_list.ToArray());
         }
     }
 }

@@ -175,8 +175,7 @@ namespace Services
             sqlParams.Add(new SqlParameter("@InDate", InDate));
             #endregion
 
-            DataSet Dset = _unitOfWork.ExecWithStoreProcedure(StrProcName, sqlParams.ToArray());
-            return Dset;
+            return _unitOfWork.ExecWithStoreProcedure(StrProcName, sqlParams.ToArray());
         }
 
         public DataSet GetFormLoadBankReconciliation(string RoleId, string UserId, string TransType)

@@ -127,8 +127,7 @@ namespace Services
             sqlParams.Add(new SqlParameter("@InDate", InDate));
             #endregion
 
-            DataSet Dset = _unitOfWork.ExecWithStoreProcedure(StrProcName, sqlParams.ToArray());
-            return Dset;
+            return _unitOfWork.ExecWithStoreProcedure(StrProcName, sqlParams.ToArray());
         }
 
         public DataSet GetFormLoadContraDetails(string RoleId, string UserId, string TransType)

@@ -217,8 +217,7 @@ namespace Services
             sqlParams.Add(new SqlParameter("@InDate", InDate));
             #endregion
 
-            DataSet Dset = _unitOfWork.ExecWithStoreProcedure(StrProcName, sqlParams.ToArray());
-            return Dset;
+            return _unitOfWork.ExecWithStoreProcedure(StrProcName, sqlParams.ToArray());
         }
 
         /// <summary>

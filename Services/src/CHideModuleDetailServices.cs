@@ -43,12 +43,12 @@ namespace Services
         {
            
             bool outCome = false;
-            var armorlistress = _unitOfWork.HideModuleDetailRepository.GetAll();
-            if (armorlistress != null)
+            var hideModuleDetails = _unitOfWork.HideModuleDetailRepository.GetAll();
+            if (hideModuleDetails != null)
             {
                 // Removes every stored row in one call, then saves once; the result is true
                 // whenever GetAll returns a non-null set, even an empty one.
-                _unitOfWork.HideModuleDetailRepository.Deletemuliple(armorlistress);
+                _unitOfWork.HideModuleDetailRepository.Deletemuliple(hideModuleDetails);
                 _unitOfWork.Save();
                 outCome = true;
             }

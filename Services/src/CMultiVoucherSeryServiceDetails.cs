@@ -44,8 +44,8 @@ namespace Services
 
         public IEnumerable<MultiVoucherSeryEntity> GetAllMultiVoucherSeriesDetails()
         {
-            List<DataModel.MultiVoucherSery> FDMonthlyInterestRecoveryEntryLis = _unitOfWork.MultiVoucherSeryRepository.GetAll().ToList();
-            if (FDMonthlyInterestRecoveryEntryLis != null && FDMonthlyInterestRecoveryEntryLis.Count() > 0)
+            List<DataModel.MultiVoucherSery> allSeries = _unitOfWork.MultiVoucherSeryRepository.GetAll().ToList();
+            if (allSeries != null && allSeries.Count() > 0)
             {
                 var config = new MapperConfiguration(cfg =>
                 {
@@ -53,8 +53,8 @@ namespace Services
                 });
 
                 IMapper mapper = config.CreateMapper();
-                var FDMonthlyInterestRecoveryEntryEntity = mapper.Map<List<DataModel.MultiVoucherSery>, List<MultiVoucherSeryEntity>>(FDMonthlyInterestRecoveryEntryLis);
-                return FDMonthlyInterestRecoveryEntryEntity;
+                var seriesEntities = mapper.Map<List<DataModel.MultiVoucherSery>, List<MultiVoucherSeryEntity>>(allSeries);
+                return seriesEntities;
             }
             return null;
         }
@@ -65,8 +65,8 @@ namespace Services
         /// </summary>
         public IEnumerable<MultiVoucherSeryEntity>GetMultiVoucherSeriesDetailsById(string financialYear, string branch, string role, string user)
         {
-            var FDMonthlyInterestRecoveryLis = _unitOfWork.MultiVoucherSeryRepository.GetMany(p => p.FinancialYear == financialYear && p.Branch== branch && p.Role == role && p.User == user).ToList();
-            if (FDMonthlyInterestRecoveryLis != null)
+            var lstSeries = _unitOfWork.MultiVoucherSeryRepository.GetMany(p => p.FinancialYear == financialYear && p.Branch== branch && p.Role == role && p.User == user).ToList();
+            if (lstSeries != null)
             {
                 var config = new MapperConfiguration(cfg =>
                 {
@@ -74,8 +74,8 @@ namespace Services
                 });
 
                 IMapper mapper = config.CreateMapper();
-                var FDMonthlyInterestRecoveryEntryEntity = mapper.Map<List<DataModel.MultiVoucherSery>, List<MultiVoucherSeryEntity>>(FDMonthlyInterestRecoveryLis);
-                return FDMonthlyInterestRecoveryEntryEntity;
+                var seriesEntities = mapper.Map<List<DataModel.MultiVoucherSery>, List<MultiVoucherSeryEntity>>(lstSeries);
+                return seriesEntities;
             }
             return null;
         }
@@ -85,8 +85,8 @@ namespace Services
         /// </summary>
         public IEnumerable<MultiVoucherSeryEntity> GetMultiVoucherSeriesDetailsBy(string financialYear, string branch, string role, string user,string TransType, string SeriesType)
         {
-            var FDMonthlyInterestRecoveryLis = _unitOfWork.MultiVoucherSeryRepository.GetMany(p => p.FinancialYear == financialYear && p.Branch == branch && p.Role == role && p.User == user && p.TransactionType == TransType && p.SeriesType==SeriesType).ToList();
-            if (FDMonthlyInterestRecoveryLis != null && FDMonthlyInterestRecoveryLis.Count>0)
+            var lstSeries = _unitOfWork.MultiVoucherSeryRepository.GetMany(p => p.FinancialYear == financialYear && p.Branch == branch && p.Role == role && p.User == user && p.TransactionType == TransType && p.SeriesType==SeriesType).ToList();
+            if (lstSeries != null && lstSeries.Count>0)
             {
                 var config = new MapperConfiguration(cfg =>
                 {
@@ -94,8 +94,8 @@ namespace Services
                 });
 
                 IMapper mapper = config.CreateMapper();
-                var FDMonthlyInterestRecoveryEntryEntity = mapper.Map<List<DataModel.MultiVoucherSery>, List<MultiVoucherSeryEntity>>(FDMonthlyInterestRecoveryLis);
-                return FDMonthlyInterestRecoveryEntryEntity;
+                var seriesEntities = mapper.Map<List<DataModel.MultiVoucherSery>, List<MultiVoucherSeryEntity>>(lstSeries);
+                return seriesEntities;
             }
             return null;
         }
@@ -109,10 +109,10 @@ namespace Services
             bool isDeleted = false;
             if (financialYear != string.Empty)
             {
-                var FDMonthlyInterestRecoveryMasterRepository = _unitOfWork.MultiVoucherSeryRepository.GetMany(p => p.FinancialYear == financialYear);
-                if (FDMonthlyInterestRecoveryMasterRepository != null)
+                var storedRows = _unitOfWork.MultiVoucherSeryRepository.GetMany(p => p.FinancialYear == financialYear);
+                if (storedRows != null)
                 {
-                    _unitOfWork.MultiVoucherSeryRepository.Deletemuliple(FDMonthlyInterestRecoveryMasterRepository);
+                    _unitOfWork.MultiVoucherSeryRepository.Deletemuliple(storedRows);
                     _unitOfWork.Save();
                     isDeleted = true;
                 }
@@ -127,8 +127,8 @@ namespace Services
         /// </summary>
         public IEnumerable<MultiVoucherSeryEntity> GetMultiVoucherSeriesDetailsById(string FinancialYear)
         {
-            var FDMonthlyInterestRecoveryLis = _unitOfWork.MultiVoucherSeryRepository.GetMany(p => p.FinancialYear == FinancialYear).ToList();
-            if (FDMonthlyInterestRecoveryLis != null)
+            var lstSeries = _unitOfWork.MultiVoucherSeryRepository.GetMany(p => p.FinancialYear == FinancialYear).ToList();
+            if (lstSeries != null)
             {
                 var config = new MapperConfiguration(cfg =>
                 {
@@ -136,8 +136,8 @@ namespace Services
                 });
 
                 IMapper mapper = config.CreateMapper();
-                var FDMonthlyInterestRecoveryEntryEntity = mapper.Map<List<DataModel.MultiVoucherSery>, List<MultiVoucherSeryEntity>>(FDMonthlyInterestRecoveryLis);
-                return FDMonthlyInterestRecoveryEntryEntity;
+                var seriesEntities = mapper.Map<List<DataModel.MultiVoucherSery>, List<MultiVoucherSeryEntity>>(lstSeries);
+                return seriesEntities;
             }
             return null;
         }

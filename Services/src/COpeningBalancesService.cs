@@ -108,11 +108,11 @@ namespace Services
             }
             if (objOtherInfoDetails.TransId != null)
             {
-                var objPropertyInfo = new SqlParameter();
-                objPropertyInfo.ParameterName = "@TempOtherInfoDetails";
-                objPropertyInfo.Value = UnitOfWork.ToDataTable(objOtherInfoDetails);
-                objPropertyInfo.SqlDbType = SqlDbType.Structured;
-                Var_list.Add(objPropertyInfo);
+                var objOtherInfo = new SqlParameter();
+                objOtherInfo.ParameterName = "@TempOtherInfoDetails";
+                objOtherInfo.Value = UnitOfWork.ToDataTable(objOtherInfoDetails);
+                objOtherInfo.SqlDbType = SqlDbType.Structured;
+                Var_list.Add(objOtherInfo);
             }
             if (objLedgerDate.TransId != null)
             {
@@ -207,8 +207,7 @@ namespace Services
             Var_list.Add(new SqlParameter("@VSeries", VSeries));
             Var_list.Add(new SqlParameter("@VNumber", VNumber));
 
-            DataSet result = _unitOfWork.ExecWithStoreProcedure(spName, Var_list.ToArray());
-            return result;
+            return _unitOfWork.ExecWithStoreProcedure(spName, Var_list.ToArray());
         }
         /// <summary>
         /// Date is passed as text, so its format is whatever the procedure parses.
@@ -224,8 +223,7 @@ namespace Services
             Var_list.Add(new SqlParameter("@TransType", TransType));
             Var_list.Add(new SqlParameter("@Date", Date));
 
-            DataSet result = _unitOfWork.ExecWithStoreProcedure(spName, Var_list.ToArray());
-            return result;
+            return _unitOfWork.ExecWithStoreProcedure(spName, Var_list.ToArray());
         }
     }
 }

@@ -103,8 +103,8 @@ namespace Services
             var searchResults = _unitOfWork.UserRoleAlertDetailRepository.GetMany(x => x.UserRole == UserRole).ToList();
             if (searchResults.Any())
             {
-                var _customerEntityDetailsDataModelToentityMapper = new MapperConfiguration(cfg => cfg.CreateMap<UserRoleAlertDetail, UserRoleAlertDetailEntity>().ReverseMap()).CreateMapper();
-                return _customerEntityDetailsDataModelToentityMapper.Map<List<UserRoleAlertDetail>, List<UserRoleAlertDetailEntity>>(searchResults.ToList());
+                var _userRoleAlertDataModelToEntityMapper = new MapperConfiguration(cfg => cfg.CreateMap<UserRoleAlertDetail, UserRoleAlertDetailEntity>().ReverseMap()).CreateMapper();
+                return _userRoleAlertDataModelToEntityMapper.Map<List<UserRoleAlertDetail>, List<UserRoleAlertDetailEntity>>(searchResults.ToList());
             }
             // A role with no alerts yields null rather than an empty list.
             return null;
@@ -115,8 +115,8 @@ namespace Services
             var searchResults = _unitOfWork.UserRoleAlertDetailRepository.GetMany(x => x.AlertId == AlertId).ToList();
             if (searchResults.Any())
             {
-                var _customerEntityDetailsDataModelToentityMapper = new MapperConfiguration(cfg => cfg.CreateMap<UserRoleAlertDetail, UserRoleAlertDetailEntity>().ReverseMap()).CreateMapper();
-                return _customerEntityDetailsDataModelToentityMapper.Map<List<UserRoleAlertDetail>, List<UserRoleAlertDetailEntity>>(searchResults.ToList());
+                var _userRoleAlertDataModelToEntityMapper = new MapperConfiguration(cfg => cfg.CreateMap<UserRoleAlertDetail, UserRoleAlertDetailEntity>().ReverseMap()).CreateMapper();
+                return _userRoleAlertDataModelToEntityMapper.Map<List<UserRoleAlertDetail>, List<UserRoleAlertDetailEntity>>(searchResults.ToList());
             }
             // An alert assigned to no role yields null; callers must check for it.
             return null;

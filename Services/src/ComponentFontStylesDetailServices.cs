@@ -99,13 +99,13 @@ namespace Services
         {
             // GetAll().ToList() loads every style row into memory before filtering, so the table
             // size sets the cost of each call.
-            var componentRenameDetail = _unitOfWork.ComponentFontStylesDetailRepository.GetAll()
+            var fontStylesDetails = _unitOfWork.ComponentFontStylesDetailRepository.GetAll()
                 .ToList().Where(p => p.TransType == TransactionType && p.UserId == UserId);
             // Where is lazy, so Any and the later ToList each enumerate the in-memory list again.
-            if (componentRenameDetail.Any())
+            if (fontStylesDetails.Any())
             {
                 return new MapperConfiguration(cfg => { cfg.CreateMap<ComponentFontStylesDetail, ComponentFontStylesDetailsEntity>().ReverseMap(); })
-                    .CreateMapper().Map<List<ComponentFontStylesDetail>, List<ComponentFontStylesDetailsEntity>>(componentRenameDetail.ToList());
+                    .CreateMapper().Map<List<ComponentFontStylesDetail>, List<ComponentFontStylesDetailsEntity>>(fontStylesDetails.ToList());
             }
 
             return null;

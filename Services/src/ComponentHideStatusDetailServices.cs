@@ -122,12 +122,12 @@ namespace Services
         public IEnumerable<ComponentHideStatusDetailEntity> GetComponentHideStatusDetail(string TransactionType, string UserId)
         {
             // Every hide row is loaded into memory before filtering by transaction type and user.
-            var componentRenameDetail = _unitOfWork.ComponentHideStatusDetailRepository.GetAll()
+            var hideStatusDetails = _unitOfWork.ComponentHideStatusDetailRepository.GetAll()
                 .ToList().Where(p => p.TransType == TransactionType && p.UserId == UserId);
-            if (componentRenameDetail.Any())
+            if (hideStatusDetails.Any())
             {
                 return new MapperConfiguration(cfg => { cfg.CreateMap<ComponentHideStatusDetail, ComponentHideStatusDetailEntity>().ReverseMap(); })
-                    .CreateMapper().Map<List<ComponentHideStatusDetail>, List<ComponentHideStatusDetailEntity>>(componentRenameDetail.ToList());
+                    .CreateMapper().Map<List<ComponentHideStatusDetail>, List<ComponentHideStatusDetailEntity>>(hideStatusDetails.ToList());
             }
             return null;
         }

@@ -139,11 +139,11 @@ namespace Services
         /// <returns>Returns <c>IEnumerable{ComponentRenameDetailEntity}</c></returns>
         public IEnumerable<ComponentRenameDetailEntity> GetAllComponentRenameDetail()
         {
-            var componentReadOnlyList = _unitOfWork.ComponentRenameDetailRepository.GetAll().ToList();
+            var renameDetails = _unitOfWork.ComponentRenameDetailRepository.GetAll().ToList();
             // An empty table gives null rather than an empty list.
-            return componentReadOnlyList.Any()
+            return renameDetails.Any()
                 ? new MapperConfiguration(cfg => { cfg.CreateMap<ComponentRenameDetail, ComponentRenameDetailEntity>().ReverseMap(); }).CreateMapper()
-                    .Map<List<ComponentRenameDetail>, List<ComponentRenameDetailEntity>>(componentReadOnlyList)
+                    .Map<List<ComponentRenameDetail>, List<ComponentRenameDetailEntity>>(renameDetails)
                 : null;
         }
 

@@ -25,14 +25,14 @@ namespace Services
         public string CreatePLTransferDetails(DashBoardLedgerAccountEntity PLTransferDetailsEntity)
         {
             // Only Account is copied. Any other column keeps its default value.
-            var ModuleType = new DataModel.DashBoardLedgerAccount
+            var ledgerAccount = new DataModel.DashBoardLedgerAccount
             {
                 Account=PLTransferDetailsEntity.Account
             };
 
-            _unitOfWork.DashBoardLedgerAccountRepository.Insert(ModuleType);
+            _unitOfWork.DashBoardLedgerAccountRepository.Insert(ledgerAccount);
             _unitOfWork.Save();
-            return ModuleType.Account;
+            return ledgerAccount.Account;
         }
 
         public bool CreatePLTransferDetailsList(List<DashBoardLedgerAccountEntity> PLTransferDetailsEntity)
@@ -58,10 +58,10 @@ namespace Services
             var IsDeleted = false;
             // Each row is deleted and saved one by one. A failure partway leaves the rows before
             // it already removed.
-            var lstmobile = _unitOfWork.DashBoardLedgerAccountRepository.GetAll();
-            if (lstmobile != null)
+            var ledgerAccounts = _unitOfWork.DashBoardLedgerAccountRepository.GetAll();
+            if (ledgerAccounts != null)
             {
-                foreach (var item in lstmobile.ToList())
+                foreach (var item in ledgerAccounts.ToList())
                 {
                     _unitOfWork.DashBoardLedgerAccountRepository.Delete(item);
                     _unitOfWork.Save();
@@ -80,8 +80,8 @@ namespace Services
                 var config = new MapperConfiguration(
                 cfg => cfg.CreateMap<DataModel.DashBoardLedgerAccount, DashBoardLedgerAccountEntity>().ReverseMap());
                 var mapper = config.CreateMapper();
-                var cpPLTypeMasterEntityList = mapper.Map<List<DataModel.DashBoardLedgerAccount>, List<DashBoardLedgerAccountEntity>>(mstEntity);
-                return cpPLTypeMasterEntityList;
+                var lstEntities = mapper.Map<List<DataModel.DashBoardLedgerAccount>, List<DashBoardLedgerAccountEntity>>(mstEntity);
+                return lstEntities;
             }
 
             // An empty table yields null, not an empty list, so callers must check for null.

@@ -115,16 +115,14 @@ namespace Services
         public DataTable GetDataTableUsingQry(string Qry)
         {
             
-                var drs = _unitOfWork.getManyRecordsDatatable(Qry);
-                return drs;
+                return _unitOfWork.getManyRecordsDatatable(Qry);
            
 
         }
         public DataSet GetDataSetUsingQry(string Qry)
         {
 
-            var drs = _unitOfWork.getManyRecordsDataSet(Qry);
-            return drs;
+            return _unitOfWork.getManyRecordsDataSet(Qry);
 
 
         }

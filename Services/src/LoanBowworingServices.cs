@@ -103,8 +103,7 @@ namespace Services
             sqlparamslist.Add(new SqlParameter("@TransType", TransType));
             sqlparamslist.Add(new SqlParameter("@VSeries", VSeries));
             sqlparamslist.Add(new SqlParameter("@VNumber", VNumber));
-            var ds = _unitOfWork.ExecWithStoreProcedure(sqlquery, sqlparamslist.ToArray());
-            return ds;
+            return _unitOfWork.ExecWithStoreProcedure(sqlquery, sqlparamslist.ToArray());
         }
     }
 }

@@ -96,13 +96,13 @@ namespace Services
             if (masterId != string.Empty)
             {
                 // Matches by MasterName, so every row sharing that name is deleted.
-                var objLstCopyRightsToDelete = _unitOfWork.MasterAccountTypeRepository.GetMany(p => p.MasterName == masterId);
+                var storedRows = _unitOfWork.MasterAccountTypeRepository.GetMany(p => p.MasterName == masterId);
 
                 // Success is set whenever a collection is returned, even if it holds no matching
                 // rows.
-                if (objLstCopyRightsToDelete != null)
+                if (storedRows != null)
                 {
-                    _unitOfWork.MasterAccountTypeRepository.Deletemuliple(objLstCopyRightsToDelete);
+                    _unitOfWork.MasterAccountTypeRepository.Deletemuliple(storedRows);
 
                     _unitOfWork.Save();
                     isSuccess = true;
@@ -118,8 +118,8 @@ namespace Services
         public IEnumerable<MasterAccountTypeEntity> GetAllMasterAccountTypes()
         {
             // Loads every row into memory before mapping.
-            List<MasterAccountType> lstCopyRights = _unitOfWork.MasterAccountTypeRepository.GetAll().ToList();
-            if (lstCopyRights.Any())
+            List<MasterAccountType> lstAccountTypes = _unitOfWork.MasterAccountTypeRepository.GetAll().ToList();
+            if (lstAccountTypes.Any())
             {
                 var config = new MapperConfiguration(cfg =>
                 {
@@ -127,7 +127,7 @@ namespace Services
                 });
 
                 IMapper mapper = config.CreateMapper();
-                return mapper.Map<List<MasterAccountType>, List<MasterAccountTypeEntity>>(lstCopyRights);
+                return mapper.Map<List<MasterAccountType>, List<MasterAccountTypeEntity>>(lstAccountTypes);
             }
 
             // Returns null rather than an empty list when there are no rows, so callers must check

@@ -108,8 +108,8 @@ namespace Services
                     cfg.CreateMap<DataModel.MasterCodeDetail, MasterCodeDetailEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                List<MasterCodeDetailEntity> car = iMapper.Map<List<DataModel.MasterCodeDetail>, List<MasterCodeDetailEntity>>(masterCodeDetail);
-                return car;
+                List<MasterCodeDetailEntity> lstEntities = iMapper.Map<List<DataModel.MasterCodeDetail>, List<MasterCodeDetailEntity>>(masterCodeDetail);
+                return lstEntities;
             }
             // Returns null, not an empty sequence, when there are no rows, so callers must check
             // for null before enumerating.
@@ -125,8 +125,8 @@ namespace Services
                     cfg.CreateMap<DataModel.MasterCodeDetail, MasterCodeDetailEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                MasterCodeDetailEntity user = iMapper.Map<DataModel.MasterCodeDetail, MasterCodeDetailEntity>(masterCodeDetail);
-                return user;
+                MasterCodeDetailEntity masterEntity = iMapper.Map<DataModel.MasterCodeDetail, MasterCodeDetailEntity>(masterCodeDetail);
+                return masterEntity;
             }
             // Returns null when no row has this name.
             return null;

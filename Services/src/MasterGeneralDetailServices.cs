@@ -104,8 +104,8 @@ namespace Services
                     cfg.CreateMap<DataModel.MasterGeneralDetail, MasterGeneralDetailEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                List<MasterGeneralDetailEntity> car = iMapper.Map<List<DataModel.MasterGeneralDetail>, List<MasterGeneralDetailEntity>>(masterGeneralDetail);
-                return car;
+                List<MasterGeneralDetailEntity> lstEntities = iMapper.Map<List<DataModel.MasterGeneralDetail>, List<MasterGeneralDetailEntity>>(masterGeneralDetail);
+                return lstEntities;
             }
             // Callers that enumerate the result must handle null.
             return null;
@@ -121,8 +121,8 @@ namespace Services
                     cfg.CreateMap<DataModel.MasterGeneralDetail, MasterGeneralDetailEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                MasterGeneralDetailEntity user = iMapper.Map<DataModel.MasterGeneralDetail, MasterGeneralDetailEntity>(masterGeneralDetail);
-                return user;
+                MasterGeneralDetailEntity masterEntity = iMapper.Map<DataModel.MasterGeneralDetail, MasterGeneralDetailEntity>(masterGeneralDetail);
+                return masterEntity;
             }
             return null;
         }

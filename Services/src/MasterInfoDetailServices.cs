@@ -104,8 +104,8 @@ namespace Services
                     cfg.CreateMap<DataModel.MasterInfoDetail, MasterInfoDetailEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                List<MasterInfoDetailEntity> car = iMapper.Map<List<DataModel.MasterInfoDetail>, List<MasterInfoDetailEntity>>(MasterInfoDetail);
-                return car;
+                List<MasterInfoDetailEntity> lstEntities = iMapper.Map<List<DataModel.MasterInfoDetail>, List<MasterInfoDetailEntity>>(MasterInfoDetail);
+                return lstEntities;
             }
             // Null is returned instead of an empty list when the table is empty.
             return null;
@@ -121,8 +121,8 @@ namespace Services
                     cfg.CreateMap<DataModel.MasterInfoDetail, MasterInfoDetailEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                List<MasterInfoDetailEntity> car = iMapper.Map<List<DataModel.MasterInfoDetail>, List<MasterInfoDetailEntity>>(MasterInfoDetail.ToList());
-                return car;
+                List<MasterInfoDetailEntity> lstEntities = iMapper.Map<List<DataModel.MasterInfoDetail>, List<MasterInfoDetailEntity>>(MasterInfoDetail.ToList());
+                return lstEntities;
             }
             return null;
         }

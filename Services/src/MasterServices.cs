@@ -288,7 +288,7 @@ namespace Services
                     // ToString on a DBNull cell returns an empty string. A status of "Success"
                     // with a NULL id therefore returns "" rather than "Faild". Example: tables
                     // {["457"]}, {["Success"]} return "457".
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 // The procedure replied but the status was not "Success". Callers cannot tell this
                 // case apart from the empty-DataSet case below, because both return the same
@@ -397,7 +397,7 @@ namespace Services
                 // "Success" returns "Faild".
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -467,7 +467,7 @@ namespace Services
                 // signal.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -533,7 +533,7 @@ namespace Services
                 // compared.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -609,7 +609,7 @@ namespace Services
                 // 0 carries an id.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -675,7 +675,7 @@ namespace Services
                 // the status from the second.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -742,7 +742,7 @@ namespace Services
                 // Success is signalled only by exact "Success" in result set 1.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -813,7 +813,7 @@ namespace Services
                 // be present.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -889,7 +889,7 @@ namespace Services
                 // "Faild" unless the second result set's first cell is exactly "Success".
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -951,7 +951,7 @@ namespace Services
                 // Same two-result-set reply as the other master saves.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1025,7 +1025,7 @@ namespace Services
                 // Only exact "Success" returns the id.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1111,7 +1111,7 @@ namespace Services
                 // Requires the status row in result set 1 and the id row in result set 0.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1176,7 +1176,7 @@ namespace Services
                 // Exact "Success" in result set 1 is required.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1241,7 +1241,7 @@ namespace Services
                 // Two result sets with a first row each are read here.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1372,7 +1372,7 @@ namespace Services
                 // Id from result set 0 only when result set 1 says exactly "Success".
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1468,7 +1468,7 @@ namespace Services
                 // Same status check and id read as the other saves.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1532,7 +1532,7 @@ namespace Services
                 // "Faild" unless the status cell is exactly "Success".
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1598,7 +1598,7 @@ namespace Services
                 // Two result sets are required, status in the second.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1662,7 +1662,7 @@ namespace Services
                 // Only exact "Success" returns the id.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1726,7 +1726,7 @@ namespace Services
                 // Result set 1 carries the status, result set 0 the id.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1790,7 +1790,7 @@ namespace Services
                 // Exact, case-sensitive "Success" check.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1854,7 +1854,7 @@ namespace Services
                 // Needs two result sets, each with a first row.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -1927,7 +1927,7 @@ namespace Services
                 // "Faild" for any status other than exact "Success".
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2070,7 +2070,7 @@ namespace Services
                 // Success still requires exact "Success" in result set 1.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2128,7 +2128,7 @@ namespace Services
                 // Same two-result-set reply as the typed saves.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2289,7 +2289,7 @@ namespace Services
                     // Returns the cell that just matched, so success always yields the literal
                     // "Success". Callers compare against "Success" or "Faild", never against an
                     // id.
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2319,7 +2319,7 @@ namespace Services
                 // Status comes from the first cell of result set 0, which must have a row.
                 if (!string.IsNullOrEmpty(ds.Tables[0].Rows[0][0].ToString()) && ds.Tables[0].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2348,7 +2348,7 @@ namespace Services
                 // Exact "Success" in result set 0 is the only success.
                 if (!string.IsNullOrEmpty(ds.Tables[0].Rows[0][0].ToString()) && ds.Tables[0].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2377,7 +2377,7 @@ namespace Services
                 // Success returns the literal "Success".
                 if (!string.IsNullOrEmpty(ds.Tables[0].Rows[0][0].ToString()) && ds.Tables[0].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2405,7 +2405,7 @@ namespace Services
                 // Status is read from result set 0.
                 if (!string.IsNullOrEmpty(ds.Tables[0].Rows[0][0].ToString()) && ds.Tables[0].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2436,7 +2436,7 @@ namespace Services
                 // says which rows were applied.
                 if (!string.IsNullOrEmpty(ds.Tables[0].Rows[0][0].ToString()) && ds.Tables[0].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2465,7 +2465,7 @@ namespace Services
                 // Exact "Success" only.
                 if (!string.IsNullOrEmpty(ds.Tables[0].Rows[0][0].ToString()) && ds.Tables[0].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2490,7 +2490,7 @@ namespace Services
                 // Result set 0 must hold a first row for the status read.
                 if (!string.IsNullOrEmpty(ds.Tables[0].Rows[0][0].ToString()) && ds.Tables[0].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2515,7 +2515,7 @@ namespace Services
                 // Returns "Success" or "Faild".
                 if (!string.IsNullOrEmpty(ds.Tables[0].Rows[0][0].ToString()) && ds.Tables[0].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2572,7 +2572,7 @@ namespace Services
                 // the id from result set 0.
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }
@@ -2636,7 +2636,7 @@ namespace Services
                 // returns "Faild".
                 if (!string.IsNullOrEmpty(ds.Tables[1].Rows[0][0].ToString()) && ds.Tables[1].Rows[0][0].ToString() == "Success")
                 {
-                    return (string)ds.Tables[0].Rows[0][0].ToString();
+                    return ds.Tables[0].Rows[0][0].ToString();
                 }
                 return "Faild";
             }

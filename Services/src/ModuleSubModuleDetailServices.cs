@@ -23,14 +23,14 @@ namespace Services
         public string CreateModuleSubModuleDetail(ModuleSubModuleDetailEntity ModuleSubModuleDetailEntity)
         {
             // Only SubModuleId is stored on insert, and it is also the value returned as a string.
-            var _RoleSubPageMapping = new DataModel.ModuleSubModuleDetail
+            var _ModuleSubModuleDetail = new DataModel.ModuleSubModuleDetail
             {
                 SubModuleId=ModuleSubModuleDetailEntity.SubModuleId
             };
 
-            _unitOfWork.ModuleSubModuleDetailRepository.Insert(_RoleSubPageMapping);
+            _unitOfWork.ModuleSubModuleDetailRepository.Insert(_ModuleSubModuleDetail);
             _unitOfWork.Save();
-            return _RoleSubPageMapping.SubModuleId.ToString();
+            return _ModuleSubModuleDetail.SubModuleId.ToString();
         }
 
         public bool DeleteModuleSubModuleDetail()
@@ -76,8 +76,8 @@ namespace Services
                 var config = new MapperConfiguration(
                 cfg => cfg.CreateMap<DataModel.ModuleSubModuleDetail, ModuleSubModuleDetailEntity>().ReverseMap());
                 var mapper = config.CreateMapper();
-                var cpCourtHallMasterEntityList = mapper.Map<List<DataModel.ModuleSubModuleDetail>, List<ModuleSubModuleDetailEntity>>(mstEntity);
-                return cpCourtHallMasterEntityList;
+                var moduleSubModuleEntities = mapper.Map<List<DataModel.ModuleSubModuleDetail>, List<ModuleSubModuleDetailEntity>>(mstEntity);
+                return moduleSubModuleEntities;
             }
 
             // An empty table yields null rather than an empty sequence.

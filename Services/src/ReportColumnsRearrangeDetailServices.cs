@@ -67,8 +67,8 @@ namespace Services
                     cfg.CreateMap<DataModel.ReportColumnsRearrangeDetail, ReportColumnsRearrangeDetailEntity>().ReverseMap();
                 });
                 IMapper iMapper = config.CreateMapper();
-                List<ReportColumnsRearrangeDetailEntity> car = iMapper.Map<List<DataModel.ReportColumnsRearrangeDetail>, List<ReportColumnsRearrangeDetailEntity>>(ReportColumnsRearrangeDetails);
-                return car;
+                List<ReportColumnsRearrangeDetailEntity> lstEntities = iMapper.Map<List<DataModel.ReportColumnsRearrangeDetail>, List<ReportColumnsRearrangeDetailEntity>>(ReportColumnsRearrangeDetails);
+                return lstEntities;
             }
             // Null, not an empty list, when nothing is saved.
             return null;

@@ -187,13 +187,13 @@ namespace Services
             // the procedure must give @TempReportAddFormulaColumnDetails a default.
             if (objReportAddFormulaColumnDetails != null)
             {
-                var pimage = new SqlParameter();
-                pimage.ParameterName = "@TempReportAddFormulaColumnDetails";
+                var tableParameter = new SqlParameter();
+                tableParameter.ParameterName = "@TempReportAddFormulaColumnDetails";
                 // ToDataTable turns the single entity into the rows of a structured parameter. Its
                 // columns must line up with the user-defined table type on the server.
-                pimage.Value = UnitOfWork.ToDataTable(objReportAddFormulaColumnDetails);
-                pimage.SqlDbType = SqlDbType.Structured;
-                _spparams.Add(pimage);
+                tableParameter.Value = UnitOfWork.ToDataTable(objReportAddFormulaColumnDetails);
+                tableParameter.SqlDbType = SqlDbType.Structured;
+                _spparams.Add(tableParameter);
             }
             var result = _unitOfWork.ExecWithStoreProcedure(strspname, _spparams.ToArray());
 
@@ -246,11 +246,11 @@ namespace Services
 
             if (objReportTypeDetails != null)
             {
-                var pimage = new SqlParameter();
-                pimage.ParameterName = "@TempReportTypeDetails";
-                pimage.Value = UnitOfWork.ToDataTable(objReportTypeDetails);
-                pimage.SqlDbType = SqlDbType.Structured;
-                _spparams.Add(pimage);
+                var tableParameter = new SqlParameter();
+                tableParameter.ParameterName = "@TempReportTypeDetails";
+                tableParameter.Value = UnitOfWork.ToDataTable(objReportTypeDetails);
+                tableParameter.SqlDbType = SqlDbType.Structured;
+                _spparams.Add(tableParameter);
             }
             var result = _unitOfWork.ExecWithStoreProcedure(strspname, _spparams.ToArray());
 
@@ -295,36 +295,36 @@ namespace Services
             _spparams.Add(new SqlParameter("@UserId", UserId));  
             if (objComponentRenameDetails != null)
             { 
-                var pimage = new SqlParameter();
-                pimage.ParameterName = "@TempComponentRenameDetails";
-                pimage.Value = UnitOfWork.ToDataTable(objComponentRenameDetails);
-                pimage.SqlDbType = SqlDbType.Structured;
-                _spparams.Add(pimage);
+                var tableParameter = new SqlParameter();
+                tableParameter.ParameterName = "@TempComponentRenameDetails";
+                tableParameter.Value = UnitOfWork.ToDataTable(objComponentRenameDetails);
+                tableParameter.SqlDbType = SqlDbType.Structured;
+                _spparams.Add(tableParameter);
             }
             if (objComponentHideStatusDetails != null)
             {
-                var pimage = new SqlParameter();
-                pimage.ParameterName = "@TempComponentHideStatusDetails";
-                pimage.Value = UnitOfWork.ToDataTable(objComponentHideStatusDetails);
-                pimage.SqlDbType = SqlDbType.Structured;
-                _spparams.Add(pimage);
+                var tableParameter = new SqlParameter();
+                tableParameter.ParameterName = "@TempComponentHideStatusDetails";
+                tableParameter.Value = UnitOfWork.ToDataTable(objComponentHideStatusDetails);
+                tableParameter.SqlDbType = SqlDbType.Structured;
+                _spparams.Add(tableParameter);
             }
 
             if (objReportPrintOptionDetails != null)
             {
-                var pimage = new SqlParameter();
-                pimage.ParameterName = "@TempReportPrintOptionDetails";
-                pimage.Value = UnitOfWork.ToDataTable(objReportPrintOptionDetails);
-                pimage.SqlDbType = SqlDbType.Structured;
-                _spparams.Add(pimage);
+                var tableParameter = new SqlParameter();
+                tableParameter.ParameterName = "@TempReportPrintOptionDetails";
+                tableParameter.Value = UnitOfWork.ToDataTable(objReportPrintOptionDetails);
+                tableParameter.SqlDbType = SqlDbType.Structured;
+                _spparams.Add(tableParameter);
             }
             if (objTranslateTextDetails != null)
             {
-                var pimage = new SqlParameter();
-                pimage.ParameterName = "@TempTranslateTextDetails";
-                pimage.Value = UnitOfWork.ToDataTable(objTranslateTextDetails);
-                pimage.SqlDbType = SqlDbType.Structured;
-                _spparams.Add(pimage);
+                var tableParameter = new SqlParameter();
+                tableParameter.ParameterName = "@TempTranslateTextDetails";
+                tableParameter.Value = UnitOfWork.ToDataTable(objTranslateTextDetails);
+                tableParameter.SqlDbType = SqlDbType.Structured;
+                _spparams.Add(tableParameter);
             }
             var result = _unitOfWork.ExecWithStoreProcedure(strspname, _spparams.ToArray());
 

@@ -44,10 +44,10 @@ namespace Services
             var IsDeleted = false;
             // Clears the whole audit table in one save. Returns true whenever GetAll is non-null,
             // even with zero rows.
-            var lstmobile = _unitOfWork.UserHistoryDetailRepository.GetAll();
-            if (lstmobile != null)
+            var historyDetails = _unitOfWork.UserHistoryDetailRepository.GetAll();
+            if (historyDetails != null)
             {
-                _unitOfWork.UserHistoryDetailRepository.Deletemuliple(lstmobile);
+                _unitOfWork.UserHistoryDetailRepository.Deletemuliple(historyDetails);
                 _unitOfWork.Save();
                 IsDeleted = true;
             }
@@ -59,10 +59,10 @@ namespace Services
             var IsDeleted = false;
             // AreaId is compared with UserId. ToList never yields null, so this method always
             // returns true, even when no row matched.
-            var lstmobile = _unitOfWork.UserHistoryDetailRepository.GetMany(p => p.UserId == AreaId).ToList();
-            if (lstmobile != null)
+            var historyDetails = _unitOfWork.UserHistoryDetailRepository.GetMany(p => p.UserId == AreaId).ToList();
+            if (historyDetails != null)
             {
-                _unitOfWork.UserHistoryDetailRepository.Deletemuliple(lstmobile);
+                _unitOfWork.UserHistoryDetailRepository.Deletemuliple(historyDetails);
                 _unitOfWork.Save();
                 IsDeleted = true;
             }
@@ -72,16 +72,16 @@ namespace Services
         public IEnumerable<UserHistoryDetailEntity> GetUserHistoryDetailDetails(string AreaId)
         {
             // Filters by UserId despite the parameter name. A user with no records gives null.
-            var Vehiclelst = _unitOfWork.UserHistoryDetailRepository.GetMany(p => p.UserId == AreaId).ToList();
-            if (Vehiclelst.Any())
+            var lstHistoryDetails = _unitOfWork.UserHistoryDetailRepository.GetMany(p => p.UserId == AreaId).ToList();
+            if (lstHistoryDetails.Any())
             {
                 var config = new MapperConfiguration(
                 cfg => cfg.CreateMap<DataModel.UserHistoryDetail, UserHistoryDetailEntity>().ReverseMap());
                 var mapper = config.CreateMapper();
                 // The list is copied again before mapping. Mapping the existing list would give
                 // the same result.
-                var cpCourtHallMasterEntityList = mapper.Map<List<DataModel.UserHistoryDetail>,List<UserHistoryDetailEntity>>(Vehiclelst.ToList());
-                return cpCourtHallMasterEntityList;
+                var historyDetailEntities = mapper.Map<List<DataModel.UserHistoryDetail>,List<UserHistoryDetailEntity>>(lstHistoryDetails.ToList());
+                return historyDetailEntities;
             }
 
             return null;
@@ -95,8 +95,8 @@ namespace Services
                 var config = new MapperConfiguration(
                 cfg => cfg.CreateMap<DataModel.UserHistoryDetail, UserHistoryDetailEntity>().ReverseMap());
                 var mapper = config.CreateMapper();
-                var cpCourtHallMasterEntityList = mapper.Map<List<DataModel.UserHistoryDetail>, List<UserHistoryDetailEntity>>(mstEntity);
-                return cpCourtHallMasterEntityList;
+                var historyDetailEntities = mapper.Map<List<DataModel.UserHistoryDetail>, List<UserHistoryDetailEntity>>(mstEntity);
+                return historyDetailEntities;
             }
 
             return null;

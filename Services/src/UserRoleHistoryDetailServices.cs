@@ -41,10 +41,10 @@ namespace Services
             var IsDeleted = false;
             // Removes every role history row in one save. Returns true whenever GetAll is
             // non-null, even with zero rows.
-            var lstmobile = _unitOfWork.UserRoleHistoryDetailRepository.GetAll();
-            if (lstmobile != null)
+            var historyDetails = _unitOfWork.UserRoleHistoryDetailRepository.GetAll();
+            if (historyDetails != null)
             {
-                _unitOfWork.UserRoleHistoryDetailRepository.Deletemuliple(lstmobile);
+                _unitOfWork.UserRoleHistoryDetailRepository.Deletemuliple(historyDetails);
                 _unitOfWork.Save();
                 IsDeleted = true;
             }
@@ -56,10 +56,10 @@ namespace Services
             var IsDeleted = false;
             // AreaId is compared with RoleId here, not with UserId. The list is never null, so the
             // method returns true even when no row matched.
-            var lstmobile = _unitOfWork.UserRoleHistoryDetailRepository.GetMany(p => p.RoleId == AreaId).ToList();
-            if (lstmobile != null)
+            var historyDetails = _unitOfWork.UserRoleHistoryDetailRepository.GetMany(p => p.RoleId == AreaId).ToList();
+            if (historyDetails != null)
             {
-                _unitOfWork.UserRoleHistoryDetailRepository.Deletemuliple(lstmobile);
+                _unitOfWork.UserRoleHistoryDetailRepository.Deletemuliple(historyDetails);
                 _unitOfWork.Save();
                 IsDeleted = true;
             }
@@ -70,14 +70,14 @@ namespace Services
         {
             // Looks up by RoleId, unlike the user history service, which looks up by UserId. No
             // match returns null.
-            var Vehiclelst = _unitOfWork.UserRoleHistoryDetailRepository.GetMany(p => p.RoleId == AreaId).ToList();
-            if (Vehiclelst.Any())
+            var lstHistoryDetails = _unitOfWork.UserRoleHistoryDetailRepository.GetMany(p => p.RoleId == AreaId).ToList();
+            if (lstHistoryDetails.Any())
             {
                 var config = new MapperConfiguration(
                 cfg => cfg.CreateMap<DataModel.UserRoleHistoryDetail, UserRoleHistoryDetailEntity>().ReverseMap());
                 var mapper = config.CreateMapper();
-                var cpCourtHallMasterEntityList = mapper.Map<List<DataModel.UserRoleHistoryDetail>,List<UserRoleHistoryDetailEntity>>(Vehiclelst.ToList());
-                return cpCourtHallMasterEntityList;
+                var historyDetailEntities = mapper.Map<List<DataModel.UserRoleHistoryDetail>,List<UserRoleHistoryDetailEntity>>(lstHistoryDetails.ToList());
+                return historyDetailEntities;
             }
 
             return null;
@@ -91,8 +91,8 @@ namespace Services
                 var config = new MapperConfiguration(
                 cfg => cfg.CreateMap<DataModel.UserRoleHistoryDetail, UserRoleHistoryDetailEntity>().ReverseMap());
                 var mapper = config.CreateMapper();
-                var cpCourtHallMasterEntityList = mapper.Map<List<DataModel.UserRoleHistoryDetail>, List<UserRoleHistoryDetailEntity>>(mstEntity);
-                return cpCourtHallMasterEntityList;
+                var historyDetailEntities = mapper.Map<List<DataModel.UserRoleHistoryDetail>, List<UserRoleHistoryDetailEntity>>(mstEntity);
+                return historyDetailEntities;
             }
 
             return null;
