@@ -38,7 +38,7 @@ namespace Entities
         /// table and type share (TransId is always written as the voucher's; "Target=Source" where their names
         /// differ, as MdInsert writes them), and the rows of the voucher in that table (a condition on the table).
         /// </summary>
-        private static string[] LrT(string param, string type, string table, string cols, string key = "TransId=@TransId")
+        private static string[] LrTvp(string param, string type, string table, string cols, string key = "TransId=@TransId")
         {
             return new[] { param, type, table, cols, key };
         }
@@ -102,16 +102,16 @@ namespace Entities
             return s.ToString();
         }
 
-        private static readonly string[] LrGeneralInfo = LrT("@TempGeneralInfoDetails", "10001_GeneralInfoDetails", "10001_GeneralInfoDetails", "TransId,Date,Branch,Currency,ExchangeRate,AccountId,Executive,BillReference,Remarks,PartyCode,SubTypeCode");
-        private static readonly string[] LrLedger = LrT("@TempLedgerDetails", "10001_LedgerDetails", "10001_LedgerDetails", "TransId,Date,Account,ContraAccount,Debit,Credit,InstrumentNo,InstrumentDate,Narration,Division,Department,Project,ProfitCenter,CostCenter,RowId,BodySerialNo,BodyName");
-        private static readonly string[] LrAccountLedger = LrT("@TempAccountLedgerDetails", "13001_AccountLedgerDetails", "13001_AccountLedgerDetails", "TransId,AccountNo,Account,Customer,Debit,Credit,Date,narration,RowId");
-        private static readonly string[] LrPayment = LrT("@TempPaymentDetails", "10001_PaymentDetails", "10001_PaymentDetails", "TransId,AccountId,Customer,Amount,PaymentMode,PaymentType,TransferType,InstrumentNo,InstrumentDate,InstrumentDetails,RowId,BodySerialNo,CompanyId");
-        private static readonly string[] LrAccountPayment = LrT("@TempAccountPaymentDetails", "13001_AccountPaymentDetails", "13001_AccountPaymentDetails", "TransId,RowId,AccountNo,Customer,Balance,Narration,BodySerialNo,AccountBranch");
-        private static readonly string[] LrAccountTransfer = LrT("@TempAccountTransferDetails", "13001_AccountTransferDetails", "13001_AccountTransferDetails", "TransId,AccountNo,AccountType,Amount,RowId,BodySerialNo,Customer");
-        private static readonly string[] LrScroll = LrT("@TempScrollDetails", "13001_ScrollDetails", "13001_ScrollDetails", "TransId,Date,ScrollNo,Account,ContraAccount,Credit,Debit,RowId,AccountNo,Customer,AccountBranch,BodyName");
-        private static readonly string[] LrCharges = LrT("@TempChargesDeductionsDetails", "12001_ChargesDeductionsDetails", "12001_ChargesDeductionsDetails", "TransId,RowId,Account,Charges,Deductions,Tax,Net,InclusiveAmount,Inclusive,BodySerialNo");
-        private static readonly string[] LrComments = LrT("@TempCommentsDetails", "10001_CommentsDetails", "10001_CommentsDetails", "TransId,Comment1,Comment2,Comment3,Comment4,Comment5,RowId,BodySerialNo");
-        private static readonly string[] LrLoanReceipt = LrT("@TempLoanReceiptDetails", "13001_LoanReceiptdetails", "13001_LoanReceiptDetails", "TransId,AccountNo,MembershipNo,MemberName,AccountType,Amount,Balanceprinciple,BalanceInterest,AdditionalInterest,NoOfDays,LastIntCalculateddate,LoanDate,LoanAmount,EmIAmount,StartDate,EndDate,AdjustedPrincipal,AdjustedInterest,AdjustedAddInterest,InterestRate,IntCalculateddate,SubsidyInterest,EMI_Balance,Close,RowId,AdjustedSubsidy,ChargesAmount,ChargesAccount,AddIntCalType,DiscountAmount,DiscountAccount,Subsidy2,Subsidy3,EMIAdjustedAmount,RebateAmount,EMIPrinciple,PreclosingCharges,AdjustedPreclosingCharges,CurrentIntrest");
+        private static readonly string[] LrGeneralInfo = LrTvp("@TempGeneralInfoDetails", "10001_GeneralInfoDetails", "10001_GeneralInfoDetails", "TransId,Date,Branch,Currency,ExchangeRate,AccountId,Executive,BillReference,Remarks,PartyCode,SubTypeCode");
+        private static readonly string[] LrLedger = LrTvp("@TempLedgerDetails", "10001_LedgerDetails", "10001_LedgerDetails", "TransId,Date,Account,ContraAccount,Debit,Credit,InstrumentNo,InstrumentDate,Narration,Division,Department,Project,ProfitCenter,CostCenter,RowId,BodySerialNo,BodyName");
+        private static readonly string[] LrAccountLedger = LrTvp("@TempAccountLedgerDetails", "13001_AccountLedgerDetails", "13001_AccountLedgerDetails", "TransId,AccountNo,Account,Customer,Debit,Credit,Date,narration,RowId");
+        private static readonly string[] LrPayment = LrTvp("@TempPaymentDetails", "10001_PaymentDetails", "10001_PaymentDetails", "TransId,AccountId,Customer,Amount,PaymentMode,PaymentType,TransferType,InstrumentNo,InstrumentDate,InstrumentDetails,RowId,BodySerialNo,CompanyId");
+        private static readonly string[] LrAccountPayment = LrTvp("@TempAccountPaymentDetails", "13001_AccountPaymentDetails", "13001_AccountPaymentDetails", "TransId,RowId,AccountNo,Customer,Balance,Narration,BodySerialNo,AccountBranch");
+        private static readonly string[] LrAccountTransfer = LrTvp("@TempAccountTransferDetails", "13001_AccountTransferDetails", "13001_AccountTransferDetails", "TransId,AccountNo,AccountType,Amount,RowId,BodySerialNo,Customer");
+        private static readonly string[] LrScroll = LrTvp("@TempScrollDetails", "13001_ScrollDetails", "13001_ScrollDetails", "TransId,Date,ScrollNo,Account,ContraAccount,Credit,Debit,RowId,AccountNo,Customer,AccountBranch,BodyName");
+        private static readonly string[] LrCharges = LrTvp("@TempChargesDeductionsDetails", "12001_ChargesDeductionsDetails", "12001_ChargesDeductionsDetails", "TransId,RowId,Account,Charges,Deductions,Tax,Net,InclusiveAmount,Inclusive,BodySerialNo");
+        private static readonly string[] LrComments = LrTvp("@TempCommentsDetails", "10001_CommentsDetails", "10001_CommentsDetails", "TransId,Comment1,Comment2,Comment3,Comment4,Comment5,RowId,BodySerialNo");
+        private static readonly string[] LrLoanReceipt = LrTvp("@TempLoanReceiptDetails", "13001_LoanReceiptdetails", "13001_LoanReceiptDetails", "TransId,AccountNo,MembershipNo,MemberName,AccountType,Amount,Balanceprinciple,BalanceInterest,AdditionalInterest,NoOfDays,LastIntCalculateddate,LoanDate,LoanAmount,EmIAmount,StartDate,EndDate,AdjustedPrincipal,AdjustedInterest,AdjustedAddInterest,InterestRate,IntCalculateddate,SubsidyInterest,EMI_Balance,Close,RowId,AdjustedSubsidy,ChargesAmount,ChargesAccount,AddIntCalType,DiscountAmount,DiscountAccount,Subsidy2,Subsidy3,EMIAdjustedAmount,RebateAmount,EMIPrinciple,PreclosingCharges,AdjustedPreclosingCharges,CurrentIntrest");
 
         private static void CreateLoanVoucherProcedures(StringBuilder script)
         {
@@ -119,43 +119,43 @@ namespace Entities
             // a delete removes it with its branch assignment; a customer's property rows are replaced by MasterName.
             const string LoanNode = " UNION SELECT AccountNo FROM [dbo].[13001_LoanGeneralDetails] WHERE TransId=@TransId)";
             LrVoucher(script, "IURD_SP_LoanDetails", new[] {
-                LrT("@TempMasterDetails", "MasterDetails", "MasterDetails", "NodeID,Name,ParentId,NodeLevel,NodeType,MasterType,CompanyId,status", "NodeID IN (SELECT NodeID FROM @TempMasterDetails" + LoanNode),
-                LrT("@TempAssignBrachesToMasters", "10001_AssignBrachesToMasters", "10001_AssignBrachesToMasters", "MasterName,AssignBranch,MasterType", "MasterName IN (SELECT MasterName FROM @TempAssignBrachesToMasters" + LoanNode),
+                LrTvp("@TempMasterDetails", "MasterDetails", "MasterDetails", "NodeID,Name,ParentId,NodeLevel,NodeType,MasterType,CompanyId,status", "NodeID IN (SELECT NodeID FROM @TempMasterDetails" + LoanNode),
+                LrTvp("@TempAssignBrachesToMasters", "10001_AssignBrachesToMasters", "10001_AssignBrachesToMasters", "MasterName,AssignBranch,MasterType", "MasterName IN (SELECT MasterName FROM @TempAssignBrachesToMasters" + LoanNode),
                 LrGeneralInfo,
-                LrT("@TempLoanGeneralDetails", "13001_LoanGeneralDetails", "13001_LoanGeneralDetails", "TransId,LoanDate,LoanType,MemberNo,AccountNo,EMIType,LoanAmount,Tenure,InterestType,InterestRate,EMI,RoundOffEMI,Director,EMIDate,DownPayment,IRR,OldAccountNo,Season,FarmType,Purpose,Security,PenalIntRate,PenalIntType,OperativeType,CoMemberName"),
-                LrT("@TempLoanEMIDetails", "13001_LoanEMIDetails", "13001_LoanEMIDetails", "TransId,RoundOffPrinciple,RoundOffIntrest"),
-                LrT("@TempLoanOpeningDetails", "13001_LoanOpeningDetails", "13001_LoanOpeningDetails", "TransId,OpeningBalance,PendingInstallments,PrinciplePending,IntesestPending,LastIntCalDate,PaidPenalty,OpeningPenalInterest,PenalLastIntCalDate"),
-                LrT("@TempAssignAccountToCustomer", "13001_AssignAccountToCustomer", "13001_AssignAccountToCustomer", "TransId,AccountNo,Customer,Executive,WEF,TTransId"),
-                LrT("@TempLoanDepositDetails", "13001_LoanDepositDetails", "13001_LoanDepositDetails", "TransId,DepositNo,Deposit Amount=DepositAmount,Deposit Type=DepositType,Maturity Amount=MaturityAmount,Start Date=StartDate,Maturity Date=MaturityDate,ROI,Already Adjusted Amount=AlreadyAdjustedAmount,Adjusted Amount=AdjustedAmount"),
-                LrT("@TempLoanOrnamentDetails", "13001_LoanOrnamentDetails", "13001_LoanOrnamentDetails", "TransId,OrnamentName,GrossWeight,NetWeight,Description"),
-                LrT("@TempLoanOrnamentsSummeryDetails", "13001_LoanOrnamentsSummeryDetails", "13001_LoanOrnamentsSummeryDetails", "TransId,NoOfItems,GrossWeight,NetWeight,Rate,Apprisedvalue,LoanSanction,ApprisalCharges,InsuranceCharges,Image"),
-                LrT("@TempLoanMortigageDetails", "13001_Loan_MortigageDetails", "13001_Loan_MortigageDetails", "TransId,PropertyName,Description"),
+                LrTvp("@TempLoanGeneralDetails", "13001_LoanGeneralDetails", "13001_LoanGeneralDetails", "TransId,LoanDate,LoanType,MemberNo,AccountNo,EMIType,LoanAmount,Tenure,InterestType,InterestRate,EMI,RoundOffEMI,Director,EMIDate,DownPayment,IRR,OldAccountNo,Season,FarmType,Purpose,Security,PenalIntRate,PenalIntType,OperativeType,CoMemberName"),
+                LrTvp("@TempLoanEMIDetails", "13001_LoanEMIDetails", "13001_LoanEMIDetails", "TransId,RoundOffPrinciple,RoundOffIntrest"),
+                LrTvp("@TempLoanOpeningDetails", "13001_LoanOpeningDetails", "13001_LoanOpeningDetails", "TransId,OpeningBalance,PendingInstallments,PrinciplePending,IntesestPending,LastIntCalDate,PaidPenalty,OpeningPenalInterest,PenalLastIntCalDate"),
+                LrTvp("@TempAssignAccountToCustomer", "13001_AssignAccountToCustomer", "13001_AssignAccountToCustomer", "TransId,AccountNo,Customer,Executive,WEF,TTransId"),
+                LrTvp("@TempLoanDepositDetails", "13001_LoanDepositDetails", "13001_LoanDepositDetails", "TransId,DepositNo,Deposit Amount=DepositAmount,Deposit Type=DepositType,Maturity Amount=MaturityAmount,Start Date=StartDate,Maturity Date=MaturityDate,ROI,Already Adjusted Amount=AlreadyAdjustedAmount,Adjusted Amount=AdjustedAmount"),
+                LrTvp("@TempLoanOrnamentDetails", "13001_LoanOrnamentDetails", "13001_LoanOrnamentDetails", "TransId,OrnamentName,GrossWeight,NetWeight,Description"),
+                LrTvp("@TempLoanOrnamentsSummeryDetails", "13001_LoanOrnamentsSummeryDetails", "13001_LoanOrnamentsSummeryDetails", "TransId,NoOfItems,GrossWeight,NetWeight,Rate,Apprisedvalue,LoanSanction,ApprisalCharges,InsuranceCharges,Image"),
+                LrTvp("@TempLoanMortigageDetails", "13001_Loan_MortigageDetails", "13001_Loan_MortigageDetails", "TransId,PropertyName,Description"),
                 LrCharges,
-                LrT("@TempLoansPaidDetails", "13001_LoansPaidDetails", "13001_LoansPaidDetails", "RowId,TransId,Amount,Principle,Intesest,AdditionalIntesest,Date"),
-                LrT("@TempLoanAdditionalAccounts", "13001_LoanAdditionalAccounts", "13001_LoanAdditionalAccounts", "RowId,TransId,Amount,Account,Date"),
+                LrTvp("@TempLoansPaidDetails", "13001_LoansPaidDetails", "13001_LoansPaidDetails", "RowId,TransId,Amount,Principle,Intesest,AdditionalIntesest,Date"),
+                LrTvp("@TempLoanAdditionalAccounts", "13001_LoanAdditionalAccounts", "13001_LoanAdditionalAccounts", "RowId,TransId,Amount,Account,Date"),
                 LrComments,
-                LrT("@TempGurantorsDetails", "13001_GurantorsDetails", "13001_GurantorsDetails", "TransId,MemberNo,MemberName,Description,Images,VehicleName,VehicleNo"),
-                LrT("@TempDocumentDetails", "13001_DocumentDetails", "13001_DocumentDetails", "TransId,RowId,DocumentName,Description,Image"),
-                LrT("@TempInsuranceDetails", "13001_InsuranceDetails", "13001_InsuranceDetails", "TransId,Name,FatherName,NomineeName,Relation,Amount,LoanAmount,InstallmentAmount,Comment"),
-                LrT("@TempBoardDetails", "13001_BoardDetailsNew", "13001_BoardDetails", "TransId,Details,DeclarationNo,CreditLimitNo,LoanApplicationNo,DrawalNo,DeclarationAmount,DeclarationDate,CreditLimitDate,CreditLimitAmount,MeetingDate"),
-                LrT("@TempLoanOtherDetails", "13001_LoanOtherDetails", "13001_LoanOtherDetails", "TransId,BodySerialNumber,Account,MemberNumber,Amount,AlreadyAdjusted,AdjustedAmount,Executive,RowId"),
-                LrT("@TempCustomerPropertyDetails", "13001_CustomerPropertyDetails", "13001_CustomerPropertyDetails", "MasterName,MasterType,SurveyNo,NoOfAcers,Others1,Others2,Others3,VillageName,PassBookNo,East,West,North,South,MemberNo,MemberName,Relation,ValueOfProperty", "MasterName IN (SELECT MasterName FROM @TempCustomerPropertyDetails)"),
-                LrT("@TempLoanOtherLoanDetails", "13001_LoanOtherLoanDetails", "13001_LoanOtherLoanDetails", "TransId,RowId,AccountNo,LoanType,PrincipleBalance,Intrest,Balance,BodySerialNo,ClosingStatus"),
-                LrT("@TempLienStatusDetails", "13001_LienStatusDetails", "13001_LienStatusDetails", "TransId,RenewalDepositNO,DepositNO,LoanNO,Date,Status,ClosingTransId,ClosingDate"),
+                LrTvp("@TempGurantorsDetails", "13001_GurantorsDetails", "13001_GurantorsDetails", "TransId,MemberNo,MemberName,Description,Images,VehicleName,VehicleNo"),
+                LrTvp("@TempDocumentDetails", "13001_DocumentDetails", "13001_DocumentDetails", "TransId,RowId,DocumentName,Description,Image"),
+                LrTvp("@TempInsuranceDetails", "13001_InsuranceDetails", "13001_InsuranceDetails", "TransId,Name,FatherName,NomineeName,Relation,Amount,LoanAmount,InstallmentAmount,Comment"),
+                LrTvp("@TempBoardDetails", "13001_BoardDetailsNew", "13001_BoardDetails", "TransId,Details,DeclarationNo,CreditLimitNo,LoanApplicationNo,DrawalNo,DeclarationAmount,DeclarationDate,CreditLimitDate,CreditLimitAmount,MeetingDate"),
+                LrTvp("@TempLoanOtherDetails", "13001_LoanOtherDetails", "13001_LoanOtherDetails", "TransId,BodySerialNumber,Account,MemberNumber,Amount,AlreadyAdjusted,AdjustedAmount,Executive,RowId"),
+                LrTvp("@TempCustomerPropertyDetails", "13001_CustomerPropertyDetails", "13001_CustomerPropertyDetails", "MasterName,MasterType,SurveyNo,NoOfAcers,Others1,Others2,Others3,VillageName,PassBookNo,East,West,North,South,MemberNo,MemberName,Relation,ValueOfProperty", "MasterName IN (SELECT MasterName FROM @TempCustomerPropertyDetails)"),
+                LrTvp("@TempLoanOtherLoanDetails", "13001_LoanOtherLoanDetails", "13001_LoanOtherLoanDetails", "TransId,RowId,AccountNo,LoanType,PrincipleBalance,Intrest,Balance,BodySerialNo,ClosingStatus"),
+                LrTvp("@TempLienStatusDetails", "13001_LienStatusDetails", "13001_LienStatusDetails", "TransId,RenewalDepositNO,DepositNO,LoanNO,Date,Status,ClosingTransId,ClosingDate"),
                 LrPayment, LrAccountPayment,
-                LrT("@TempLoanAddLoanDetails", "13001_LoanAddLoanDetails", "13001_LoanAddLoanDetails", "TransId,AccountNo,LoanDate,Amount,RowId,LICDate,EMIBalance"),
-                LrT("@TempLoanInsuranceInfo", "13001_LoanInsuranceInfo", "13001_LoanInsuranceInfo", "TransId,CompanyName,InsuranceNumber,StartDate,EndDate,RowId,BodySerialNo,Image1,Imagepath1,Image2,Imagepath2"),
-                LrT("@TempLoanVehicleDetails", "13001_LoanVehicleDetails", "13001_LoanVehicleDetails", "TransId,CompanyName,VehicleName,Colour,ChassisNo,EngineNo,Model,Other,VImage1,VImage2,VImage3,VImagepath1,VImagepath2,VImagepath3,VehicleNo"),
-                LrT("@TempSupplierHireDetails", "13001_SupplierHireDetails", "13001_SupplierHireDetails", "TransId,Amount,SupplierAccount"),
-                LrT("@TempPaidHireDetails", "13001_PaidHireDetails", "13001_PaidHireDetails", "RowId,TransId,Amount,Account,Date"),
+                LrTvp("@TempLoanAddLoanDetails", "13001_LoanAddLoanDetails", "13001_LoanAddLoanDetails", "TransId,AccountNo,LoanDate,Amount,RowId,LICDate,EMIBalance"),
+                LrTvp("@TempLoanInsuranceInfo", "13001_LoanInsuranceInfo", "13001_LoanInsuranceInfo", "TransId,CompanyName,InsuranceNumber,StartDate,EndDate,RowId,BodySerialNo,Image1,Imagepath1,Image2,Imagepath2"),
+                LrTvp("@TempLoanVehicleDetails", "13001_LoanVehicleDetails", "13001_LoanVehicleDetails", "TransId,CompanyName,VehicleName,Colour,ChassisNo,EngineNo,Model,Other,VImage1,VImage2,VImage3,VImagepath1,VImagepath2,VImagepath3,VehicleNo"),
+                LrTvp("@TempSupplierHireDetails", "13001_SupplierHireDetails", "13001_SupplierHireDetails", "TransId,Amount,SupplierAccount"),
+                LrTvp("@TempPaidHireDetails", "13001_PaidHireDetails", "13001_PaidHireDetails", "RowId,TransId,Amount,Account,Date"),
                 LrLedger, LrAccountLedger, LrAccountTransfer,
-                LrT("@TempAccountStatusDetails", "13001_AccountStatusDetails", "13001_AccountStatusDetails", "TransId,AccountNo,Date,Status,ClosingTransId,ClosingDate"),
+                LrTvp("@TempAccountStatusDetails", "13001_AccountStatusDetails", "13001_AccountStatusDetails", "TransId,AccountNo,Date,Status,ClosingTransId,ClosingDate"),
                 LrScroll,
-                LrT("@TempLoanSecurityDetails", "13001_LoanSecurityDetails", "13001_LoanSecurityDetails", "TransId,RegPresentionDate,DocumentNo,LANo,RegOfficeNo,AmountSanctioned,StampDutyPaid,Certificate"),
-                LrT("@TempLoanDrawalDetails", "13001_LoanDrawalDetails", "13001_LoanDrawalDetails", "RowId,TransId,DrawalAmount,DrawalNo,DrawalDate,Comment"),
-                LrT("@TempOrnamentImage", "10001_OrnamentImage", "10001_OrnamentImage", "TransId,ImagePath,OrnamentImage"),
-                LrT("@TempInsuranceHeader", "13001_InsuranceHeader", "13001_InsuranceHeader", "TransId,NoOfMembers,InsuranceAmount,CopyValue,SanctionAmount"),
-                LrT("@TempLoanInstallments", "T13001_LoanInstallments", "T13001_LoanInstallments", "TransId,EMINo,Date,OpeningPrinciple,Principle,Interest,EMIAmount,ClosingPrinciple,Demand,Type") },
+                LrTvp("@TempLoanSecurityDetails", "13001_LoanSecurityDetails", "13001_LoanSecurityDetails", "TransId,RegPresentionDate,DocumentNo,LANo,RegOfficeNo,AmountSanctioned,StampDutyPaid,Certificate"),
+                LrTvp("@TempLoanDrawalDetails", "13001_LoanDrawalDetails", "13001_LoanDrawalDetails", "RowId,TransId,DrawalAmount,DrawalNo,DrawalDate,Comment"),
+                LrTvp("@TempOrnamentImage", "10001_OrnamentImage", "10001_OrnamentImage", "TransId,ImagePath,OrnamentImage"),
+                LrTvp("@TempInsuranceHeader", "13001_InsuranceHeader", "13001_InsuranceHeader", "TransId,NoOfMembers,InsuranceAmount,CopyValue,SanctionAmount"),
+                LrTvp("@TempLoanInstallments", "T13001_LoanInstallments", "T13001_LoanInstallments", "TransId,EMINo,Date,OpeningPrinciple,Principle,Interest,EMIAmount,ClosingPrinciple,Demand,Type") },
                 // No screen reads a loan through 102 (FrmLoans reads its tables by TransId); the main tables in save order.
                 LrSelect("10001_GeneralInfoDetails", "13001_LoanGeneralDetails", "13001_LoanEMIDetails", "13001_LoanOpeningDetails", "T13001_LoanInstallments"));
 
@@ -163,50 +163,50 @@ namespace Entities
             // documents, installments, charges.
             LrVoucher(script, "IURD_SP_LoanApplicationDetails", new[] {
                 LrGeneralInfo,
-                LrT("@TempLoanApplication", "13001_LoanApplication", "13001_LoanApplication", "TransId,LoanType,MemberNo,Director,EMIType,EMI,EMIDate,RoundOffEMI,LoanAmount,Tenure,InterestType,InterestRate,Purpose,PenalIntRate,PenalIntType,ApplicationStatus,ApplicationAmount,ApprovedBy"),
-                LrT("@TempLoanApplicationInstallments", "T13001_LoanApplicationInstallments", "T13001_LoanApplicationInstallments", "TransId,EMINo,Date,OpeningPrinciple,Principle,Interest,EMIAmount,ClosingPrinciple,Demand,Type"),
-                LrT("@TempLoanApplicationGurantors", "13001_LoanApplicationGurantors", "13001_LoanApplicationGurantors", "TransId,MemberNo,MemberName,Description,Images"),
-                LrT("@TempLoanApplicationDocuments", "13001_LoanApplicationDocuments", "13001_LoanApplicationDocuments", "TransId,RowId,DocumentName,Description,Image") },
+                LrTvp("@TempLoanApplication", "13001_LoanApplication", "13001_LoanApplication", "TransId,LoanType,MemberNo,Director,EMIType,EMI,EMIDate,RoundOffEMI,LoanAmount,Tenure,InterestType,InterestRate,Purpose,PenalIntRate,PenalIntType,ApplicationStatus,ApplicationAmount,ApprovedBy"),
+                LrTvp("@TempLoanApplicationInstallments", "T13001_LoanApplicationInstallments", "T13001_LoanApplicationInstallments", "TransId,EMINo,Date,OpeningPrinciple,Principle,Interest,EMIAmount,ClosingPrinciple,Demand,Type"),
+                LrTvp("@TempLoanApplicationGurantors", "13001_LoanApplicationGurantors", "13001_LoanApplicationGurantors", "TransId,MemberNo,MemberName,Description,Images"),
+                LrTvp("@TempLoanApplicationDocuments", "13001_LoanApplicationDocuments", "13001_LoanApplicationDocuments", "TransId,RowId,DocumentName,Description,Image") },
                 LrSelect("10001_GeneralInfoDetails", "13001_LoanApplication", "13001_LoanApplicationGurantors", "13001_LoanApplicationDocuments")
                 + " SELECT * FROM [dbo].[T13001_LoanApplicationInstallments] WHERE TransId=@TransId ORDER BY EMINo "
                 + LrSelect("12001_ChargesDeductionsDetails"));
 
             LrVoucher(script, "IURD_SP_CreditApprovalDetails", new[] { LrGeneralInfo,
-                LrT("@TempCreditApprovalDetails", "13001_CreditApprovalDetails", "13001_CreditApprovalDetails", "TransId,MemberNo,MemberName,SoilType,FarmType,NoOfAcres,AmountPerAcre,Amount,ApprovalAmount,RowNo,WEF") },
+                LrTvp("@TempCreditApprovalDetails", "13001_CreditApprovalDetails", "13001_CreditApprovalDetails", "TransId,MemberNo,MemberName,SoilType,FarmType,NoOfAcres,AmountPerAcre,Amount,ApprovalAmount,RowNo,WEF") },
                 LrSelect("10001_GeneralInfoDetails") + " SELECT * FROM [dbo].[13001_CreditApprovalDetails] WHERE TransId=@TransId ORDER BY RowNo ");
 
             LrVoucher(script, "IURD_SP_SetCreditLimitDetails", new[] { LrGeneralInfo,
-                LrT("@TempSetCreditLimitDetails", "13001_SetCreditLimitDetails", "13001_SetCreditLimitDetails", "TransId,Senson,SoilType,FarmType,Amount,WEF,RowNo") },
+                LrTvp("@TempSetCreditLimitDetails", "13001_SetCreditLimitDetails", "13001_SetCreditLimitDetails", "TransId,Senson,SoilType,FarmType,Amount,WEF,RowNo") },
                 LrSelect("10001_GeneralInfoDetails") + " SELECT * FROM [dbo].[13001_SetCreditLimitDetails] WHERE TransId=@TransId ORDER BY RowNo ");
 
             // FrmLoanSactioned_NEW reads 102 as: general info, borrowing details, opening details.
             LrVoucher(script, "IURD_SP_LoanBorrowingDetails", new[] {
-                LrT("@TempMasterDetails", "MasterDetails", "MasterDetails", "NodeID,Name,ParentId,NodeLevel,NodeType,MasterType,CompanyId,status", "NodeID IN (SELECT NodeID FROM @TempMasterDetails UNION SELECT AccountNo FROM [dbo].[13001_LoanBorrowingGeneralDetails] WHERE TransId=@TransId)"),
+                LrTvp("@TempMasterDetails", "MasterDetails", "MasterDetails", "NodeID,Name,ParentId,NodeLevel,NodeType,MasterType,CompanyId,status", "NodeID IN (SELECT NodeID FROM @TempMasterDetails UNION SELECT AccountNo FROM [dbo].[13001_LoanBorrowingGeneralDetails] WHERE TransId=@TransId)"),
                 LrGeneralInfo,
-                LrT("@TempLoanBorrowingGeneralDetails", "13001_LoanBorrowingGeneralDetails", "13001_LoanBorrowingGeneralDetails", "TransId,LoanDate,CustomerNo,Creditor,LoanType,AccountNo,Customer,EMIType,EMI,EMIDate,RoundOffEMI,LoanAmount,Tenure,InterestType,InterestRate,RoundOffPrinciple,RoundOffInterest"),
-                LrT("@TempLoanOpeningDetails", "13001_LoanOpeningDetails", "13001_LoanOpeningDetails", "TransId,OpeningBalance,PendingInstallments,PrinciplePending,IntesestPending,LastIntCalDate,PaidPenalty,OpeningPenalInterest,PenalLastIntCalDate") },
+                LrTvp("@TempLoanBorrowingGeneralDetails", "13001_LoanBorrowingGeneralDetails", "13001_LoanBorrowingGeneralDetails", "TransId,LoanDate,CustomerNo,Creditor,LoanType,AccountNo,Customer,EMIType,EMI,EMIDate,RoundOffEMI,LoanAmount,Tenure,InterestType,InterestRate,RoundOffPrinciple,RoundOffInterest"),
+                LrTvp("@TempLoanOpeningDetails", "13001_LoanOpeningDetails", "13001_LoanOpeningDetails", "TransId,OpeningBalance,PendingInstallments,PrinciplePending,IntesestPending,LastIntCalDate,PaidPenalty,OpeningPenalInterest,PenalLastIntCalDate") },
                 LrSelect("10001_GeneralInfoDetails", "13001_LoanBorrowingGeneralDetails", "13001_LoanOpeningDetails"));
 
             LrVoucher(script, "IURD_SP_InterestCalculationDetails", new[] { LrGeneralInfo,
-                LrT("@TempInterestCalculationHeaderDetails", "13001_InterestCalculationHeaderDetails", "13001_InterestCalculationHeaderDetails", "TransId,AccountType,FromAccountNo,ToAccountNo,FromDate,ToDate,NoOfMonths,Individual"),
-                LrT("@TempInterestCalculationDetails", "13001_InterestCalculationDetails", "13001_InterestCalculationDetails", "TransId,AccountType,AccountNo,Customer,ROI,Amount1,Amount2,Amount3,Amount4,Amount5,Amount6,Amount7,Amount8,Amount9,Amount10,Amount11,Amount12,D1,D2,D3,D4,D5,D6,D7,D8,D9,D10,D11,D12,Interest,AddInterest,RoundOffAmount,NetInterest,Account,ContraAccount,ToAccountNo,LICDate,RowId,BodySerialNo"),
+                LrTvp("@TempInterestCalculationHeaderDetails", "13001_InterestCalculationHeaderDetails", "13001_InterestCalculationHeaderDetails", "TransId,AccountType,FromAccountNo,ToAccountNo,FromDate,ToDate,NoOfMonths,Individual"),
+                LrTvp("@TempInterestCalculationDetails", "13001_InterestCalculationDetails", "13001_InterestCalculationDetails", "TransId,AccountType,AccountNo,Customer,ROI,Amount1,Amount2,Amount3,Amount4,Amount5,Amount6,Amount7,Amount8,Amount9,Amount10,Amount11,Amount12,D1,D2,D3,D4,D5,D6,D7,D8,D9,D10,D11,D12,Interest,AddInterest,RoundOffAmount,NetInterest,Account,ContraAccount,ToAccountNo,LICDate,RowId,BodySerialNo"),
                 LrLedger, LrAccountLedger },
                 LrSelect("10001_GeneralInfoDetails", "13001_InterestCalculationHeaderDetails") + " SELECT * FROM [dbo].[13001_InterestCalculationDetails] WHERE TransId=@TransId ORDER BY BodySerialNo ");
 
             // FrmLoanReceipts reads 102 as: general info, receipt, payments, account payments, transfers, scroll, (6 the
             // adjusted dues, unread), ledger date.
             LrVoucher(script, "IURD_SP_LoanReceipts", new[] { LrGeneralInfo, LrLoanReceipt, LrPayment, LrAccountPayment, LrLedger, LrAccountLedger, LrAccountTransfer, LrScroll,
-                LrT("@TempLoanreceiptsAdjustedDetails", "13001_LoanreceiptsAdjustedDetails", "13001_LoanreceiptsAdjustedDetails", "TransId,TTransId,Account,AccountNo,LoanDate,DueDate,Amount,PaidAmount,BalanceAmount,AdjustedAmount,CalIntAmount,IntAmount,SubsidyAmount,AdustedInt,BodySerialNo"),
-                LrT("@TempLedgerDates", "13001_LedgerDate", "13001_LedgerDate", "TransId,LedgerDate,AccountBranch"),
-                LrT("@TempImportReceiptAdjustedDetails", "13001_ImportReceiptAdjustedDetails", "13001_ImportReceiptAdjustedDetails", "TransId,TTransId,TRowId") },
+                LrTvp("@TempLoanreceiptsAdjustedDetails", "13001_LoanreceiptsAdjustedDetails", "13001_LoanreceiptsAdjustedDetails", "TransId,TTransId,Account,AccountNo,LoanDate,DueDate,Amount,PaidAmount,BalanceAmount,AdjustedAmount,CalIntAmount,IntAmount,SubsidyAmount,AdustedInt,BodySerialNo"),
+                LrTvp("@TempLedgerDates", "13001_LedgerDate", "13001_LedgerDate", "TransId,LedgerDate,AccountBranch"),
+                LrTvp("@TempImportReceiptAdjustedDetails", "13001_ImportReceiptAdjustedDetails", "13001_ImportReceiptAdjustedDetails", "TransId,TTransId,TRowId") },
                 LrSelect("10001_GeneralInfoDetails", "13001_LoanReceiptDetails", "10001_PaymentDetails", "13001_AccountPaymentDetails", "13001_AccountTransferDetails", "13001_ScrollDetails", "13001_LoanreceiptsAdjustedDetails", "13001_LedgerDate"));
 
             // FrmMultipleLoansReceipt reads 102 as: general info, receipts, deposits, (3 the charges, unread), payments,
             // account payments, transfers, comments, other accounts.
             LrVoucher(script, "IURD_SP_MultipleLoanReceipts", new[] { LrGeneralInfo, LrLoanReceipt, LrPayment, LrComments,
-                LrT("@TempMultipleDepositDetails", "13001_MultipleDepositDetails", "13001_MultipleDepositDetails", "TransId,RowId,MemberNo,AccountNo,Customer,Amount,AccountType,BodySerialNo"),
+                LrTvp("@TempMultipleDepositDetails", "13001_MultipleDepositDetails", "13001_MultipleDepositDetails", "TransId,RowId,MemberNo,AccountNo,Customer,Amount,AccountType,BodySerialNo"),
                 LrCharges, LrAccountPayment, LrLedger, LrAccountLedger, LrAccountTransfer,
-                LrT("@TempOtherAccountDetails", "13001_OtherAccountDetails", "13001_OtherAccountDetails", "TransId,RowId,Account,AccountNo,Customer,Amount,Balance,Narration,BodySerialNo") },
+                LrTvp("@TempOtherAccountDetails", "13001_OtherAccountDetails", "13001_OtherAccountDetails", "TransId,RowId,Account,AccountNo,Customer,Amount,Balance,Narration,BodySerialNo") },
                 LrSelect("10001_GeneralInfoDetails", "13001_LoanReceiptDetails", "13001_MultipleDepositDetails", "12001_ChargesDeductionsDetails", "10001_PaymentDetails", "13001_AccountPaymentDetails", "13001_AccountTransferDetails", "10001_CommentsDetails", "13001_OtherAccountDetails"));
         }
 
