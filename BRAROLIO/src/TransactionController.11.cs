@@ -19,7 +19,7 @@ namespace BRAROLIO
         /// </summary>
         public decimal CalTaxCaluculation(int RIndex, decimal Amount, string Account, string TaxType, DateTime dtDate, DevExpress.XtraGrid.Views.Grid.GridView gvView, bool IsIn)
         {
-            decimal counterperTaxAmt = 0;
+            decimal taxAmount = 0;
             try
             {
 
@@ -66,8 +66,8 @@ left join[10001_TaxPostAccounts] tpc on tpc.MasterId = pc.MasterId
 where a.MasterId = @Master   
 ";
                 DataTable ds = objTC.GetDataTableUsingQry(Query);
-                decimal year1Demnddue = 0;
-                decimal Due1 = 0;
+                decimal taxPercentage = 0;
+                decimal cessPercentage = 0;
                 string VATAC = string.Empty;
                 string VATOC = string.Empty;
                 string SGAC = string.Empty;
@@ -83,8 +83,8 @@ where a.MasterId = @Master
                 // still writes those zeros to the grid.
                 if (ds.Rows.Count > 0)
                 {
-                    year1Demnddue = Convert.ToDecimal(ds.Rows[0]["TaxPercentage"]);
-                    Due1 = Convert.ToDecimal(ds.Rows[0]["CessPercentage"]);
+                    taxPercentage = Convert.ToDecimal(ds.Rows[0]["TaxPercentage"]);
+                    cessPercentage = Convert.ToDecimal(ds.Rows[0]["CessPercentage"]);
                     VATAC = Convert.ToString(ds.Rows[0]["Vat In Account"]);
                     VATOC = Convert.ToString(ds.Rows[0]["Vat Out Account"]);
                     SGAC = Convert.ToString(ds.Rows[0]["SGST In Account"]);
@@ -124,8 +124,8 @@ where a.MasterId = @Master
                     DataTable dt = objTC.GetDataTableUsingQry(Query1);
                     if (dt.Rows.Count > 0)
                     {
-                        year1Demnddue = Convert.ToDecimal(dt.Rows[0]["TaxPercentage"]);
-                        Due1 = Convert.ToDecimal(dt.Rows[0]["CessPercentage"]);
+                        taxPercentage = Convert.ToDecimal(dt.Rows[0]["TaxPercentage"]);
+                        cessPercentage = Convert.ToDecimal(dt.Rows[0]["CessPercentage"]);
                         VATAC = Convert.ToString(dt.Rows[0]["Vat In Account"]);
                         VATOC = Convert.ToString(dt.Rows[0]["Vat Out Account"]);
                         SGAC = Convert.ToString(dt.Rows[0]["SGST In Account"]);
@@ -144,9 +144,9 @@ where a.MasterId = @Master
                 {
 
                     case "106000001":
-                        counterperTaxAmt = (Amount * year1Demnddue) / 100;
-                        gvView.SetRowCellValue(RIndex, "VATR", year1Demnddue);
-                        gvView.SetRowCellValue(RIndex, "VATAMT", counterperTaxAmt);
+                        taxAmount = (Amount * taxPercentage) / 100;
+                        gvView.SetRowCellValue(RIndex, "VATR", taxPercentage);
+                        gvView.SetRowCellValue(RIndex, "VATAMT", taxAmount);
                         if (IsIn)
                             gvView.SetRowCellValue(RIndex, "VATAC", VATAC);
                         else
@@ -163,12 +163,12 @@ where a.MasterId = @Master
                         gvView.SetRowCellValue(RIndex, "IAmt", 0m);
                         gvView.SetRowCellValue(RIndex, "IA", string.Empty);
                         // TP always receives the full rate, even where the cells hold half shares.
-                        gvView.SetRowCellValue(RIndex, "TP", year1Demnddue);
+                        gvView.SetRowCellValue(RIndex, "TP", taxPercentage);
                         break;
                     case "106000002":
-                        counterperTaxAmt = (Amount * year1Demnddue) / 100;
-                        gvView.SetRowCellValue(RIndex, "IR", year1Demnddue);
-                        gvView.SetRowCellValue(RIndex, "IAmt", counterperTaxAmt);
+                        taxAmount = (Amount * taxPercentage) / 100;
+                        gvView.SetRowCellValue(RIndex, "IR", taxPercentage);
+                        gvView.SetRowCellValue(RIndex, "IAmt", taxAmount);
                         if (IsIn)
                             gvView.SetRowCellValue(RIndex, "IA", IGAC);
                         else
@@ -182,18 +182,18 @@ where a.MasterId = @Master
                         gvView.SetRowCellValue(RIndex, "VATR", 0m);
                         gvView.SetRowCellValue(RIndex, "VATAMT", 0m);
                         gvView.SetRowCellValue(RIndex, "VATAC", string.Empty);
-                        gvView.SetRowCellValue(RIndex, "TP", year1Demnddue);
+                        gvView.SetRowCellValue(RIndex, "TP", taxPercentage);
                         break;
                     case "106000003":
                         // The rate is split evenly between the two parts. For example, rate 18 on
                         // 1000 gives 9% each, so 90 + 90 = 180. Nothing is rounded, so 999.99 at
                         // 18% gives 89.9991 per half.
-                        decimal SGamount = (Amount * ((Decimal)year1Demnddue / 2)) / 100;
-                        decimal CGamount = (Amount * ((Decimal)year1Demnddue / 2)) / 100;
-                        counterperTaxAmt = SGamount + CGamount;
-                        gvView.SetRowCellValue(RIndex, "SR", year1Demnddue / 2);
+                        decimal SGamount = (Amount * (taxPercentage / 2)) / 100;
+                        decimal CGamount = (Amount * (taxPercentage / 2)) / 100;
+                        taxAmount = SGamount + CGamount;
+                        gvView.SetRowCellValue(RIndex, "SR", taxPercentage / 2);
                         gvView.SetRowCellValue(RIndex, "SAmt", SGamount);
-                        gvView.SetRowCellValue(RIndex, "CR", year1Demnddue / 2);
+                        gvView.SetRowCellValue(RIndex, "CR", taxPercentage / 2);
                         gvView.SetRowCellValue(RIndex, "CAmt", CGamount);
                         if (IsIn)
                         {
@@ -211,7 +211,7 @@ where a.MasterId = @Master
                         gvView.SetRowCellValue(RIndex, "VATR", 0m);
                         gvView.SetRowCellValue(RIndex, "VATAMT", 0m);
                         gvView.SetRowCellValue(RIndex, "VATAC", string.Empty);
-                        gvView.SetRowCellValue(RIndex, "TP", year1Demnddue);
+                        gvView.SetRowCellValue(RIndex, "TP", taxPercentage);
                         break;
                     // Clears every tax cell and adds nothing to the total, but TP still gets the
                     // looked-up rate.
@@ -228,22 +228,22 @@ where a.MasterId = @Master
                         gvView.SetRowCellValue(RIndex, "VATR", 0m);
                         gvView.SetRowCellValue(RIndex, "VATAMT", 0m);
                         gvView.SetRowCellValue(RIndex, "VATAC", string.Empty);
-                        gvView.SetRowCellValue(RIndex, "TP", year1Demnddue);
+                        gvView.SetRowCellValue(RIndex, "TP", taxPercentage);
                         break;
                 }
 
                 // Cess is charged on the same amount and added on top. For example, 1000 at 1%
                 // adds 10. A zero or negative cess clears the cess cells.
-                if (Due1 > 0)
+                if (cessPercentage > 0)
                 {
-                    decimal counterperTaxAmt1 = (Amount * Due1) / 100;
-                    gvView.SetRowCellValue(RIndex, "CER", Due1);
-                    gvView.SetRowCellValue(RIndex, "CEAMT", counterperTaxAmt1);
+                    decimal cessAmount = (Amount * cessPercentage) / 100;
+                    gvView.SetRowCellValue(RIndex, "CER", cessPercentage);
+                    gvView.SetRowCellValue(RIndex, "CEAMT", cessAmount);
                     if (IsIn)
                         gvView.SetRowCellValue(RIndex, "CEAC", CEAC);
                     else
                         gvView.SetRowCellValue(RIndex, "CEAC", CEOC);
-                    counterperTaxAmt += counterperTaxAmt1;
+                    taxAmount += cessAmount;
                 }
                 else
                 {
@@ -251,13 +251,13 @@ where a.MasterId = @Master
                     gvView.SetRowCellValue(RIndex, "CEAMT", 0m);
                     gvView.SetRowCellValue(RIndex, "CEAC", string.Empty);
                 }
-                return counterperTaxAmt;
+                return taxAmount;
             }
             catch (Exception ex)
             {
                 // Any failure in a lookup or a conversion returns the total reached so far, and
                 // grid cells already written keep their values.
-                return counterperTaxAmt;
+                return taxAmount;
             }
         }
     }

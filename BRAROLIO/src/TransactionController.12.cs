@@ -438,7 +438,7 @@ namespace BRAROLIO
         }
         public void LoadGender(LookUpEdit cmb)
         {
-            List<MaterInfoEntity> CSType = new List<MaterInfoEntity>();
+            List<MaterInfoEntity> genders = new List<MaterInfoEntity>();
             MaterInfoEntity none = new MaterInfoEntity();
             MaterInfoEntity male = new MaterInfoEntity();
             MaterInfoEntity Fem = new MaterInfoEntity();
@@ -456,14 +456,14 @@ namespace BRAROLIO
             Trans.Id = "3";
             Trans.Name = "Trans Gender";
 
-            CSType.Add(none);
-            CSType.Add(male);
-            CSType.Add(Fem);
-            CSType.Add(Trans);
+            genders.Add(none);
+            genders.Add(male);
+            genders.Add(Fem);
+            genders.Add(Trans);
 
             cmb.Properties.DisplayMember = "Name";
             cmb.Properties.ValueMember = "Id";
-            cmb.Properties.DataSource = CSType;
+            cmb.Properties.DataSource = genders;
             cmb.Properties.PopulateColumns();
             cmb.Properties.ForceInitialize();
             // Gender starts on the placeholder, so its value stays "-1" until the user picks one.

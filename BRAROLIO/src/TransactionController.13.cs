@@ -182,8 +182,8 @@ namespace BRAROLIO
                     }
                     else
                     {
-                        var Genans = LstEnt.Find(a => a.Category == lueCategory.EditValue.ToString());
-                        txtCustomerCode.Text = Genans.CustomerCode.ToString();
+                        var membershipOfCategory = LstEnt.Find(a => a.Category == lueCategory.EditValue.ToString());
+                        txtCustomerCode.Text = membershipOfCategory.CustomerCode.ToString();
                     }
 
 

@@ -22,10 +22,10 @@ namespace BRAROLIO
           
                 string strError = string.Empty;
                 List<C13001_LoanOpeningDetailsEntity> _ID = new List<C13001_LoanOpeningDetailsEntity>();
-                var _iDProof = objTC.GettingLoanOpeningDetails(TransId);
-                if (_iDProof != null)
+                var data = objTC.GettingLoanOpeningDetails(TransId);
+                if (data != null)
                 {
-                    _ID = _iDProof.ToList();
+                    _ID = data.ToList();
 
                 }
 
@@ -111,10 +111,10 @@ namespace BRAROLIO
         public void RetriveBoardDetails(string TransId, DateEdit meetingDate, TextEdit txtDetails)
         {
                 List<C13001_BoardDetailsEntity> _ID = new List<C13001_BoardDetailsEntity>();
-                var _iDProof = objTC.GettingBoardDetails(TransId);
-                if (_iDProof != null)
+                var data = objTC.GettingBoardDetails(TransId);
+                if (data != null)
                 {
-                    _ID = _iDProof.ToList();
+                    _ID = data.ToList();
 
                 }
                 if (_ID.Count > 0)
@@ -164,10 +164,10 @@ namespace BRAROLIO
         {
                 string strError = string.Empty;
                 List<C13001_LoanEMIDetailsEntity> _ID = new List<C13001_LoanEMIDetailsEntity>();
-                var _iDProof = objTC.GettingAllLoanEMIDetails(TransId);
-                if (_iDProof != null)
+                var data = objTC.GettingAllLoanEMIDetails(TransId);
+                if (data != null)
                 {
-                    _ID = _iDProof.ToList();
+                    _ID = data.ToList();
 
                 }
 
@@ -236,10 +236,10 @@ namespace BRAROLIO
         {
 
                 List<C13001_InterestCalculationHeaderDetailsEntity> _ID = new List<C13001_InterestCalculationHeaderDetailsEntity>();
-                var _iDProof = objTC.GettingInterestCalculationHeaderDetails(TransId);
-                if (_iDProof != null)
+                var data = objTC.GettingInterestCalculationHeaderDetails(TransId);
+                if (data != null)
                 {
-                    _ID = _iDProof.ToList();
+                    _ID = data.ToList();
 
                 }
                 if (_ID.Count > 0)
@@ -313,10 +313,10 @@ namespace BRAROLIO
         {
            
                 List<C13001_DepositDetailsEntity> _RetriveDeposit = new List<C13001_DepositDetailsEntity>();
-                var _iDProof = objTC.GettingDepositDetails(transId);
-                if (_iDProof != null)
+                var data = objTC.GettingDepositDetails(transId);
+                if (data != null)
                 {
-                    _RetriveDeposit = _iDProof.ToList();
+                    _RetriveDeposit = data.ToList();
                 }
                 DataTable dt = (DataTable)gridDeposit.DataSource;
                 // The bound table is emptied before it is refilled, so the grid shows only this
@@ -407,27 +407,27 @@ namespace BRAROLIO
 
                 List<C14001_MilkCollectedDetailsEntity> _tMilkBodyEntity = new List<C14001_MilkCollectedDetailsEntity>();
 
-                DataTable dtGridSurety = (DataTable)gridMilk.DataSource;
+                DataTable dtGrid = (DataTable)gridMilk.DataSource;
 
-                for (int i = 0; i < dtGridSurety.Rows.Count; i++)
+                for (int i = 0; i < dtGrid.Rows.Count; i++)
                 {
                     C14001_MilkCollectedDetailsEntity _tMilkEntities = new C14001_MilkCollectedDetailsEntity();
                     _tMilkEntities.TransId = TransId;
-                    _tMilkEntities.AccountNo = string.IsNullOrEmpty(dtGridSurety.Rows[i]["AccNo"].ToString()) ? string.Empty : dtGridSurety.Rows[i]["AccNo"].ToString();
-                    _tMilkEntities.CustomerName = string.IsNullOrEmpty(dtGridSurety.Rows[i]["CustName"].ToString()) ? string.Empty : dtGridSurety.Rows[i]["CustName"].ToString();
+                    _tMilkEntities.AccountNo = string.IsNullOrEmpty(dtGrid.Rows[i]["AccNo"].ToString()) ? string.Empty : dtGrid.Rows[i]["AccNo"].ToString();
+                    _tMilkEntities.CustomerName = string.IsNullOrEmpty(dtGrid.Rows[i]["CustName"].ToString()) ? string.Empty : dtGrid.Rows[i]["CustName"].ToString();
                     // Only DBNull maps to 0 here, and an empty-string cell makes Convert.ToDecimal
                     // throw. Amt1 to Amt3 below also map an empty value to 0.
-                    _tMilkEntities.QuantityReceived = Convert.ToDecimal(dtGridSurety.Rows[i]["QtyRcvd"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["QtyRcvd"]));
-                    _tMilkEntities.Amount1 = Convert.ToDecimal(dtGridSurety.Rows[i]["Amt1"] == DBNull.Value || dtGridSurety.Rows[i]["Amt1"] == null || dtGridSurety.Rows[i]["Amt1"].ToString() == string.Empty ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["Amt1"]));
-                    _tMilkEntities.Amount2 = Convert.ToDecimal(dtGridSurety.Rows[i]["Amt2"] == DBNull.Value || dtGridSurety.Rows[i]["Amt2"] == null || dtGridSurety.Rows[i]["Amt2"].ToString() == string.Empty ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["Amt2"]));
-                    _tMilkEntities.Amount3 = Convert.ToDecimal(dtGridSurety.Rows[i]["Amt3"] == DBNull.Value || dtGridSurety.Rows[i]["Amt3"] == null || dtGridSurety.Rows[i]["Amt3"].ToString() == string.Empty ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["Amt3"]));
+                    _tMilkEntities.QuantityReceived = Convert.ToDecimal(dtGrid.Rows[i]["QtyRcvd"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["QtyRcvd"]));
+                    _tMilkEntities.Amount1 = Convert.ToDecimal(dtGrid.Rows[i]["Amt1"] == DBNull.Value || dtGrid.Rows[i]["Amt1"] == null || dtGrid.Rows[i]["Amt1"].ToString() == string.Empty ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["Amt1"]));
+                    _tMilkEntities.Amount2 = Convert.ToDecimal(dtGrid.Rows[i]["Amt2"] == DBNull.Value || dtGrid.Rows[i]["Amt2"] == null || dtGrid.Rows[i]["Amt2"].ToString() == string.Empty ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["Amt2"]));
+                    _tMilkEntities.Amount3 = Convert.ToDecimal(dtGrid.Rows[i]["Amt3"] == DBNull.Value || dtGrid.Rows[i]["Amt3"] == null || dtGrid.Rows[i]["Amt3"].ToString() == string.Empty ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["Amt3"]));
                     // Total must hold a value. A DBNull cell makes Convert.ToDecimal throw, and
                     // InsertMilkCollectedDetails is then never reached.
-                    _tMilkEntities.Total = Convert.ToDecimal(dtGridSurety.Rows[i]["Total"]);
+                    _tMilkEntities.Total = Convert.ToDecimal(dtGrid.Rows[i]["Total"]);
                     // An existing RowId is kept and only a blank one gets a new Guid, so deleting
                     // and re-inserting on update keeps each row's id.
-                    _tMilkEntities.RowId = dtGridSurety.Rows[i]["RowId"] == DBNull.Value || dtGridSurety.Rows[i]["RowId"] == null || dtGridSurety.Rows[i]["RowId"].ToString() == string.Empty ? Guid.NewGuid().ToString() : dtGridSurety.Rows[i]["RowId"].ToString();
-                    _tMilkEntities.City = string.IsNullOrEmpty(dtGridSurety.Rows[i]["V"].ToString()) ? string.Empty : dtGridSurety.Rows[i]["V"].ToString();
+                    _tMilkEntities.RowId = dtGrid.Rows[i]["RowId"] == DBNull.Value || dtGrid.Rows[i]["RowId"] == null || dtGrid.Rows[i]["RowId"].ToString() == string.Empty ? Guid.NewGuid().ToString() : dtGrid.Rows[i]["RowId"].ToString();
+                    _tMilkEntities.City = string.IsNullOrEmpty(dtGrid.Rows[i]["V"].ToString()) ? string.Empty : dtGrid.Rows[i]["V"].ToString();
                    
                     _tMilkBodyEntity.Add(_tMilkEntities);
                 }
@@ -441,11 +441,11 @@ namespace BRAROLIO
         public bool RetriveMilkCollected(string transId, GridControl gridDeposit, DevExpress.XtraGrid.Views.Grid.GridView gviewDeposit)
         {
            
-                List<C14001_MilkCollectedDetailsEntity> _RetriveDeposit = new List<C14001_MilkCollectedDetailsEntity>();
-                var _iDProof = objTC.GettingMilkCollectedDetails(transId);
-                if (_iDProof != null)
+                List<C14001_MilkCollectedDetailsEntity> lstMilkCollected = new List<C14001_MilkCollectedDetailsEntity>();
+                var data = objTC.GettingMilkCollectedDetails(transId);
+                if (data != null)
                 {
-                    _RetriveDeposit = _iDProof.ToList();
+                    lstMilkCollected = data.ToList();
 
                 }
                 DataTable dt = (DataTable)gridDeposit.DataSource;
@@ -454,9 +454,9 @@ namespace BRAROLIO
                 {
                     dt.Rows.Clear();
                 }
-                if (_RetriveDeposit.Count > 0)
+                if (lstMilkCollected.Count > 0)
                 {
-                    for (int i = 0; i < _RetriveDeposit.Count; i++)
+                    for (int i = 0; i < lstMilkCollected.Count; i++)
                     {
                         DataRow drnewrow = dt.NewRow();
 
@@ -464,19 +464,19 @@ namespace BRAROLIO
 
                     }
                     gridDeposit.DataSource = dt;
-                    for (int j = 0; j < _RetriveDeposit.Count; j++)
+                    for (int j = 0; j < lstMilkCollected.Count; j++)
                     {
-                        gviewDeposit.SetRowCellValue(j, "AccNo", _RetriveDeposit[j].AccountNo);
-                        gviewDeposit.SetRowCellValue(j, "CustName", _RetriveDeposit[j].CustomerName);
-                        gviewDeposit.SetRowCellValue(j, "QtyRcvd", _RetriveDeposit[j].QuantityReceived);
-                        gviewDeposit.SetRowCellValue(j, "Amt1", _RetriveDeposit[j].Amount1);
-                        gviewDeposit.SetRowCellValue(j, "Amt2", _RetriveDeposit[j].Amount2);
-                        gviewDeposit.SetRowCellValue(j, "Amt3", _RetriveDeposit[j].Amount3);
-                        gviewDeposit.SetRowCellValue(j, "Total", _RetriveDeposit[j].Total);
+                        gviewDeposit.SetRowCellValue(j, "AccNo", lstMilkCollected[j].AccountNo);
+                        gviewDeposit.SetRowCellValue(j, "CustName", lstMilkCollected[j].CustomerName);
+                        gviewDeposit.SetRowCellValue(j, "QtyRcvd", lstMilkCollected[j].QuantityReceived);
+                        gviewDeposit.SetRowCellValue(j, "Amt1", lstMilkCollected[j].Amount1);
+                        gviewDeposit.SetRowCellValue(j, "Amt2", lstMilkCollected[j].Amount2);
+                        gviewDeposit.SetRowCellValue(j, "Amt3", lstMilkCollected[j].Amount3);
+                        gviewDeposit.SetRowCellValue(j, "Total", lstMilkCollected[j].Total);
                         // A record stored without a RowId gets a fresh Guid on load, and the milk
                         // save keeps that id from then on.
-                        gviewDeposit.SetRowCellValue(j, "RowId", _RetriveDeposit[j].RowId == null || _RetriveDeposit[j].RowId == string.Empty? Guid.NewGuid().ToString() : _RetriveDeposit[j].RowId);
-                        gviewDeposit.SetRowCellValue(j, "V", _RetriveDeposit[j].City);
+                        gviewDeposit.SetRowCellValue(j, "RowId", lstMilkCollected[j].RowId == null || lstMilkCollected[j].RowId == string.Empty? Guid.NewGuid().ToString() : lstMilkCollected[j].RowId);
+                        gviewDeposit.SetRowCellValue(j, "V", lstMilkCollected[j].City);
                     
                     }
                 }
@@ -493,56 +493,56 @@ namespace BRAROLIO
                 objTC.DeleteInterestCalculationDetails(TransId);
             }
             List<C13001_InterestCalculationDetailsEntity> _tIntCalBodyEntity = new List<C13001_InterestCalculationDetailsEntity>();
-            DataTable dtGridSurety = (DataTable)grid.DataSource;
-            for (int i = 0; i < dtGridSurety.Rows.Count; i++)
+            DataTable dtGrid = (DataTable)grid.DataSource;
+            for (int i = 0; i < dtGrid.Rows.Count; i++)
             {
-                C13001_InterestCalculationDetailsEntity _tExecessDetailEntity = new C13001_InterestCalculationDetailsEntity();
-                _tExecessDetailEntity.TransId = TransId;
-                _tExecessDetailEntity.AccountType = string.IsNullOrEmpty(dtGridSurety.Rows[i]["AType"].ToString()) ? string.Empty : dtGridSurety.Rows[i]["AType"].ToString();
-                _tExecessDetailEntity.AccountNo = string.IsNullOrEmpty(dtGridSurety.Rows[i]["ANo"].ToString()) ? string.Empty : dtGridSurety.Rows[i]["ANo"].ToString();
-                _tExecessDetailEntity.Customer = string.IsNullOrEmpty(dtGridSurety.Rows[i]["C"].ToString()) ? string.Empty : dtGridSurety.Rows[i]["C"].ToString();
-                _tExecessDetailEntity.ToAccountNo = string.IsNullOrEmpty(dtGridSurety.Rows[i]["TANo"].ToString()) ? string.Empty : dtGridSurety.Rows[i]["TANo"].ToString();
+                C13001_InterestCalculationDetailsEntity objIntCalDetail = new C13001_InterestCalculationDetailsEntity();
+                objIntCalDetail.TransId = TransId;
+                objIntCalDetail.AccountType = string.IsNullOrEmpty(dtGrid.Rows[i]["AType"].ToString()) ? string.Empty : dtGrid.Rows[i]["AType"].ToString();
+                objIntCalDetail.AccountNo = string.IsNullOrEmpty(dtGrid.Rows[i]["ANo"].ToString()) ? string.Empty : dtGrid.Rows[i]["ANo"].ToString();
+                objIntCalDetail.Customer = string.IsNullOrEmpty(dtGrid.Rows[i]["C"].ToString()) ? string.Empty : dtGrid.Rows[i]["C"].ToString();
+                objIntCalDetail.ToAccountNo = string.IsNullOrEmpty(dtGrid.Rows[i]["TANo"].ToString()) ? string.Empty : dtGrid.Rows[i]["TANo"].ToString();
                 // Grid columns map by short names: A1 to A12 fill Amount1 to Amount12, and I1 to
                 // I12 fill D1 to D12. Each of these maps a DBNull cell to 0.
-                _tExecessDetailEntity.ROI = Convert.ToDecimal(dtGridSurety.Rows[i]["ROI"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["ROI"]));
-                _tExecessDetailEntity.Amount1 = Convert.ToDecimal(dtGridSurety.Rows[i]["A1"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A1"]));
-                _tExecessDetailEntity.Amount2 = Convert.ToDecimal(dtGridSurety.Rows[i]["A2"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A2"]));
-                _tExecessDetailEntity.Amount3 = Convert.ToDecimal(dtGridSurety.Rows[i]["A3"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A3"]));
-                _tExecessDetailEntity.Amount4 = Convert.ToDecimal(dtGridSurety.Rows[i]["A4"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A4"]));
-                _tExecessDetailEntity.Amount5 = Convert.ToDecimal(dtGridSurety.Rows[i]["A5"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A5"]));
-                _tExecessDetailEntity.Amount6 = Convert.ToDecimal(dtGridSurety.Rows[i]["A6"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A6"]));
-                _tExecessDetailEntity.Amount7 = Convert.ToDecimal(dtGridSurety.Rows[i]["A7"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A7"]));
-                _tExecessDetailEntity.Amount8 = Convert.ToDecimal(dtGridSurety.Rows[i]["A8"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A8"]));
-                _tExecessDetailEntity.Amount9 = Convert.ToDecimal(dtGridSurety.Rows[i]["A9"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A9"]));
-                _tExecessDetailEntity.Amount10 = Convert.ToDecimal(dtGridSurety.Rows[i]["A10"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A10"]));
-                _tExecessDetailEntity.Amount11 = Convert.ToDecimal(dtGridSurety.Rows[i]["A11"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A11"]));
-                _tExecessDetailEntity.Amount12 = Convert.ToDecimal(dtGridSurety.Rows[i]["A12"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["A12"]));
-                _tExecessDetailEntity.D1 = Convert.ToDecimal(dtGridSurety.Rows[i]["I1"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I1"]));
-                _tExecessDetailEntity.D2 = Convert.ToDecimal(dtGridSurety.Rows[i]["I2"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I2"]));
-                _tExecessDetailEntity.D3 = Convert.ToDecimal(dtGridSurety.Rows[i]["I3"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I3"]));
-                _tExecessDetailEntity.D4 = Convert.ToDecimal(dtGridSurety.Rows[i]["I4"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I4"]));
-                _tExecessDetailEntity.D5 = Convert.ToDecimal(dtGridSurety.Rows[i]["I5"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I5"]));
-                _tExecessDetailEntity.D6 = Convert.ToDecimal(dtGridSurety.Rows[i]["I6"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I6"]));
-                _tExecessDetailEntity.D7 = Convert.ToDecimal(dtGridSurety.Rows[i]["I7"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I7"]));
-                _tExecessDetailEntity.D8 = Convert.ToDecimal(dtGridSurety.Rows[i]["I8"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I8"]));
-                _tExecessDetailEntity.D9 = Convert.ToDecimal(dtGridSurety.Rows[i]["I9"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I9"]));
-                _tExecessDetailEntity.D10 = Convert.ToDecimal(dtGridSurety.Rows[i]["I10"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I10"]));
-                _tExecessDetailEntity.D11 = Convert.ToDecimal(dtGridSurety.Rows[i]["I11"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I11"]));
-                _tExecessDetailEntity.D12 = Convert.ToDecimal(dtGridSurety.Rows[i]["I12"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["I12"]));
-                _tExecessDetailEntity.Interest = Convert.ToDecimal(dtGridSurety.Rows[i]["int"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["int"]));
-                _tExecessDetailEntity.AddInterest = Convert.ToDecimal(dtGridSurety.Rows[i]["Addint"] is DBNull ? 0 : Convert.ToDecimal(dtGridSurety.Rows[i]["Addint"]));
+                objIntCalDetail.ROI = Convert.ToDecimal(dtGrid.Rows[i]["ROI"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["ROI"]));
+                objIntCalDetail.Amount1 = Convert.ToDecimal(dtGrid.Rows[i]["A1"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A1"]));
+                objIntCalDetail.Amount2 = Convert.ToDecimal(dtGrid.Rows[i]["A2"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A2"]));
+                objIntCalDetail.Amount3 = Convert.ToDecimal(dtGrid.Rows[i]["A3"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A3"]));
+                objIntCalDetail.Amount4 = Convert.ToDecimal(dtGrid.Rows[i]["A4"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A4"]));
+                objIntCalDetail.Amount5 = Convert.ToDecimal(dtGrid.Rows[i]["A5"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A5"]));
+                objIntCalDetail.Amount6 = Convert.ToDecimal(dtGrid.Rows[i]["A6"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A6"]));
+                objIntCalDetail.Amount7 = Convert.ToDecimal(dtGrid.Rows[i]["A7"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A7"]));
+                objIntCalDetail.Amount8 = Convert.ToDecimal(dtGrid.Rows[i]["A8"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A8"]));
+                objIntCalDetail.Amount9 = Convert.ToDecimal(dtGrid.Rows[i]["A9"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A9"]));
+                objIntCalDetail.Amount10 = Convert.ToDecimal(dtGrid.Rows[i]["A10"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A10"]));
+                objIntCalDetail.Amount11 = Convert.ToDecimal(dtGrid.Rows[i]["A11"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A11"]));
+                objIntCalDetail.Amount12 = Convert.ToDecimal(dtGrid.Rows[i]["A12"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["A12"]));
+                objIntCalDetail.D1 = Convert.ToDecimal(dtGrid.Rows[i]["I1"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I1"]));
+                objIntCalDetail.D2 = Convert.ToDecimal(dtGrid.Rows[i]["I2"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I2"]));
+                objIntCalDetail.D3 = Convert.ToDecimal(dtGrid.Rows[i]["I3"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I3"]));
+                objIntCalDetail.D4 = Convert.ToDecimal(dtGrid.Rows[i]["I4"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I4"]));
+                objIntCalDetail.D5 = Convert.ToDecimal(dtGrid.Rows[i]["I5"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I5"]));
+                objIntCalDetail.D6 = Convert.ToDecimal(dtGrid.Rows[i]["I6"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I6"]));
+                objIntCalDetail.D7 = Convert.ToDecimal(dtGrid.Rows[i]["I7"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I7"]));
+                objIntCalDetail.D8 = Convert.ToDecimal(dtGrid.Rows[i]["I8"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I8"]));
+                objIntCalDetail.D9 = Convert.ToDecimal(dtGrid.Rows[i]["I9"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I9"]));
+                objIntCalDetail.D10 = Convert.ToDecimal(dtGrid.Rows[i]["I10"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I10"]));
+                objIntCalDetail.D11 = Convert.ToDecimal(dtGrid.Rows[i]["I11"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I11"]));
+                objIntCalDetail.D12 = Convert.ToDecimal(dtGrid.Rows[i]["I12"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["I12"]));
+                objIntCalDetail.Interest = Convert.ToDecimal(dtGrid.Rows[i]["int"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["int"]));
+                objIntCalDetail.AddInterest = Convert.ToDecimal(dtGrid.Rows[i]["Addint"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["Addint"]));
                 // The round-off amount is kept as text and is not converted to a decimal.
-                _tExecessDetailEntity.RoundOffAmount = string.IsNullOrEmpty(dtGridSurety.Rows[i]["ROAmt"].ToString()) ? string.Empty : dtGridSurety.Rows[i]["ROAmt"].ToString();
+                objIntCalDetail.RoundOffAmount = string.IsNullOrEmpty(dtGrid.Rows[i]["ROAmt"].ToString()) ? string.Empty : dtGrid.Rows[i]["ROAmt"].ToString();
                 // NetIn and LICD must hold values. DBNull makes Convert.ToDecimal or
                 // Convert.ToDateTime throw, and the insert call is not reached.
-                _tExecessDetailEntity.NetInterest = Convert.ToDecimal(dtGridSurety.Rows[i]["NetIn"]);
-                _tExecessDetailEntity.Account = string.IsNullOrEmpty(dtGridSurety.Rows[i]["Acc"].ToString()) ? string.Empty : dtGridSurety.Rows[i]["Acc"].ToString();
-                _tExecessDetailEntity.ContraAccount = string.IsNullOrEmpty(dtGridSurety.Rows[i]["CAcc"].ToString()) ? string.Empty : dtGridSurety.Rows[i]["CAcc"].ToString();
+                objIntCalDetail.NetInterest = Convert.ToDecimal(dtGrid.Rows[i]["NetIn"]);
+                objIntCalDetail.Account = string.IsNullOrEmpty(dtGrid.Rows[i]["Acc"].ToString()) ? string.Empty : dtGrid.Rows[i]["Acc"].ToString();
+                objIntCalDetail.ContraAccount = string.IsNullOrEmpty(dtGrid.Rows[i]["CAcc"].ToString()) ? string.Empty : dtGrid.Rows[i]["CAcc"].ToString();
                 // A blank RowId stays empty here and no Guid is made, unlike the milk rows.
-                _tExecessDetailEntity.RowId = string.IsNullOrEmpty(dtGridSurety.Rows[i]["RowId"].ToString()) ? string.Empty : dtGridSurety.Rows[i]["RowId"].ToString();
-                _tExecessDetailEntity.LICDate = Convert.ToDateTime(dtGridSurety.Rows[i]["LICD"]);
-                _tExecessDetailEntity.BodySerialNo = i;
-                _tIntCalBodyEntity.Add(_tExecessDetailEntity);
+                objIntCalDetail.RowId = string.IsNullOrEmpty(dtGrid.Rows[i]["RowId"].ToString()) ? string.Empty : dtGrid.Rows[i]["RowId"].ToString();
+                objIntCalDetail.LICDate = Convert.ToDateTime(dtGrid.Rows[i]["LICD"]);
+                objIntCalDetail.BodySerialNo = i;
+                _tIntCalBodyEntity.Add(objIntCalDetail);
             }
 
             objTC.InsertInterestCalculationDetails(_tIntCalBodyEntity);

@@ -332,11 +332,11 @@ namespace BRAROLIO
         /// </summary>
         public bool RetriveGurantorsDetail(string TransId, GridControl grid, GridView gview)
         {
-            List<C13001_GurantorsDetailsEntity> lstPropertyDetails = new List<C13001_GurantorsDetailsEntity>();
-            IEnumerable<C13001_GurantorsDetailsEntity> enPropertyDetails = objTC.GettingGurantorsDetails(TransId);
-            if (enPropertyDetails != null)
+            List<C13001_GurantorsDetailsEntity> lstGurantorDetails = new List<C13001_GurantorsDetailsEntity>();
+            IEnumerable<C13001_GurantorsDetailsEntity> enGurantorDetails = objTC.GettingGurantorsDetails(TransId);
+            if (enGurantorDetails != null)
             {
-                lstPropertyDetails = enPropertyDetails.ToList();
+                lstGurantorDetails = enGurantorDetails.ToList();
             }
 
             DataTable tblItems = (DataTable)grid.DataSource;
@@ -346,10 +346,10 @@ namespace BRAROLIO
                 tblItems.Rows.Clear();
             }
             grid.DataSource = tblItems;
-            if (lstPropertyDetails.Count > 0)
+            if (lstGurantorDetails.Count > 0)
             {
 
-                for (int i = 0; i < lstPropertyDetails.Count; i++)
+                for (int i = 0; i < lstGurantorDetails.Count; i++)
                 {
                     DataRow drow1 = tblItems.NewRow();
                     tblItems.Rows.Add(drow1);
@@ -357,11 +357,11 @@ namespace BRAROLIO
 
                 grid.DataSource = tblItems;
 
-                for (int i = 0; i < lstPropertyDetails.Count; i++)
+                for (int i = 0; i < lstGurantorDetails.Count; i++)
                 {
-                    gview.SetRowCellValue(i, "Mname", lstPropertyDetails[i].MemberName);
-                    gview.SetRowCellValue(i, "Mno", lstPropertyDetails[i].MemberNo);
-                    gview.SetRowCellValue(i, "desc", lstPropertyDetails[i].Description);
+                    gview.SetRowCellValue(i, "Mname", lstGurantorDetails[i].MemberName);
+                    gview.SetRowCellValue(i, "Mno", lstGurantorDetails[i].MemberNo);
+                    gview.SetRowCellValue(i, "desc", lstGurantorDetails[i].Description);
 
                     // When the flag is set, the picture cell is cleared. Otherwise a null or
                     // zero-length image leaves the cell at the blank row's default.
@@ -369,9 +369,9 @@ namespace BRAROLIO
                     {
                         gview.SetRowCellValue(i, "pic", null);
                     }
-                    else if (lstPropertyDetails[i].Images != null && lstPropertyDetails[i].Images.Length != 0)
+                    else if (lstGurantorDetails[i].Images != null && lstGurantorDetails[i].Images.Length != 0)
                     {
-                        MemoryStream ms = new MemoryStream(lstPropertyDetails[i].Images);
+                        MemoryStream ms = new MemoryStream(lstGurantorDetails[i].Images);
                         gview.SetRowCellValue(i, "pic", System.Drawing.Image.FromStream(ms));
                     }
                 }
@@ -387,8 +387,8 @@ namespace BRAROLIO
         /// </summary>
         public bool RetriveGurantorsDetail(string TransId, DataTable dtt, GridControl grid, GridView gview)
         {
-            List<C13001_GurantorsDetailsEntity> lstPropertyDetails = new List<C13001_GurantorsDetailsEntity>();
-            lstPropertyDetails = GeneralController.DataTableToList<C13001_GurantorsDetailsEntity>(dtt);
+            List<C13001_GurantorsDetailsEntity> lstGurantorDetails = new List<C13001_GurantorsDetailsEntity>();
+            lstGurantorDetails = GeneralController.DataTableToList<C13001_GurantorsDetailsEntity>(dtt);
 
             DataTable tblItems = (DataTable)grid.DataSource;
 
@@ -398,10 +398,10 @@ namespace BRAROLIO
             }
             grid.DataSource = tblItems;
 
-            if (lstPropertyDetails.Count > 0)
+            if (lstGurantorDetails.Count > 0)
             {
 
-                for (int i = 0; i < lstPropertyDetails.Count; i++)
+                for (int i = 0; i < lstGurantorDetails.Count; i++)
                 {
                     DataRow drow1 = tblItems.NewRow();
                     tblItems.Rows.Add(drow1);
@@ -409,22 +409,22 @@ namespace BRAROLIO
 
                 grid.DataSource = tblItems;
 
-                for (int i = 0; i < lstPropertyDetails.Count; i++)
+                for (int i = 0; i < lstGurantorDetails.Count; i++)
                 {
-                    gview.SetRowCellValue(i, "Mname", lstPropertyDetails[i].MemberName);
-                    gview.SetRowCellValue(i, "Mno", lstPropertyDetails[i].MemberNo);
-                    gview.SetRowCellValue(i, "desc", lstPropertyDetails[i].Description);
+                    gview.SetRowCellValue(i, "Mname", lstGurantorDetails[i].MemberName);
+                    gview.SetRowCellValue(i, "Mno", lstGurantorDetails[i].MemberNo);
+                    gview.SetRowCellValue(i, "desc", lstGurantorDetails[i].Description);
 
-                    gview.SetRowCellValue(i, "VN", lstPropertyDetails[i].VehicleName);
-                    gview.SetRowCellValue(i, "VNo", lstPropertyDetails[i].VehicleNo);
+                    gview.SetRowCellValue(i, "VN", lstGurantorDetails[i].VehicleName);
+                    gview.SetRowCellValue(i, "VNo", lstGurantorDetails[i].VehicleNo);
 
                     if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130010).Status)
                     {
                         gview.SetRowCellValue(i, "pic", null);
                     }
-                    else if (lstPropertyDetails[i].Images != null && lstPropertyDetails[i].Images.Length != 0)
+                    else if (lstGurantorDetails[i].Images != null && lstGurantorDetails[i].Images.Length != 0)
                     {
-                        MemoryStream ms = new MemoryStream(lstPropertyDetails[i].Images);
+                        MemoryStream ms = new MemoryStream(lstGurantorDetails[i].Images);
                         gview.SetRowCellValue(i, "pic", System.Drawing.Image.FromStream(ms));
                     }
 
@@ -498,10 +498,10 @@ namespace BRAROLIO
         public bool RetriveDocumentsDetail(string TransId, GridControl grid, GridView gview)
         {
             List<C13001_DocumentDetailsEntity> lstDocumentDetails = new List<C13001_DocumentDetailsEntity>();
-            IEnumerable<C13001_DocumentDetailsEntity> enPropertyDetails = objTC.GettingDocumentDetails(TransId);
-            if (enPropertyDetails != null)
+            IEnumerable<C13001_DocumentDetailsEntity> enDocumentDetails = objTC.GettingDocumentDetails(TransId);
+            if (enDocumentDetails != null)
             {
-                lstDocumentDetails = enPropertyDetails.ToList();
+                lstDocumentDetails = enDocumentDetails.ToList();
             }
 
             DataTable tblItems = (DataTable)grid.DataSource;
@@ -651,10 +651,10 @@ namespace BRAROLIO
         public bool RetriveInsuranceDetail(string TransId, GridControl grid, GridView gview)
         {
             List<C13001_InsuranceDetailsEntity> lstInsuranceDetails = new List<C13001_InsuranceDetailsEntity>();
-            IEnumerable<C13001_InsuranceDetailsEntity> enPropertyDetails = objTC.GettingInsuranceDetails(TransId);
-            if (enPropertyDetails != null)
+            IEnumerable<C13001_InsuranceDetailsEntity> enInsuranceDetails = objTC.GettingInsuranceDetails(TransId);
+            if (enInsuranceDetails != null)
             {
-                lstInsuranceDetails = enPropertyDetails.ToList();
+                lstInsuranceDetails = enInsuranceDetails.ToList();
             }
 
             DataTable tblItems = (DataTable)grid.DataSource;

@@ -55,7 +55,7 @@ namespace BRAROLIO
             switch (MasterType)
             {
 
-                case 1101:
+                case (int)Masters.Division:
                     {
                         // MasterTypes 1101 to 1105 map to settings 100021 to 100025 in
                         // FrmMainForm.lstFCDEnt. List.Find returns null when an id is absent, so
@@ -69,7 +69,7 @@ namespace BRAROLIO
                         }
                     }
                     break;
-                case 1102:
+                case (int)Masters.Department:
                     {
                         if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100022).Status == false)
                         {
@@ -79,7 +79,7 @@ namespace BRAROLIO
                         }
                     }
                     break;
-                case 1103:
+                case (int)Masters.Project:
                     {
                         if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100023).Status == false)
                         {
@@ -89,7 +89,7 @@ namespace BRAROLIO
                         }
                     }
                     break;
-                case 1104:
+                case (int)Masters.ProfitCenter:
                     {
                         if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100024).Status == false)
                         {
@@ -99,7 +99,7 @@ namespace BRAROLIO
                         }
                     }
                     break;
-                case 1105:
+                case (int)Masters.CostCenter:
                     {
                         if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100025).Status == false)
                         {
@@ -144,7 +144,7 @@ namespace BRAROLIO
 
             switch (MasterType)
             {
-                case 1101:
+                case (int)Masters.Division:
                     {
                         if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100021).Status == false)
                         {
@@ -154,7 +154,7 @@ namespace BRAROLIO
                         }
                     }
                     break;
-                case 1102:
+                case (int)Masters.Department:
                     {
                         if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100022).Status == false)
                         {
@@ -164,7 +164,7 @@ namespace BRAROLIO
                         }
                     }
                     break;
-                case 1103:
+                case (int)Masters.Project:
                     {
                         if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100023).Status == false)
                         {
@@ -174,7 +174,7 @@ namespace BRAROLIO
                         }
                     }
                     break;
-                case 1104:
+                case (int)Masters.ProfitCenter:
                     {
                         if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100024).Status == false)
                         {
@@ -184,7 +184,7 @@ namespace BRAROLIO
                         }
                     }
                     break;
-                case 1105:
+                case (int)Masters.CostCenter:
                     {
                         if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100025).Status == false)
                         {

@@ -410,21 +410,21 @@ namespace BRAROLIO
 
                 // The whole batch runs in one call, and each branch drops its own temp tables at
                 // its end.
-                DataSet ds11111 = objTC.GetDataSetUsingQry(memberdetails.ToString());
+                DataSet dsDepositInterest = objTC.GetDataSetUsingQry(memberdetails.ToString());
 
                 // A table can be present and still have no rows, for example for an inactive
                 // account. Rows[0] then throws, the catch returns "-1", and the grid row keeps its
                 // earlier values.
-                if (ds11111.Tables.Count > 0)
+                if (dsDepositInterest.Tables.Count > 0)
                 {
 
                     // Only the first summary row is used; any further rows are ignored.
-                    gview.SetRowCellValue(i, "C", ds11111.Tables[0].Rows[0]["MemberName"]);
-                    gview.SetRowCellValue(i, "ROI", ds11111.Tables[0].Rows[0]["ROI"]);
+                    gview.SetRowCellValue(i, "C", dsDepositInterest.Tables[0].Rows[0]["MemberName"]);
+                    gview.SetRowCellValue(i, "ROI", dsDepositInterest.Tables[0].Rows[0]["ROI"]);
                     // The LICD cell receives LLICD, the last date already calculated, not the next
                     // start day.
-                    gview.SetRowCellValue(i, "LICD", ds11111.Tables[0].Rows[0]["LLICD"]);
-                    gview.SetRowCellValue(i, "A1", ds11111.Tables[0].Rows[0]["Balance"]);
+                    gview.SetRowCellValue(i, "LICD", dsDepositInterest.Tables[0].Rows[0]["LLICD"]);
+                    gview.SetRowCellValue(i, "A1", dsDepositInterest.Tables[0].Rows[0]["Balance"]);
                     // The remaining amount and interest cells are zeroed, so nothing from an
                     // earlier load of this row remains.
                     gview.SetRowCellValue(i, "A2", 0.00m);
@@ -438,7 +438,7 @@ namespace BRAROLIO
                     gview.SetRowCellValue(i, "A10", 0.00m);
                     gview.SetRowCellValue(i, "A11", 0.00m);
                     gview.SetRowCellValue(i, "A12", 0.00m);
-                    gview.SetRowCellValue(i, "I1", ds11111.Tables[0].Rows[0]["Int"]);
+                    gview.SetRowCellValue(i, "I1", dsDepositInterest.Tables[0].Rows[0]["Int"]);
                     gview.SetRowCellValue(i, "I2", 0.00m);
                     gview.SetRowCellValue(i, "I3", 0.00m);
                     gview.SetRowCellValue(i, "I4", 0.00m);
@@ -450,9 +450,9 @@ namespace BRAROLIO
                     gview.SetRowCellValue(i, "I10", 0.00m);
                     gview.SetRowCellValue(i, "I11", 0.00m);
                     gview.SetRowCellValue(i, "I12", 0.00m);
-                    gview.SetRowCellValue(i, "Addint", ds11111.Tables[0].Rows[0]["AddInt"]);
-                    gview.SetRowCellValue(i, "CAcc", ds11111.Tables[0].Rows[0]["ContraAccount"]);
-                    gview.SetRowCellValue(i, "TANo", ds11111.Tables[0].Rows[0]["ToAccountNo"]);
+                    gview.SetRowCellValue(i, "Addint", dsDepositInterest.Tables[0].Rows[0]["AddInt"]);
+                    gview.SetRowCellValue(i, "CAcc", dsDepositInterest.Tables[0].Rows[0]["ContraAccount"]);
+                    gview.SetRowCellValue(i, "TANo", dsDepositInterest.Tables[0].Rows[0]["ToAccountNo"]);
                     gview.SetRowCellValue(i, "DS", 0);
                     // A fresh Guid is written on each load, so reloading a row changes its RowId.
                     gview.SetRowCellValue(i, "RowId", Guid.NewGuid().ToString());

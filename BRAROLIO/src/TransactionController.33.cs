@@ -143,8 +143,8 @@ namespace BRAROLIO
                                 // day as the whole month. Ending on 30 April gives 30 days
                                 // whatever the start. Any other end date counts actual days
                                 // inclusive.
-                                int year = _tooDate.Day;
-                                if (year == System.DateTime.DaysInMonth(Convert.ToDateTime(_tooDate).Year, Convert.ToDateTime(_tooDate).Month))
+                                int day = _tooDate.Day;
+                                if (day == System.DateTime.DaysInMonth(Convert.ToDateTime(_tooDate).Year, Convert.ToDateTime(_tooDate).Month))
                                 {
                                     decimal _int = _amt * (_tooDate.Month == 2 && _tooDate.Day == 28 ? 28 : System.DateTime.DaysInMonth(Convert.ToDateTime(_tooDate).Year, Convert.ToDateTime(_tooDate).Month)) * IntRate / 36500;
                                     drInterestDetails1["NoOfDays"] = (_tooDate.Month == 2 && _tooDate.Day == 28 ? 28 : System.DateTime.DaysInMonth(Convert.ToDateTime(_tooDate).Year, Convert.ToDateTime(_tooDate).Month));

@@ -51,10 +51,10 @@ namespace BRAROLIO
                 DataTable dtbal = objTC.GetDataTableUsingQry(qtry.ToString());
                
                 int d = 0;
-                decimal aret = 0;
+                decimal rate = 0;
                 decimal Int = 0, bal=0;
                 DataTable dtgld = new DataTable();
-                aret = Convert.ToDecimal(dgvIC.GetRowCellValue(i, "ROI"));
+                rate = Convert.ToDecimal(dgvIC.GetRowCellValue(i, "ROI"));
 
                 // Periods start at the later of DtSDate and LICD, so days before the last interest
                 // calculation date are not charged again.
@@ -79,7 +79,7 @@ namespace BRAROLIO
                         bal = Convert.ToDecimal(dtbal.Rows[j]["Balance"]);
                         // The rate is a yearly percentage on a 365-day year. Dividing by 36500
                         // turns percent per year into a daily fraction.
-                        Int += bal * d * aret / 36500;
+                        Int += bal * d * rate / 36500;
                         if (Convert.ToDateTime(dtbal.Rows[j]["Date"]) > mdt)
                         {
                             mdt = Convert.ToDateTime(dtbal.Rows[j]["Date"]);
@@ -87,7 +87,7 @@ namespace BRAROLIO
                     }
                     if (toDt > mdt)
                     {
-                        Int += bal * toDt.Subtract(mdt).Days * aret / 36500;
+                        Int += bal * toDt.Subtract(mdt).Days * rate / 36500;
                     }
                 }
                 else
@@ -218,10 +218,10 @@ namespace BRAROLIO
             DataTable dtbal = objTC.GetDataTableUsingQry(qtry.ToString());
 
             int d = 0;
-            decimal aret = 0;
+            decimal rate = 0;
             decimal Int = 0, bal = 0;
             DataTable dtgld = new DataTable();
-            aret = Convert.ToDecimal(dgvIC.GetRowCellValue(i, "ROI"));
+            rate = Convert.ToDecimal(dgvIC.GetRowCellValue(i, "ROI"));
 
             DateTime mdt = DtSDate.Date;
 
@@ -237,7 +237,7 @@ namespace BRAROLIO
                 {
                     d = Math.Max(0, Convert.ToDateTime(dtbal.Rows[j]["Date"]).Subtract(mdt).Days);
                     bal = Convert.ToDecimal(dtbal.Rows[j]["Balance"]);
-                    Int += bal * d * aret / 36500;
+                    Int += bal * d * rate / 36500;
                     if (Convert.ToDateTime(dtbal.Rows[j]["Date"]) > mdt)
                     {
                         mdt = Convert.ToDateTime(dtbal.Rows[j]["Date"]);
@@ -245,7 +245,7 @@ namespace BRAROLIO
                 }
                 if (toDt > mdt)
                 {
-                    Int += bal * toDt.Subtract(mdt).Days * aret / 36500;
+                    Int += bal * toDt.Subtract(mdt).Days * rate / 36500;
                 }
             }
             else
@@ -298,10 +298,10 @@ namespace BRAROLIO
                 qry.AppendLine(" (isnull((select sum(lr.AdjustedPrincipal) from [13001_LoanReceiptDetails] lr where lr.AccountNo=a.AccountNo),0)+isnull(c.PrinciplePending,0)))>0 ");
                 DataTable dtbal = objTC.GetDataTableUsingQry(qry.ToString());
                 int d = 0;
-                decimal aret = 0;
+                decimal rate = 0;
                 decimal Int = 0, bal = 0;
                 DataTable dtgld = new DataTable();
-                aret = Convert.ToDecimal(dgvIC.GetRowCellValue(i, "ROI"));
+                rate = Convert.ToDecimal(dgvIC.GetRowCellValue(i, "ROI"));
 
                 DateTime mdt = DtSDate.Date;
 
@@ -322,7 +322,7 @@ namespace BRAROLIO
                         // 12 / 36500 = 493.15.
                         d = toDt.Subtract(Convert.ToDateTime(dtbal.Rows[j]["Date"])).Days;
                         bal = Convert.ToDecimal(dtbal.Rows[j]["Balance"]);
-                        Int += bal * d * aret / 36500;
+                        Int += bal * d * rate / 36500;
                     }
                 }
                 else

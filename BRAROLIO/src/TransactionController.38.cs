@@ -319,16 +319,16 @@ namespace BRAROLIO
         public C13001_AccountTypeDetailsEntitty RetriveAccountTypeDetails(string MasterId)
         {
             var result = new C13001_AccountTypeDetailsEntitty();
-            var dnom = new List<C13001_AccountTypeDetailsEntitty>();
+            var lstAccountTypes = new List<C13001_AccountTypeDetailsEntitty>();
             var dd = objMC.GettingAccountTypeDetails(MasterId);
             if (dd != null)
             {
-                dnom = dd.ToList();
+                lstAccountTypes = dd.ToList();
             }
 
-            if (dnom.Count > 0)
+            if (lstAccountTypes.Count > 0)
             {
-                result = dnom[0];
+                result = lstAccountTypes[0];
             }
             return result;
         }

@@ -40,7 +40,7 @@ namespace BRAROLIO
         /// Lets through only digits, Enter and Tab. Letters, separators and Backspace (char 8) are
         /// swallowed, so the mask has to place the separators.
         /// </summary>
-        private void deLoanDate_KeyPress(object sender, KeyPressEventArgs e)
+        private void DateEditor_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!(Char.IsDigit(e.KeyChar)||e.KeyChar=='\r'|| e.KeyChar == '\t'))
             {
@@ -52,7 +52,7 @@ namespace BRAROLIO
         /// Blocks Backspace, Delete and Shift+Delete, so a date cannot be cleared, only overwritten
         /// digit by digit.
         /// </summary>
-        private void deLoanDate_KeyDown(object sender, KeyEventArgs e)
+        private void DateEditor_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyData == Keys.Back || e.KeyData == Keys.Delete || e.KeyData == (Keys.Shift | Keys.Delete))
             {
@@ -68,16 +68,16 @@ namespace BRAROLIO
         /// </summary>
         public void GetUserDateFormat(DateEdit date)
         {
-            date.KeyDown += deLoanDate_KeyDown;
-            date.KeyPress += deLoanDate_KeyPress;
+            date.KeyDown += DateEditor_KeyDown;
+            date.KeyPress += DateEditor_KeyPress;
 
-            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
             {
                 date.Properties.DisplayFormat.FormatType = FormatType.DateTime;
-                date.Properties.DisplayFormat.FormatString = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue;
+                date.Properties.DisplayFormat.FormatString = FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue;
 
                 date.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
-                date.Properties.Mask.EditMask = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue;
+                date.Properties.Mask.EditMask = FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue;
                 date.EditValue = DateTime.Now;
             }
             else
@@ -119,24 +119,24 @@ namespace BRAROLIO
         /// </summary>
         public void GetUserDateFormatForGrid(RepositoryItemDateEdit repDate)
         {
-            repDate.KeyDown += deLoanDate_KeyDown;
-            repDate.KeyPress += deLoanDate_KeyPress;
+            repDate.KeyDown += DateEditor_KeyDown;
+            repDate.KeyPress += DateEditor_KeyPress;
 
-            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
             {
-                repDate.DisplayFormat.FormatString = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue;
+                repDate.DisplayFormat.FormatString = FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue;
                 repDate.DisplayFormat.FormatType = FormatType.DateTime;
-                repDate.EditFormat.FormatString = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue;
+                repDate.EditFormat.FormatString = FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue;
                 repDate.EditFormat.FormatType = FormatType.DateTime;
 
-                repDate.Mask.EditMask = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue;
+                repDate.Mask.EditMask = FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue;
                 repDate.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
                 repDate.Mask.UseMaskAsDisplayFormat = true;
             }
             else
             {
                 repDate.DisplayFormat.FormatType = FormatType.DateTime;
-                repDate.DisplayFormat.FormatString = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue;
+                repDate.DisplayFormat.FormatString = FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue;
 
                 repDate.EditFormat.FormatString = "dd-MM-yyyy";
                 repDate.EditFormat.FormatType = FormatType.DateTime;

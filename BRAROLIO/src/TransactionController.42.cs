@@ -378,19 +378,19 @@ namespace BRAROLIO
         {
             AutoCompleteStringCollection col = new AutoCompleteStringCollection();
 
-            List<C130001_MemberShipDetailsEntity> lstC140001_CurrencyEntity = new List<C130001_MemberShipDetailsEntity>();
+            List<C130001_MemberShipDetailsEntity> lstMemberships = new List<C130001_MemberShipDetailsEntity>();
 
             // The list is read once, so member numbers added later appear only after this method
             // runs again.
-            IEnumerable<C130001_MemberShipDetailsEntity> objE16500_CountriesList = objTC.GetAllMemberShipDetails();
-            if (objE16500_CountriesList != null)
+            IEnumerable<C130001_MemberShipDetailsEntity> memberships = objTC.GetAllMemberShipDetails();
+            if (memberships != null)
             {
-                lstC140001_CurrencyEntity = objE16500_CountriesList.ToList();
+                lstMemberships = memberships.ToList();
             }
 
-            for (int i = 0; i < lstC140001_CurrencyEntity.Count; i++)
+            for (int i = 0; i < lstMemberships.Count; i++)
             {
-                col.Add(lstC140001_CurrencyEntity[i].MemberShipNo);
+                col.Add(lstMemberships[i].MemberShipNo);
             }
             // Suggestions go on the inner MaskBox, which carries the WinForms autocomplete
             // settings.

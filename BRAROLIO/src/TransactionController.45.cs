@@ -384,25 +384,25 @@ namespace BRAROLIO
             // first, so one row per combination is kept.
             if (IsUpdate)
             { objTC.DeleteSMSReportsMessagesDetails(Report, ReportType, MessageType); }
-            C10001_SMSReportsDetailsEntity objSmsTransDtl = new C10001_SMSReportsDetailsEntity();
-            objSmsTransDtl.CompanyID = Companyid;
-            objSmsTransDtl.Report = Report;
-            objSmsTransDtl.ReportType = ReportType;
-            objSmsTransDtl.Message = Convert.ToString(Message);
-            objSmsTransDtl.PhoneNo = Convert.ToString(PhoneNo);
-            objSmsTransDtl.MasterType = Convert.ToString(MasterType);
-            objSmsTransDtl.MessageType = Convert.ToString(MessageType);
-            objSmsTransDtl.Message1 = Convert.ToString(Message1);
-            objSmsTransDtl.PhoneNo1 = Convert.ToString(PhoneNo1);
-            objSmsTransDtl.MasterType1 = Convert.ToString(Mastertype1);
-            objSmsTransDtl.Message2 = Convert.ToString(Message2);
-            objSmsTransDtl.PhoneNo2 = Convert.ToString(PhoneNo2);
-            objSmsTransDtl.MasterType2 = Convert.ToString(Mastertype2);
-            objSmsTransDtl.IsDPhone1 = Convert.ToBoolean(IdPhone1);
-            objSmsTransDtl.IsDPhone2 = Convert.ToBoolean(idPhone2);
-            objSmsTransDtl.IsDPhone3 = Convert.ToBoolean(idphone3);
-            objSmsTransDtl.SetLanguage = Convert.ToBoolean(setLanguage);
-            objTC.InsertSMSReportsDetails(objSmsTransDtl);
+            C10001_SMSReportsDetailsEntity objSmsReportsDtl = new C10001_SMSReportsDetailsEntity();
+            objSmsReportsDtl.CompanyID = Companyid;
+            objSmsReportsDtl.Report = Report;
+            objSmsReportsDtl.ReportType = ReportType;
+            objSmsReportsDtl.Message = Convert.ToString(Message);
+            objSmsReportsDtl.PhoneNo = Convert.ToString(PhoneNo);
+            objSmsReportsDtl.MasterType = Convert.ToString(MasterType);
+            objSmsReportsDtl.MessageType = Convert.ToString(MessageType);
+            objSmsReportsDtl.Message1 = Convert.ToString(Message1);
+            objSmsReportsDtl.PhoneNo1 = Convert.ToString(PhoneNo1);
+            objSmsReportsDtl.MasterType1 = Convert.ToString(Mastertype1);
+            objSmsReportsDtl.Message2 = Convert.ToString(Message2);
+            objSmsReportsDtl.PhoneNo2 = Convert.ToString(PhoneNo2);
+            objSmsReportsDtl.MasterType2 = Convert.ToString(Mastertype2);
+            objSmsReportsDtl.IsDPhone1 = Convert.ToBoolean(IdPhone1);
+            objSmsReportsDtl.IsDPhone2 = Convert.ToBoolean(idPhone2);
+            objSmsReportsDtl.IsDPhone3 = Convert.ToBoolean(idphone3);
+            objSmsReportsDtl.SetLanguage = Convert.ToBoolean(setLanguage);
+            objTC.InsertSMSReportsDetails(objSmsReportsDtl);
             return true;
 
         }

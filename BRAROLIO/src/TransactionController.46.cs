@@ -35,35 +35,35 @@ namespace BRAROLIO
             jheaders.Add("Header", JsonConvert.SerializeObject(objGeneral));
             FeatureController c = new FeatureController();
             DataSet ds = c.GetSMSReportsDetails(jheaders);
-            List<C10001_SMSReportsDetailsEntity> lstPackTypeEntity = new List<C10001_SMSReportsDetailsEntity>();
+            List<C10001_SMSReportsDetailsEntity> lstSmsDetails = new List<C10001_SMSReportsDetailsEntity>();
             // The call expects the returned DataSet to hold at least one table, otherwise
             // Tables[0] throws. Only the first row is shown below.
-            lstPackTypeEntity = GeneralController.DataTableToList<C10001_SMSReportsDetailsEntity>(ds.Tables[0]);
+            lstSmsDetails = GeneralController.DataTableToList<C10001_SMSReportsDetailsEntity>(ds.Tables[0]);
             
             // With no rows, every control keeps its current contents and true is still returned.
-            if (lstPackTypeEntity.Count > 0)
+            if (lstSmsDetails.Count > 0)
             {
                 // Each field is read with ToString, so a null field in the row throws
                 // NullReferenceException.
-                txtMesageType.Text = lstPackTypeEntity[0].MessageType.ToString();
-                Message.Text = lstPackTypeEntity[0].Message.ToString();
-                Phoneno.Text = lstPackTypeEntity[0].PhoneNo.ToString();
+                txtMesageType.Text = lstSmsDetails[0].MessageType.ToString();
+                Message.Text = lstSmsDetails[0].Message.ToString();
+                Phoneno.Text = lstSmsDetails[0].PhoneNo.ToString();
                 // The stored master type is turned into its display text and then back into a key,
                 // so EditValue is set to the key of the row showing that text. This needs the
                 // lookup's data source to be bound before the call.
-                lueMasterType.EditValue = lueMasterType.Properties.GetKeyValueByDisplayText(lueMasterType.Properties.GetDisplayText((object)lstPackTypeEntity[0].MasterType));
+                lueMasterType.EditValue = lueMasterType.Properties.GetKeyValueByDisplayText(lueMasterType.Properties.GetDisplayText((object)lstSmsDetails[0].MasterType));
 
-                Message1.Text = lstPackTypeEntity[0].Message1.ToString();
-                Phoneno1.Text = lstPackTypeEntity[0].PhoneNo1.ToString();
-                MasterType1.EditValue = MasterType1.Properties.GetKeyValueByDisplayText(MasterType1.Properties.GetDisplayText((object)lstPackTypeEntity[0].MasterType1));
+                Message1.Text = lstSmsDetails[0].Message1.ToString();
+                Phoneno1.Text = lstSmsDetails[0].PhoneNo1.ToString();
+                MasterType1.EditValue = MasterType1.Properties.GetKeyValueByDisplayText(MasterType1.Properties.GetDisplayText((object)lstSmsDetails[0].MasterType1));
 
-                Message2.Text = lstPackTypeEntity[0].Message2.ToString();
-                Phoneno2.Text = lstPackTypeEntity[0].PhoneNo2.ToString();
-                MasterType2.EditValue = MasterType2.Properties.GetKeyValueByDisplayText(MasterType2.Properties.GetDisplayText((object)lstPackTypeEntity[0].MasterType2));
-                isphone.Checked = Convert.ToBoolean(lstPackTypeEntity[0].IsDPhone1);
-                isphone1.Checked = Convert.ToBoolean(lstPackTypeEntity[0].IsDPhone1);
-                isphone2.Checked = Convert.ToBoolean(lstPackTypeEntity[0].IsDPhone2);
-                SetLanguage.Checked = Convert.ToBoolean(lstPackTypeEntity[0].SetLanguage);
+                Message2.Text = lstSmsDetails[0].Message2.ToString();
+                Phoneno2.Text = lstSmsDetails[0].PhoneNo2.ToString();
+                MasterType2.EditValue = MasterType2.Properties.GetKeyValueByDisplayText(MasterType2.Properties.GetDisplayText((object)lstSmsDetails[0].MasterType2));
+                isphone.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone1);
+                isphone1.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone1);
+                isphone2.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone2);
+                SetLanguage.Checked = Convert.ToBoolean(lstSmsDetails[0].SetLanguage);
 
             }
             // True is returned on every path that completes. Failures surface only as exceptions.
@@ -84,47 +84,47 @@ namespace BRAROLIO
             jheaders.Add("Header", JsonConvert.SerializeObject(objGeneral));
             FeatureController c = new FeatureController();
             DataSet ds = c.GetSMSReportsDetails(jheaders);
-            List<C10001_SMSReportsDetailsEntity> lstPackTypeEntity = new List<C10001_SMSReportsDetailsEntity>();
-            lstPackTypeEntity = GeneralController.DataTableToList<C10001_SMSReportsDetailsEntity>(ds.Tables[0]);
-            C10001_SMSReportsDetailsEntity lstPackTypeEntity2 = new C10001_SMSReportsDetailsEntity();
+            List<C10001_SMSReportsDetailsEntity> lstSmsDetails = new List<C10001_SMSReportsDetailsEntity>();
+            lstSmsDetails = GeneralController.DataTableToList<C10001_SMSReportsDetailsEntity>(ds.Tables[0]);
+            C10001_SMSReportsDetailsEntity objSelectEntry = new C10001_SMSReportsDetailsEntity();
            
-            lstPackTypeEntity2.Report = Report;
+            objSelectEntry.Report = Report;
             
-            lstPackTypeEntity2.MessageType = "SELECT";
+            objSelectEntry.MessageType = "SELECT";
             // The "SELECT" entry is inserted at index 0 so it appears first in the lookup. Because
             // it is also the value member, choosing it sets EditValue to the string "SELECT".
-            lstPackTypeEntity.Insert(0,lstPackTypeEntity2);
+            lstSmsDetails.Insert(0,objSelectEntry);
             
             // Value and display both use MessageType, so EditValue is the message type text
             // itself. Two rows with the same message type cannot be told apart.
             MessageType.Properties.ValueMember = "MessageType";
             MessageType.Properties.DisplayMember = "MessageType";
-            MessageType.Properties.DataSource = lstPackTypeEntity;
+            MessageType.Properties.DataSource = lstSmsDetails;
             return true;
         }
 
 
         public bool RetriveSMSTransactionDetails( string  Transaction, TextEdit txtMessageType, TextEdit txtPhone1,  MemoEdit Message1,  TextEdit txtPhone2,  MemoEdit Message2,  CheckEdit isphone1,  CheckEdit isphone2,  CheckEdit SetLanguage)
         {
-            List<C10001_SMSTransactionDetailsEntity> lstPackTypeEntity = new List<C10001_SMSTransactionDetailsEntity>();
-            IEnumerable<C10001_SMSTransactionDetailsEntity> lstPackTypeEntity1 = objTC.GetingSMSTransactionDetails(Transaction);
+            List<C10001_SMSTransactionDetailsEntity> lstSmsDetails = new List<C10001_SMSTransactionDetailsEntity>();
+            IEnumerable<C10001_SMSTransactionDetailsEntity> smsDetails = objTC.GetingSMSTransactionDetails(Transaction);
             // A null result leaves all controls unchanged. Otherwise only the first element is
             // shown.
-            if (lstPackTypeEntity1 != null)
+            if (smsDetails != null)
             {
-                lstPackTypeEntity = lstPackTypeEntity1.ToList();
-                Transaction = lstPackTypeEntity[0].Transaction;
-                txtMessageType.Text = lstPackTypeEntity[0].MessageType.ToString();
-                txtPhone1.Text = lstPackTypeEntity[0].Phone1.ToString();
+                lstSmsDetails = smsDetails.ToList();
+                Transaction = lstSmsDetails[0].Transaction;
+                txtMessageType.Text = lstSmsDetails[0].MessageType.ToString();
+                txtPhone1.Text = lstSmsDetails[0].Phone1.ToString();
 
-                Message1.Text = lstPackTypeEntity[0].Message1.ToString();
-                txtPhone2.Text = lstPackTypeEntity[0].Phone2.ToString();
-                Message2.Text = lstPackTypeEntity[0].Message2.ToString();
+                Message1.Text = lstSmsDetails[0].Message1.ToString();
+                txtPhone2.Text = lstSmsDetails[0].Phone2.ToString();
+                Message2.Text = lstSmsDetails[0].Message2.ToString();
                 
-                txtMessageType.Text = lstPackTypeEntity[0].MessageType.ToString();
-                isphone1.Checked = Convert.ToBoolean(lstPackTypeEntity[0].IsDPhone1);
-                isphone2.Checked = Convert.ToBoolean(lstPackTypeEntity[0].IsDPhone2);
-                SetLanguage.Checked = Convert.ToBoolean(lstPackTypeEntity[0].SetLanguage);
+                txtMessageType.Text = lstSmsDetails[0].MessageType.ToString();
+                isphone1.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone1);
+                isphone2.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone2);
+                SetLanguage.Checked = Convert.ToBoolean(lstSmsDetails[0].SetLanguage);
 
             }
             return true;
@@ -143,23 +143,23 @@ namespace BRAROLIO
             jheaders.Add("Header", JsonConvert.SerializeObject(objGeneral));
             FeatureController c = new FeatureController();
             DataSet ds = c.GetSMSTransactionDetails(jheaders);
-            List<C10001_SMSTransactionDetailsEntity> lstPackTypeEntity = new List<C10001_SMSTransactionDetailsEntity>();
-            lstPackTypeEntity = GeneralController.DataTableToList<C10001_SMSTransactionDetailsEntity>(ds.Tables[0]);
+            List<C10001_SMSTransactionDetailsEntity> lstSmsDetails = new List<C10001_SMSTransactionDetailsEntity>();
+            lstSmsDetails = GeneralController.DataTableToList<C10001_SMSTransactionDetailsEntity>(ds.Tables[0]);
             // With no rows, the controls are left untouched.
-            if (lstPackTypeEntity.Count > 0)
+            if (lstSmsDetails.Count > 0)
             {
-                Transaction = lstPackTypeEntity[0].Transaction;
-                MessageType = lstPackTypeEntity[0].MessageType;
+                Transaction = lstSmsDetails[0].Transaction;
+                MessageType = lstSmsDetails[0].MessageType;
 
-                txtMessageTYpe.Text = lstPackTypeEntity[0].MessageType.ToString();
-                txtPhone1.Text = lstPackTypeEntity[0].Phone1.ToString();
+                txtMessageTYpe.Text = lstSmsDetails[0].MessageType.ToString();
+                txtPhone1.Text = lstSmsDetails[0].Phone1.ToString();
 
-                Message1.Text = lstPackTypeEntity[0].Message1.ToString();
-                txtPhone2.Text = lstPackTypeEntity[0].Phone2.ToString();
-                Message2.Text = lstPackTypeEntity[0].Message2.ToString();
-                isphone1.Checked = Convert.ToBoolean(lstPackTypeEntity[0].IsDPhone1);
-                isphone2.Checked = Convert.ToBoolean(lstPackTypeEntity[0].IsDPhone2);
-                Setlanguage.Checked = Convert.ToBoolean(lstPackTypeEntity[0].SetLanguage);
+                Message1.Text = lstSmsDetails[0].Message1.ToString();
+                txtPhone2.Text = lstSmsDetails[0].Phone2.ToString();
+                Message2.Text = lstSmsDetails[0].Message2.ToString();
+                isphone1.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone1);
+                isphone2.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone2);
+                Setlanguage.Checked = Convert.ToBoolean(lstSmsDetails[0].SetLanguage);
             }
             return true;
         }
@@ -176,17 +176,17 @@ namespace BRAROLIO
             jheaders.Add("Header", JsonConvert.SerializeObject(objGeneral));
             FeatureController c = new FeatureController();
             DataSet ds = c.GetSMSTransactionDetails(jheaders);
-            List<C10001_SMSTransactionDetailsEntity> lstPackTypeEntity = new List<C10001_SMSTransactionDetailsEntity>();
-            lstPackTypeEntity = GeneralController.DataTableToList<C10001_SMSTransactionDetailsEntity>(ds.Tables[0]);
-            C10001_SMSTransactionDetailsEntity lstPackTypeEntity2 = new C10001_SMSTransactionDetailsEntity();
-            lstPackTypeEntity2.MessageType = "SELECT";
-            lstPackTypeEntity2.Transaction = Transaction;
+            List<C10001_SMSTransactionDetailsEntity> lstSmsDetails = new List<C10001_SMSTransactionDetailsEntity>();
+            lstSmsDetails = GeneralController.DataTableToList<C10001_SMSTransactionDetailsEntity>(ds.Tables[0]);
+            C10001_SMSTransactionDetailsEntity objSelectEntry = new C10001_SMSTransactionDetailsEntity();
+            objSelectEntry.MessageType = "SELECT";
+            objSelectEntry.Transaction = Transaction;
             // A "SELECT" entry goes first and carries the requested transaction. Its MessageType
             // "SELECT" becomes EditValue when it is chosen.
-            lstPackTypeEntity.Insert(0, lstPackTypeEntity2);
+            lstSmsDetails.Insert(0, objSelectEntry);
             MessageType.Properties.ValueMember = "MessageType";
             MessageType.Properties.DisplayMember = "MessageType";
-            MessageType.Properties.DataSource = lstPackTypeEntity;
+            MessageType.Properties.DataSource = lstSmsDetails;
 
 
            
@@ -201,21 +201,21 @@ namespace BRAROLIO
         /// </summary>
         public bool LoadSMSTransaction(String Transaction, BarSubItem parentMenuItem, BarManager menuBar, Bar mBar)
         {
-            List<C10001_SMSTransactionDetailsEntity> lstPackTypeEntity = new List<C10001_SMSTransactionDetailsEntity>();
-            IEnumerable<C10001_SMSTransactionDetailsEntity> lstPackTypeEntity1 = objTC.GetingSMSTransactionDetails(Transaction);
-            if (lstPackTypeEntity1 != null)
+            List<C10001_SMSTransactionDetailsEntity> lstSmsDetails = new List<C10001_SMSTransactionDetailsEntity>();
+            IEnumerable<C10001_SMSTransactionDetailsEntity> smsDetails = objTC.GetingSMSTransactionDetails(Transaction);
+            if (smsDetails != null)
             {
-                lstPackTypeEntity = lstPackTypeEntity1.ToList();
-                if (lstPackTypeEntity.Count > 0)
+                lstSmsDetails = smsDetails.ToList();
+                if (lstSmsDetails.Count > 0)
                 {
-                    for (int i = 0; i < lstPackTypeEntity.Count; i++)
+                    for (int i = 0; i < lstSmsDetails.Count; i++)
                     {
 
                         // The message type serves as caption, Name and Tag. Two rows with the same
                         // message type therefore produce items with the same Name.
-                        BarButtonItem barBatch = new BarButtonItem(menuBar, lstPackTypeEntity[i].MessageType);
-                        barBatch.Name = lstPackTypeEntity[i].MessageType;
-                        barBatch.Tag = lstPackTypeEntity[i].MessageType.ToString();
+                        BarButtonItem barBatch = new BarButtonItem(menuBar, lstSmsDetails[i].MessageType);
+                        barBatch.Name = lstSmsDetails[i].MessageType;
+                        barBatch.Tag = lstSmsDetails[i].MessageType.ToString();
                         
                         barBatch.ItemInMenuAppearance.Normal.Font = new Font("Georgia", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
                         // The appearance Font takes effect only when UseFont is true. Without it,
@@ -242,16 +242,16 @@ namespace BRAROLIO
         {
             if (dt.Rows.Count > 0)
             {
-                List<C10001_SMSTransactionDetailsEntity> lstPackTypeEntity = new List<C10001_SMSTransactionDetailsEntity>();
-                lstPackTypeEntity = GeneralController
+                List<C10001_SMSTransactionDetailsEntity> lstSmsDetails = new List<C10001_SMSTransactionDetailsEntity>();
+                lstSmsDetails = GeneralController
                     .DataTableToList<C10001_SMSTransactionDetailsEntity>(dt);
-                if (lstPackTypeEntity.Count > 0)
+                if (lstSmsDetails.Count > 0)
                 {
-                    for (int i = 0; i < lstPackTypeEntity.Count; i++)
+                    for (int i = 0; i < lstSmsDetails.Count; i++)
                     {
-                        BarButtonItem barBatch = new BarButtonItem(menuBar, lstPackTypeEntity[i].MessageType);
-                        barBatch.Name = lstPackTypeEntity[i].MessageType;
-                        barBatch.Tag = lstPackTypeEntity[i].MessageType.ToString();
+                        BarButtonItem barBatch = new BarButtonItem(menuBar, lstSmsDetails[i].MessageType);
+                        barBatch.Name = lstSmsDetails[i].MessageType;
+                        barBatch.Tag = lstSmsDetails[i].MessageType.ToString();
                         barBatch.ItemInMenuAppearance.Normal.Font = new Font("Georgia", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
                         barBatch.ItemInMenuAppearance.Normal.Options.UseFont = true;
                         barBatch.ItemAppearance.Normal.Font = new Font("Georgia", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));

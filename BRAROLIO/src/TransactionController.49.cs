@@ -35,7 +35,7 @@ namespace BRAROLIO
             // and 1208.
             switch (MasterType)
             {
-                case 1002:
+                case (int)Masters.Branch:
                     // Find returns null when no feature has this Id, so .Status then throws. Every
                     // Id used here must exist in FrmMainForm.lstFCDEnt.
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100018).Status)
@@ -49,7 +49,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1003:
+                case (int)Masters.Currency:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100019).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100019).DefaultValue));
@@ -76,7 +76,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1101:
+                case (int)Masters.Division:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100021).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100021).DefaultValue));
@@ -85,7 +85,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1102:
+                case (int)Masters.Department:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100022).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100022).DefaultValue));
@@ -94,7 +94,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1103:
+                case (int)Masters.Project:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100023).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100023).DefaultValue));
@@ -103,7 +103,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1104:
+                case (int)Masters.ProfitCenter:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100024).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100024).DefaultValue));
@@ -112,7 +112,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1105:
+                case (int)Masters.CostCenter:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100025).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100025).DefaultValue));
@@ -122,7 +122,7 @@ namespace BRAROLIO
                     }
                     break;
                 // Type 1004 is never locked, whatever the configuration says.
-                case 1004:
+                case (int)Masters.Executive:
                     break;
                 default:
                     break;
@@ -158,7 +158,7 @@ namespace BRAROLIO
             // feature's default stays as the final value.
             switch (MasterType)
             {
-                case 1002:
+                case (int)Masters.Branch:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100018).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100018).DefaultValue));
@@ -167,7 +167,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1003:
+                case (int)Masters.Currency:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100019).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100019).DefaultValue));
@@ -176,7 +176,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1101:
+                case (int)Masters.Division:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100021).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100021).DefaultValue));
@@ -185,7 +185,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1102:
+                case (int)Masters.Department:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100022).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100022).DefaultValue));
@@ -194,7 +194,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1103:
+                case (int)Masters.Project:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100023).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100023).DefaultValue));
@@ -203,7 +203,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1104:
+                case (int)Masters.ProfitCenter:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100024).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100024).DefaultValue));
@@ -212,7 +212,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1105:
+                case (int)Masters.CostCenter:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100025).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100025).DefaultValue));
@@ -221,7 +221,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1201:
+                case (int)Masters.WareHouse:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 120001).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 120001).DefaultValue));
@@ -230,7 +230,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1202:
+                case (int)Masters.Bin:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 120002).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 120002).DefaultValue));
@@ -239,7 +239,7 @@ namespace BRAROLIO
                         lueMaster.Visible = false;
                     }
                     break;
-                case 1208:
+                case (int)Masters.Brand:
                     if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 120011).Status)
                     {
                         lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 120011).DefaultValue));

@@ -27,10 +27,10 @@ namespace BRAROLIO
 
                 }
             };
-            System.Data.SqlClient.SqlDataAdapter objCmnd = new System.Data.SqlClient.SqlDataAdapter(objCmd);
+            System.Data.SqlClient.SqlDataAdapter objAdapter = new System.Data.SqlClient.SqlDataAdapter(objCmd);
             DataTable dt = new DataTable();
 
-            objCmnd.Fill(dt);
+            objAdapter.Fill(dt);
             DataRow drowTop = dt.NewRow();
             drowTop["NodeID"] = -1;
             drowTop["Name"] = "Select";
@@ -46,7 +46,7 @@ namespace BRAROLIO
             #endregion
             switch (MasterType)
             {
-                case 1002:
+                case (int)Masters.Branch:
 
                     bool FCStatus = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100018).Status;
                     if (FCStatus)
@@ -58,7 +58,7 @@ namespace BRAROLIO
                     lueMaster.Enabled = false;
                     lueMaster.Visible = false;
                     break;
-                case 1003:
+                case (int)Masters.Currency:
 
                     FCStatus = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100019).Status;
                     if (FCStatus)
@@ -72,7 +72,7 @@ namespace BRAROLIO
                     break;
 
 
-                case 1101:
+                case (int)Masters.Division:
 
                     FCStatus = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100021).Status;
                     if (FCStatus)
@@ -87,7 +87,7 @@ namespace BRAROLIO
 
 
 
-                case 1102:
+                case (int)Masters.Department:
 
                     FCStatus = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100022).Status;
                     if (FCStatus)
@@ -101,7 +101,7 @@ namespace BRAROLIO
                     break;
 
 
-                case 1103:
+                case (int)Masters.Project:
 
                     FCStatus = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100023).Status;
                     if (FCStatus)
@@ -115,7 +115,7 @@ namespace BRAROLIO
                     break;
 
 
-                case 1104:
+                case (int)Masters.ProfitCenter:
 
                     FCStatus = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100024).Status;
                     if (FCStatus)
@@ -129,7 +129,7 @@ namespace BRAROLIO
                     break;
 
 
-                case 1105:
+                case (int)Masters.CostCenter:
 
                     FCStatus = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100025).Status;
                     if (FCStatus)
@@ -142,7 +142,7 @@ namespace BRAROLIO
                     lueMaster.Visible = false;
                     break;
 
-                case 1201:
+                case (int)Masters.WareHouse:
 
                     FCStatus = FrmMainForm.lstFCDEnt.Find(p => p.Id == 120001).Status;
                     if (FCStatus)
@@ -154,7 +154,7 @@ namespace BRAROLIO
                     lueMaster.Enabled = false;
                     lueMaster.Visible = false;
                     break;
-                case 1202:
+                case (int)Masters.Bin:
 
                     FCStatus = FrmMainForm.lstFCDEnt.Find(p => p.Id == 120002).Status;
                     if (FCStatus)
@@ -167,7 +167,7 @@ namespace BRAROLIO
                     lueMaster.Visible = false;
                     break;
 
-                case 1208:
+                case (int)Masters.Brand:
 
                     FCStatus = FrmMainForm.lstFCDEnt.Find(p => p.Id == 120011).Status;
                     if (FCStatus)

@@ -166,11 +166,11 @@ namespace BRAROLIO
         {
             try
             {
-                List<C13001_DepositRenewalAccountDetailsEntity> myhData = GeneralController.DataTableToList<C13001_DepositRenewalAccountDetailsEntity>(dt);
+                List<C13001_DepositRenewalAccountDetailsEntity> DRADEntity = GeneralController.DataTableToList<C13001_DepositRenewalAccountDetailsEntity>(dt);
                 // An empty table makes index 0 throw. The catch below swallows that and any
                 // failure partway through, so some controls may keep their old values, and true is
                 // still returned.
-                C13001_DepositRenewalAccountDetailsEntity objData = myhData[0];
+                C13001_DepositRenewalAccountDetailsEntity objData = DRADEntity[0];
                 if (objData != null)
                 {
                     txtBalance.Text = objData.Balance.ToString();

@@ -218,12 +218,12 @@ namespace BRAROLIO
             if (Amount == "0.00")
                 return true;
             C10001_LedgerDetailsEntity Led = new C10001_LedgerDetailsEntity();
-            string Ramt = Amount.Substring(0, 1);
+            string Sign = Amount.Substring(0, 1);
             // Sales with a plus or unsigned positive amount, or Purchase with a minus amount,
             // debits Account and credits the round-off account. Sales "+0.40" or "0.40" gives
             // Account debit 0.40 and round-off credit 0.40. For Sales "-0.40" the || stops at the
             // sign test, and -0.40 is not above zero anyway.
-            if ((Flag == "Sales" && (Ramt == "+" || Convert.ToDecimal(Amount) > 0)) || (Flag == "Purchase" && Ramt == "-"))
+            if ((Flag == "Sales" && (Sign == "+" || Convert.ToDecimal(Amount) > 0)) || (Flag == "Purchase" && Sign == "-"))
             {
                 Led.TransId = TransId;
                 Led.RowId = RowId;
@@ -233,7 +233,7 @@ namespace BRAROLIO
                 // The sign is stripped, so both rows carry a positive amount and only the side
                 // differs. "-0.40" becomes 0.40. Text that is not numeric throws FormatException
                 // here.
-                decimal amt = Convert.ToDecimal(Ramt == "+" || Ramt == "-" ? Amount.Substring(1) : Amount);
+                decimal amt = Convert.ToDecimal(Sign == "+" || Sign == "-" ? Amount.Substring(1) : Amount);
                 Led.Credit = 0;
                 Led.Debit = amt;
                 Led.BodyName = BodyName;
@@ -268,14 +268,14 @@ namespace BRAROLIO
                 objTC.InsertLedgerDetailsEntity(Led);
 
             }
-            else if ((Flag == "Sales" && Ramt == "-") || (Flag == "Purchase" && (Ramt == "+" || Convert.ToDecimal(Amount)>0)))
+            else if ((Flag == "Sales" && Sign == "-") || (Flag == "Purchase" && (Sign == "+" || Convert.ToDecimal(Amount)>0)))
             {
                 Led.TransId = TransId;
                 Led.RowId = RowId;
                 Led.BodySerialNo = 0;
                 Led.Account = Account;
                 Led.ContraAccount = RoundofAccount;
-                decimal amt = Convert.ToDecimal(Ramt == "+" || Ramt == "-" ? Amount.Substring(1) : Amount);
+                decimal amt = Convert.ToDecimal(Sign == "+" || Sign == "-" ? Amount.Substring(1) : Amount);
                 Led.Credit = amt;
                 Led.Debit = 0;
                 Led.BodyName = BodyName;
@@ -321,15 +321,15 @@ namespace BRAROLIO
 
 
             C10001_LedgerDetailsEntity Led = new C10001_LedgerDetailsEntity();
-            string Ramt = Amount.Substring(0, 1);
-            if ((Flag == "Sales" && (Ramt == "+" || Convert.ToDecimal(Amount) > 0)) || (Flag == "Purchase" && Ramt == "-"))
+            string Sign = Amount.Substring(0, 1);
+            if ((Flag == "Sales" && (Sign == "+" || Convert.ToDecimal(Amount) > 0)) || (Flag == "Purchase" && Sign == "-"))
             {
                 Led.TransId = TransId;
                 Led.RowId = RowId;
                 Led.BodySerialNo = 0;
                 Led.Account = Account;
                 Led.ContraAccount = RoundofAccount;
-                decimal amt = Convert.ToDecimal(Ramt == "+" || Ramt == "-" ? Amount.Substring(1) : Amount);
+                decimal amt = Convert.ToDecimal(Sign == "+" || Sign == "-" ? Amount.Substring(1) : Amount);
                 Led.Credit = 0;
                 Led.Debit = amt;
                 Led.BodyName = BodyName;
@@ -364,14 +364,14 @@ namespace BRAROLIO
                 lstLedger.Add(Led);
 
             }
-            else if ((Flag == "Sales" && Ramt == "-") || (Flag == "Purchase" && (Ramt == "+" || Convert.ToDecimal(Amount) > 0)))
+            else if ((Flag == "Sales" && Sign == "-") || (Flag == "Purchase" && (Sign == "+" || Convert.ToDecimal(Amount) > 0)))
             {
                 Led.TransId = TransId;
                 Led.RowId = RowId;
                 Led.BodySerialNo = 0;
                 Led.Account = Account;
                 Led.ContraAccount = RoundofAccount;
-                decimal amt = Convert.ToDecimal(Ramt == "+" || Ramt == "-" ? Amount.Substring(1) : Amount);
+                decimal amt = Convert.ToDecimal(Sign == "+" || Sign == "-" ? Amount.Substring(1) : Amount);
                 Led.Credit = amt;
                 Led.Debit = 0;
                 Led.BodyName = BodyName;
@@ -411,7 +411,7 @@ namespace BRAROLIO
         {
             DataTable DTCmbMaster = new DataTable();
             StringBuilder sb = new StringBuilder();
-            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 120010).Status)
+            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)EnumPropertyBag.TransactionDetails_CreationMRP).Status)
             {
                 // SELECT ... INTO goes in the first branch of the UNION ALL, so #ttt takes its
                 // column types from it: decimal(12,2) ID and nvarchar(50) Name. The table is
@@ -504,7 +504,7 @@ namespace BRAROLIO
             // With feature 120010 on, MRPs from barcodes, from stock up to dtpDate, and from
             // BodyName '2' price rows are merged in #ttt, and distinct then removes duplicates
             // across the three sources.
-            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 120010).Status)
+            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)EnumPropertyBag.TransactionDetails_CreationMRP).Status)
             {
                 sb.AppendLine(" select distinct cast(MRP as decimal(12,2))[ID],convert(nvarchar(50), cast(MRP as decimal(12,2)))[Name] ");
                 sb.AppendLine(" into #ttt  from [12001_ProductBarCodeDetails] where MRP>0  and Product='" + EscapeSql(Product) + "' ");

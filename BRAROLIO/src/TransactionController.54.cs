@@ -306,9 +306,9 @@ namespace BRAROLIO
         public void LoadSearchCombo(int MasterType, CustomSearchLookUpEditEdit cmb)
         {
             StringBuilder str = new StringBuilder();
-            if (FrmLogin.SubModuleId == 103)
+            if (FrmLogin.SubModuleId == (int)ModuleFlags.SubModuleIds.PrileTec)
             {
-                if (MasterType == 1302)
+                if (MasterType == (int)Masters.C0101_Memberdetails)
                 {
                     str.AppendLine(" select  distinct [NodeId]Id,md.Name[Master Name],dbo.GetNamebyId(MembershipNo)[MembershipNo],ShortName,Description  from MasterDetails md left Join MasterGeneralDetails mg on md.NodeID=mg.MasterName  ");
                     str.AppendLine(" left join [130001_MemberShipDetails] ms on ms.Rowid=md.NodeId where md.MasterType=" + MasterType.ToString() + " and md.Name<>'' and nodeType=0 and status=1 order by md.Name  ");
@@ -340,7 +340,7 @@ namespace BRAROLIO
                     // string "-1" that was stored in the Id column, or no row matches.
                     cmb.EditValue = "-1";
                 }
-                else if (MasterType == 1001)
+                else if (MasterType == (int)Masters.Account)
                 {
                     str.AppendLine(" select  distinct [NodeId]Id,Name[Master Name],ShortName,Description  from MasterDetails md left Join MasterGeneralDetails mg on md.NodeID=mg.MasterName  ");
                     str.AppendLine(" where md.MasterType=" + MasterType.ToString() + " and Name<>''  and status=1 order by Name  ");
@@ -383,7 +383,7 @@ namespace BRAROLIO
             }
             else
             {
-                if (MasterType == 1001)
+                if (MasterType == (int)Masters.Account)
                 {
                     str.AppendLine(" select  distinct [NodeId]Id,Name[Master Name],ShortName,Description  from MasterDetails md left Join MasterGeneralDetails mg on md.NodeID=mg.MasterName  ");
                     str.AppendLine(" where md.MasterType=" + MasterType.ToString() + " and Name<>''  and status=1 order by Name  ");
@@ -403,7 +403,7 @@ namespace BRAROLIO
                     cmb.Properties.View.OptionsFind.FindFilterColumns = "*";
                     cmb.EditValue = "-1";
                 }
-                else if (MasterType == 1302)
+                else if (MasterType == (int)Masters.C0101_Memberdetails)
                 {
                     // In this branch the 1302 list also brings mobile and village through the
                     // address join. The placeholder row below sets those two extra columns as

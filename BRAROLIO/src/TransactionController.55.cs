@@ -108,9 +108,7 @@ namespace BRAROLIO
         }
         public bool DeleteLienstatusDetails(string TransId)
         {
-            bool isSuccess = false;
-            isSuccess = objTC.DeleteLienStatusDetails(TransId);
-            return isSuccess;
+            return objTC.DeleteLienStatusDetails(TransId);
         }
         public bool updateLienStatusDetailsWithAccountNo(string TransId, string AccountNo, DateTime dtDate, bool Status)
         {
@@ -360,8 +358,7 @@ namespace BRAROLIO
             dqry.AppendLine(" left join(select aa.*,bb.date[ALDate] from  [13001_AdditionalLoanDetails] aa inner join [10001_GeneralInfoDetails] bb on aa.TransId=bb.TransId )re on re.Accountno=l.AccountNo   ");
             dqry.AppendLine(" inner join[13001_AccountStatusDetails] ac on ac.AccountNo = l.AccountNo    ");
             dqry.AppendLine(" where l.AccountNo= @AccountNo ");
-            DataSet dsdetails = objTC.GetDataSetUsingQry(dqry.ToString());
-            return dsdetails;
+            return objTC.GetDataSetUsingQry(dqry.ToString());
         }
 
         public DataSet GetLRdetails(string AccountNo)
@@ -383,8 +380,7 @@ namespace BRAROLIO
             dqry.AppendLine(" left join(select aa.*,bb.date[ALDate] from  [13001_AdditionalLoanDetails] aa inner join [10001_GeneralInfoDetails] bb on aa.TransId=bb.TransId )re on re.Accountno=l.AccountNo   ");
             dqry.AppendLine(" inner join[13001_AccountStatusDetails] ac on ac.AccountNo = l.AccountNo    ");
             dqry.AppendLine(" where l.AccountNo= @AccountNo ");
-            DataSet dsdetails = objTC.GetDataSetUsingQry(dqry.ToString());
-            return dsdetails;
+            return objTC.GetDataSetUsingQry(dqry.ToString());
         }
 
         public decimal GetAddIntRate(string AccountNo)

@@ -30,9 +30,9 @@ namespace BRAROLIO
         {
             try
             {
-                C10001_DivisionAccountDetailsEntity redObj = objTC.GettingDivisionAccountDetailsById(MasterName);
-                if (redObj != null && redObj.MasterName != null)
-                    return redObj.InterestAccount;
+                C10001_DivisionAccountDetailsEntity objDivisionAccount = objTC.GettingDivisionAccountDetailsById(MasterName);
+                if (objDivisionAccount != null && objDivisionAccount.MasterName != null)
+                    return objDivisionAccount.InterestAccount;
             }
             catch (Exception Ex)
             {

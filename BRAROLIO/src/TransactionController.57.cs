@@ -102,7 +102,7 @@ namespace BRAROLIO
                  objTC.DeleteLoanReceivedDetails(TransId);
              }
 
-             List<C13001_LoanReceivedDetailsEntity> lstProdLocnEnt = new List<C13001_LoanReceivedDetailsEntity>();
+             List<C13001_LoanReceivedDetailsEntity> lstDetails = new List<C13001_LoanReceivedDetailsEntity>();
              C13001_LoanReceivedDetailsEntity gridEntity = new C13001_LoanReceivedDetailsEntity();
              gridEntity.TransId = TransId;
              gridEntity.Creditor = Creditor;
@@ -113,9 +113,9 @@ namespace BRAROLIO
              // Route is always saved empty here.
              gridEntity.Route = "";
              gridEntity.InterestRate = InterestRate;
-             lstProdLocnEnt.Add(gridEntity);
+             lstDetails.Add(gridEntity);
 
-             objTC.InsertLoanReceivedDetails(lstProdLocnEnt);
+             objTC.InsertLoanReceivedDetails(lstDetails);
 
              return true;
          }
@@ -196,31 +196,31 @@ namespace BRAROLIO
              DevExpress.XtraEditors.TextEdit txtRoundOffEMI, DevExpress.XtraEditors.LookUpEdit lueDirector, DevExpress.XtraEditors.TextEdit txtdownPayment, DevExpress.XtraEditors.TextEdit txtIRR)
          {
              string result = string.Empty;
-             List<C13001_LoanGeneralDetailsEntity> Loanwrote = new List<C13001_LoanGeneralDetailsEntity>();
-             IEnumerable<C13001_LoanGeneralDetailsEntity> wrotes = objTC.GettingLoanGeneraLDetails(TransId);
+             List<C13001_LoanGeneralDetailsEntity> lstDetails = new List<C13001_LoanGeneralDetailsEntity>();
+             IEnumerable<C13001_LoanGeneralDetailsEntity> objDetails = objTC.GettingLoanGeneraLDetails(TransId);
 
-             if (wrotes != null)
+             if (objDetails != null)
              {
-                 Loanwrote = wrotes.ToList();
+                 lstDetails = objDetails.ToList();
              }
 
-             if (Loanwrote.Count > 0)
+             if (lstDetails.Count > 0)
              {
-                 deLoanDate.EditValue = Loanwrote[0].LoanDate;
-                 lueLoanType.EditValue = lueLoanType.Properties.GetKeyValueByDisplayText(lueLoanType.Properties.GetDisplayText(Loanwrote[0].LoanType));
+                 deLoanDate.EditValue = lstDetails[0].LoanDate;
+                 lueLoanType.EditValue = lueLoanType.Properties.GetKeyValueByDisplayText(lueLoanType.Properties.GetDisplayText(lstDetails[0].LoanType));
                  // AccountNo must parse as an integer, or Convert.ToInt32 throws.
-                 txtAccountNo.EditValue = Convert.ToInt32(Loanwrote[0].AccountNo);
-                 lueEMIType.EditValue = lueEMIType.Properties.GetKeyValueByDisplayText(lueEMIType.Properties.GetDisplayText(Loanwrote[0].EMIType));
-                 txtLoanAmount.Text = Loanwrote[0].LoanAmount.ToString();
-                 txtTenure.Text = Loanwrote[0].Tenure.ToString();
-                 txtEMI.Text = Loanwrote[0].EMI.ToString();
-                 deEMIDATE.EditValue = Loanwrote[0].EMIDate;
-                 txtRoundOffEMI.Text = Loanwrote[0].RoundOffEMI.ToString();
-                 txtdownPayment.Text = Loanwrote[0].DownPayment.ToString();
-                 lueIntType.EditValue = lueIntType.Properties.GetKeyValueByDisplayText(lueIntType.Properties.GetDisplayText(Loanwrote[0].InterestType));
-                 lueDirector.EditValue = lueDirector.Properties.GetKeyValueByDisplayText(lueDirector.Properties.GetDisplayText(Loanwrote[0].Director));
-                 lueIntRate.EditValue = lueIntRate.Properties.GetKeyValueByDisplayText(lueIntRate.Properties.GetDisplayText(Loanwrote[0].InterestRate));
-                 txtIRR.Text = Loanwrote[0].IRR.ToString();
+                 txtAccountNo.EditValue = Convert.ToInt32(lstDetails[0].AccountNo);
+                 lueEMIType.EditValue = lueEMIType.Properties.GetKeyValueByDisplayText(lueEMIType.Properties.GetDisplayText(lstDetails[0].EMIType));
+                 txtLoanAmount.Text = lstDetails[0].LoanAmount.ToString();
+                 txtTenure.Text = lstDetails[0].Tenure.ToString();
+                 txtEMI.Text = lstDetails[0].EMI.ToString();
+                 deEMIDATE.EditValue = lstDetails[0].EMIDate;
+                 txtRoundOffEMI.Text = lstDetails[0].RoundOffEMI.ToString();
+                 txtdownPayment.Text = lstDetails[0].DownPayment.ToString();
+                 lueIntType.EditValue = lueIntType.Properties.GetKeyValueByDisplayText(lueIntType.Properties.GetDisplayText(lstDetails[0].InterestType));
+                 lueDirector.EditValue = lueDirector.Properties.GetKeyValueByDisplayText(lueDirector.Properties.GetDisplayText(lstDetails[0].Director));
+                 lueIntRate.EditValue = lueIntRate.Properties.GetKeyValueByDisplayText(lueIntRate.Properties.GetDisplayText(lstDetails[0].InterestRate));
+                 txtIRR.Text = lstDetails[0].IRR.ToString();
              }
 
              return string.Empty;
@@ -348,7 +348,7 @@ namespace BRAROLIO
                 objTC.DeleteLoansPaidDetailsDetails(TransId);
             }
 
-            List<C13001_LoansPaidDetailsEntity> lstProdLocnEnt = new List<C13001_LoansPaidDetailsEntity>();
+            List<C13001_LoansPaidDetailsEntity> lstDetails = new List<C13001_LoansPaidDetailsEntity>();
             DataTable dt = (DataTable)grid.DataSource;
 
             for (int i = 0; i < dt.Rows.Count; i++)
@@ -367,9 +367,9 @@ namespace BRAROLIO
                 // empty.
                 gridEntity.RowId = string.IsNullOrEmpty(dt.Rows[i]["RowId"].ToString()) ? string.Empty : dt.Rows[i]["RowId"].ToString();
 
-                lstProdLocnEnt.Add(gridEntity);
+                lstDetails.Add(gridEntity);
             }
-            objTC.InsertLoansPaidDetailsDetailsEntity(lstProdLocnEnt);
+            objTC.InsertLoansPaidDetailsDetailsEntity(lstDetails);
             return true;
         }
 
@@ -384,12 +384,12 @@ namespace BRAROLIO
         /// </summary>
         public bool RetriveLoansPaidDetails(string TransId, DXGRID.GridControl grid, GridView gview)
         {
-            List<C13001_LoansPaidDetailsEntity> Loanwrote = new List<C13001_LoansPaidDetailsEntity>();
-            IEnumerable<C13001_LoansPaidDetailsEntity> wrotes = objTC.GettingLoansPaidDetailsDetails(TransId);
+            List<C13001_LoansPaidDetailsEntity> lstDetails = new List<C13001_LoansPaidDetailsEntity>();
+            IEnumerable<C13001_LoansPaidDetailsEntity> objDetails = objTC.GettingLoansPaidDetailsDetails(TransId);
 
-            if (wrotes != null)
+            if (objDetails != null)
             {
-                Loanwrote = wrotes.ToList();
+                lstDetails = objDetails.ToList();
             }
 
             DataTable dt = (DataTable)grid.DataSource;
@@ -401,9 +401,9 @@ namespace BRAROLIO
 
             grid.DataSource = dt;
 
-            if (Loanwrote.Count > 0)
+            if (lstDetails.Count > 0)
             {
-                for (int i = 0; i < Loanwrote.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
                     // Blank rows are added first, and then view row handles 0..n-1 are filled in
                     // list order. This assumes the view shows rows in table order.
@@ -413,14 +413,14 @@ namespace BRAROLIO
 
                 grid.DataSource = dt;
 
-                for (int i = 0; i < Loanwrote.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
-                    gview.SetRowCellValue(i, "D", Loanwrote[i].Date);
-                    gview.SetRowCellValue(i, "Amt", Loanwrote[i].Amount);
-                    gview.SetRowCellValue(i, "P", Loanwrote[i].Principle);
-                    gview.SetRowCellValue(i, "I", Loanwrote[i].Intesest);
-                    gview.SetRowCellValue(i, "AI", Loanwrote[i].AdditionalIntesest);
-                    gview.SetRowCellValue(i, "RowId", Loanwrote[i].RowId);
+                    gview.SetRowCellValue(i, "D", lstDetails[i].Date);
+                    gview.SetRowCellValue(i, "Amt", lstDetails[i].Amount);
+                    gview.SetRowCellValue(i, "P", lstDetails[i].Principle);
+                    gview.SetRowCellValue(i, "I", lstDetails[i].Intesest);
+                    gview.SetRowCellValue(i, "AI", lstDetails[i].AdditionalIntesest);
+                    gview.SetRowCellValue(i, "RowId", lstDetails[i].RowId);
                 }
             }
             return true;
@@ -432,8 +432,8 @@ namespace BRAROLIO
         /// </summary>
         public bool RetriveLoansPaidDetails(string TransId, DataTable dtt, DXGRID.GridControl grid, GridView gview)
         {
-            List<C13001_LoansPaidDetailsEntity> Loanwrote = new List<C13001_LoansPaidDetailsEntity>();
-            Loanwrote = GeneralController.DataTableToList<C13001_LoansPaidDetailsEntity>(dtt);
+            List<C13001_LoansPaidDetailsEntity> lstDetails = new List<C13001_LoansPaidDetailsEntity>();
+            lstDetails = GeneralController.DataTableToList<C13001_LoansPaidDetailsEntity>(dtt);
 
             DataTable dt = (DataTable)grid.DataSource;
 
@@ -444,9 +444,9 @@ namespace BRAROLIO
 
             grid.DataSource = dt;
 
-            if (Loanwrote.Count > 0)
+            if (lstDetails.Count > 0)
             {
-                for (int i = 0; i < Loanwrote.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
                     DataRow dr = dt.NewRow();
                     dt.Rows.Add(dr);
@@ -454,14 +454,14 @@ namespace BRAROLIO
 
                 grid.DataSource = dt;
 
-                for (int i = 0; i < Loanwrote.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
-                    gview.SetRowCellValue(i, "D", Loanwrote[i].Date);
-                    gview.SetRowCellValue(i, "Amt", Loanwrote[i].Amount);
-                    gview.SetRowCellValue(i, "P", Loanwrote[i].Principle);
-                    gview.SetRowCellValue(i, "I", Loanwrote[i].Intesest);
-                    gview.SetRowCellValue(i, "AI", Loanwrote[i].AdditionalIntesest);
-                    gview.SetRowCellValue(i, "RowId", Loanwrote[i].RowId);
+                    gview.SetRowCellValue(i, "D", lstDetails[i].Date);
+                    gview.SetRowCellValue(i, "Amt", lstDetails[i].Amount);
+                    gview.SetRowCellValue(i, "P", lstDetails[i].Principle);
+                    gview.SetRowCellValue(i, "I", lstDetails[i].Intesest);
+                    gview.SetRowCellValue(i, "AI", lstDetails[i].AdditionalIntesest);
+                    gview.SetRowCellValue(i, "RowId", lstDetails[i].RowId);
                 }
             }
             return true;
@@ -482,7 +482,7 @@ namespace BRAROLIO
                 objTC.DeleteLoanAdditionalAccountsDetails(TransId);
             }
 
-            List<C13001_LoanAdditionalAccountsEntity> lstProdLocnEnt = new List<C13001_LoanAdditionalAccountsEntity>();
+            List<C13001_LoanAdditionalAccountsEntity> lstDetails = new List<C13001_LoanAdditionalAccountsEntity>();
             DataTable dt = (DataTable)grid.DataSource;
 
             for (int i = 0; i < dt.Rows.Count; i++)
@@ -496,9 +496,9 @@ namespace BRAROLIO
 
                 gridEntity.RowId = string.IsNullOrEmpty(dt.Rows[i]["RowId"].ToString()) ? string.Empty : dt.Rows[i]["RowId"].ToString();
 
-                lstProdLocnEnt.Add(gridEntity);
+                lstDetails.Add(gridEntity);
             }
-            objTC.InsertLoanAdditionalAccounts(lstProdLocnEnt);
+            objTC.InsertLoanAdditionalAccounts(lstDetails);
             return true;
         }
 
@@ -509,12 +509,12 @@ namespace BRAROLIO
 
         public bool RetriveLoanAdditionalAccounts(string TransId, DXGRID.GridControl grid, GridView gview)
         {
-            List<C13001_LoanAdditionalAccountsEntity> Loanwrote = new List<C13001_LoanAdditionalAccountsEntity>();
-            IEnumerable<C13001_LoanAdditionalAccountsEntity> wrotes = objTC.GettingLoanAdditionalAccountsDetails(TransId);
+            List<C13001_LoanAdditionalAccountsEntity> lstDetails = new List<C13001_LoanAdditionalAccountsEntity>();
+            IEnumerable<C13001_LoanAdditionalAccountsEntity> objDetails = objTC.GettingLoanAdditionalAccountsDetails(TransId);
 
-            if (wrotes != null)
+            if (objDetails != null)
             {
-                Loanwrote = wrotes.ToList();
+                lstDetails = objDetails.ToList();
             }
 
             DataTable dt = (DataTable)grid.DataSource;
@@ -526,9 +526,9 @@ namespace BRAROLIO
 
             grid.DataSource = dt;
 
-            if (Loanwrote.Count > 0)
+            if (lstDetails.Count > 0)
             {
-                for (int i = 0; i < Loanwrote.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
                     DataRow dr = dt.NewRow();
                     dt.Rows.Add(dr);
@@ -536,12 +536,12 @@ namespace BRAROLIO
 
                 grid.DataSource = dt;
 
-                for (int i = 0; i < Loanwrote.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
-                    gview.SetRowCellValue(i, "D", Loanwrote[i].Date);
-                    gview.SetRowCellValue(i, "Amt", Loanwrote[i].Amount);
-                    gview.SetRowCellValue(i, "AI", Loanwrote[i].Account);
-                    gview.SetRowCellValue(i, "RowId", Loanwrote[i].RowId);
+                    gview.SetRowCellValue(i, "D", lstDetails[i].Date);
+                    gview.SetRowCellValue(i, "Amt", lstDetails[i].Amount);
+                    gview.SetRowCellValue(i, "AI", lstDetails[i].Account);
+                    gview.SetRowCellValue(i, "RowId", lstDetails[i].RowId);
                 }
             }
             return true;
@@ -549,8 +549,8 @@ namespace BRAROLIO
 
         public bool RetriveLoanAdditionalAccounts(string TransId, DataTable dtt, DXGRID.GridControl grid, GridView gview)
         {
-            List<C13001_LoanAdditionalAccountsEntity> Loanwrote = new List<C13001_LoanAdditionalAccountsEntity>();
-            Loanwrote = GeneralController.DataTableToList<C13001_LoanAdditionalAccountsEntity>(dtt);
+            List<C13001_LoanAdditionalAccountsEntity> lstDetails = new List<C13001_LoanAdditionalAccountsEntity>();
+            lstDetails = GeneralController.DataTableToList<C13001_LoanAdditionalAccountsEntity>(dtt);
 
             DataTable dt = (DataTable)grid.DataSource;
 
@@ -561,9 +561,9 @@ namespace BRAROLIO
 
             grid.DataSource = dt;
 
-            if (Loanwrote.Count > 0)
+            if (lstDetails.Count > 0)
             {
-                for (int i = 0; i < Loanwrote.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
                     DataRow dr = dt.NewRow();
                     dt.Rows.Add(dr);
@@ -571,12 +571,12 @@ namespace BRAROLIO
 
                 grid.DataSource = dt;
 
-                for (int i = 0; i < Loanwrote.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
-                    gview.SetRowCellValue(i, "D", Loanwrote[i].Date);
-                    gview.SetRowCellValue(i, "Amt", Loanwrote[i].Amount);
-                    gview.SetRowCellValue(i, "AI", Loanwrote[i].Account);
-                    gview.SetRowCellValue(i, "RowId", Loanwrote[i].RowId);
+                    gview.SetRowCellValue(i, "D", lstDetails[i].Date);
+                    gview.SetRowCellValue(i, "Amt", lstDetails[i].Amount);
+                    gview.SetRowCellValue(i, "AI", lstDetails[i].Account);
+                    gview.SetRowCellValue(i, "RowId", lstDetails[i].RowId);
                 }
             }
             return true;

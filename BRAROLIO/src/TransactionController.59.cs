@@ -209,37 +209,37 @@ namespace BRAROLIO
             {
                 grp.AppendLine("   ),0)> 0  ");
             }
-            DataTable dtprice = objTC.GetDataTableUsingQry(grp.ToString());
-            DataTable ddd = (DataTable)gridGC.DataSource;
+            DataTable dtPending = objTC.GetDataTableUsingQry(grp.ToString());
+            DataTable dtGrid = (DataTable)gridGC.DataSource;
             // Old rows are cleared before new blank rows are added, so rows from a previous load
             // never remain.
-            if (ddd != null && ddd.Rows.Count > 0)
+            if (dtGrid != null && dtGrid.Rows.Count > 0)
             {
-                ddd.Rows.Clear();
+                dtGrid.Rows.Clear();
             }
-            if (dtprice.Rows.Count > 0)
+            if (dtPending.Rows.Count > 0)
             {
-                for (int j = 0; j < dtprice.Rows.Count; j++)
+                for (int j = 0; j < dtPending.Rows.Count; j++)
                 {
-                    DataRow add = ddd.NewRow();
-                    ddd.Rows.Add(add);
+                    DataRow add = dtGrid.NewRow();
+                    dtGrid.Rows.Add(add);
                 }
-                gridGC.DataSource = ddd;
+                gridGC.DataSource = dtGrid;
                 // Values are written through the view by row handle, so handle it must be the
                 // it-th row just added. A sort or filter on the view would put values on other
                 // rows.
-                for (int it = 0; it < dtprice.Rows.Count; it++)
+                for (int it = 0; it < dtPending.Rows.Count; it++)
                 {
-                    gview.SetRowCellValue(it, "TTransId", dtprice.Rows[it]["TransId"]);
+                    gview.SetRowCellValue(it, "TTransId", dtPending.Rows[it]["TransId"]);
 
-                    gview.SetRowCellValue(it, "BillNo", dtprice.Rows[it]["BillNo"]);
-                    gview.SetRowCellValue(it, "BDate", Convert.ToDateTime(dtprice.Rows[it]["BillDate"]));
-                    gview.SetRowCellValue(it, "BillRef", dtprice.Rows[it]["BillReference"]);
-                    gview.SetRowCellValue(it, "BAmt", dtprice.Rows[it]["BillAmount"]);
-                    gview.SetRowCellValue(it, "AA", dtprice.Rows[it]["AlreadyAdjusted"]);
+                    gview.SetRowCellValue(it, "BillNo", dtPending.Rows[it]["BillNo"]);
+                    gview.SetRowCellValue(it, "BDate", Convert.ToDateTime(dtPending.Rows[it]["BillDate"]));
+                    gview.SetRowCellValue(it, "BillRef", dtPending.Rows[it]["BillReference"]);
+                    gview.SetRowCellValue(it, "BAmt", dtPending.Rows[it]["BillAmount"]);
+                    gview.SetRowCellValue(it, "AA", dtPending.Rows[it]["AlreadyAdjusted"]);
                     // Bill 1000 with 250 already adjusted gives a BalAmt of 750.
-                    gview.SetRowCellValue(it, "BalAmt", Convert.ToDecimal(dtprice.Rows[it]["BillAmount"]) - Convert.ToDecimal(dtprice.Rows[it]["AlreadyAdjusted"]));
-                    gview.SetRowCellValue(it, "Trowid", dtprice.Rows[it]["RowId"]);
+                    gview.SetRowCellValue(it, "BalAmt", Convert.ToDecimal(dtPending.Rows[it]["BillAmount"]) - Convert.ToDecimal(dtPending.Rows[it]["AlreadyAdjusted"]));
+                    gview.SetRowCellValue(it, "Trowid", dtPending.Rows[it]["RowId"]);
                     gview.SetRowCellValue(it, "DAmt1", 0m);
                     gview.SetRowCellValue(it, "DAmt2", 0m);
                     gview.SetRowCellValue(it, "ADAmt", 0m);
@@ -250,9 +250,9 @@ namespace BRAROLIO
             }
             else
             {
-                if (ddd != null && ddd.Rows.Count > 0)
+                if (dtGrid != null && dtGrid.Rows.Count > 0)
                 {
-                    gridGC.DataSource = ddd;
+                    gridGC.DataSource = dtGrid;
                 }
 
             }
@@ -468,14 +468,14 @@ namespace BRAROLIO
             // When no purchases are found, the grid keeps the rows it already had.
             if (dtpprice.Rows.Count > 0)
             {
-                DataTable ddd = (DataTable)gcgrid.DataSource;
-                if (ddd.Rows.Count > 0)
+                DataTable dtGrid = (DataTable)gcgrid.DataSource;
+                if (dtGrid.Rows.Count > 0)
                 {
-                    ddd.Rows.Clear();
+                    dtGrid.Rows.Clear();
                 }
                 for (int j = 0; j < dtpprice.Rows.Count; j++)
                 {
-                    ddd.Rows.Add(ddd.NewRow());
+                    dtGrid.Rows.Add(dtGrid.NewRow());
                 }
                 for (int i = 0; i < dtpprice.Rows.Count; i++)
                 {

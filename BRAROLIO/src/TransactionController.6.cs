@@ -666,8 +666,8 @@ namespace BRAROLIO
         public bool DeleteMilkCollectedDetaileByQry(string TransId)
         {
             // The TransId is passed apart from the template, which keeps its {0} placeholder.
-            string modWithValue = "delete from dbo.[14001_MilkCollectedDetails] where TransId = {0} ";
-            objMC.DeleteTablesValues(modWithValue, TransId);
+            string strDelete = "delete from dbo.[14001_MilkCollectedDetails] where TransId = {0} ";
+            objMC.DeleteTablesValues(strDelete, TransId);
             // Returns true whenever DeleteTablesValues returns without throwing, whether or not
             // any row matched.
             return true;
@@ -676,16 +676,16 @@ namespace BRAROLIO
         public bool DeleteAccountLedgerByQry(string TransId)
         {
             // Same pattern as the milk delete: template with {0}, TransId passed separately.
-            string modWithValue = "delete from dbo.[13001_AccountLedgerDetails] where TransId = {0} ";
-            objMC.DeleteTablesValues(modWithValue, TransId);
+            string strDelete = "delete from dbo.[13001_AccountLedgerDetails] where TransId = {0} ";
+            objMC.DeleteTablesValues(strDelete, TransId);
             return true;
         }
 
         public bool DeleteBillsPendingDetailsByQry(string TransId)
         {
             // Same pattern as the milk delete: template with {0}, TransId passed separately.
-            string modWithValue = "delete from dbo.[10001_BillsPendingDetails] where TransId = {0} ";
-            objMC.DeleteTablesValues(modWithValue, TransId);
+            string strDelete = "delete from dbo.[10001_BillsPendingDetails] where TransId = {0} ";
+            objMC.DeleteTablesValues(strDelete, TransId);
             return true;
         }
 

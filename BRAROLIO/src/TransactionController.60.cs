@@ -364,48 +364,48 @@ namespace BRAROLIO
 
         public string InsertLoanReceipts(Newtonsoft.Json.Linq.JObject data)
         {
-            TestWebApi.APILoanReceiptsController objAAD = new TestWebApi.APILoanReceiptsController();
-            return objAAD.insertData(data);
+            TestWebApi.APILoanReceiptsController objController = new TestWebApi.APILoanReceiptsController();
+            return objController.insertData(data);
         }
 
 
         public DataSet GetFormLoadLoanReceiptDetails(Newtonsoft.Json.Linq.JObject data)
         {
-            TestWebApi.APILoanReceiptsController objAAD = new TestWebApi.APILoanReceiptsController();
-            return objAAD.GetFormLoadLoanReceiptDetails(data);
+            TestWebApi.APILoanReceiptsController objController = new TestWebApi.APILoanReceiptsController();
+            return objController.GetFormLoadLoanReceiptDetails(data);
         }
 
         public DataSet GetLoanReceipts(Newtonsoft.Json.Linq.JObject data)
         {
-            TestWebApi.APILoanReceiptsController objAAD = new TestWebApi.APILoanReceiptsController();
-            return objAAD.RetriveData(data);
+            TestWebApi.APILoanReceiptsController objController = new TestWebApi.APILoanReceiptsController();
+            return objController.RetriveData(data);
         }
 
         public string InsertMultipleLoanReceipts(Newtonsoft.Json.Linq.JObject data)
         {
-            TestWebApi.APIMultipleLoanReceiptsController objAAD = new TestWebApi.APIMultipleLoanReceiptsController();
-            return objAAD.insertData(data);
+            TestWebApi.APIMultipleLoanReceiptsController objController = new TestWebApi.APIMultipleLoanReceiptsController();
+            return objController.insertData(data);
         }
 
 
         public DataSet GetMultipleLoanReceipts(Newtonsoft.Json.Linq.JObject data)
         {
-            TestWebApi.APIMultipleLoanReceiptsController objAAD = new TestWebApi.APIMultipleLoanReceiptsController();
-            return objAAD.RetriveData(data);
+            TestWebApi.APIMultipleLoanReceiptsController objController = new TestWebApi.APIMultipleLoanReceiptsController();
+            return objController.RetriveData(data);
         }
 
 
 
         public string InsertInventoryData(Newtonsoft.Json.Linq.JObject data)
         {
-            TestWebApi.APIInventoryDetailsController objAAD = new TestWebApi.APIInventoryDetailsController();
-            return objAAD.insertData(data);
+            TestWebApi.APIInventoryDetailsController objController = new TestWebApi.APIInventoryDetailsController();
+            return objController.insertData(data);
         }
 
         public DataSet RetriveInventoryData(Newtonsoft.Json.Linq.JObject data)
         {
-            TestWebApi.APIInventoryDetailsController objAAD = new TestWebApi.APIInventoryDetailsController();
-            return objAAD.RetriveData(data);
+            TestWebApi.APIInventoryDetailsController objController = new TestWebApi.APIInventoryDetailsController();
+            return objController.RetriveData(data);
         }
 
         /// <summary>

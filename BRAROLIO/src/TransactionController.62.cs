@@ -117,7 +117,7 @@ namespace BRAROLIO
         public List<C10001_BillPendingAdjustedDetailsEntity> InsertBillPendingAdjustedDetails(GridControl grid, bool IsUpdate, DateTime BillDate)
         {
             DataTable dtBillPendingDetails = (DataTable)grid.DataSource;
-            List<C10001_BillPendingAdjustedDetailsEntity> lstICodamt = new List<C10001_BillPendingAdjustedDetailsEntity>();
+            List<C10001_BillPendingAdjustedDetailsEntity> lstBillPendingAdjusted = new List<C10001_BillPendingAdjustedDetailsEntity>();
             for (int Row = 0; Row < dtBillPendingDetails.Rows.Count; Row++)
             {
                 decimal decADAmt;
@@ -176,12 +176,11 @@ namespace BRAROLIO
                     tobj.TTransId = string.IsNullOrEmpty(Convert.ToString(dtBillPendingDetails.Rows[Row]["TTransId"])) ? string.Empty : dtBillPendingDetails.Rows[Row]["TTransId"].ToString();
                     // The stored amount is the full sum with discounts included. For example,
                     // ADAmt 100, DAmt1 5 and DAmt2 2 record 107.
-                    decimal AdjustedAmount = decADAmt + decDAmt1 + decDAmt2;
-                    tobj.AdjustedAmount = AdjustedAmount;
-                    lstICodamt.Add(tobj);
+                    tobj.AdjustedAmount = decADAmt + decDAmt1 + decDAmt2;
+                    lstBillPendingAdjusted.Add(tobj);
                 }
             }
-            return lstICodamt;
+            return lstBillPendingAdjusted;
         }
 
         /// <summary>
@@ -242,8 +241,7 @@ namespace BRAROLIO
                                 {
                                     lentry.Account = AccountID;
                                     lentry.ContraAccount = gview.GetRowCellValue(i, "SA").ToString();
-                                    decimal crtot = Convert.ToDecimal(gview.GetRowCellValue(i, "SAmt"));
-                                    lentry.Debit = crtot;
+                                    lentry.Debit = Convert.ToDecimal(gview.GetRowCellValue(i, "SAmt"));
                                     lentry.Credit = 0;
                                     lentry.Date = dtDate;
                                     lentry.InstrumentDate = dtDate;
@@ -258,8 +256,7 @@ namespace BRAROLIO
                                     //C.GST====
                                     lentry.Account = AccountID;
                                     lentry.ContraAccount = gview.GetRowCellValue(i, "CA").ToString();
-                                    decimal tot3 = Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt"));
-                                    lentry.Debit = tot3;
+                                    lentry.Debit = Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt"));
                                     lentry.Credit = 0;
                                     lentry.Date = dtDate;
                                     lentry.InstrumentDate = dtDate;
@@ -273,8 +270,7 @@ namespace BRAROLIO
 
                                     lentry.Account = AccountID;
                                     lentry.ContraAccount = gview.GetRowCellValue(i, "IA").ToString();
-                                    decimal tot5 = Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt"));
-                                    lentry.Debit = tot5;
+                                    lentry.Debit = Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt"));
                                     lentry.Credit = 0;
                                     lentry.Date = dtDate;
                                     lentry.InstrumentDate = dtDate;
@@ -287,8 +283,7 @@ namespace BRAROLIO
                                     //VAT===
                                     lentry.Account = AccountID;
                                     lentry.ContraAccount = gview.GetRowCellValue(i, "VATAC").ToString();
-                                    decimal tot7 = Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT"));
-                                    lentry.Debit = tot7;
+                                    lentry.Debit = Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT"));
                                     lentry.Credit = 0;
                                     lentry.Date = dtDate;
                                     lentry.InstrumentDate = dtDate;
@@ -301,8 +296,7 @@ namespace BRAROLIO
                                     //CESS==
                                     lentry.Account = AccountID;
                                     lentry.ContraAccount = gview.GetRowCellValue(i, "CEAC").ToString();
-                                    decimal tot11 = Convert.ToDecimal(gview.GetRowCellValue(i, "CEAMT"));
-                                    lentry.Debit = tot11;
+                                    lentry.Debit = Convert.ToDecimal(gview.GetRowCellValue(i, "CEAMT"));
                                     lentry.Credit = 0;
                                     lentry.Date = dtDate;
                                     lentry.InstrumentDate = dtDate;
@@ -323,8 +317,7 @@ namespace BRAROLIO
                             {
                                 lentry.Account = gview.GetRowCellValue(i, "SA").ToString();
                                 lentry.ContraAccount = AccountID;
-                                decimal crtot = Convert.ToDecimal(gview.GetRowCellValue(i, "SAmt"));
-                                lentry.Debit = crtot;
+                                lentry.Debit = Convert.ToDecimal(gview.GetRowCellValue(i, "SAmt"));
                                 lentry.Credit = 0;
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
@@ -337,8 +330,7 @@ namespace BRAROLIO
                                 //CGST===
                                 lentry.Account = gview.GetRowCellValue(i, "CA").ToString();
                                 lentry.ContraAccount = AccountID;
-                                decimal tot3 = Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt"));
-                                lentry.Debit = tot3;
+                                lentry.Debit = Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt"));
                                 lentry.Credit = 0;
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
@@ -351,8 +343,7 @@ namespace BRAROLIO
                                 //IGST===
                                 lentry.Account = gview.GetRowCellValue(i, "IA").ToString();
                                 lentry.ContraAccount = AccountID;
-                                decimal tot5 = Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt"));
-                                lentry.Debit = tot5;
+                                lentry.Debit = Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt"));
                                 lentry.Credit = 0;
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
@@ -365,8 +356,7 @@ namespace BRAROLIO
                                 //VAT===
                                 lentry.Account = gview.GetRowCellValue(i, "VATAC").ToString();
                                 lentry.ContraAccount = AccountID;
-                                decimal tot7 = Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT"));
-                                lentry.Debit = tot7;
+                                lentry.Debit = Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT"));
                                 lentry.Credit = 0;
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
@@ -379,8 +369,7 @@ namespace BRAROLIO
                                 //CESS==
                                 lentry.Account = gview.GetRowCellValue(i, "CEAC").ToString();
                                 lentry.ContraAccount = AccountID;
-                                decimal tot11 = Convert.ToDecimal(gview.GetRowCellValue(i, "CEAMT"));
-                                lentry.Debit = tot11;
+                                lentry.Debit = Convert.ToDecimal(gview.GetRowCellValue(i, "CEAMT"));
                                 lentry.Credit = 0;
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
@@ -422,9 +411,8 @@ namespace BRAROLIO
                             {
                                 lentry.Account = gview.GetRowCellValue(i, "SA").ToString();
                                 lentry.ContraAccount = AccountID;
-                                decimal crtot = Convert.ToDecimal(gview.GetRowCellValue(i, "SAmt"));
                                 lentry.Debit = 0;
-                                lentry.Credit = crtot;
+                                lentry.Credit = Convert.ToDecimal(gview.GetRowCellValue(i, "SAmt"));
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
@@ -436,9 +424,8 @@ namespace BRAROLIO
                                 //CGST====
                                 lentry.Account = gview.GetRowCellValue(i, "CA").ToString();
                                 lentry.ContraAccount = AccountID;
-                                decimal tot3 = Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt"));
                                 lentry.Debit = 0;
-                                lentry.Credit = tot3;
+                                lentry.Credit = Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt"));
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
@@ -451,9 +438,8 @@ namespace BRAROLIO
 
                                 lentry.Account = gview.GetRowCellValue(i, "IA").ToString();
                                 lentry.ContraAccount = AccountID;
-                                decimal tot5 = Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt"));
                                 lentry.Debit = 0;
-                                lentry.Credit = tot5;
+                                lentry.Credit = Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt"));
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
@@ -469,9 +455,8 @@ namespace BRAROLIO
                                 //CESS=
                                 lentry.Account = gview.GetRowCellValue(i, "CEAC").ToString();
                                 lentry.ContraAccount = AccountID;
-                                decimal tot11 = Convert.ToDecimal(gview.GetRowCellValue(i, "CEAMT"));
                                 lentry.Debit = 0;
-                                lentry.Credit = tot11;
+                                lentry.Credit = Convert.ToDecimal(gview.GetRowCellValue(i, "CEAMT"));
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
@@ -483,9 +468,8 @@ namespace BRAROLIO
                                 //VAT===
                                 lentry.Account = gview.GetRowCellValue(i, "VATAC").ToString();
                                 lentry.ContraAccount = AccountID;
-                                decimal tot7 = Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT"));
                                 lentry.Debit = 0;
-                                lentry.Credit = tot7;
+                                lentry.Credit = Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT"));
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
@@ -504,9 +488,8 @@ namespace BRAROLIO
                             {
                                 lentry.Account = AccountID;
                                 lentry.ContraAccount = gview.GetRowCellValue(i, "SA").ToString();
-                                decimal crtot = Convert.ToDecimal(gview.GetRowCellValue(i, "SAmt"));
                                 lentry.Debit = 0;
-                                lentry.Credit = crtot;
+                                lentry.Credit = Convert.ToDecimal(gview.GetRowCellValue(i, "SAmt"));
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
@@ -518,9 +501,8 @@ namespace BRAROLIO
                                 //CGST===
                                 lentry.Account = AccountID;
                                 lentry.ContraAccount = gview.GetRowCellValue(i, "CA").ToString();
-                                decimal tot3 = Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt"));
                                 lentry.Debit = 0;
-                                lentry.Credit = tot3;
+                                lentry.Credit = Convert.ToDecimal(gview.GetRowCellValue(i, "CAmt"));
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
@@ -532,9 +514,8 @@ namespace BRAROLIO
                                 //IGST===
                                 lentry.Account = AccountID;
                                 lentry.ContraAccount = gview.GetRowCellValue(i, "IA").ToString();
-                                decimal tot5 = Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt"));
                                 lentry.Debit = 0;
-                                lentry.Credit = tot5;
+                                lentry.Credit = Convert.ToDecimal(gview.GetRowCellValue(i, "IAmt"));
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
@@ -546,9 +527,8 @@ namespace BRAROLIO
                                 //CESS==
                                 lentry.Account = AccountID;
                                 lentry.ContraAccount = gview.GetRowCellValue(i, "CEAC").ToString();
-                                decimal tot11 = Convert.ToDecimal(gview.GetRowCellValue(i, "CEAMT"));
                                 lentry.Debit = 0;
-                                lentry.Credit = tot11;
+                                lentry.Credit = Convert.ToDecimal(gview.GetRowCellValue(i, "CEAMT"));
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();
@@ -560,9 +540,8 @@ namespace BRAROLIO
                                 //VAT===
                                 lentry.Account = AccountID;
                                 lentry.ContraAccount = gview.GetRowCellValue(i, "VATAC").ToString();
-                                decimal tot7 = Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT"));
                                 lentry.Debit = 0;
-                                lentry.Credit = tot7;
+                                lentry.Credit = Convert.ToDecimal(gview.GetRowCellValue(i, "VATAMT"));
                                 lentry.Date = dtDate;
                                 lentry.InstrumentDate = dtDate;
                                 lentry.Narration = gview.GetRowCellValue(i, "C1").ToString();

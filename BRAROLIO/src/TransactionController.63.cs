@@ -72,14 +72,14 @@ namespace BRAROLIO
         #region Debit Note
         public bool RetriveDebitNoteDetails(DataTable dtt, GridView gview, GridControl grid)
         {
-            List<C10001_FinanceNoteDetailsEntity> lstObjC2002 = new List<C10001_FinanceNoteDetailsEntity>();
-            lstObjC2002 = GeneralController.DataTableToList<C10001_FinanceNoteDetailsEntity>(dtt);
+            List<C10001_FinanceNoteDetailsEntity> lstFinanceNotes = new List<C10001_FinanceNoteDetailsEntity>();
+            lstFinanceNotes = GeneralController.DataTableToList<C10001_FinanceNoteDetailsEntity>(dtt);
             // The grid must be bound to a DataTable that has the AI, Amt, TAX, NET, RowId and BSN
             // columns.
             DataTable dt = (DataTable)grid.DataSource;
-            if (lstObjC2002.Count > 0)
+            if (lstFinanceNotes.Count > 0)
             {
-                for (int i = 0; i < lstObjC2002.Count; i++)
+                for (int i = 0; i < lstFinanceNotes.Count; i++)
                 {
                     // Blank rows are added first so the view has a row for each record. Values are
                     // then written to view rows 0 to n-1, which relies on the table starting empty
@@ -89,14 +89,14 @@ namespace BRAROLIO
 
                 }
                 grid.DataSource = dt;
-                for (int i = 0; i < lstObjC2002.Count; i++)
+                for (int i = 0; i < lstFinanceNotes.Count; i++)
                 {
-                    gview.SetRowCellValue(i, "AI", lstObjC2002[i].Account);
-                    gview.SetRowCellValue(i, "Amt", lstObjC2002[i].Amount);
-                    gview.SetRowCellValue(i, "TAX", lstObjC2002[i].Tax);
-                    gview.SetRowCellValue(i, "NET", lstObjC2002[i].Net);
-                    gview.SetRowCellValue(i, "RowId", lstObjC2002[i].RowId);
-                    gview.SetRowCellValue(i, "BSN", lstObjC2002[i].BodySerialNo);
+                    gview.SetRowCellValue(i, "AI", lstFinanceNotes[i].Account);
+                    gview.SetRowCellValue(i, "Amt", lstFinanceNotes[i].Amount);
+                    gview.SetRowCellValue(i, "TAX", lstFinanceNotes[i].Tax);
+                    gview.SetRowCellValue(i, "NET", lstFinanceNotes[i].Net);
+                    gview.SetRowCellValue(i, "RowId", lstFinanceNotes[i].RowId);
+                    gview.SetRowCellValue(i, "BSN", lstFinanceNotes[i].BodySerialNo);
                 }
             }
             return true;
@@ -108,27 +108,27 @@ namespace BRAROLIO
         /// </summary>
         public bool RetriveTaxTableDetails(DataTable dtt, GridView gview, GridControl grid)
         {
-            List<C10001_TaxTableEntity> lstObjC2003 = new List<C10001_TaxTableEntity>();
-            lstObjC2003 = GeneralController.DataTableToList<C10001_TaxTableEntity>(dtt);
-            for (int i = 0; i < lstObjC2003.Count; i++)
+            List<C10001_TaxTableEntity> lstTaxTable = new List<C10001_TaxTableEntity>();
+            lstTaxTable = GeneralController.DataTableToList<C10001_TaxTableEntity>(dtt);
+            for (int i = 0; i < lstTaxTable.Count; i++)
             {
                 for (int j = 0; j < gview.DataRowCount; j++)
                 {
                     // Convert.ToString turns null and DBNull into an empty string, so a row
                     // without RowId matches only a tax row whose RowId is empty.
-                    if (Convert.ToString(gview.GetRowCellValue(j, "RowId")) == lstObjC2003[i].RowId)
+                    if (Convert.ToString(gview.GetRowCellValue(j, "RowId")) == lstTaxTable[i].RowId)
                     {
-                        gview.SetRowCellValue(j, "SA", lstObjC2003[i].SGST_Account);
-                        gview.SetRowCellValue(j, "CA", lstObjC2003[i].CGST_Account);
-                        gview.SetRowCellValue(j, "IA", lstObjC2003[i].IGST_Account);
-                        gview.SetRowCellValue(j, "SR", lstObjC2003[i].SGST_Rate);
-                        gview.SetRowCellValue(j, "CR", lstObjC2003[i].CGST_Rate);
-                        gview.SetRowCellValue(j, "IR", lstObjC2003[i].IGST_Rate);
-                        gview.SetRowCellValue(j, "SAmt", lstObjC2003[i].SGST_Amount);
-                        gview.SetRowCellValue(j, "CAmt", lstObjC2003[i].CGST_Amount);
-                        gview.SetRowCellValue(j, "IAmt", lstObjC2003[i].IGST_Amount);
-                        gview.SetRowCellValue(j, "TId", lstObjC2003[i].TransId);
-                        gview.SetRowCellValue(j, "BSNo", lstObjC2003[i].BodySerialNo);
+                        gview.SetRowCellValue(j, "SA", lstTaxTable[i].SGST_Account);
+                        gview.SetRowCellValue(j, "CA", lstTaxTable[i].CGST_Account);
+                        gview.SetRowCellValue(j, "IA", lstTaxTable[i].IGST_Account);
+                        gview.SetRowCellValue(j, "SR", lstTaxTable[i].SGST_Rate);
+                        gview.SetRowCellValue(j, "CR", lstTaxTable[i].CGST_Rate);
+                        gview.SetRowCellValue(j, "IR", lstTaxTable[i].IGST_Rate);
+                        gview.SetRowCellValue(j, "SAmt", lstTaxTable[i].SGST_Amount);
+                        gview.SetRowCellValue(j, "CAmt", lstTaxTable[i].CGST_Amount);
+                        gview.SetRowCellValue(j, "IAmt", lstTaxTable[i].IGST_Amount);
+                        gview.SetRowCellValue(j, "TId", lstTaxTable[i].TransId);
+                        gview.SetRowCellValue(j, "BSNo", lstTaxTable[i].BodySerialNo);
                     }
                 }
             }
@@ -144,15 +144,13 @@ namespace BRAROLIO
         public string InsertAssignExecutives(JObject data)
         {
             var objdata = new APIAssignExecutivesController();
-            string result = objdata.insertData(data);
-            return result;
+            return objdata.insertData(data);
         }
 
         public DataSet GetAssignExecutives(JObject data)
         {
             var objdata = new APIAssignExecutivesController();
-            DataSet result = objdata.RetriveData(data);
-            return result;
+            return objdata.RetriveData(data);
         }
 
         /// <summary>
@@ -161,43 +159,43 @@ namespace BRAROLIO
         /// </summary>
         public List<C13001_AssignAccountToCustomerEntity> InsertAssignAccountToCustomer(GridView gvView, string Executive, DateTime WEF, bool IsUpdate)
         {
-            List<C13001_AssignAccountToCustomerEntity> lstObjC3500 = new List<C13001_AssignAccountToCustomerEntity>();
+            List<C13001_AssignAccountToCustomerEntity> lstAssignAccount = new List<C13001_AssignAccountToCustomerEntity>();
             for (int i = 0; i < gvView.DataRowCount; i++)
             {
-                C13001_AssignAccountToCustomerEntity objC3500 = new C13001_AssignAccountToCustomerEntity();
-                objC3500.TransId = "";
-                objC3500.AccountNo = Convert.ToString(gvView.GetRowCellValue(i, "ANO"));
-                objC3500.Customer = Convert.ToString(gvView.GetRowCellValue(i, "C"));
-                objC3500.Executive = Executive;
-                objC3500.WEF = WEF;
-                objC3500.TTransId = Convert.ToString(gvView.GetRowCellValue(i, "TTransId"));
-                lstObjC3500.Add(objC3500);
+                C13001_AssignAccountToCustomerEntity objAssignAccount = new C13001_AssignAccountToCustomerEntity();
+                objAssignAccount.TransId = "";
+                objAssignAccount.AccountNo = Convert.ToString(gvView.GetRowCellValue(i, "ANO"));
+                objAssignAccount.Customer = Convert.ToString(gvView.GetRowCellValue(i, "C"));
+                objAssignAccount.Executive = Executive;
+                objAssignAccount.WEF = WEF;
+                objAssignAccount.TTransId = Convert.ToString(gvView.GetRowCellValue(i, "TTransId"));
+                lstAssignAccount.Add(objAssignAccount);
             }
-            return lstObjC3500;
+            return lstAssignAccount;
         }
         public bool RetriveAssignAccountToCustomer(DataTable dtt, GridView gview, GridControl grid, DateEdit deWEF, LookUpEdit ToExecutive)
         {
-            List<C13001_AssignAccountToCustomerEntity> lstObjC3500 = new List<C13001_AssignAccountToCustomerEntity>();
-            lstObjC3500 = GeneralController.DataTableToList<C13001_AssignAccountToCustomerEntity>(dtt);
+            List<C13001_AssignAccountToCustomerEntity> lstAssignAccount = new List<C13001_AssignAccountToCustomerEntity>();
+            lstAssignAccount = GeneralController.DataTableToList<C13001_AssignAccountToCustomerEntity>(dtt);
             DataTable dt = (DataTable)grid.DataSource;
             grid.DataSource = dt;
-            if (lstObjC3500.Count > 0)
+            if (lstAssignAccount.Count > 0)
             {
-                for (int i = 0; i < lstObjC3500.Count; i++)
+                for (int i = 0; i < lstAssignAccount.Count; i++)
                 {
                     DataRow dr = dt.NewRow();
                     dt.Rows.Add(dr);
                 }
                 grid.DataSource = dt;
-                for (int i = 0; i < lstObjC3500.Count; i++)
+                for (int i = 0; i < lstAssignAccount.Count; i++)
                 {
-                    gview.SetRowCellValue(i, "ANO", lstObjC3500[i].AccountNo);
-                    gview.SetRowCellValue(i, "C", lstObjC3500[i].Customer);
+                    gview.SetRowCellValue(i, "ANO", lstAssignAccount[i].AccountNo);
+                    gview.SetRowCellValue(i, "C", lstAssignAccount[i].Customer);
                     // The executive lookup and WEF date are shared header fields, so each record
                     // overwrites them and the last record's values remain.
-                    ToExecutive.EditValue = ToExecutive.Properties.GetKeyValueByDisplayText(ToExecutive.Properties.GetDisplayText(lstObjC3500[i].Executive));
-                    deWEF.DateTime = lstObjC3500[i].WEF;
-                    gview.SetRowCellValue(i, "TTransId", lstObjC3500[i].TTransId);
+                    ToExecutive.EditValue = ToExecutive.Properties.GetKeyValueByDisplayText(ToExecutive.Properties.GetDisplayText(lstAssignAccount[i].Executive));
+                    deWEF.DateTime = lstAssignAccount[i].WEF;
+                    gview.SetRowCellValue(i, "TTransId", lstAssignAccount[i].TTransId);
                 }
             }
             return true;
@@ -311,21 +309,18 @@ namespace BRAROLIO
         public string InsertLockerAllotment(JObject data)
         {
             var objdata = new APILockerAllotmentController();
-            string result = objdata.insertData(data);
-            return result;
+            return objdata.insertData(data);
         }
         public DataSet GetLockerAllotment(JObject data)
         {
             var objdata = new APILockerAllotmentController();
-            DataSet ds = objdata.RetriveData(data);
-            return ds;
+            return objdata.RetriveData(data);
         }
 
         public DataSet GetFormLoadLockerAllotment(JObject data)
         {
             var objdata = new APILockerAllotmentController();
-            DataSet ds = objdata.GetFormLoadLockerAllotment(data);
-            return ds;
+            return objdata.GetFormLoadLockerAllotment(data);
         }
 
 
@@ -336,22 +331,19 @@ namespace BRAROLIO
         public string InsertLockerAccessDetails(JObject data)
         {
             var objdata = new APILockerAccessDetailsController();
-            string result = objdata.insertData(data);
-            return result;
+            return objdata.insertData(data);
         }
 
         public DataSet GetLockerAccessDetails(JObject data)
         {
             var objdata = new APILockerAccessDetailsController();
-            DataSet ds = objdata.RetriveData(data);
-            return ds;
+            return objdata.RetriveData(data);
         }
 
         public DataSet GetFormLoadLockerAccess(JObject data)
         {
             var objdata = new APILockerAccessDetailsController();
-            DataSet ds = objdata.GetFormLoadLockerAccess(data);
-            return ds;
+            return objdata.GetFormLoadLockerAccess(data);
         }
         #endregion LockerAccess
 
@@ -371,12 +363,11 @@ namespace BRAROLIO
             // The feature list must hold an entry with Id 130010. Find returns null otherwise, and
             // reading Status then throws. When the entry is on, photo and signature are stored
             // empty whatever the pictures hold.
-            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130010).Status)
+            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == Feature.CustomerPhotoInAccount).Status)
             {
                 // A new MemoryStream's ToArray gives a zero-length array, so "no image" is stored
                 // as empty, never null.
-                byte[] tempbyte = new System.IO.MemoryStream().ToArray();
-                Entity.Photo = tempbyte;
+                Entity.Photo = new System.IO.MemoryStream().ToArray();
             }
             else
             {
@@ -386,19 +377,16 @@ namespace BRAROLIO
                     // The image is re-encoded as JPEG, so the stored bytes differ from the source
                     // file.
                     pePhoto.Image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-                    byte[] t = ms.ToArray();
-                    Entity.Photo = t;
+                    Entity.Photo = ms.ToArray();
                 }
                 else
                 {
-                    byte[] tempbyte = new System.IO.MemoryStream().ToArray();
-                    Entity.Photo = tempbyte;
+                    Entity.Photo = new System.IO.MemoryStream().ToArray();
                 }
             }
-            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130010).Status)
+            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == Feature.CustomerPhotoInAccount).Status)
             {
-                byte[] tempbyte = new System.IO.MemoryStream().ToArray();
-                Entity.Signature = tempbyte;
+                Entity.Signature = new System.IO.MemoryStream().ToArray();
             }
             else
             {
@@ -406,13 +394,11 @@ namespace BRAROLIO
                 {
                     System.IO.MemoryStream ms = new System.IO.MemoryStream();
                     PeSign.Image.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-                    byte[] k = ms.ToArray();
-                    Entity.Signature = k;
+                    Entity.Signature = ms.ToArray();
                 }
                 else
                 {
-                    byte[] tempbyte = new System.IO.MemoryStream().ToArray();
-                    Entity.Signature = tempbyte;
+                    Entity.Signature = new System.IO.MemoryStream().ToArray();
                 }
             }
             listEntity.Add(Entity);
@@ -421,14 +407,14 @@ namespace BRAROLIO
         }
         public bool RetriveLockerAllotmentAccessRightsSingleLine(DataTable dtt, TextEdit txtNominee, TextEdit txtRelation, PictureEdit PeCustomer, PictureEdit PeSingn)
         {
-            List<C13001_LockerAllotmentAccessRightsEntity> lstObjC3327 = new List<C13001_LockerAllotmentAccessRightsEntity>();
-            lstObjC3327 = GeneralController.DataTableToList<C13001_LockerAllotmentAccessRightsEntity>(dtt);
+            List<C13001_LockerAllotmentAccessRightsEntity> lstAccessRights = new List<C13001_LockerAllotmentAccessRightsEntity>();
+            lstAccessRights = GeneralController.DataTableToList<C13001_LockerAllotmentAccessRightsEntity>(dtt);
             // Only the first row is used; an empty table leaves every control untouched.
-            if (lstObjC3327.Count > 0)
+            if (lstAccessRights.Count > 0)
             {
-                txtNominee.Text = lstObjC3327[0].Name;
-                txtRelation.Text = lstObjC3327[0].Relation;
-                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130010).Status)
+                txtNominee.Text = lstAccessRights[0].Name;
+                txtRelation.Text = lstAccessRights[0].Relation;
+                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == Feature.CustomerPhotoInAccount).Status)
                 {
                     PeCustomer.Image = null;
                 }
@@ -438,7 +424,7 @@ namespace BRAROLIO
                     {
                         // An empty or missing byte array leaves the picture as it was; only a
                         // decode failure clears it.
-                        byte[] Image = lstObjC3327[0].Photo;
+                        byte[] Image = lstAccessRights[0].Photo;
                         if ((Image != null) && (Image.Length > 0))
                         {
                             // The stream is not disposed, because Image.FromStream needs it open
@@ -452,7 +438,7 @@ namespace BRAROLIO
                         PeCustomer.Image = null;
                     }
                 }
-                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130010).Status)
+                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == Feature.CustomerPhotoInAccount).Status)
                 {
                     PeSingn.Image = null;
                 }
@@ -460,7 +446,7 @@ namespace BRAROLIO
                 {
                     try
                     {
-                        byte[] Signature = lstObjC3327[0].Signature;
+                        byte[] Signature = lstAccessRights[0].Signature;
                         if ((Signature != null) && (Signature.Length > 0))
                         {
                             var ms = new System.IO.MemoryStream(Signature);
@@ -527,27 +513,27 @@ namespace BRAROLIO
 
         public bool Retrive_LockerAccessDetailss(DataTable dt, DateEdit deFromTime, DateEdit deToTime, CustomSearchLookUpEditEdit lueAccountNo, TextEdit txtAccessby, LookUpEdit lueAccessType)
         {
-            List<C13001_LockerAccessDetailsEntity> lstObjC3328 = new List<C13001_LockerAccessDetailsEntity>();
-            lstObjC3328 = GeneralController.DataTableToList<C13001_LockerAccessDetailsEntity>(dt);
-            if (lstObjC3328.Count > 0)
+            List<C13001_LockerAccessDetailsEntity> lstAccessDetails = new List<C13001_LockerAccessDetailsEntity>();
+            lstAccessDetails = GeneralController.DataTableToList<C13001_LockerAccessDetailsEntity>(dt);
+            if (lstAccessDetails.Count > 0)
             {
                 // The account number is set as a string, like the "-1" placeholder Id in
                 // LoadLockerTypeAccountNos.
-                lueAccountNo.EditValue = Convert.ToString(lstObjC3328[0].AccountNo);
-                txtAccessby.Text = lstObjC3328[0].Accessby;
-                lueAccessType.EditValue = lueAccessType.Properties.GetKeyValueByDisplayText(lueAccessType.Properties.GetDisplayText(lstObjC3328[0].Accesstype));
+                lueAccountNo.EditValue = Convert.ToString(lstAccessDetails[0].AccountNo);
+                txtAccessby.Text = lstAccessDetails[0].Accessby;
+                lueAccessType.EditValue = lueAccessType.Properties.GetKeyValueByDisplayText(lueAccessType.Properties.GetDisplayText(lstAccessDetails[0].Accesstype));
                 try
                 {
                     // The stored time span replaces the editor's time of day, and its date is
                     // kept. If the sum fails, the editor keeps its value.
-                    deFromTime.EditValue = deFromTime.DateTime.Date.Add(lstObjC3328[0].Fromtime);
+                    deFromTime.EditValue = deFromTime.DateTime.Date.Add(lstAccessDetails[0].Fromtime);
                 }
                 catch (Exception ex)
                 {
                 }
                 try
                 {
-                    deToTime.EditValue = deToTime.DateTime.Date.Add(lstObjC3328[0].ToTime);
+                    deToTime.EditValue = deToTime.DateTime.Date.Add(lstAccessDetails[0].ToTime);
                 }
                 catch (Exception ex)
                 {

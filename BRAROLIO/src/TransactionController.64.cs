@@ -267,7 +267,7 @@ namespace BRAROLIO
         /// </summary>
         public Entities.C13001_LeaseOutDetailsEntity InsertLeaseOutDetails(string Customer, string LeaseType, string RentType, string AssetCateory, int Tenure, decimal AdvanceAmount)
         {
-            Entities.C13001_LeaseOutDetailsEntity _C13001_LeaseOutDetailsEntity = new Entities.C13001_LeaseOutDetailsEntity
+            return new Entities.C13001_LeaseOutDetailsEntity
             {
                 TransId = "",
                 Customer = Customer,
@@ -277,7 +277,6 @@ namespace BRAROLIO
                 Tenure = Tenure,
                 AdvanceAmount = AdvanceAmount,
             };
-            return _C13001_LeaseOutDetailsEntity;
         }
 
 
@@ -289,18 +288,18 @@ namespace BRAROLIO
         public bool RetriveLeaseOutDetails(DataTable dt, CustomSearchLookUpEditEdit ClueCustomer, LookUpEdit lueLeaseType, LookUpEdit lueRentType, LookUpEdit lueAssetCateory, TextEdit txtTenure, TextEdit txtAdvanceAmount)
         {
 
-            List<Entities.C13001_LeaseOutDetailsEntity> bank = new List<Entities.C13001_LeaseOutDetailsEntity>();
-            bank = GeneralController.DataTableToList<Entities.C13001_LeaseOutDetailsEntity>(dt);
-            if (bank.Count > 0)
+            List<Entities.C13001_LeaseOutDetailsEntity> lstGeneral = new List<Entities.C13001_LeaseOutDetailsEntity>();
+            lstGeneral = GeneralController.DataTableToList<Entities.C13001_LeaseOutDetailsEntity>(dt);
+            if (lstGeneral.Count > 0)
             {
                 // Customer must hold an integer; Convert.ToInt32 throws otherwise.
-                ClueCustomer.EditValue = Convert.ToInt32(bank[0].Customer);
+                ClueCustomer.EditValue = Convert.ToInt32(lstGeneral[0].Customer);
                 // Maps the stored value to the lookup's display text and back to the lookup's key.
-                lueLeaseType.EditValue = lueLeaseType.Properties.GetKeyValueByDisplayText(lueLeaseType.Properties.GetDisplayText(bank[0].LeaseType));
-                lueRentType.EditValue = lueRentType.Properties.GetKeyValueByDisplayText(lueRentType.Properties.GetDisplayText(bank[0].RentType));
-                lueAssetCateory.EditValue = lueAssetCateory.Properties.GetKeyValueByDisplayText(lueAssetCateory.Properties.GetDisplayText(bank[0].AssetCateory));
-                txtTenure.Text = Convert.ToString(bank[0].Tenure);
-                txtAdvanceAmount.Text = Convert.ToString(bank[0].AdvanceAmount);
+                lueLeaseType.EditValue = lueLeaseType.Properties.GetKeyValueByDisplayText(lueLeaseType.Properties.GetDisplayText(lstGeneral[0].LeaseType));
+                lueRentType.EditValue = lueRentType.Properties.GetKeyValueByDisplayText(lueRentType.Properties.GetDisplayText(lstGeneral[0].RentType));
+                lueAssetCateory.EditValue = lueAssetCateory.Properties.GetKeyValueByDisplayText(lueAssetCateory.Properties.GetDisplayText(lstGeneral[0].AssetCateory));
+                txtTenure.Text = Convert.ToString(lstGeneral[0].Tenure);
+                txtAdvanceAmount.Text = Convert.ToString(lstGeneral[0].AdvanceAmount);
 
 
             }
@@ -313,16 +312,16 @@ namespace BRAROLIO
         public bool RetriveLeaseOutAssetDetails(DataTable dtt, GridView gview, GridControl grid)
         {
 
-            List<Entities.C13001_LeaseOutAssetDetailsEntity> bankaddress = new List<Entities.C13001_LeaseOutAssetDetailsEntity>();
-            bankaddress = GeneralController.DataTableToList<Entities.C13001_LeaseOutAssetDetailsEntity>(dtt);
+            List<Entities.C13001_LeaseOutAssetDetailsEntity> lstDetails = new List<Entities.C13001_LeaseOutAssetDetailsEntity>();
+            lstDetails = GeneralController.DataTableToList<Entities.C13001_LeaseOutAssetDetailsEntity>(dtt);
             DataTable dt = (DataTable)grid.DataSource;
             if (dt.Rows.Count > 0)
                 dt.Rows.Clear();
             grid.DataSource = dt;
-            if (bankaddress.Count > 0)
+            if (lstDetails.Count > 0)
             {
 
-                for (int i = 0; i < bankaddress.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
                     // Blank rows are added first and filled through the view by row handle i. This
                     // relies on handle i matching table row i, which holds only while the view is
@@ -331,14 +330,14 @@ namespace BRAROLIO
                     dt.Rows.Add(dtRow);
                 }
                 grid.DataSource = dt;
-                for (int i = 0; i < bankaddress.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
                     // AN, Qty, R, G and RowId must exist as columns in the grid's DataTable.
-                    gview.SetRowCellValue(i, "AN", bankaddress[i].AssetName);
-                    gview.SetRowCellValue(i, "Qty", bankaddress[i].Quantity);
-                    gview.SetRowCellValue(i, "R", bankaddress[i].Rate);
-                    gview.SetRowCellValue(i, "G", bankaddress[i].Gross);
-                    gview.SetRowCellValue(i, "RowId", bankaddress[i].RowId);
+                    gview.SetRowCellValue(i, "AN", lstDetails[i].AssetName);
+                    gview.SetRowCellValue(i, "Qty", lstDetails[i].Quantity);
+                    gview.SetRowCellValue(i, "R", lstDetails[i].Rate);
+                    gview.SetRowCellValue(i, "G", lstDetails[i].Gross);
+                    gview.SetRowCellValue(i, "RowId", lstDetails[i].RowId);
                 }
             }
 
@@ -353,38 +352,38 @@ namespace BRAROLIO
         public bool RetriveLeaseOutAssetDetails(DataTable dtt, int Tenure, GridView gview, GridControl grid)
         {
 
-            List<Entities.C13001_LeaseOutAssetDetailsEntity> bankaddress = new List<Entities.C13001_LeaseOutAssetDetailsEntity>();
-            bankaddress = GeneralController.DataTableToList<Entities.C13001_LeaseOutAssetDetailsEntity>(dtt);
+            List<Entities.C13001_LeaseOutAssetDetailsEntity> lstDetails = new List<Entities.C13001_LeaseOutAssetDetailsEntity>();
+            lstDetails = GeneralController.DataTableToList<Entities.C13001_LeaseOutAssetDetailsEntity>(dtt);
             DataTable dt = (DataTable)grid.DataSource;
             if (dt.Rows.Count > 0)
                 dt.Rows.Clear();
             grid.DataSource = dt;
-            if (bankaddress.Count > 0)
+            if (lstDetails.Count > 0)
             {
 
-                for (int i = 0; i < bankaddress.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
                     DataRow dtRow = dt.NewRow();
                     dt.Rows.Add(dtRow);
                 }
                 grid.DataSource = dt;
-                for (int i = 0; i < bankaddress.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
                     decimal Qty=0, Rate=0, Gross=0;
-                    gview.SetRowCellValue(i, "AN", bankaddress[i].AssetName);
-                    gview.SetRowCellValue(i, "Qty", bankaddress[i].Quantity);
+                    gview.SetRowCellValue(i, "AN", lstDetails[i].AssetName);
+                    gview.SetRowCellValue(i, "Qty", lstDetails[i].Quantity);
                     // NOD shows at least 1 even when Tenure is zero or negative, but Gross below
                     // uses the stored value in that case.
                     gview.SetRowCellValue(i, "NOD", Tenure <= 0 ? 1 : Tenure);
-                    gview.SetRowCellValue(i, "R", bankaddress[i].Rate);
+                    gview.SetRowCellValue(i, "R", lstDetails[i].Rate);
                     try
                     {
-                        Qty = Convert.ToDecimal(bankaddress[i].Quantity);
+                        Qty = Convert.ToDecimal(lstDetails[i].Quantity);
                     }
                     catch { Qty = 0; }
                     try
                     {
-                        Rate = Convert.ToDecimal(bankaddress[i].Rate);
+                        Rate = Convert.ToDecimal(lstDetails[i].Rate);
                     }
                     catch { Rate = 0; }
                     try
@@ -395,12 +394,12 @@ namespace BRAROLIO
                         }
                         else
                         {
-                            Gross = Convert.ToDecimal(bankaddress[i].Gross);
+                            Gross = Convert.ToDecimal(lstDetails[i].Gross);
                         }
                     }
                     catch { Gross = 0; }
                     gview.SetRowCellValue(i, "G", Gross);
-                    gview.SetRowCellValue(i, "RowId", bankaddress[i].RowId);
+                    gview.SetRowCellValue(i, "RowId", lstDetails[i].RowId);
                 }
             }
 
@@ -605,29 +604,29 @@ namespace BRAROLIO
         public bool RetriveLeaseInAssetDetails(DataTable dtt,  GridView gview, GridControl grid)
         {
 
-            List<Entities.C13001_LeaseInAssetDetailsEntity> bankaddress = new List<Entities.C13001_LeaseInAssetDetailsEntity>();
-            bankaddress = GeneralController.DataTableToList<Entities.C13001_LeaseInAssetDetailsEntity>(dtt);
+            List<Entities.C13001_LeaseInAssetDetailsEntity> lstDetails = new List<Entities.C13001_LeaseInAssetDetailsEntity>();
+            lstDetails = GeneralController.DataTableToList<Entities.C13001_LeaseInAssetDetailsEntity>(dtt);
             DataTable dt = (DataTable)grid.DataSource;
             if (dt.Rows.Count > 0)
                 dt.Rows.Clear();
             grid.DataSource = dt;
-            if (bankaddress.Count > 0)
+            if (lstDetails.Count > 0)
             {
 
-                for (int i = 0; i < bankaddress.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
                     DataRow dtRow = dt.NewRow();
                     dt.Rows.Add(dtRow);
                 }
                 grid.DataSource = dt;
-                for (int i = 0; i < bankaddress.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
-                    gview.SetRowCellValue(i, "AN", bankaddress[i].AssetName);
-                    gview.SetRowCellValue(i, "NOD", bankaddress[i].NoOfDays);
-                    gview.SetRowCellValue(i, "Qty", bankaddress[i].Quantity);
-                    gview.SetRowCellValue(i, "R", bankaddress[i].Rate);
-                    gview.SetRowCellValue(i, "G", bankaddress[i].Gross);
-                    gview.SetRowCellValue(i, "RowId", bankaddress[i].RowId);
+                    gview.SetRowCellValue(i, "AN", lstDetails[i].AssetName);
+                    gview.SetRowCellValue(i, "NOD", lstDetails[i].NoOfDays);
+                    gview.SetRowCellValue(i, "Qty", lstDetails[i].Quantity);
+                    gview.SetRowCellValue(i, "R", lstDetails[i].Rate);
+                    gview.SetRowCellValue(i, "G", lstDetails[i].Gross);
+                    gview.SetRowCellValue(i, "RowId", lstDetails[i].RowId);
                 }
             }
 
@@ -681,13 +680,13 @@ namespace BRAROLIO
         public bool RetriveDepreciationGeneralDetails(DataTable dt, LookUpEdit lueAssetCateory, TextEdit txtDepreciationPercentage, DateEdit dtDepriciationDate)
         {
 
-            List<Entities.C13001_DepreciationGeneralDetailsEntity> bank = new List<Entities.C13001_DepreciationGeneralDetailsEntity>();
-            bank = GeneralController.DataTableToList<Entities.C13001_DepreciationGeneralDetailsEntity>(dt);
-            if (bank.Count > 0)
+            List<Entities.C13001_DepreciationGeneralDetailsEntity> lstGeneral = new List<Entities.C13001_DepreciationGeneralDetailsEntity>();
+            lstGeneral = GeneralController.DataTableToList<Entities.C13001_DepreciationGeneralDetailsEntity>(dt);
+            if (lstGeneral.Count > 0)
             {
-                lueAssetCateory.EditValue = lueAssetCateory.Properties.GetKeyValueByDisplayText(lueAssetCateory.Properties.GetDisplayText(bank[0].AssetCategory));
-                txtDepreciationPercentage.Text = Convert.ToString(bank[0].DepreciationPercentage);
-                dtDepriciationDate.EditValue = Convert.ToString(bank[0].DepriciationDate);
+                lueAssetCateory.EditValue = lueAssetCateory.Properties.GetKeyValueByDisplayText(lueAssetCateory.Properties.GetDisplayText(lstGeneral[0].AssetCategory));
+                txtDepreciationPercentage.Text = Convert.ToString(lstGeneral[0].DepreciationPercentage);
+                dtDepriciationDate.EditValue = Convert.ToString(lstGeneral[0].DepriciationDate);
                
             }
             return true;
@@ -699,27 +698,27 @@ namespace BRAROLIO
         public bool RetriveDepreciationDetails(DataTable dtt, GridView gview, GridControl grid)
         {
 
-            List<Entities.C13001_DepreciationDetailsEntity> bankaddress = new List<Entities.C13001_DepreciationDetailsEntity>();
-            bankaddress = GeneralController.DataTableToList<Entities.C13001_DepreciationDetailsEntity>(dtt);
+            List<Entities.C13001_DepreciationDetailsEntity> lstDetails = new List<Entities.C13001_DepreciationDetailsEntity>();
+            lstDetails = GeneralController.DataTableToList<Entities.C13001_DepreciationDetailsEntity>(dtt);
             DataTable dt = (DataTable)grid.DataSource;
             if (dt.Rows.Count > 0)
                 dt.Rows.Clear();
             grid.DataSource = dt;
-            if (bankaddress.Count > 0)
+            if (lstDetails.Count > 0)
             {
 
-                for (int i = 0; i < bankaddress.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
                     DataRow dtRow = dt.NewRow();
                     dt.Rows.Add(dtRow);
                 }
                 grid.DataSource = dt;
-                for (int i = 0; i < bankaddress.Count; i++)
+                for (int i = 0; i < lstDetails.Count; i++)
                 {
-                    gview.SetRowCellValue(i, "AN", bankaddress[i].AssetName);
-                    gview.SetRowCellValue(i, "DP", bankaddress[i].Depreciation);
-                    gview.SetRowCellValue(i, "LD", bankaddress[i].LastDepriciation);
-                    gview.SetRowCellValue(i, "RowId", bankaddress[i].RowId);
+                    gview.SetRowCellValue(i, "AN", lstDetails[i].AssetName);
+                    gview.SetRowCellValue(i, "DP", lstDetails[i].Depreciation);
+                    gview.SetRowCellValue(i, "LD", lstDetails[i].LastDepriciation);
+                    gview.SetRowCellValue(i, "RowId", lstDetails[i].RowId);
                 }
             }
 

@@ -49,16 +49,16 @@ namespace BRAROLIO
             // reading .Status would throw.
             switch (MasterType)
             {
-                case 1002: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100018).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100018).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
-                case 1003: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100019).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100019).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
-                case 1101: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100021).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100021).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
-                case 1102: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100022).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100022).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
-                case 1103: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100023).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100023).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
-                case 1104: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100024).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100024).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
-                case 1105: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100025).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100025).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
-                case 1201: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 120001).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 120001).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
-                case 1202: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 120002).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 120002).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
-                case 1208: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 120011).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 120011).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
+                case (int)Masters.Branch: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100018).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100018).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
+                case (int)Masters.Currency: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100019).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100019).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
+                case (int)Masters.Division: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100021).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100021).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
+                case (int)Masters.Department: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100022).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100022).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
+                case (int)Masters.Project: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100023).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100023).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
+                case (int)Masters.ProfitCenter: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100024).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100024).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
+                case (int)Masters.CostCenter: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 100025).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100025).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
+                case (int)Masters.WareHouse: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 120001).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 120001).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
+                case (int)Masters.Bin: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 120002).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 120002).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
+                case (int)Masters.Brand: { if (!FrmMainForm.lstFCDEnt.Find(p => p.Id == 120011).Status) { lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(FrmMainForm.lstFCDEnt.Find(p => p.Id == 120011).DefaultValue)); lueMaster.ReadOnly = true; lueMaster.Enabled = false; lueMaster.Visible = false; } break; }
                 default: break;
             }
         }
@@ -404,14 +404,14 @@ namespace BRAROLIO
         {
             decimal Total = 0;
             decimal IRAmt = 0;
-            decimal Tempttl = 0;
-            Tempttl = LoanAmount;
+            decimal Outstanding = 0;
+            Outstanding = LoanAmount;
             for (int i = 0; i < Tenure; i++)
             {
                 // Each instalment i covers the interval from one period before EMIDate + i periods
                 // up to EMIDate + i periods. Final_Month and any unlisted type use the monthly
                 // step.
-                DateTime OutOstartDate = EMIType == (int)EMILogic.Daily ? EMIDate.AddDays(i - 1) :
+                DateTime PeriodStartDate = EMIType == (int)EMILogic.Daily ? EMIDate.AddDays(i - 1) :
                                      (EMIType == (int)EMILogic.Weekly ? EMIDate.AddDays((i - 1) * 7) :
                                      (EMIType == (int)EMILogic.BiMonthly ? EMIDate.AddDays((i - 1) * 15) :
                                      (EMIType == (int)EMILogic.Monthly ? EMIDate.AddMonths(i - 1) :
@@ -421,7 +421,7 @@ namespace BRAROLIO
                                      (EMIType == (int)EMILogic.Final_Month ? EMIDate.AddMonths(i - 1) : EMIDate.AddMonths(i - 1))))))));
 
 
-                DateTime OutOendDate = EMIType == (int)EMILogic.Daily ? EMIDate.AddDays(i) :
+                DateTime PeriodEndDate = EMIType == (int)EMILogic.Daily ? EMIDate.AddDays(i) :
                                   (EMIType == (int)EMILogic.Weekly ? EMIDate.AddDays(i * 7) :
                                   (EMIType == (int)EMILogic.BiMonthly ? EMIDate.AddDays(i * 15) :
                                   (EMIType == (int)EMILogic.Monthly ? EMIDate.AddMonths(i) :
@@ -431,29 +431,29 @@ namespace BRAROLIO
                                   (EMIType == (int)EMILogic.Final_Month ? EMIDate.AddMonths(i) : EMIDate.AddMonths(i))))))));
                 // If ALDate falls before the end of the first period, nothing is repaid yet and
                 // the result is 0.
-                if (i == 0 && OutOstartDate > LoanDate && ALDate < OutOendDate)
+                if (i == 0 && PeriodStartDate > LoanDate && ALDate < PeriodEndDate)
                 {
                     Total = 0;
                     break;
                 }
-                else if (ALDate < OutOendDate)
+                else if (ALDate < PeriodEndDate)
                 {
                     break;
                 }
                 // The first period is cut back to the loan date, so interest starts only from
                 // disbursement.
-                OutOstartDate = OutOstartDate < LoanDate ? LoanDate : OutOstartDate;
+                PeriodStartDate = PeriodStartDate < LoanDate ? LoanDate : PeriodStartDate;
                 // Counting from the loan date adds one day, which includes the disbursement day
                 // itself. For example, with a loan on 15 Jan and an instalment on 10 Feb there are
                 // 26 + 1 = 27 days. At 12% on 100000 that gives 32400000 / 36500 = 887.67, which
                 // rounds to 888. Math.Round with no digits rounds to whole units and sends halves
                 // to the even number.
-                IRAmt = Math.Round(Tempttl * (OutOendDate.Subtract(OutOstartDate).Days + (OutOstartDate == LoanDate ? 1 : 0)) * IR / 36500);
+                IRAmt = Math.Round(Outstanding * (PeriodEndDate.Subtract(PeriodStartDate).Days + (PeriodStartDate == LoanDate ? 1 : 0)) * IR / 36500);
                 // The principal for a period is the instalment minus its interest. With an
                 // EMIAmount of 5000 in the example above, 4112 is added and the outstanding drops
                 // to 95888.
                 Total = Total + (EMIAmount - IRAmt);
-                Tempttl = Tempttl - (EMIAmount - IRAmt);
+                Outstanding = Outstanding - (EMIAmount - IRAmt);
             }
             return Total;
         }

@@ -462,14 +462,12 @@ and AccountNo = '" + EscapeSql(AccoutNo) + @"'  ";
             {
                 MemoryStream stream = new MemoryStream();
                 peImg1.Image.Save(stream, ImageFormat.Jpeg);
-                byte[] photo_aray = stream.ToArray();
-                _OrnamentImageInfoEntity.OrnamentImage = photo_aray;
+                _OrnamentImageInfoEntity.OrnamentImage = stream.ToArray();
                 _OrnamentImageInfoEntity.ImagePath = "1";
             }
             else
             {
-                byte[] photo_aray = new MemoryStream().ToArray();
-                _OrnamentImageInfoEntity.OrnamentImage = photo_aray;
+                _OrnamentImageInfoEntity.OrnamentImage = new MemoryStream().ToArray();
                 _OrnamentImageInfoEntity.ImagePath = "0";
             }
             return _OrnamentImageInfoEntity;
@@ -514,10 +512,10 @@ and AccountNo = '" + EscapeSql(AccoutNo) + @"'  ";
         /// </summary>
         public string RetriveVoucherSeriesDetailsByNew(DevExpress.XtraEditors.DateEdit dtDate, string branch, string role, string user, string transType)
         {
-            string _result = string.Empty;
-            _result = @"select * from VoucherSeriesDetails where FinancialYear in (select FinancialYear from FinancialYearDetails where '" + dtDate.DateTime.Date.ToString("MM-dd-yyyy") + "' between StartDate  and " +
+            string qry = string.Empty;
+            qry = @"select * from VoucherSeriesDetails where FinancialYear in (select FinancialYear from FinancialYearDetails where '" + dtDate.DateTime.Date.ToString("MM-dd-yyyy") + "' between StartDate  and " +
             "EndDate)  and Branch = '" + EscapeSql(branch) + "'  /*and Role = role and User = user*/ and TransactionType='" + EscapeSql(transType) + "'";
-            DataTable result = objTC.GetDataTableUsingQry(_result);
+            DataTable result = objTC.GetDataTableUsingQry(qry);
             List<VoucherSeriesDetailEntity> results = new List<VoucherSeriesDetailEntity>();
             results = GeneralController.DataTableToList<VoucherSeriesDetailEntity>(result);
             if (results.Count > 0)

@@ -135,7 +135,7 @@ namespace BRAROLIO
                     gview.SetRowCellValue(ik, "desc", list[ik].Description);
                     // When feature 130010 has Status true, pictures are left blank. lstFCDEnt must
                     // contain an entry with Id 130010, otherwise Find returns null here.
-                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130010).Status == true)
+                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == Feature.GuarantorsDocPhotosInAccount).Status == true)
                     {
                         gview.SetRowCellValue(ik, "pic", null);
                     }
@@ -181,7 +181,7 @@ namespace BRAROLIO
                 {
                     gview.SetRowCellValue(ik, "document", list[ik].DocumentName);
                     gview.SetRowCellValue(ik, "des", list[ik].Description);
-                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130010).Status == true)
+                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == Feature.GuarantorsDocPhotosInAccount).Status == true)
                     {
                         gview.SetRowCellValue(ik, "Imag", null);
                     }

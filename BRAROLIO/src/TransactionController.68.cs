@@ -264,8 +264,7 @@ namespace BRAROLIO
         #region Account Freez and Unfreez
         public string SaveAccountfreezandUnfreez(JObject data)
         {
-            string result = objAPILC.SaveAccountfreezandUnfreez(data);
-            return result;
+            return objAPILC.SaveAccountfreezandUnfreez(data);
         }
         public DataSet GetAccountfreezandUnfreez(JObject data)
         {
@@ -275,31 +274,31 @@ namespace BRAROLIO
         public void RetriveAccountfreezandUnfreezen(DataTable dtt, GridControl gridDeposit, GridView gviewDeposit)
         {
 
-            List<AccountfreezandUnfreezentity> _DE = new List<AccountfreezandUnfreezentity>();
-            _DE = GeneralController.DataTableToList<AccountfreezandUnfreezentity>(dtt);
+            List<AccountfreezandUnfreezentity> lstFreezeDetails = new List<AccountfreezandUnfreezentity>();
+            lstFreezeDetails = GeneralController.DataTableToList<AccountfreezandUnfreezentity>(dtt);
             DataTable dtCheck = (DataTable)gridDeposit.DataSource;
             if (dtCheck.Rows.Count > 0)
             {
                 dtCheck.Rows.Clear();
             }
 
-            if (_DE.Count > 0)
+            if (lstFreezeDetails.Count > 0)
             {
-                for (int j = 0; j < _DE.Count; j++)
+                for (int j = 0; j < lstFreezeDetails.Count; j++)
                 {
                     DataRow dr = dtCheck.NewRow();
                     dtCheck.Rows.Add(dr);
                 }
                 gridDeposit.DataSource = dtCheck; int i;
-                for (i = 0; i < _DE.Count; i++)
+                for (i = 0; i < lstFreezeDetails.Count; i++)
                 {
-                    gviewDeposit.SetRowCellValue(i, "D", _DE[i].Date);
-                    gviewDeposit.SetRowCellValue(i, "B", _DE[i].Branch);
-                    gviewDeposit.SetRowCellValue(i, "ANO", _DE[i].AccountNo);
-                    gviewDeposit.SetRowCellValue(i, "MNO", _DE[i].MemberNo);
-                    gviewDeposit.SetRowCellValue(i, "MN", _DE[i].MemberName);
-                    gviewDeposit.SetRowCellValue(i, "T", _DE[i].Type);
-                    gviewDeposit.SetRowCellValue(i, "U", _DE[i].UserId);
+                    gviewDeposit.SetRowCellValue(i, "D", lstFreezeDetails[i].Date);
+                    gviewDeposit.SetRowCellValue(i, "B", lstFreezeDetails[i].Branch);
+                    gviewDeposit.SetRowCellValue(i, "ANO", lstFreezeDetails[i].AccountNo);
+                    gviewDeposit.SetRowCellValue(i, "MNO", lstFreezeDetails[i].MemberNo);
+                    gviewDeposit.SetRowCellValue(i, "MN", lstFreezeDetails[i].MemberName);
+                    gviewDeposit.SetRowCellValue(i, "T", lstFreezeDetails[i].Type);
+                    gviewDeposit.SetRowCellValue(i, "U", lstFreezeDetails[i].UserId);
                 }
             }
 
@@ -350,9 +349,8 @@ namespace BRAROLIO
 
         public DataSet GetFormLoadRDReceipt(JObject data)
         {
-            TestWebApi.APISharesClosingController objGeneralSevice = new TestWebApi.APISharesClosingController();
-            DataSet dtt = objGeneralSevice.GetFormLoadRDReceipt(data);
-            return dtt;
+            TestWebApi.APISharesClosingController objSharesClosing = new TestWebApi.APISharesClosingController();
+            return objSharesClosing.GetFormLoadRDReceipt(data);
         }
 
         #endregion

@@ -34,7 +34,7 @@ namespace BRAROLIO
         {
             DataTable dt = GetDataTableUsingParams("select distinct b.NodeID [Id], b.Name from MasterDetails b inner join [10001_AssignMasterDetails] am on am.MasterId=b.NodeID "
                 + " inner join MasterDetails c on c.NodeID=am.AssignMaster and c.MasterType=@MasterType where b.NodeType=0 and b.status=1 order by b.Name",
-                new SqlParameter("@MasterType", 1328));
+                new SqlParameter("@MasterType", (int)MasterType.AssetCategory));
             DataRow d = dt.NewRow();
             d["Id"] = "-1";
             d["Name"] = "SELECT";

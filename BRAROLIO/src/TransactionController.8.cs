@@ -273,12 +273,12 @@ namespace BRAROLIO
         /// </summary>
         public bool RetriveShareDividendDetails(string transId, GridView gview, GridControl grid)
         {
-            List<C130001_ShareDividendDetailsEntity> lstMindeeEntity = new List<C130001_ShareDividendDetailsEntity>();
+            List<C130001_ShareDividendDetailsEntity> lstShareDividend = new List<C130001_ShareDividendDetailsEntity>();
             IEnumerable<C130001_ShareDividendDetailsEntity> data = objTC.GettingShareDividendDetails(transId);
             // A null result leaves the list empty, so the grid ends up cleared with no rows.
             if (data != null)
             {
-                lstMindeeEntity = data.ToList();
+                lstShareDividend = data.ToList();
             }
             // The grid's data source must already be a DataTable with the target columns. A null
             // data source throws on Rows.
@@ -288,30 +288,30 @@ namespace BRAROLIO
                 dtv.Rows.Clear();
             }
 
-            if (lstMindeeEntity.Count > 0)
+            if (lstShareDividend.Count > 0)
             {
 
-                for (int i = 0; i < lstMindeeEntity.Count; i++)
+                for (int i = 0; i < lstShareDividend.Count; i++)
                 {
                     DataRow nRow = dtv.NewRow();
                     dtv.Rows.Add(nRow);
                 }
                 grid.DataSource = dtv;
-                for (int i = 0; i < lstMindeeEntity.Count; i++)
+                for (int i = 0; i < lstShareDividend.Count; i++)
                 {
-                    (gview).SetRowCellValue(i, "Trans", lstMindeeEntity[i].TransId);
-                    (gview).SetRowCellValue(i, "MemNo", lstMindeeEntity[i].MemberShipNo);
-                    (gview).SetRowCellValue(i, "C", lstMindeeEntity[i].CustomerCode);
-                    (gview).SetRowCellValue(i, "Cust", lstMindeeEntity[i].CustomerName);
-                    (gview).SetRowCellValue(i, "Categ", lstMindeeEntity[i].Category);
-                    (gview).SetRowCellValue(i, "SA", lstMindeeEntity[i].ShareAmount);
-                    (gview).SetRowCellValue(i, "D", lstMindeeEntity[i].Dividend__);
-                    (gview).SetRowCellValue(i, "DA", lstMindeeEntity[i].DividendAmount);
-                    (gview).SetRowCellValue(i, "PA", lstMindeeEntity[i].PostAccount);
-                    (gview).SetRowCellValue(i, "AccNo", lstMindeeEntity[i].AccountNo);
-                    (gview).SetRowCellValue(i, "RowId", lstMindeeEntity[i].RowId);
-                    (gview).SetRowCellValue(i, "BSN", lstMindeeEntity[i].BodySerialNo);
-                    (gview).SetRowCellValue(i, "COMID", lstMindeeEntity[i].RowId);
+                    (gview).SetRowCellValue(i, "Trans", lstShareDividend[i].TransId);
+                    (gview).SetRowCellValue(i, "MemNo", lstShareDividend[i].MemberShipNo);
+                    (gview).SetRowCellValue(i, "C", lstShareDividend[i].CustomerCode);
+                    (gview).SetRowCellValue(i, "Cust", lstShareDividend[i].CustomerName);
+                    (gview).SetRowCellValue(i, "Categ", lstShareDividend[i].Category);
+                    (gview).SetRowCellValue(i, "SA", lstShareDividend[i].ShareAmount);
+                    (gview).SetRowCellValue(i, "D", lstShareDividend[i].Dividend__);
+                    (gview).SetRowCellValue(i, "DA", lstShareDividend[i].DividendAmount);
+                    (gview).SetRowCellValue(i, "PA", lstShareDividend[i].PostAccount);
+                    (gview).SetRowCellValue(i, "AccNo", lstShareDividend[i].AccountNo);
+                    (gview).SetRowCellValue(i, "RowId", lstShareDividend[i].RowId);
+                    (gview).SetRowCellValue(i, "BSN", lstShareDividend[i].BodySerialNo);
+                    (gview).SetRowCellValue(i, "COMID", lstShareDividend[i].RowId);
                 }
             }
             return true;
@@ -323,38 +323,38 @@ namespace BRAROLIO
         /// </summary>
         public bool RetriveShareDividendDetailsSP(DataTable dtt, GridView gview, GridControl grid)
         {
-            List<C130001_ShareDividendDetailsEntity> lstMindeeEntity = new List<C130001_ShareDividendDetailsEntity>();
-            lstMindeeEntity = GeneralController.DataTableToList<C130001_ShareDividendDetailsEntity>(dtt);
+            List<C130001_ShareDividendDetailsEntity> lstShareDividend = new List<C130001_ShareDividendDetailsEntity>();
+            lstShareDividend = GeneralController.DataTableToList<C130001_ShareDividendDetailsEntity>(dtt);
             DataTable dtv = (DataTable)grid.DataSource;
             if (dtv.Rows.Count > 0)
             {
                 dtv.Rows.Clear();
             }
 
-            if (lstMindeeEntity.Count > 0)
+            if (lstShareDividend.Count > 0)
             {
 
-                for (int i = 0; i < lstMindeeEntity.Count; i++)
+                for (int i = 0; i < lstShareDividend.Count; i++)
                 {
                     DataRow nRow = dtv.NewRow();
                     dtv.Rows.Add(nRow);
                 }
                 grid.DataSource = dtv;
-                for (int i = 0; i < lstMindeeEntity.Count; i++)
+                for (int i = 0; i < lstShareDividend.Count; i++)
                 {
-                    (gview).SetRowCellValue(i, "Trans", lstMindeeEntity[i].TransId);
-                    (gview).SetRowCellValue(i, "MemNo", lstMindeeEntity[i].MemberShipNo);
-                    (gview).SetRowCellValue(i, "C", lstMindeeEntity[i].CustomerCode);
-                    (gview).SetRowCellValue(i, "Cust", lstMindeeEntity[i].CustomerName);
-                    (gview).SetRowCellValue(i, "Categ", lstMindeeEntity[i].Category);
-                    (gview).SetRowCellValue(i, "SA", lstMindeeEntity[i].ShareAmount);
-                    (gview).SetRowCellValue(i, "D", lstMindeeEntity[i].Dividend__);
-                    (gview).SetRowCellValue(i, "DA", lstMindeeEntity[i].DividendAmount);
-                    (gview).SetRowCellValue(i, "PA", lstMindeeEntity[i].PostAccount);
-                    (gview).SetRowCellValue(i, "AccNo", lstMindeeEntity[i].AccountNo);
-                    (gview).SetRowCellValue(i, "RowId", lstMindeeEntity[i].RowId);
-                    (gview).SetRowCellValue(i, "BSN", lstMindeeEntity[i].BodySerialNo);
-                    (gview).SetRowCellValue(i, "COMID", lstMindeeEntity[i].RowId);
+                    (gview).SetRowCellValue(i, "Trans", lstShareDividend[i].TransId);
+                    (gview).SetRowCellValue(i, "MemNo", lstShareDividend[i].MemberShipNo);
+                    (gview).SetRowCellValue(i, "C", lstShareDividend[i].CustomerCode);
+                    (gview).SetRowCellValue(i, "Cust", lstShareDividend[i].CustomerName);
+                    (gview).SetRowCellValue(i, "Categ", lstShareDividend[i].Category);
+                    (gview).SetRowCellValue(i, "SA", lstShareDividend[i].ShareAmount);
+                    (gview).SetRowCellValue(i, "D", lstShareDividend[i].Dividend__);
+                    (gview).SetRowCellValue(i, "DA", lstShareDividend[i].DividendAmount);
+                    (gview).SetRowCellValue(i, "PA", lstShareDividend[i].PostAccount);
+                    (gview).SetRowCellValue(i, "AccNo", lstShareDividend[i].AccountNo);
+                    (gview).SetRowCellValue(i, "RowId", lstShareDividend[i].RowId);
+                    (gview).SetRowCellValue(i, "BSN", lstShareDividend[i].BodySerialNo);
+                    (gview).SetRowCellValue(i, "COMID", lstShareDividend[i].RowId);
                 }
             }
             return true;
@@ -370,7 +370,7 @@ namespace BRAROLIO
             {
                 Boolean ret = objTC.DeleteSharesDDetails(TransId);
             }
-            List<C130001_ShareDividendDetailsEntity> lstMindeeEntity = new List<C130001_ShareDividendDetailsEntity>();
+            List<C130001_ShareDividendDetailsEntity> lstShareDividend = new List<C130001_ShareDividendDetailsEntity>();
             // The grid must be bound to a DataTable. Any other data source fails this cast.
             DataTable dt = (DataTable)grid.DataSource;
             for (int row = 0; row < dt.Rows.Count; row++)
@@ -428,11 +428,11 @@ namespace BRAROLIO
                 ent10001_ShareDividendDetailsEntity.BodySerialNo = row;
                 // CompanyId always comes from the logged-in company, never from the grid.
                 ent10001_ShareDividendDetailsEntity.CompanyId = FrmLogin.CompanyId;
-                lstMindeeEntity.Add(ent10001_ShareDividendDetailsEntity);
+                lstShareDividend.Add(ent10001_ShareDividendDetailsEntity);
             }
 
 
-            objTC.InsertShareDividendDetailEntity(lstMindeeEntity);
+            objTC.InsertShareDividendDetailEntity(lstShareDividend);
 
 
 
@@ -517,32 +517,32 @@ namespace BRAROLIO
         /// </summary>
         public bool RetriveShareDividendTableDetails(string transId, DataTable dtSD)
         {
-            List<C130001_ShareDividendTableDetailsEntity> lstMindeeEntity = new List<C130001_ShareDividendTableDetailsEntity>();
+            List<C130001_ShareDividendTableDetailsEntity> lstShareDividend = new List<C130001_ShareDividendTableDetailsEntity>();
             IEnumerable<C130001_ShareDividendTableDetailsEntity> data = objTC.GettingShareDividendTableDetails(transId);
             if (data != null)
             {
-                lstMindeeEntity = data.ToList();
+                lstShareDividend = data.ToList();
             }
 
             // This clears before the null and count check, so a missing transId leaves an empty
             // period table.
             dtSD.Rows.Clear();
 
-            if (lstMindeeEntity.Count > 0)
+            if (lstShareDividend.Count > 0)
             {
 
-                for (int i = 0; i < lstMindeeEntity.Count; i++)
+                for (int i = 0; i < lstShareDividend.Count; i++)
                 {
                     DataRow nRow = dtSD.NewRow();
-                    nRow["RIndex"] = lstMindeeEntity[i].RIndex;
-                    nRow["FromDate"] = lstMindeeEntity[i].FromDate;
-                    nRow["ToDate"] = lstMindeeEntity[i].ToDate;
-                    nRow["AgeDays"] = lstMindeeEntity[i].AgeDays;
-                    nRow["NoOfShares"] = lstMindeeEntity[i].NoOfShares;
-                    nRow["ShareValue"] = lstMindeeEntity[i].ShareValue;
-                    nRow["Dividendper"] = lstMindeeEntity[i].Dividendper;
-                    nRow["DividendAmount"] = lstMindeeEntity[i].DividendAmount;
-                    nRow["RowId"] = lstMindeeEntity[i].RowId;
+                    nRow["RIndex"] = lstShareDividend[i].RIndex;
+                    nRow["FromDate"] = lstShareDividend[i].FromDate;
+                    nRow["ToDate"] = lstShareDividend[i].ToDate;
+                    nRow["AgeDays"] = lstShareDividend[i].AgeDays;
+                    nRow["NoOfShares"] = lstShareDividend[i].NoOfShares;
+                    nRow["ShareValue"] = lstShareDividend[i].ShareValue;
+                    nRow["Dividendper"] = lstShareDividend[i].Dividendper;
+                    nRow["DividendAmount"] = lstShareDividend[i].DividendAmount;
+                    nRow["RowId"] = lstShareDividend[i].RowId;
                     dtSD.Rows.Add(nRow);
                 }
             }
@@ -556,25 +556,25 @@ namespace BRAROLIO
         /// </summary>
         public bool RetriveShareDividendTableDetailsSP(DataTable dtt, DataTable dtSD)
         {
-            List<C130001_ShareDividendTableDetailsEntity> lstMindeeEntity = new List<C130001_ShareDividendTableDetailsEntity>();
-            lstMindeeEntity = GeneralController.DataTableToList<C130001_ShareDividendTableDetailsEntity>(dtt);
+            List<C130001_ShareDividendTableDetailsEntity> lstShareDividend = new List<C130001_ShareDividendTableDetailsEntity>();
+            lstShareDividend = GeneralController.DataTableToList<C130001_ShareDividendTableDetailsEntity>(dtt);
             dtSD.Rows.Clear();
 
-            if (lstMindeeEntity.Count > 0)
+            if (lstShareDividend.Count > 0)
             {
 
-                for (int i = 0; i < lstMindeeEntity.Count; i++)
+                for (int i = 0; i < lstShareDividend.Count; i++)
                 {
                     DataRow nRow = dtSD.NewRow();
-                    nRow["RIndex"] = lstMindeeEntity[i].RIndex;
-                    nRow["FromDate"] = lstMindeeEntity[i].FromDate;
-                    nRow["ToDate"] = lstMindeeEntity[i].ToDate;
-                    nRow["AgeDays"] = lstMindeeEntity[i].AgeDays;
-                    nRow["NoOfShares"] = lstMindeeEntity[i].NoOfShares;
-                    nRow["ShareValue"] = lstMindeeEntity[i].ShareValue;
-                    nRow["Dividendper"] = lstMindeeEntity[i].Dividendper;
-                    nRow["DividendAmount"] = lstMindeeEntity[i].DividendAmount;
-                    nRow["RowId"] = lstMindeeEntity[i].RowId;
+                    nRow["RIndex"] = lstShareDividend[i].RIndex;
+                    nRow["FromDate"] = lstShareDividend[i].FromDate;
+                    nRow["ToDate"] = lstShareDividend[i].ToDate;
+                    nRow["AgeDays"] = lstShareDividend[i].AgeDays;
+                    nRow["NoOfShares"] = lstShareDividend[i].NoOfShares;
+                    nRow["ShareValue"] = lstShareDividend[i].ShareValue;
+                    nRow["Dividendper"] = lstShareDividend[i].Dividendper;
+                    nRow["DividendAmount"] = lstShareDividend[i].DividendAmount;
+                    nRow["RowId"] = lstShareDividend[i].RowId;
                     dtSD.Rows.Add(nRow);
                 }
             }
@@ -592,7 +592,7 @@ namespace BRAROLIO
             {
                 Boolean ret = objTC.DeleteSharesDTableDetails(TransId);
             }
-            List<C130001_ShareDividendTableDetailsEntity> lstMindeeEntity = new List<C130001_ShareDividendTableDetailsEntity>();
+            List<C130001_ShareDividendTableDetailsEntity> lstShareDividend = new List<C130001_ShareDividendTableDetailsEntity>();
 
             for (int row = 0; row < dt.Rows.Count; row++)
             {
@@ -611,11 +611,11 @@ namespace BRAROLIO
                 // Unlike the dividend lines, RowId is kept from the table rather than regenerated.
                 // An empty cell is saved as an empty string.
                 ent10001_ShareDividendTableDetailsEntity.RowId = Convert.ToString(dt.Rows[row]["RowId"]);
-                lstMindeeEntity.Add(ent10001_ShareDividendTableDetailsEntity);
+                lstShareDividend.Add(ent10001_ShareDividendTableDetailsEntity);
             }
 
 
-            objTC.InsertShareDividendTableDetailEntity(lstMindeeEntity);
+            objTC.InsertShareDividendTableDetailEntity(lstShareDividend);
 
 
 
@@ -712,27 +712,27 @@ namespace BRAROLIO
         public bool RetriveShareDividendGenearlDetails(string TransId, LookUpEdit Branch
            , LookUpEdit Category, LookUpEdit FinancialYear, TextEdit Dividend_, LookUpEdit DividendAccount, LookUpEdit ToAccount)
         {
-            List<C130001_SharesDividendGeneralDetailsEntity> lstMindeeEntity = new List<C130001_SharesDividendGeneralDetailsEntity>();
+            List<C130001_SharesDividendGeneralDetailsEntity> lstShareDividendGeneral = new List<C130001_SharesDividendGeneralDetailsEntity>();
             List<C130001_SharesDividendGeneralDetailsEntity> data = (objTC.GettingShareDividendGeneralDetails(TransId)).ToList();
 
             // Only the first stored record fills the editors. When nothing is found, the editors
             // keep their current values.
             if (data != null && data.Count > 0)
             {
-                lstMindeeEntity = data.ToList();
+                lstShareDividendGeneral = data.ToList();
                 // The stored value is turned into the editor's display text and then back into the
                 // matching key, so the editor selects the entry whose key is the stored value.
                 Category.EditValue = Category.Properties.GetKeyValueByDisplayText(Category.Properties
-                    .GetDisplayText(lstMindeeEntity[0].Category));
+                    .GetDisplayText(lstShareDividendGeneral[0].Category));
                 FinancialYear.EditValue = FinancialYear.Properties.GetKeyValueByDisplayText(FinancialYear.Properties.
-                    GetDisplayText(lstMindeeEntity[0].FinancialYear));
+                    GetDisplayText(lstShareDividendGeneral[0].FinancialYear));
                 // The dividend is shown through Convert.ToString, which uses the current culture's
                 // decimal format.
-                Dividend_.Text = Convert.ToString(lstMindeeEntity[0].Dividend_);
+                Dividend_.Text = Convert.ToString(lstShareDividendGeneral[0].Dividend_);
                 DividendAccount.EditValue = DividendAccount.Properties.GetKeyValueByDisplayText(
-                    DividendAccount.Properties.GetDisplayText(lstMindeeEntity[0].DividendAccount));
+                    DividendAccount.Properties.GetDisplayText(lstShareDividendGeneral[0].DividendAccount));
                 ToAccount.EditValue = ToAccount.Properties.GetKeyValueByDisplayText(
-                    ToAccount.Properties.GetDisplayText(lstMindeeEntity[0].ToAccount));
+                    ToAccount.Properties.GetDisplayText(lstShareDividendGeneral[0].ToAccount));
             }
             return true;
         }
@@ -744,21 +744,21 @@ namespace BRAROLIO
         public bool RetriveShareDividendGenearlDetailsSP(DataTable dtt, LookUpEdit Branch
            , LookUpEdit Category, LookUpEdit FinancialYear, TextEdit Dividend_, LookUpEdit DividendAccount, LookUpEdit ToAccount)
         {
-            List<C130001_SharesDividendGeneralDetailsEntity> lstMindeeEntity = new List<C130001_SharesDividendGeneralDetailsEntity>();
-            lstMindeeEntity = GeneralController.DataTableToList<C130001_SharesDividendGeneralDetailsEntity>(dtt);
+            List<C130001_SharesDividendGeneralDetailsEntity> lstShareDividendGeneral = new List<C130001_SharesDividendGeneralDetailsEntity>();
+            lstShareDividendGeneral = GeneralController.DataTableToList<C130001_SharesDividendGeneralDetailsEntity>(dtt);
 
-            if (lstMindeeEntity.Count > 0)
+            if (lstShareDividendGeneral.Count > 0)
             {
 
                 Category.EditValue = Category.Properties.GetKeyValueByDisplayText(Category.Properties
-                    .GetDisplayText(lstMindeeEntity[0].Category));
+                    .GetDisplayText(lstShareDividendGeneral[0].Category));
                 FinancialYear.EditValue = FinancialYear.Properties.GetKeyValueByDisplayText(FinancialYear.Properties.
-                    GetDisplayText(lstMindeeEntity[0].FinancialYear));
-                Dividend_.Text = Convert.ToString(lstMindeeEntity[0].Dividend_);
+                    GetDisplayText(lstShareDividendGeneral[0].FinancialYear));
+                Dividend_.Text = Convert.ToString(lstShareDividendGeneral[0].Dividend_);
                 DividendAccount.EditValue = DividendAccount.Properties.GetKeyValueByDisplayText(
-                    DividendAccount.Properties.GetDisplayText(lstMindeeEntity[0].DividendAccount));
+                    DividendAccount.Properties.GetDisplayText(lstShareDividendGeneral[0].DividendAccount));
                 ToAccount.EditValue = ToAccount.Properties.GetKeyValueByDisplayText(
-                    ToAccount.Properties.GetDisplayText(lstMindeeEntity[0].ToAccount));
+                    ToAccount.Properties.GetDisplayText(lstShareDividendGeneral[0].ToAccount));
             }
             return true;
         }
@@ -777,8 +777,7 @@ namespace BRAROLIO
             dtData = objTC.GetDataTableUsingQry(sbQry.ToString());
 
 
-            List<MasterAccountTypeEntity> lstdd = new List<MasterAccountTypeEntity>();
-            return lstdd = GeneralController.DataTableToList<MasterAccountTypeEntity>(dtData);
+            return GeneralController.DataTableToList<MasterAccountTypeEntity>(dtData);
 
         }
 

@@ -46,7 +46,7 @@ namespace BRAROLIO
         /// </summary>
         public void LoadAccountAndExecutives(SearchLookUpEdit cmb, string SelectValue)
         {
-            DataTable dt = GetMastersWithAccountTypes(new List<string> { "199000002", "199000004" }, 1001);
+            DataTable dt = GetMastersWithAccountTypes(new List<string> { "199000002", "199000004" }, (int)Masters.Account);
             DataTable dtExe = objTC.GetDataTableUsingQry("select MasterId,dbo.GetNameById(AUOM)[Executive] from [10001_AssignAUOM]");
             dt.Columns.Add("Executive");
             foreach (DataRow dr in dt.Rows)
