@@ -136,11 +136,11 @@ namespace BRAROLIO
 
         public new List<C12001_ChargesDeductionsDetailsEntity> InsertCharges(string TransId, GridControl grid, bool IsUpdate)
         {
-            List<C12001_ChargesDeductionsDetailsEntity> _cc = new List<C12001_ChargesDeductionsDetailsEntity>();
+            List<C12001_ChargesDeductionsDetailsEntity> lstCharges = new List<C12001_ChargesDeductionsDetailsEntity>();
             DataTable dt = (DataTable)grid.DataSource;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                _cc.Add(new C12001_ChargesDeductionsDetailsEntity()
+                lstCharges.Add(new C12001_ChargesDeductionsDetailsEntity()
                 {
                     TransId = TransId,
                     Account = RowText(dt.Rows[i], "account"),
@@ -154,12 +154,12 @@ namespace BRAROLIO
                     BodySerialNo = i
                 });
             }
-            return _cc;
+            return lstCharges;
         }
 
         public new List<C13001_LoansPaidDetailsEntity> InsertLoansPaidDetails(string TransId, GridControl grid, bool IsUpdate)
         {
-            List<C13001_LoansPaidDetailsEntity> lstProdLocnEnt = new List<C13001_LoansPaidDetailsEntity>();
+            List<C13001_LoansPaidDetailsEntity> lstLoansPaid = new List<C13001_LoansPaidDetailsEntity>();
             DataTable dt = (DataTable)grid.DataSource;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -171,14 +171,14 @@ namespace BRAROLIO
                 gridEntity.Intesest = dt.Rows[i]["I"] is DBNull ? decimal.Zero : Convert.ToDecimal(dt.Rows[i]["I"]);
                 gridEntity.AdditionalIntesest = dt.Rows[i]["AI"] is DBNull ? decimal.Zero : Convert.ToDecimal(dt.Rows[i]["AI"]);
                 gridEntity.RowId = RowText(dt.Rows[i], "RowId");
-                lstProdLocnEnt.Add(gridEntity);
+                lstLoansPaid.Add(gridEntity);
             }
-            return lstProdLocnEnt;
+            return lstLoansPaid;
         }
 
         public new List<C13001_LoanAdditionalAccountsEntity> InsertLoanAdditionalAccountsDetails(string TransId, GridControl grid, bool IsUpdate)
         {
-            List<C13001_LoanAdditionalAccountsEntity> lstProdLocnEnt = new List<C13001_LoanAdditionalAccountsEntity>();
+            List<C13001_LoanAdditionalAccountsEntity> lstAdditionalAccounts = new List<C13001_LoanAdditionalAccountsEntity>();
             DataTable dt = (DataTable)grid.DataSource;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -188,9 +188,9 @@ namespace BRAROLIO
                 gridEntity.Amount = dt.Rows[i]["Amt"] is DBNull ? decimal.Zero : Convert.ToDecimal(dt.Rows[i]["Amt"]);
                 gridEntity.Account = dt.Rows[i]["AI"] is DBNull ? "" : Convert.ToString(dt.Rows[i]["AI"]);
                 gridEntity.RowId = RowText(dt.Rows[i], "RowId");
-                lstProdLocnEnt.Add(gridEntity);
+                lstAdditionalAccounts.Add(gridEntity);
             }
-            return lstProdLocnEnt;
+            return lstAdditionalAccounts;
         }
 
         public new List<C10001_Comments_DetailsEntity> InsertCommentsDetail(string TransId, GridControl grid, bool IsUpdate)

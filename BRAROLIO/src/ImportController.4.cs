@@ -236,11 +236,11 @@ namespace BRAROLIO
 
         public new List<C13001_LoanOtherLoanDetailsEntity> InsertLoanOtherDetails(string TransId, GridControl grid, bool IsUpdate)
         {
-            List<C13001_LoanOtherLoanDetailsEntity> _dd = new List<C13001_LoanOtherLoanDetailsEntity>();
+            List<C13001_LoanOtherLoanDetailsEntity> lstOtherLoans = new List<C13001_LoanOtherLoanDetailsEntity>();
             DataTable dt = (DataTable)grid.DataSource;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                _dd.Add(new C13001_LoanOtherLoanDetailsEntity()
+                lstOtherLoans.Add(new C13001_LoanOtherLoanDetailsEntity()
                 {
                     TransId = TransId,
                     AccountNo = RowText(dt.Rows[i], "ANO"),
@@ -253,7 +253,7 @@ namespace BRAROLIO
                     BodySerialNo = i
                 });
             }
-            return _dd;
+            return lstOtherLoans;
         }
 
         public new List<C13001_LienStatusDetailsEntity> InsertLienStatusDetails(string TransId, DateTime dtdate, string LoanNo, GridControl gridDeposit, bool IsUpdate)

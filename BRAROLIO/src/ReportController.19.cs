@@ -15,7 +15,7 @@ namespace BRAROLIO
        /// </summary>
        public System.Data.DataSet RetriveMasterTypeReport(int MasterType, string AccountType,string MasterName, bool SMasterName)
        {
-           System.Data.DataSet dt = new System.Data.DataSet();
+           System.Data.DataSet ds = new System.Data.DataSet();
            try
            {
              
@@ -447,8 +447,8 @@ namespace BRAROLIO
 
                // The whole batch runs as one command. For case 1006 the last SELECT is the one
                // that yields the listing rows.
-               System.Data.DataTable Retrive = objTC.GetDataTableUsingQry(sb.ToString());
-               dt.Tables.Add(Retrive);
+               System.Data.DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());
+               ds.Tables.Add(dt);
            }
 
            catch (Exception ex)
@@ -457,7 +457,7 @@ namespace BRAROLIO
                // Tables.Count must be checked before reading Tables[0].
                ex.Message.ToString();
            }
-           return dt;
+           return ds;
        }
        /// <summary>
        /// Lists, per loan account, the interest subsidy earned on disbursements of loan types whose
@@ -545,8 +545,8 @@ namespace BRAROLIO
            // create them again.
            sb.AppendLine("  drop table #t1   drop table #t2   drop table #t3   ");
            // No exception is caught here; database errors reach the caller.
-           System.Data.DataTable Retrive = objTC.GetDataTableUsingQry(sb.ToString());
-           ds.Tables.Add(Retrive);
+           System.Data.DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());
+           ds.Tables.Add(dt);
            return ds;
        }   
 

@@ -159,11 +159,11 @@ namespace BRAROLIO
                         // A ParentId of 0 marks a root.
                         string pId = (v.ParentId != 0) ? v.ParentId.ToString().Trim() : "";
                         string NodeId = v.NodeID.ToString().Trim();
-                        string myString = v.Name.ToString().Trim();
+                        string nodeName = v.Name.ToString().Trim();
                         // Becomes the tooltip of non-root nodes, e.g. "true". Roots get no
                         // tooltip.
-                        string isValid = v.NodeType.ToString().Trim().ToLower();
-                        TreeNode newTreeNode = new TreeNode(myString);
+                        string nodeType = v.NodeType.ToString().Trim().ToLower();
+                        TreeNode newTreeNode = new TreeNode(nodeName);
                         // Keys are the trimmed NodeID text and parent lookups use the trimmed
                         // ParentId text, so both must print the same way. A duplicate NodeID makes
                         // Hashtable.Add throw ArgumentException.
@@ -178,7 +178,7 @@ namespace BRAROLIO
                         {
                             --miLevel;
                             ((TreeNode)hashTable[pId]).Nodes.Add(newTreeNode);
-                            ((TreeNode)hashTable[NodeId]).ToolTipText = isValid;
+                            ((TreeNode)hashTable[NodeId]).ToolTipText = nodeType;
                             ((TreeNode)hashTable[NodeId]).Tag = NodeId;
                             // Expands the first root each time, whichever parent the node went
                             // under.
@@ -307,9 +307,9 @@ namespace BRAROLIO
                         int miLevel = int.Parse(v.NodeLevel.ToString());
                         string pId = (v.ParentId != 0) ? v.ParentId.ToString().Trim() : "";
                         string NodeId = v.NodeID.ToString().Trim();
-                        string myString = v.Name.ToString().Trim();
-                        string isValid = v.NodeType.ToString().Trim().ToLower();
-                        TreeNode newTreeNode = new TreeNode(myString);
+                        string nodeName = v.Name.ToString().Trim();
+                        string nodeType = v.NodeType.ToString().Trim().ToLower();
+                        TreeNode newTreeNode = new TreeNode(nodeName);
                         hashTable.Add(NodeId, newTreeNode);
 
                         if (pId == "")
@@ -321,7 +321,7 @@ namespace BRAROLIO
                         {
                             --miLevel;
                             ((TreeNode)hashTable[pId]).Nodes.Add(newTreeNode);
-                            ((TreeNode)hashTable[NodeId]).ToolTipText = isValid;
+                            ((TreeNode)hashTable[NodeId]).ToolTipText = nodeType;
                             ((TreeNode)hashTable[NodeId]).Tag = NodeId;
                             Trv.Nodes[0].Expand();
                         }
@@ -449,9 +449,9 @@ namespace BRAROLIO
                         int miLevel = int.Parse(v.NodeLevel.ToString());
                         string pId = (v.ParentId != 0) ? v.ParentId.ToString().Trim() : "";
                         string NodeId = v.NodeID.ToString().Trim();
-                        string myString = v.Name.ToString().Trim();
-                        string isValid = v.NodeType.ToString().Trim().ToLower();
-                        TreeNode newTreeNode = new TreeNode(myString);
+                        string nodeName = v.Name.ToString().Trim();
+                        string nodeType = v.NodeType.ToString().Trim().ToLower();
+                        TreeNode newTreeNode = new TreeNode(nodeName);
                         hashTable.Add(NodeId, newTreeNode);
 
                         if (pId == "")
@@ -463,7 +463,7 @@ namespace BRAROLIO
                         {
                             --miLevel;
                             ((TreeNode)hashTable[pId]).Nodes.Add(newTreeNode);
-                            ((TreeNode)hashTable[NodeId]).ToolTipText = isValid;
+                            ((TreeNode)hashTable[NodeId]).ToolTipText = nodeType;
                             ((TreeNode)hashTable[NodeId]).Tag = NodeId;
                             Trv.Nodes[0].Expand();
                         }

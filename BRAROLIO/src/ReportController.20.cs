@@ -23,19 +23,19 @@ namespace BRAROLIO
         public DataSet RetriveLogBookReport(DateTime FromDate, DateTime Todate, string USer, Boolean SUSer, string TransType, Boolean STransType, Boolean IsMaster, string Type)
         {
             // Type "1", "2" and "3" map to the stored activity values; any other value leaves
-            // format empty and adds no activity filter.
-            string format = "";
+            // activity empty and adds no activity filter.
+            string activity = "";
             if (Type == "1")
             {
-                format = "'New'";
+                activity = "'New'";
             }
             else if (Type == "2")
             {
-                format = "'Update'";
+                activity = "'Update'";
             }
             else if (Type == "3")
             {
-                format = "'Delete'";
+                activity = "'Delete'";
             }
             DataSet ds = new DataSet();
             StringBuilder sb = new StringBuilder();
@@ -61,9 +61,9 @@ namespace BRAROLIO
                 {
                     sb.AppendLine("and a.MasterType in (" + ToSqlInList(TransType) + ")");
                 }
-                if (format != "")
+                if (activity != "")
                 {
-                    sb.AppendLine("and a.Type in (" + format + ")");
+                    sb.AppendLine("and a.Type in (" + activity + ")");
                 }
                 // UNION ALL pairs columns by position, so both selects must keep the same column
                 // list and order; duplicate rows are kept.
@@ -83,9 +83,9 @@ namespace BRAROLIO
                 {
                     sb.AppendLine("and a.MasterType in (" + ToSqlInList(TransType) + ")");
                 }
-                if (format != "")
+                if (activity != "")
                 {
-                    sb.AppendLine("and a.Type in (" + format + ")");
+                    sb.AppendLine("and a.Type in (" + activity + ")");
                 }
             }
             else
@@ -111,9 +111,9 @@ namespace BRAROLIO
                 {
                     sb.AppendLine("and a.TransType in (" + ToSqlInList(TransType) + ")");
                 }
-                if (format != "")
+                if (activity != "")
                 {
-                    sb.AppendLine("and a.Type in (" + format + ")");
+                    sb.AppendLine("and a.Type in (" + activity + ")");
                 }
             }
             DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());
@@ -580,8 +580,8 @@ namespace BRAROLIO
             MaterInfoEntity objAllType = new MaterInfoEntity();
             MaterInfoEntity objSlInType = new MaterInfoEntity();
             MaterInfoEntity objPrInType = new MaterInfoEntity();
-            MaterInfoEntity objPrRnType = new MaterInfoEntity();
             MaterInfoEntity objSlRnType = new MaterInfoEntity();
+            MaterInfoEntity objPrRnType = new MaterInfoEntity();
 
             // Ids are strings, and "-1" is the value RetriveLogBookReport treats as no filter.
             objAllType.Id = "-1";
@@ -590,16 +590,16 @@ namespace BRAROLIO
             objSlInType.Name = "Sales Invoice";
             objPrInType.Id = "220204";
             objPrInType.Name = "Purchase Invoice";
-            objPrRnType.Id = "220305";
-            objPrRnType.Name = "Sales Returns";
-            objSlRnType.Id = "220205";
-            objSlRnType.Name = "Purchase Returns";
+            objSlRnType.Id = "220305";
+            objSlRnType.Name = "Sales Returns";
+            objPrRnType.Id = "220205";
+            objPrRnType.Name = "Purchase Returns";
 
             lstTypes.Add(objAllType);
             lstTypes.Add(objSlInType);
             lstTypes.Add(objPrInType);
-            lstTypes.Add(objPrRnType);
             lstTypes.Add(objSlRnType);
+            lstTypes.Add(objPrRnType);
 
             // DataSource, DisplayMember and ValueMember must be set before PopulateColumns so the
             // columns come from the list items.

@@ -38,7 +38,7 @@ namespace BRAROLIO
                     objBranch.Name = dtBranch.Rows[i]["Name"] == DBNull.Value || dtBranch.Rows[i]["Name"] == null ? "" : Convert.ToString(dtBranch.Rows[i]["Name"]);
                     objBranch.ParentId = dtBranch.Rows[i]["ParentId"] == DBNull.Value || dtBranch.Rows[i]["ParentId"] == null ? 0 : Convert.ToInt32(dtBranch.Rows[i]["ParentId"]);
                     objBranch.NodeLevel = dtBranch.Rows[i]["NodeLevel"] == DBNull.Value || dtBranch.Rows[i]["NodeLevel"] == null ? System.Convert.ToByte(0) : System.Convert.ToByte(dtBranch.Rows[i]["NodeLevel"]);
-                    objBranch.MasterType = 1002;
+                    objBranch.MasterType = (int)MasterType.Branch;
                     objBranch.CompanyId = dtBranch.Rows[i]["CompanyId"] == DBNull.Value || dtBranch.Rows[i]["CompanyId"] == null ? 0 : Convert.ToInt32(dtBranch.Rows[i]["CompanyId"]);
                     objBranch.status = true;
                     lstBrannch.Add(objBranch);
@@ -67,7 +67,7 @@ namespace BRAROLIO
                     objBranch.Name = dtBranch.Rows[i]["Name"] == DBNull.Value || dtBranch.Rows[i]["Name"] == null ? "" : Convert.ToString(dtBranch.Rows[i]["Name"]);
                     objBranch.ParentId = dtBranch.Rows[i]["ParentId"] == DBNull.Value || dtBranch.Rows[i]["ParentId"] == null ? 0 : Convert.ToInt32(dtBranch.Rows[i]["ParentId"]);
                     objBranch.NodeLevel = dtBranch.Rows[i]["NodeLevel"] == DBNull.Value || dtBranch.Rows[i]["NodeLevel"] == null ? System.Convert.ToByte(0) : System.Convert.ToByte(dtBranch.Rows[i]["NodeLevel"]);
-                    objBranch.MasterType = 1002;
+                    objBranch.MasterType = (int)MasterType.Branch;
                     objBranch.CompanyId = dtBranch.Rows[i]["CompanyId"] == DBNull.Value || dtBranch.Rows[i]["CompanyId"] == null ? 0 : Convert.ToInt32(dtBranch.Rows[i]["CompanyId"]);
                     objBranch.status = true;
                     lstBrannch.Add(objBranch);
@@ -433,8 +433,8 @@ namespace BRAROLIO
                 sbQry.AppendLine(" then convert(varchar(20), cast(Balance as decimal(18, 2))) +  ");
                 sbQry.AppendLine(" ' Dr' else convert(varchar(20), cast(abs(Balance) as decimal(18, 2)))+' Cr' end[Balance] from #temp2 ");
                 sbQry.AppendLine(" order by rnk asc drop table #temp1 drop table #temp2 drop table #AccountLedgerDetails ");
-                DataTable dtAccountMilk = objTC.GetDataTableUsingQry(sbQry.ToString());
-                ds.Tables.Add(dtAccountMilk);
+                DataTable dtCustomerLedger = objTC.GetDataTableUsingQry(sbQry.ToString());
+                ds.Tables.Add(dtCustomerLedger);
             }
             catch (Exception ex)
             {

@@ -29,7 +29,7 @@ namespace BRAROLIO
         {
             DataSet dsDataSet = new DataSet();
             StringBuilder strQuery = new StringBuilder();
-            DataTable dtTDSFinalListReport;
+            DataTable dtStatement;
 
             // Branch is spliced straight into the "in (...)" clauses below, so it is filtered
             // first and only plain integers and single-quoted items survive. "-1" passes the
@@ -756,8 +756,8 @@ namespace BRAROLIO
 
             // Every earlier SELECT in the batch writes into a temp table, so the closing full
             // outer join is the only statement that returns rows.
-            dtTDSFinalListReport = objTC.GetDataTableUsingQry(strQuery.ToString());
-            dsDataSet.Tables.Add(dtTDSFinalListReport);
+            dtStatement = objTC.GetDataTableUsingQry(strQuery.ToString());
+            dsDataSet.Tables.Add(dtStatement);
             return dsDataSet;
         }
 

@@ -85,8 +85,8 @@ namespace BRAROLIO
             {
                 sbQry.AppendLine("and b.AccountId in (" + Account + ")");
             }
-            DataTable dtPORdr = objTC.GetDataTableUsingQry(sbQry.ToString());
-            dsrpt.Tables.Add(dtPORdr);
+            DataTable dtSalesOrders = objTC.GetDataTableUsingQry(sbQry.ToString());
+            dsrpt.Tables.Add(dtSalesOrders);
             return dsrpt;
         }
         public DataSet RetrivesalesOrdercancellationReport(DateTime FromDate, DateTime Todate, string Branch, bool SBranchs, string Account, bool sAccount, string Products, bool sproducts)
@@ -110,8 +110,8 @@ namespace BRAROLIO
             {
                 sbQry.AppendLine("and b.AccountId in (" + Account + ")");
             }
-            DataTable dtPORdr = objTC.GetDataTableUsingQry(sbQry.ToString());
-            dsrpt.Tables.Add(dtPORdr);
+            DataTable dtSalesOrderCancellations = objTC.GetDataTableUsingQry(sbQry.ToString());
+            dsrpt.Tables.Add(dtSalesOrderCancellations);
             return dsrpt;
         }
         public DataSet RetriveDeliveriesReport(DateTime FromDate,DateTime Todate,string Branch,bool SBranchs,string Account,bool sAccount,string Products,bool sproducts)
@@ -135,8 +135,8 @@ namespace BRAROLIO
             {
                 sbQry.AppendLine("and b.AccountId in (" + Account + ")");
             }
-            DataTable dtPORdr = objTC.GetDataTableUsingQry(sbQry.ToString());
-            dsrpt.Tables.Add(dtPORdr);
+            DataTable dtDeliveries = objTC.GetDataTableUsingQry(sbQry.ToString());
+            dsrpt.Tables.Add(dtDeliveries);
             return dsrpt;
         }
         public DataSet RetriveSalesInvoiceReport(DateTime FromDate, DateTime Todate, string Branch, bool SBranchs, string Account, bool sAccount, string Products, bool sproducts,
@@ -188,8 +188,8 @@ namespace BRAROLIO
                 sbQry.AppendLine(" and b.Executive in (" + Executive + ")");
             }
             sbQry.AppendLine(" order by b.Date,a.VNumber ");
-            DataTable dtPORdr = objTC.GetDataTableUsingQry(sbQry.ToString());
-            dsrpt.Tables.Add(dtPORdr);
+            DataTable dtSalesInvoices = objTC.GetDataTableUsingQry(sbQry.ToString());
+            dsrpt.Tables.Add(dtSalesInvoices);
             return dsrpt;
         }
     }

@@ -12,7 +12,7 @@ namespace BRAROLIO
 
         public DataSet RetriveMemberBalancesReport(DateTime FromDate, DateTime Todate,string Branch,bool SBranchs,string Account, bool SAccount,string Status, bool SStatus,string MemberNo,string Memname)
         {
-            DataSet trialbalancedata = new DataSet();
+            DataSet dsMemberBalances = new DataSet();
             var sb = new StringBuilder();
             sb.AppendLine(" Select CustomerCode,Executive as MemberNo ,Row_number() over (partition by CustomerCode,Executive order by g.Date desc) as rownumber   ");
             sb.AppendLine(" Into #TempMemShareClosing\t\t ");
@@ -99,8 +99,8 @@ namespace BRAROLIO
             sb.AppendLine("\tdrop table #tt1 drop table #tt2  drop table #AssetsTable  drop table #LiabilitiesTable   drop table #TempMemShareClosing\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t");
 
             DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());
-            trialbalancedata.Tables.Add(dt);
-            return trialbalancedata;
+            dsMemberBalances.Tables.Add(dt);
+            return dsMemberBalances;
         }
 
     }

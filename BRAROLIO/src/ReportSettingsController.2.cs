@@ -24,10 +24,7 @@ namespace BRAROLIO
         /// </summary>
         public List<ReportSettingsEntity> LoadRepertFor(string ReportName, List<XtraTabPage> LstOptions, List<LabelControl> lstLC, List<LookUpEdit> lstLUE, List<string> lstMaster, ref bool isAsOnDate,ref List<CheckEdit> ChkMainOptionControls,ref string MasterNames)
         {
-            // Inside this method ReportSettingsEntity names two things. As an expression it is
-            // this local list, so ReportSettingsEntity.Add appends to the result. After new or in
-            // a declaration it still names the entity type.
-            List<ReportSettingsEntity> ReportSettingsEntity = new List <ReportSettingsEntity>();
+            List<ReportSettingsEntity> lstReportSettings = new List <ReportSettingsEntity>();
              // Nine holder objects are created fresh on every call. The list stores references, so
              // each case adds a holder at most once. Adding the same holder twice would put one
              // shared object in two places, and a later property write would change both. Cases
@@ -83,14 +80,14 @@ namespace BRAROLIO
                     // Add order is the order of the returned list. MasterNames below lists the
                     // codes in the same order, so reordering these blocks means reordering that
                     // string too.
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Currency";
                     fEnt.MasterType = 1003;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     // Holder names do not follow tab order: fEnt1 holds tab 2, and tEnt1 holds tab
                     // 4. Track entries by TableNo, not by variable name.
                     LstOptions[2].Text = "Accounts";
@@ -98,43 +95,43 @@ namespace BRAROLIO
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false; 
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Executives";
                     fEnt2.MasterType = 1004;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Divisions";
                     tEnt1.MasterType = 1101;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[5].Text = "Departments";
                     tEnt2.MasterType = 1102;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 5;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[6].Text = "Projects";
                     fEnt3.MasterType = 1103;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 6;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
                     LstOptions[7].Text = "Profit Centers";
                     cEnt1.MasterType = 1104;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 7;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                     LstOptions[8].Text = "Cost Centers";
                     cEnt2.MasterType = 1105;
                     cEnt2.AccountType = "";
                     cEnt2.IsAccount = false;
                     cEnt2.TableNo = 8;
-                    ReportSettingsEntity.Add(cEnt2);
+                    lstReportSettings.Add(cEnt2);
 
                     // One code per entry, in Add order: 1002 Branch, 1003 Currency, 1001 Accounts,
                     // 1004 Executives, 1101 Divisions, 1102 Departments, 1103 Projects, 1104
@@ -170,56 +167,56 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Currency";
                     fEnt.MasterType = 1003;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Accounts";
                     fEnt1.MasterType = 1001;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Executives";
                     fEnt2.MasterType = 1004;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Divisions";
                     tEnt1.MasterType = 1101;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[5].Text = "Departments";
                     tEnt2.MasterType = 1102;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 5;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[6].Text = "Projects";
                     fEnt3.MasterType = 1103;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 6;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
                     LstOptions[7].Text = "Profit Centers";
                     cEnt1.MasterType = 1104;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 7;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                     LstOptions[8].Text = "Cost Centers";
                     cEnt2.MasterType = 1105;
                     cEnt2.AccountType = "";
                     cEnt2.IsAccount = false;
                     cEnt2.TableNo = 8;
-                    ReportSettingsEntity.Add(cEnt2);
+                    lstReportSettings.Add(cEnt2);
 
                     MasterNames = "1002,1003,1001,1004,1101,1102,1103,1104,1105";
                     break;
@@ -251,56 +248,56 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Currency";
                     fEnt.MasterType = 1003;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Accounts";
                     fEnt1.MasterType = 1001;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Executives";
                     fEnt2.MasterType = 1004;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Divisions";
                     tEnt1.MasterType = 1101;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[5].Text = "Departments";
                     tEnt2.MasterType = 1102;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 5;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[6].Text = "Projects";
                     fEnt3.MasterType = 1103;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 6;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
                     LstOptions[7].Text = "Profit Centers";
                     cEnt1.MasterType = 1104;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 7;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                     LstOptions[8].Text = "Cost Centers";
                     cEnt2.MasterType = 1105;
                     cEnt2.AccountType = "";
                     cEnt2.IsAccount = false;
                     cEnt2.TableNo = 8;
-                    ReportSettingsEntity.Add(cEnt2);
+                    lstReportSettings.Add(cEnt2);
 
                     MasterNames = "1002,1003,1001,1004,1101,1102,1103,1104,1105";
                     break;
@@ -333,56 +330,56 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Currency";
                     fEnt.MasterType = 1003;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Accounts";
                     fEnt1.MasterType = 1001;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Executives";
                     fEnt2.MasterType = 1004;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Divisions";
                     tEnt1.MasterType = 1101;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[5].Text = "Departments";
                     tEnt2.MasterType = 1102;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 5;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[6].Text = "Projects";
                     fEnt3.MasterType = 1103;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 6;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
                     LstOptions[7].Text = "Profit Centers";
                     cEnt1.MasterType = 1104;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 7;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                     LstOptions[8].Text = "Cost Centers";
                     cEnt2.MasterType = 1105;
                     cEnt2.AccountType = "";
                     cEnt2.IsAccount = false;
                     cEnt2.TableNo = 8;
-                    ReportSettingsEntity.Add(cEnt2);
+                    lstReportSettings.Add(cEnt2);
 
                     MasterNames = "1002,1003,1001,1004,1101,1102,1103,1104,1105";
                     break;
@@ -414,56 +411,56 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Currency";
                     fEnt.MasterType = 1003;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Accounts";
                     fEnt1.MasterType = 1001;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Executives";
                     fEnt2.MasterType = 1004;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Divisions";
                     tEnt1.MasterType = 1101;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[5].Text = "Departments";
                     tEnt2.MasterType = 1102;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 5;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[6].Text = "Projects";
                     fEnt3.MasterType = 1103;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 6;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
                     LstOptions[7].Text = "Profit Centers";
                     cEnt1.MasterType = 1104;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 7;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                     LstOptions[8].Text = "Cost Centers";
                     cEnt2.MasterType = 1105;
                     cEnt2.AccountType = "";
                     cEnt2.IsAccount = false;
                     cEnt2.TableNo = 8;
-                    ReportSettingsEntity.Add(cEnt2);
+                    lstReportSettings.Add(cEnt2);
 
                     MasterNames = "1002,1003,1001,1004,1101,1102,1103,1104,1105";
                     break;
@@ -495,56 +492,56 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Currency";
                     fEnt.MasterType = 1003;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Accounts";
                     fEnt1.MasterType = 1001;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Executives";
                     fEnt2.MasterType = 1004;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Divisions";
                     tEnt1.MasterType = 1101;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[5].Text = "Departments";
                     tEnt2.MasterType = 1102;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 5;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[6].Text = "Projects";
                     fEnt3.MasterType = 1103;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 6;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
                     LstOptions[7].Text = "Profit Centers";
                     cEnt1.MasterType = 1104;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 7;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                     LstOptions[8].Text = "Cost Centers";
                     cEnt2.MasterType = 1105;
                     cEnt2.AccountType = "";
                     cEnt2.IsAccount = false;
                     cEnt2.TableNo = 8;
-                    ReportSettingsEntity.Add(cEnt2);
+                    lstReportSettings.Add(cEnt2);
 
                     MasterNames = "1002,1003,1001,1004,1101,1102,1103,1104,1105";
                     break;
@@ -576,56 +573,56 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Currency";
                     fEnt.MasterType = 1003;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Accounts";
                     fEnt1.MasterType = 1001;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Executives";
                     fEnt2.MasterType = 1004;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Divisions";
                     tEnt1.MasterType = 1101;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[5].Text = "Departments";
                     tEnt2.MasterType = 1102;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 5;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[6].Text = "Projects";
                     fEnt3.MasterType = 1103;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 6;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
                     LstOptions[7].Text = "Profit Centers";
                     cEnt1.MasterType = 1104;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 7;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                     LstOptions[8].Text = "Cost Centers";
                     cEnt2.MasterType = 1105;
                     cEnt2.AccountType = "";
                     cEnt2.IsAccount = false;
                     cEnt2.TableNo = 8;
-                    ReportSettingsEntity.Add(cEnt2);
+                    lstReportSettings.Add(cEnt2);
 
                     MasterNames = "1002,1003,1001,1004,1101,1102,1103,1104,1105";
                     break;
@@ -658,56 +655,56 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Currency";
                     fEnt.MasterType = 1003;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Accounts";
                     fEnt1.MasterType = 1001;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Executives";
                     fEnt2.MasterType = 1004;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Divisions";
                     tEnt1.MasterType = 1101;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[5].Text = "Departments";
                     tEnt2.MasterType = 1102;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 5;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[6].Text = "Projects";
                     fEnt3.MasterType = 1103;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 6;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
                     LstOptions[7].Text = "Profit Centers";
                     cEnt1.MasterType = 1104;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 7;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                     LstOptions[8].Text = "Cost Centers";
                     cEnt2.MasterType = 1105;
                     cEnt2.AccountType = "";
                     cEnt2.IsAccount = false;
                     cEnt2.TableNo = 8;
-                    ReportSettingsEntity.Add(cEnt2);
+                    lstReportSettings.Add(cEnt2);
 
                     MasterNames = "1002,1003,1001,1004,1101,1102,1103,1104,1105";
                     break;
@@ -727,7 +724,7 @@ namespace BRAROLIO
                     fEnt1.TableNo = 0;
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     // The account type code 199000007 is repeated on the label's
                     // AccessibleDescription below, so change both together.
                     LstOptions[1].Text = "Bank Accounts";
@@ -736,7 +733,7 @@ namespace BRAROLIO
                     fEnt1.TableNo = 1;
                     // This is the only entry in the method with IsAccount set to true.
                     fEnt1.IsAccount = true;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     // In this method lstLC[i] and lstMaster[i] are written together: the label
                     // caption and its master code sit at the same index.
                     lstLC[0].Text = "Accounts";
@@ -768,14 +765,14 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Currency";
                     fEnt.MasterType = 1003;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     // Includes 1001 although no tab entry uses it. It serves the Accounts label
                     // set below.
                     MasterNames = "1002,1003,1001";
@@ -793,7 +790,7 @@ namespace BRAROLIO
                         fEnt1.AccountType = "";
                         fEnt1.TableNo = 3;
                         fEnt1.IsAccount = false;
-                        ReportSettingsEntity.Add(fEnt1);
+                        lstReportSettings.Add(fEnt1);
                         // With City on, MasterNames becomes "1002,1003,1001,1010".
                         MasterNames = MasterNames + ",1010";
                     }
@@ -821,7 +818,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     ChkMainOptionControls[0].Visible = true;
                     ChkMainOptionControls[0].Text = "Show Previous Balance";
@@ -838,7 +835,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     ChkMainOptionControls[0].Visible = true;
                     ChkMainOptionControls[0].Text = "Show Groups Only";
@@ -859,7 +856,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.TableNo = 0;
                     tEnt.IsAccount = false;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -873,7 +870,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -887,7 +884,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -905,14 +902,14 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Category";
                     fEnt.MasterType = 1301;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     lstLC[0].Text = "Category";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "1301";
@@ -929,7 +926,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -942,7 +939,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.TableNo = 0;
                     tEnt.IsAccount = false;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -955,7 +952,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -968,7 +965,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -981,7 +978,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     // 1017 is requested although no tab entry or label uses it in this case.
                     MasterNames = "1002,1017";
                     break;
@@ -995,7 +992,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
                 
@@ -1012,14 +1009,14 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Member";
                     fEnt.MasterType = 1302;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1302";
                     break;
 
@@ -1036,14 +1033,14 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Customer";
                     fEnt.MasterType = 1302;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1302";
                     break;
 
@@ -1060,14 +1057,14 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Executive";
                     fEnt.MasterType = 1004;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1004";
                     break;
 
@@ -1085,14 +1082,14 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Accounts";
                     fEnt.MasterType = 1001;
                     // Uses account type code 199000002, where 331004 and 331006 use 199000007.
                     fEnt.AccountType = "199000002";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -1108,13 +1105,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Accounts";
                     fEnt.MasterType = 1001;
                     fEnt.AccountType = "199000007";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -1130,13 +1127,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Accounts";
                     fEnt.MasterType = 1001;
                     fEnt.AccountType = "199000002";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -1153,13 +1150,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Accounts";
                     fEnt.MasterType = 1001;
                     fEnt.AccountType = "199000007";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -1177,19 +1174,19 @@ namespace BRAROLIO
                     fEnt3 = new ReportSettingsEntity();
                     // One-line form of the usual block. It sets the same fields as the multi-line
                     // blocks.
-                    LstOptions[0].Text = "Branch"; tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    LstOptions[0].Text = "Branch"; tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Member";
                     LstOptions[2].Text = "Deposit Type";
                     LstOptions[3].Text = "Director";
                     LstOptions[4].Text = "Operative Type";
                     // Entries follow the tab order, one per tab, after all captions are set.
-                    fEnt.MasterType = 1302; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
+                    fEnt.MasterType = 1302; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
                     // MasterType 0 for Deposit Type shows up as 0000 in MasterNames.
-                    fEnt1.MasterType = 0; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
-                    fEnt2.MasterType = 1303; fEnt2.AccountType = ""; fEnt2.IsAccount = false; fEnt2.TableNo = 3; ReportSettingsEntity.Add(fEnt2);
+                    fEnt1.MasterType = 0; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
+                    fEnt2.MasterType = 1303; fEnt2.AccountType = ""; fEnt2.IsAccount = false; fEnt2.TableNo = 3; lstReportSettings.Add(fEnt2);
                     // Entries with MasterType 9999 get no TableNo here, and no MasterNames string
                     // in this method lists 9999.
-                    fEnt3.MasterType = 9999; fEnt3.AccountType = ""; fEnt3.IsAccount = false; ReportSettingsEntity.Add(fEnt3);
+                    fEnt3.MasterType = 9999; fEnt3.AccountType = ""; fEnt3.IsAccount = false; lstReportSettings.Add(fEnt3);
 
                     // Four codes for the first four entries. The 9999 entry adds none.
                     MasterNames = "1002,1302,0000,1303";
@@ -1209,12 +1206,12 @@ namespace BRAROLIO
                     fEnt2 = new ReportSettingsEntity();
                     fEnt3 = new ReportSettingsEntity();
 
-                    LstOptions[0].Text = "Branch"; tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    LstOptions[0].Text = "Branch"; tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Member";
                     // The Loan Type caption shares this line with fEnt, which carries 1302 and
                     // TableNo 1.
-                    LstOptions[2].Text = "Loan Type"; fEnt.MasterType = 1302; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
-                    fEnt2.MasterType = 9999; fEnt2.AccountType = ""; fEnt2.IsAccount = false; ReportSettingsEntity.Add(fEnt2);
+                    LstOptions[2].Text = "Loan Type"; fEnt.MasterType = 1302; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
+                    fEnt2.MasterType = 9999; fEnt2.AccountType = ""; fEnt2.IsAccount = false; lstReportSettings.Add(fEnt2);
 
                     // Label Tag "2" with lookup code 0000, which also appears in MasterNames.
                     lstLC[0].Text = "Loan Type"; lstLC[0].Tag = "2"; lstMaster[0] = "0000";
@@ -1238,16 +1235,16 @@ namespace BRAROLIO
 
                     // Branch 1002 at TableNo 0, as in every Branch entry of the 331 group except
                     // the hidden-tab cases.
-                    LstOptions[0].Text = "Branch"; tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    LstOptions[0].Text = "Branch"; tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Member";
                     LstOptions[2].Text = "Loan Type";
                     LstOptions[3].Text = "Director";
                     LstOptions[4].Text = "Status";
-                    fEnt.MasterType = 1302; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 0; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
-                    fEnt2.MasterType = 1303; fEnt2.AccountType = ""; fEnt2.IsAccount = false; fEnt2.TableNo = 3; ReportSettingsEntity.Add(fEnt2);
+                    fEnt.MasterType = 1302; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 0; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
+                    fEnt2.MasterType = 1303; fEnt2.AccountType = ""; fEnt2.IsAccount = false; fEnt2.TableNo = 3; lstReportSettings.Add(fEnt2);
                     // The Status tab uses 9999, so it gets no TableNo and no MasterNames code.
-                    fEnt3.MasterType = 9999; fEnt3.AccountType = ""; fEnt3.IsAccount = false; ReportSettingsEntity.Add(fEnt3);
+                    fEnt3.MasterType = 9999; fEnt3.AccountType = ""; fEnt3.IsAccount = false; lstReportSettings.Add(fEnt3);
 
                     // The label code 0000 matches the MasterType 0 entry at TableNo 2.
                     lstLC[0].Text = "Loan Type"; lstLC[0].Tag = "2"; lstMaster[0] = "0000";
@@ -1267,13 +1264,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     lstLC[0].Text = "Accoun Type"; lstLC[0].Tag = "1"; lstMaster[0] = "0000";
                     // 0000 covers both the Account Type entry and the label.
                     MasterNames = "1002,0000";
@@ -1290,13 +1287,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Loan Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     // lstMaster gets 9999 here while MasterNames carries 0000. As elsewhere, 9999
                     // is not listed in MasterNames.
                     lstLC[0].Text = "Loan Type"; lstLC[0].Tag = "1"; lstMaster[0] = "9999";
@@ -1312,7 +1309,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
                     
@@ -1326,7 +1323,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -1343,14 +1340,14 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
 
                     LstOptions[1].Text = "Account Types";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,0000";
                     break;
 
@@ -1369,7 +1366,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Member";
                     LstOptions[2].Text = "LoanType";
                     LstOptions[3].Text = "Director";
@@ -1378,19 +1375,19 @@ namespace BRAROLIO
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
 
                     fEnt1.MasterType = 0;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
 
                     fEnt2.MasterType = 1303;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     // Four codes for four entries: 1002, 1302, 0000 for the MasterType 0 entry,
                     // and 1303.
                     MasterNames = "1002,1302,0000,1303";
@@ -1410,7 +1407,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
                 // Branch-only layout.
@@ -1423,7 +1420,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -1437,7 +1434,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -1450,11 +1447,11 @@ namespace BRAROLIO
                     fEnt = new ReportSettingsEntity();
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
 
                     // tEnt1, tEnt2 and cEnt1 are the instances created before the switch. Each is
                     // added once, so they need no re-creation.
@@ -1463,19 +1460,19 @@ namespace BRAROLIO
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 3;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[4].Text = "Location";
                     tEnt2.MasterType = 1201;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[5].Text = "Bin";
                     cEnt1.MasterType = 1202;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 5;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
 
                     // Six codes in Add order: Branch 1002, Account Types 1001, Products 1203,
                     // Product Batches 1204, Location 1201, Bin 1202.
@@ -1496,14 +1493,14 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Asset Name";
                     // Asset Name uses MasterType 0, listed as 0000.
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,0000";
                     break;
 
@@ -1522,13 +1519,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Asset Name";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,0000";
                     break;
 
@@ -1546,19 +1543,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Asset Name";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Serial Nos";
                     fEnt1.MasterType = 1327;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,0000,1327";
                     break;
 
@@ -1576,19 +1573,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Asset Name";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Serial Nos";
                     fEnt1.MasterType = 1327;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,0000,1327";
                     break;
 
@@ -1606,19 +1603,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Asset Name";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Serial Nos";
                     fEnt1.MasterType = 1327;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,0000,1327";
                     break;
 
@@ -1636,19 +1633,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Asset Name";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Serial Nos";
                     fEnt1.MasterType = 1327;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,0000,1327";
                     break;
 
@@ -1666,19 +1663,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Asset Name";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Serial Nos";
                     fEnt1.MasterType = 1327;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,0000,1327";
                     break;
 
@@ -1697,19 +1694,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Asset Name";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Serial Nos";
                     fEnt1.MasterType = 1327;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,0000,1327";
                     break;
 
@@ -1722,11 +1719,11 @@ namespace BRAROLIO
                     fEnt = new ReportSettingsEntity();
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,1001,1203";
                     break;
 
@@ -1739,11 +1736,11 @@ namespace BRAROLIO
                     fEnt = new ReportSettingsEntity();
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,1001,1203";
                     break;
 
@@ -1756,11 +1753,11 @@ namespace BRAROLIO
                     fEnt = new ReportSettingsEntity();
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,1001,1203";
                     break;
 
@@ -1777,30 +1774,30 @@ namespace BRAROLIO
                     tEnt2 = new ReportSettingsEntity();
                     cEnt1 = new ReportSettingsEntity();
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
 
                     LstOptions[3].Text = "Product Batches";
                     tEnt1.MasterType = 1204;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 3;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[4].Text = "Location";
                     tEnt2.MasterType = 1201;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[5].Text = "Bin";
                     cEnt1.MasterType = 1202;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 5;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                     MasterNames = "1002,1001,1203,1204,1201,1202";
                     break;
 
@@ -1813,11 +1810,11 @@ namespace BRAROLIO
                     fEnt = new ReportSettingsEntity();
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,1001,1203";
                     break;
 
@@ -1830,11 +1827,11 @@ namespace BRAROLIO
                     fEnt = new ReportSettingsEntity();
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.TableNo = 1; fEnt.IsAccount = false; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.TableNo = 1; fEnt.IsAccount = false; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,1001,1203";
                     break;
 
@@ -1847,11 +1844,11 @@ namespace BRAROLIO
                     fEnt = new ReportSettingsEntity();
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,1001,1203";
                     break;
 
@@ -1864,11 +1861,11 @@ namespace BRAROLIO
                     fEnt = new ReportSettingsEntity();
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,1001,1203";
                     break;
                     
@@ -1882,36 +1879,36 @@ namespace BRAROLIO
                     fEnt = new ReportSettingsEntity();
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.TableNo = 1; fEnt.IsAccount = false; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.TableNo = 1; fEnt.IsAccount = false; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
 
                          LstOptions[3].Text = "Product Batches";
                     tEnt1.MasterType = 1204;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 3;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[4].Text = "Location";
                     tEnt2.MasterType = 1201;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[5].Text = "Bin";
                     cEnt1.MasterType = 1202;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 5;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                      LstOptions[6].Text = "Executives";
                     fEnt2.MasterType = 1004;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 6;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     // Seven codes in Add order, with Executives 1004 last.
                     MasterNames = "1002,1001,1203,1204,1201,1202,1004";
                     break;
@@ -1929,30 +1926,30 @@ namespace BRAROLIO
                     cEnt1 = new ReportSettingsEntity();
                    
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.TableNo = 1; fEnt.IsAccount = false; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.TableNo = 1; fEnt.IsAccount = false; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
 
                          LstOptions[3].Text = "Product Batches";
                     tEnt1.MasterType = 1204;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 3;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[4].Text = "Location";
                     tEnt2.MasterType = 1201;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[5].Text = "Bin";
                     cEnt1.MasterType = 1202;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 5;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                     MasterNames = "1002,1001,1203,1204,1201,1202";
                     break;
                 // Same seven entries and MasterNames as 323104, with Executives at TableNo 6.
@@ -1965,36 +1962,36 @@ namespace BRAROLIO
                     fEnt1 = new ReportSettingsEntity();
 
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.TableNo = 1; fEnt.IsAccount = false; ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.TableNo = 1; fEnt.IsAccount = false; lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
 
                     LstOptions[3].Text = "Product Batches";
                     tEnt1.MasterType = 1204;
                     tEnt1.AccountType = "";
                     tEnt1.IsAccount = false;
                     tEnt1.TableNo = 3;
-                    ReportSettingsEntity.Add(tEnt1);
+                    lstReportSettings.Add(tEnt1);
                     LstOptions[4].Text = "Location";
                     tEnt2.MasterType = 1201;
                     tEnt2.AccountType = "";
                     tEnt2.IsAccount = false;
                     tEnt2.TableNo = 4;
-                    ReportSettingsEntity.Add(tEnt2);
+                    lstReportSettings.Add(tEnt2);
                     LstOptions[5].Text = "Bin";
                     cEnt1.MasterType = 1202;
                     cEnt1.AccountType = "";
                     cEnt1.IsAccount = false;
                     cEnt1.TableNo = 5;
-                    ReportSettingsEntity.Add(cEnt1);
+                    lstReportSettings.Add(cEnt1);
                     LstOptions[6].Text = "Executives";
                     fEnt2.MasterType = 1004;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 6;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     MasterNames = "1002,1001,1203,1204,1201,1202,1004";
                     break;
                 // Same three tabs and codes as 322101.
@@ -2007,11 +2004,11 @@ namespace BRAROLIO
                     fEnt1 = new ReportSettingsEntity();
                    
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Types";
                     LstOptions[2].Text = "Products";
-                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1;  ReportSettingsEntity.Add(fEnt);
-                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt.MasterType = 1001; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1;  lstReportSettings.Add(fEnt);
+                    fEnt1.MasterType = 1203; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
                     MasterNames = "1002,1001,1203";
                     break;
                 // Tab 1 is made visible without a caption or entry. Category is offered only
@@ -2026,7 +2023,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     lstLC[0].Text = "Category";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "1301";
@@ -2043,7 +2040,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     lstLC[0].Text = "Category";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "1301";
@@ -2064,13 +2061,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Loan Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     lstLC[0].Text = "Loan Type";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "0000";
@@ -2091,13 +2088,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Director";
                     fEnt.MasterType = 1303;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     lstLC[0].Text = "Loan Type";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "0000";
@@ -2117,13 +2114,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Directors";
                     fEnt.MasterType = 1303;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1303";
                     break;
 
@@ -2138,13 +2135,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Directors";
                     fEnt.MasterType = 1303;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1303";
                     break;
 
@@ -2159,7 +2156,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -2173,7 +2170,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -2187,7 +2184,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -2201,7 +2198,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -2215,7 +2212,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -2229,7 +2226,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -2243,7 +2240,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -2257,7 +2254,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -2271,7 +2268,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -2284,7 +2281,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -2302,15 +2299,15 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Status";
-                    fEnt1.MasterType = 9999; fEnt1.AccountType = ""; fEnt1.IsAccount = false; ReportSettingsEntity.Add(fEnt1);
+                    fEnt1.MasterType = 9999; fEnt1.AccountType = ""; fEnt1.IsAccount = false; lstReportSettings.Add(fEnt1);
                     // Two labels at indexes 0 and 1, so lstLC and lstMaster need at least two
                     // items.
                     lstLC[0].Text = "MemberNo";
@@ -2334,7 +2331,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     lstLC[0].Text = "MemberNo";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "1";
@@ -2354,7 +2351,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     lstLC[0].Text = "Account";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "1";
@@ -2375,13 +2372,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Accounts";
                     fEnt.MasterType = 1001;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -2396,13 +2393,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Accounts";
                     fEnt.MasterType = 1001;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -2419,7 +2416,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Category";
                     fEnt.MasterType = 1301;
                     fEnt.AccountType = "";
@@ -2428,14 +2425,14 @@ namespace BRAROLIO
                     // isAsOnDate is set true here and then false two steps below, so this report
                     // ends with false whatever the caller passed.
                     isAsOnDate = true;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Director";
                     fEnt1.MasterType = 1303;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
                     isAsOnDate = false;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     lstLC[0].Text = "Category";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "1301";
@@ -2452,7 +2449,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     lstLC[0].Text = "AccountNo";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "0000";
@@ -2476,7 +2473,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     lstLC[0].Text = "AccountNo";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "0000";
@@ -2499,7 +2496,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Visible = true;
                     LstOptions[1].Text = "Accounts";
                     fEnt = new ReportSettingsEntity();
@@ -2507,7 +2504,7 @@ namespace BRAROLIO
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -2525,13 +2522,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Accounts";
                     fEnt.MasterType = 1001;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -2550,16 +2547,16 @@ namespace BRAROLIO
                     fEnt3 = new ReportSettingsEntity();
 
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Product";
-                    fEnt.MasterType = 1203; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
+                    fEnt.MasterType = 1203; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
 
                     LstOptions[2].Text = "Product Batches";
-                    fEnt1.MasterType = 1204; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt1.MasterType = 1204; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Location";
-                    fEnt2.MasterType = 1201; fEnt2.AccountType = ""; fEnt2.IsAccount = false; fEnt2.TableNo = 3; ReportSettingsEntity.Add(fEnt2);
+                    fEnt2.MasterType = 1201; fEnt2.AccountType = ""; fEnt2.IsAccount = false; fEnt2.TableNo = 3; lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Bin";
-                    fEnt3.MasterType = 1202; fEnt3.AccountType = ""; fEnt3.IsAccount = false; fEnt3.TableNo = 4; ReportSettingsEntity.Add(fEnt3);
+                    fEnt3.MasterType = 1202; fEnt3.AccountType = ""; fEnt3.IsAccount = false; fEnt3.TableNo = 4; lstReportSettings.Add(fEnt3);
 
                     // Five codes in Add order, with no Account Types code, unlike the 322 group.
                     MasterNames = "1002,1203,1204,1201,1202";
@@ -2582,18 +2579,18 @@ namespace BRAROLIO
                     tEnt1 = new ReportSettingsEntity();
 
                     LstOptions[0].Text = "Branch";
-                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; ReportSettingsEntity.Add(tEnt);
+                    tEnt.MasterType = 1002; tEnt.AccountType = ""; tEnt.IsAccount = false; tEnt.TableNo = 0; lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Product";
-                    fEnt.MasterType = 1203; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; ReportSettingsEntity.Add(fEnt);
+                    fEnt.MasterType = 1203; fEnt.AccountType = ""; fEnt.IsAccount = false; fEnt.TableNo = 1; lstReportSettings.Add(fEnt);
 
                     LstOptions[2].Text = "Product Batches";
-                    fEnt1.MasterType = 1204; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; ReportSettingsEntity.Add(fEnt1);
+                    fEnt1.MasterType = 1204; fEnt1.AccountType = ""; fEnt1.IsAccount = false; fEnt1.TableNo = 2; lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Location";
-                    fEnt2.MasterType = 1201; fEnt2.AccountType = ""; fEnt2.IsAccount = false; fEnt2.TableNo = 3; ReportSettingsEntity.Add(fEnt2);
+                    fEnt2.MasterType = 1201; fEnt2.AccountType = ""; fEnt2.IsAccount = false; fEnt2.TableNo = 3; lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Bin";
-                    fEnt3.MasterType = 1202; fEnt3.AccountType = ""; fEnt3.IsAccount = false; fEnt3.TableNo = 4; ReportSettingsEntity.Add(fEnt3);
+                    fEnt3.MasterType = 1202; fEnt3.AccountType = ""; fEnt3.IsAccount = false; fEnt3.TableNo = 4; lstReportSettings.Add(fEnt3);
                     LstOptions[5].Text = "Executive";
-                    tEnt1.MasterType = 1004; tEnt1.AccountType = ""; tEnt1.IsAccount = false; tEnt1.TableNo = 5; ReportSettingsEntity.Add(tEnt1);
+                    tEnt1.MasterType = 1004; tEnt1.AccountType = ""; tEnt1.IsAccount = false; tEnt1.TableNo = 5; lstReportSettings.Add(tEnt1);
                     MasterNames = "1002,1203,1204,1201,1202,1004";
                     break;
 
@@ -2615,32 +2612,32 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Product";
                     fEnt.MasterType = 1203;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
 
                     LstOptions[2].Text = "Product Batches";
                     fEnt1.MasterType = 1204;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Location";
                     fEnt2.MasterType = 1201;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Bin";
                     fEnt3.MasterType = 1202;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 4;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
                     lstLC[0].Text = "Product";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "0000";
@@ -2664,32 +2661,32 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Product";
                     fEnt.MasterType = 1203;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
 
                     LstOptions[2].Text = "Product Batches";
                     fEnt1.MasterType = 1204;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Location";
                     fEnt2.MasterType = 1201;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "Bin";
                     fEnt3.MasterType = 1202;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 4;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
                     MasterNames = "1002,1203,1204,1201,1202";
                     break;
 
@@ -2707,13 +2704,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Transcation Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,0000";
                     break;
 
@@ -2734,13 +2731,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "HSN/SAC Code";
                     fEnt.MasterType = 1006;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     // The label code 0000 comes after the tab codes 1002 and 1006.
                     MasterNames = "1002,1006,0000";
                     break;
@@ -2762,7 +2759,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.TableNo = 0;
                     tEnt.IsAccount = false;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -2779,13 +2776,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Account";
                     fEnt.MasterType = 1001;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -2802,13 +2799,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Customer";
                     fEnt.MasterType = 1001;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -2825,13 +2822,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Customer";
                     fEnt.MasterType = 1001;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -2848,13 +2845,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Customer";
                     fEnt.MasterType = 1001;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,1001";
                     break;
 
@@ -2869,13 +2866,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Loan Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     ChkMainOptionControls[0].Visible = true;
                     ChkMainOptionControls[0].Text = "Deposits";
                     ChkMainOptionControls[0].Tag = "1";
@@ -2897,19 +2894,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Loan Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Director";
                     fEnt1.MasterType = 1303;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     lstLC[0].Text = "Type";
                     lstLC[0].Tag = "1";
                     // 9999 is bound to the label, but MasterNames does not list it.
@@ -2928,13 +2925,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Loan Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     lstLC[0].Text = "Type";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "9999";
@@ -2958,25 +2955,25 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Loan Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Director";
                     fEnt1.MasterType = 1303;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "City";
                     fEnt2.MasterType = 1010;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     lstLC[0].Text = "Loan Type";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "0000";
@@ -3007,32 +3004,32 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Deposit Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Text = "Director";
                     fEnt1.MasterType = 1303;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Text = "Operative Type";
                     // Operative Type uses 9999, so it gets no TableNo and no MasterNames code.
                     // City therefore takes TableNo 3.
                     fEnt2.MasterType = 9999;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Text = "City";
                     fEnt3.MasterType = 1010;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
                     lstLC[0].Text = "Deposit Type";
                     lstLC[0].Tag = "1";
                     lstMaster[0] = "0000";
@@ -3050,7 +3047,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Visible = true;
                     fEnt = new ReportSettingsEntity();
                     LstOptions[1].Text = "Village Name";
@@ -3058,7 +3055,7 @@ namespace BRAROLIO
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Visible = true;
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[2].Text = "District";
@@ -3066,7 +3063,7 @@ namespace BRAROLIO
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Visible = true;
                     fEnt2 = new ReportSettingsEntity();
                     LstOptions[3].Text = "State";
@@ -3074,7 +3071,7 @@ namespace BRAROLIO
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Visible = true;
                     fEnt3 = new ReportSettingsEntity();
                     LstOptions[4].Text = "Type";
@@ -3082,7 +3079,7 @@ namespace BRAROLIO
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 4;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
 
                     // Five codes in Add order, with Type written as 0000.
                     MasterNames = "1002,1010,1009,1008,0000";
@@ -3097,7 +3094,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Visible = true;
                     fEnt = new ReportSettingsEntity();
                     LstOptions[1].Text = "Village Name";
@@ -3105,7 +3102,7 @@ namespace BRAROLIO
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Visible = true;
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[2].Text = "District";
@@ -3113,7 +3110,7 @@ namespace BRAROLIO
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Visible = true;
                     fEnt2 = new ReportSettingsEntity();
                     LstOptions[3].Text = "State";
@@ -3121,7 +3118,7 @@ namespace BRAROLIO
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
 
                     MasterNames = "1002,1010,1009,1008";
                     break;
@@ -3135,7 +3132,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Visible = true;
                     fEnt = new ReportSettingsEntity();
                     LstOptions[1].Text = "Village Name";
@@ -3143,7 +3140,7 @@ namespace BRAROLIO
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Visible = true;
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[2].Text = "District";
@@ -3151,7 +3148,7 @@ namespace BRAROLIO
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Visible = true;
                     fEnt2 = new ReportSettingsEntity();
                     LstOptions[3].Text = "State";
@@ -3159,7 +3156,7 @@ namespace BRAROLIO
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
 
                     MasterNames = "1002,1010,1009,1008";
                     break;
@@ -3175,7 +3172,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Visible = true;
                     fEnt = new ReportSettingsEntity();
                     LstOptions[1].Text = "Village Name";
@@ -3183,7 +3180,7 @@ namespace BRAROLIO
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Visible = true;
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[2].Text = "Customer";
@@ -3191,7 +3188,7 @@ namespace BRAROLIO
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Visible = true;
                     fEnt2 = new ReportSettingsEntity();
                     LstOptions[3].Text = "Type";
@@ -3199,7 +3196,7 @@ namespace BRAROLIO
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Visible = true;
                     fEnt3 = new ReportSettingsEntity();
                     LstOptions[4].Text = "District";
@@ -3207,7 +3204,7 @@ namespace BRAROLIO
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
                     fEnt3.TableNo = 4;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
 
                     // Codes in Add order: 1008, 1010, 1302, 0000 for Type, and 1009.
                     MasterNames = "1008,1010,1302,0000,1009";
@@ -3222,7 +3219,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.TableNo = 0;
                     tEnt.IsAccount = false;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Visible = true;
                     fEnt = new ReportSettingsEntity();
                     LstOptions[1].Text = "Village Name";
@@ -3230,7 +3227,7 @@ namespace BRAROLIO
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Visible = true;
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[2].Text = "District";
@@ -3238,7 +3235,7 @@ namespace BRAROLIO
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
 
                     MasterNames = "1008,1010,1009";
                     break;
@@ -3253,7 +3250,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Visible = true;
                     fEnt = new ReportSettingsEntity();
                     LstOptions[1].Text = "Village";
@@ -3261,7 +3258,7 @@ namespace BRAROLIO
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Visible = true;
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[2].Text = "District";
@@ -3269,7 +3266,7 @@ namespace BRAROLIO
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Visible = true;
                     fEnt2 = new ReportSettingsEntity();
                     LstOptions[3].Text = "State";
@@ -3277,7 +3274,7 @@ namespace BRAROLIO
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
 
                     MasterNames = "1001,1010,1009,1008";
                     break;
@@ -3290,35 +3287,35 @@ namespace BRAROLIO
                     tEnt.MasterType = 1302;
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Visible = true;
                     fEnt = new ReportSettingsEntity();
                     LstOptions[1].Text = "Village Name";
                     fEnt.MasterType = 1010;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     LstOptions[2].Visible = true;
                     fEnt1 = new ReportSettingsEntity();
                     LstOptions[2].Text = "District";
                     fEnt1.MasterType = 1009;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[3].Visible = true;
                     fEnt2 = new ReportSettingsEntity();
                     LstOptions[3].Text = "State";
                     fEnt2.MasterType = 1008;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     LstOptions[4].Visible = true;
                     fEnt3 = new ReportSettingsEntity();
                     LstOptions[4].Text = "Type";
                     fEnt3.MasterType = 0;
                     fEnt3.AccountType = "";
                     fEnt3.IsAccount = false;
-                    ReportSettingsEntity.Add(fEnt3);
+                    lstReportSettings.Add(fEnt3);
 
                     MasterNames = "1302,1010,1009,1008,0000";
                     break;
@@ -3334,14 +3331,14 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Visible = true;
                     fEnt = new ReportSettingsEntity();
                     LstOptions[1].Text = "Gender";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
 
                     LstOptions[2].Visible = true;
                     fEnt1 = new ReportSettingsEntity();
@@ -3350,7 +3347,7 @@ namespace BRAROLIO
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
 
                     MasterNames = "1306,1";
                     break;
@@ -3367,13 +3364,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Village";
                     fEnt.MasterType = 1010;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1303,1010";
                     break;
 
@@ -3389,13 +3386,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Village";
                     fEnt.MasterType = 1010;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     lstLC[0].Text = "Loan Type";
                     lstLC[0].Tag = "2";
                     lstMaster[0] = "0000";
@@ -3413,13 +3410,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Village";
                     fEnt.MasterType = 1010;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
 
                     MasterNames = "1303,1010";
                     break;
@@ -3434,7 +3431,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.TableNo = 0;
                     tEnt.IsAccount = false;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     MasterNames = "1002";
                     break;
 
@@ -3468,19 +3465,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Director";
                     fEnt1.MasterType = 1303;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[2].Text = "City";
                     fEnt2.MasterType = 1010;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
 
                     // The label code 0000 comes first, then the tab codes in Add order.
                     MasterNames = "0000,1002,1303,1010";
@@ -3509,19 +3506,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 2;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Director";
                     fEnt1.MasterType = 1303;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[2].Text = "City";
                     fEnt2.MasterType = 1010;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 4;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
 
                     // Label codes 0000 and 1111 come first, then 1002, 1303 and 1010.
                     MasterNames = "0000,1111,1002,1303,1010";
@@ -3552,19 +3549,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 2;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Director";
                     fEnt1.MasterType = 1303;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[2].Text = "City";
                     fEnt2.MasterType = 1010;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 4;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
 
                     MasterNames = "0000,1111,1002,1303,1010";
 
@@ -3593,19 +3590,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 2;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Director";
                     fEnt1.MasterType = 1303;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[2].Text = "City";
                     fEnt2.MasterType = 1010;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 4;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
                     MasterNames = "0000,1111,1002,1303,1010";
 
 
@@ -3631,19 +3628,19 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 2;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Director";
                     fEnt1.MasterType = 1303;
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 3;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     LstOptions[2].Text = "City";
                     fEnt2.MasterType = 1010;
                     fEnt2.AccountType = "";
                     fEnt2.IsAccount = false;
                     fEnt2.TableNo = 4;
-                    ReportSettingsEntity.Add(fEnt2);
+                    lstReportSettings.Add(fEnt2);
 
                     // Starts with 1301 where the sibling reports start with 0000. lstMaster[0] is
                     // not written here.
@@ -3668,7 +3665,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Visible = true;
                     fEnt = new ReportSettingsEntity();
                     LstOptions[1].Text = "Transaction Type";
@@ -3676,7 +3673,7 @@ namespace BRAROLIO
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
 
                     // 1 for Users, then 0000 for Transaction Type, matching the Add order.
                     MasterNames = "1,0000";
@@ -3691,7 +3688,7 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Visible = true;
                     fEnt = new ReportSettingsEntity();
                     
@@ -3700,7 +3697,7 @@ namespace BRAROLIO
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     // Tab 2 gets a caption and an entry but is not made visible here.
                     LstOptions[2].Text = "Loan Type";
                     fEnt1 = new ReportSettingsEntity();
@@ -3708,7 +3705,7 @@ namespace BRAROLIO
                     fEnt1.AccountType = "";
                     fEnt1.IsAccount = false;
                     fEnt1.TableNo = 2;
-                    ReportSettingsEntity.Add(fEnt1);
+                    lstReportSettings.Add(fEnt1);
                     MasterNames = "1302,1305,0000";
                     break;
                 // Branch plus Deposit Type 0, with the label sharing code 0000.
@@ -3722,13 +3719,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Deposit Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     lstLC[0].Text = "Deposit Type"; lstLC[0].Tag = "1"; ;
                     lstMaster[0] = "0000";
 
@@ -3748,13 +3745,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Executives";
                     fEnt.MasterType = 1004;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     isAsOnDate = false;
                     MasterNames = "1001,1004";
 
@@ -3773,13 +3770,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Loan Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,0000";
 
 
@@ -3797,13 +3794,13 @@ namespace BRAROLIO
                     tEnt.AccountType = "";
                     tEnt.IsAccount = false;
                     tEnt.TableNo = 0;
-                    ReportSettingsEntity.Add(tEnt);
+                    lstReportSettings.Add(tEnt);
                     LstOptions[1].Text = "Loan Type";
                     fEnt.MasterType = 0;
                     fEnt.AccountType = "";
                     fEnt.IsAccount = false;
                     fEnt.TableNo = 1;
-                    ReportSettingsEntity.Add(fEnt);
+                    lstReportSettings.Add(fEnt);
                     MasterNames = "1002,0000";
                    break;
                     
@@ -3811,7 +3808,7 @@ namespace BRAROLIO
 
             // Returns one entry per Add in the matched case, or an empty list for an unknown code
             // and for 332018.
-            return ReportSettingsEntity;
+            return lstReportSettings;
         }
     }
 }

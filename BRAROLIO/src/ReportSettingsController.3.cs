@@ -29,26 +29,26 @@ namespace BRAROLIO
             // fixed groupings always appear after them.
             ListReportTypeDetailsEntity = GeneralController.DataTableToList<C10001_ReportTypeDetailsEntity>(RetriveReportTypeDetailsData(AllJson).Tables[0]);
 
-            C10001_ReportTypeDetailsEntity reportTypeDetailsEntities = new C10001_ReportTypeDetailsEntity();
-            reportTypeDetailsEntities.ReportName = "Loan Type Wise";
-            reportTypeDetailsEntities.ReportType = "Loan Type Wise";
-            reportTypeDetailsEntities.UserId = FrmLogin.LogInUserId;
+            C10001_ReportTypeDetailsEntity loanTypeWiseEntity = new C10001_ReportTypeDetailsEntity();
+            loanTypeWiseEntity.ReportName = "Loan Type Wise";
+            loanTypeWiseEntity.ReportType = "Loan Type Wise";
+            loanTypeWiseEntity.UserId = FrmLogin.LogInUserId;
             // The fixed rows use the same text for ReportName and ReportType because ReportType is
             // both shown and stored as the key; if the server also returns one of these names, the
             // list holds it twice.
-            ListReportTypeDetailsEntity.Add(reportTypeDetailsEntities);
+            ListReportTypeDetailsEntity.Add(loanTypeWiseEntity);
 
-            C10001_ReportTypeDetailsEntity maritalEntity2 = new C10001_ReportTypeDetailsEntity();
-            maritalEntity2.ReportName = "Member Wise";
-            maritalEntity2.ReportType = "Member Wise";
-            maritalEntity2.UserId = FrmLogin.LogInUserId;
-            ListReportTypeDetailsEntity.Add(maritalEntity2);
+            C10001_ReportTypeDetailsEntity memberWiseEntity = new C10001_ReportTypeDetailsEntity();
+            memberWiseEntity.ReportName = "Member Wise";
+            memberWiseEntity.ReportType = "Member Wise";
+            memberWiseEntity.UserId = FrmLogin.LogInUserId;
+            ListReportTypeDetailsEntity.Add(memberWiseEntity);
 
-            C10001_ReportTypeDetailsEntity oC10001_ReportTypeDetailsEntity = new C10001_ReportTypeDetailsEntity();
-            oC10001_ReportTypeDetailsEntity.ReportName = "Loan Type-Summarized";
-            oC10001_ReportTypeDetailsEntity.ReportType = "Loan Type-Summarized";
-            oC10001_ReportTypeDetailsEntity.UserId = FrmLogin.LogInUserId;
-            ListReportTypeDetailsEntity.Add(oC10001_ReportTypeDetailsEntity);
+            C10001_ReportTypeDetailsEntity loanTypeSummarizedEntity = new C10001_ReportTypeDetailsEntity();
+            loanTypeSummarizedEntity.ReportName = "Loan Type-Summarized";
+            loanTypeSummarizedEntity.ReportType = "Loan Type-Summarized";
+            loanTypeSummarizedEntity.UserId = FrmLogin.LogInUserId;
+            ListReportTypeDetailsEntity.Add(loanTypeSummarizedEntity);
 
             lueMaster.Properties.DataSource = ListReportTypeDetailsEntity;
             lueMaster.Properties.DisplayMember = "ReportType";
@@ -73,23 +73,23 @@ namespace BRAROLIO
         {
             List<C10001_ReportTypeDetailsEntity> ListReportTypeDetailsEntity = new List<C10001_ReportTypeDetailsEntity>();
 
-            C10001_ReportTypeDetailsEntity reportTypeDetailsEntities = new C10001_ReportTypeDetailsEntity();
-            reportTypeDetailsEntities.ReportName = "Loan Type Wise";
-            reportTypeDetailsEntities.ReportType = "Loan Type Wise";
-            reportTypeDetailsEntities.UserId = FrmLogin.LogInUserId;
-            ListReportTypeDetailsEntity.Add(reportTypeDetailsEntities);
+            C10001_ReportTypeDetailsEntity loanTypeWiseEntity = new C10001_ReportTypeDetailsEntity();
+            loanTypeWiseEntity.ReportName = "Loan Type Wise";
+            loanTypeWiseEntity.ReportType = "Loan Type Wise";
+            loanTypeWiseEntity.UserId = FrmLogin.LogInUserId;
+            ListReportTypeDetailsEntity.Add(loanTypeWiseEntity);
 
-            C10001_ReportTypeDetailsEntity maritalEntity2 = new C10001_ReportTypeDetailsEntity();
-            maritalEntity2.ReportName = "Member Wise";
-            maritalEntity2.ReportType = "Member Wise";
-            maritalEntity2.UserId = FrmLogin.LogInUserId;
-            ListReportTypeDetailsEntity.Add(maritalEntity2);
+            C10001_ReportTypeDetailsEntity memberWiseEntity = new C10001_ReportTypeDetailsEntity();
+            memberWiseEntity.ReportName = "Member Wise";
+            memberWiseEntity.ReportType = "Member Wise";
+            memberWiseEntity.UserId = FrmLogin.LogInUserId;
+            ListReportTypeDetailsEntity.Add(memberWiseEntity);
 
-            C10001_ReportTypeDetailsEntity oC10001_ReportTypeDetailsEntity = new C10001_ReportTypeDetailsEntity();
-            oC10001_ReportTypeDetailsEntity.ReportName = "Loan Type-Summarized";
-            oC10001_ReportTypeDetailsEntity.ReportType = "Loan Type-Summarized";
-            oC10001_ReportTypeDetailsEntity.UserId = FrmLogin.LogInUserId;
-            ListReportTypeDetailsEntity.Add(oC10001_ReportTypeDetailsEntity);
+            C10001_ReportTypeDetailsEntity loanTypeSummarizedEntity = new C10001_ReportTypeDetailsEntity();
+            loanTypeSummarizedEntity.ReportName = "Loan Type-Summarized";
+            loanTypeSummarizedEntity.ReportType = "Loan Type-Summarized";
+            loanTypeSummarizedEntity.UserId = FrmLogin.LogInUserId;
+            ListReportTypeDetailsEntity.Add(loanTypeSummarizedEntity);
 
             lueMaster.Properties.DataSource = ListReportTypeDetailsEntity;
             lueMaster.Properties.DisplayMember = "ReportType";

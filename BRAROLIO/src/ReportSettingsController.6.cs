@@ -11,10 +11,10 @@ namespace BRAROLIO
         /// </summary>
         public void GetUserDateFormatForGrid(GridColumn column)
         {
-            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
             {
                 column.DisplayFormat.FormatType = FormatType.DateTime;
-                column.DisplayFormat.FormatString = FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue;
+                column.DisplayFormat.FormatString = FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue;
             }
         }
 
