@@ -111,8 +111,7 @@ namespace BRAROLIO
                             objFrmUpdateComment.ShowDialog();
                             if (objFrmUpdateComment.Status)
                             {
-                                string comment = objFrmUpdateComment.Comment;
-                                objTC.Insertupdatecomment(TransId, comment, DateTime.Now, TransType);
+                                objTC.Insertupdatecomment(TransId, objFrmUpdateComment.Comment, DateTime.Now, TransType);
                             }
                             else
                             {
@@ -199,20 +198,20 @@ namespace BRAROLIO
                                     #region Common For Both Case
                                     for (int j = 0; j < gvAdditionalLoans.DataRowCount; j++)
                                     {
-                                        string breastIndicator = "-1";
+                                        string memberCity = "-1";
                                         // A missing address record or city falls back to "-1"
                                         // instead of stopping the save.
                                         try
                                         {
-                                            breastIndicator = lstAddressInfo.Find(p => p.MasterName == Convert.ToString(LueMemName.EditValue)).City.ToString();
+                                            memberCity = lstAddressInfo.Find(p => p.MasterName == Convert.ToString(LueMemName.EditValue)).City.ToString();
                                         }
                                         catch (Exception)
                                         {
-                                            breastIndicator = "-1";
+                                            memberCity = "-1";
                                         }
                                         // The row index j is passed so each ledger line of the
                                         // voucher stays in grid order.
-                                        objTC.IorULedgerTableSingleLine(lueAccountType.EditValue.ToString(), Convert.ToString(gvAdditionalLoans.GetRowCellValue(j, "Acc")), gvAdditionalLoans.GetRowCellValue(j, "Amt") == DBNull.Value || gvAdditionalLoans.GetRowCellValue(j, "Amt") == null ? 0 : Convert.ToDecimal(gvAdditionalLoans.GetRowCellValue(j, "Amt")), Convert.ToString(gvAdditionalLoans.GetRowCellValue(j, "RowId")), j, TransId, dateEdit.DateTime.Date, dateEdit.DateTime.Date, TransType, false, "-1", "-1", Convert.ToString(LueMemName.EditValue), Convert.ToString(lueAccountNo.EditValue), breastIndicator, MemoRemarks.Text, Convert.ToString(gvAdditionalLoans.GetRowCellValue(j, "INO")));
+                                        objTC.IorULedgerTableSingleLine(lueAccountType.EditValue.ToString(), Convert.ToString(gvAdditionalLoans.GetRowCellValue(j, "Acc")), gvAdditionalLoans.GetRowCellValue(j, "Amt") == DBNull.Value || gvAdditionalLoans.GetRowCellValue(j, "Amt") == null ? 0 : Convert.ToDecimal(gvAdditionalLoans.GetRowCellValue(j, "Amt")), Convert.ToString(gvAdditionalLoans.GetRowCellValue(j, "RowId")), j, TransId, dateEdit.DateTime.Date, dateEdit.DateTime.Date, TransType, false, "-1", "-1", Convert.ToString(LueMemName.EditValue), Convert.ToString(lueAccountNo.EditValue), memberCity, MemoRemarks.Text, Convert.ToString(gvAdditionalLoans.GetRowCellValue(j, "INO")));
                                     }
                                     objTC.InsertAccountLedger(TransId, dateEdit.DateTime.Date, lueAccountNo.EditValue == null ? "-1" : lueAccountNo.EditValue.ToString(), lueAccountType.EditValue == null ? "-1" : Convert.ToString(lueAccountType.EditValue), Convert.ToString(LueMemName.Text), txtAmount.Text == null ? 0 : Convert.ToString(txtAmount.Text) == string.Empty ? 0 : Convert.ToDecimal(txtAmount.Text), 0, MemoRemarks.Text, TransId);
                                     #endregion

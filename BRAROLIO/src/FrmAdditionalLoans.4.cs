@@ -661,7 +661,7 @@ namespace BRAROLIO
         {
             // Deposit-based loans cannot exceed the eligible amount, for example 60000 entered
             // against 50000 eligible is set back to 50000.
-            if ((objC13001_AccountTypeDetailsEntitty.SubLoanType == (int)Loans.SecurityLoanType_DepositBased))
+            if ((objC13001_AccountTypeDetailsEntitty.SubLoanType == Loans.SecurityLoanType_DepositBased))
             {
                 decimal amount, eligibleAmount;
                 if (decimal.TryParse(txtAmount.Text, out amount) && decimal.TryParse(txtEligibleAmount.Text, out eligibleAmount) && amount > eligibleAmount)
@@ -672,7 +672,7 @@ namespace BRAROLIO
             }
             // Committee-surety loans are checked against the credit limit only for new vouchers.
             // The "-1" placeholder is passed when no account is selected.
-            if (objC13001_AccountTypeDetailsEntitty.SubLoanType == (int)Loans.SecurityLoanType_CommitteeSurity && !IsUpdate)
+            if (objC13001_AccountTypeDetailsEntitty.SubLoanType == Loans.SecurityLoanType_CommitteeSurity && !IsUpdate)
             {
                 objTC.VerifyCreditLimit(lueAccountNo.EditValue != null ? Convert.ToString(lueAccountNo.EditValue) : "-1", txtAmount.Text, dateEdit.DateTime.Date, txtAmount);
             }

@@ -45,8 +45,8 @@ namespace BRAROLIO
 			((Control)lblMVno).Name = "lblMVno";
 			((Control)lblMVno).Size = new Size(0, 16);
 			((Control)lblMVno).TabIndex = 1;
-			((AppearanceObject)((LabelControl)lblVSeries).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblVSeries).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblVSeries.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblVSeries.Appearance.Options).UseFont = true;
 			((Control)lblVSeries).Location = new Point(168, 8);
 			((Control)lblVSeries).Name = "lblVSeries";
 			((Control)lblVSeries).Size = new Size(81, 20);
@@ -78,7 +78,7 @@ namespace BRAROLIO
 			((Control)LUEVSeries).Name = "LUEVSeries";
 			((RepositoryItem)LUEVSeries.Properties).Appearance.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			((RepositoryItem)LUEVSeries.Properties).Appearance.Options.UseFont = true;
-			((RepositoryItemButtonEdit)LUEVSeries.Properties).Buttons.AddRange((EditorButton[])(object)new EditorButton[1]
+			((RepositoryItemButtonEdit)LUEVSeries.Properties).Buttons.AddRange(new EditorButton[1]
 			{
 				new EditorButton((ButtonPredefines)(-5))
 			});
@@ -86,10 +86,10 @@ namespace BRAROLIO
 			((Control)LUEVSeries).Size = new Size(116, 26);
 			((Control)LUEVSeries).TabIndex = 9;
 			((BaseEdit)LUEVSeries).EditValueChanged += new EventHandler(LUEVSeries_EditValueChanged);
-			((AppearanceObject)((LabelControl)lblCaption).Appearance).Font = new Font("Tahoma", 14.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceObject)((LabelControl)lblCaption).Appearance).ForeColor = Color.FromArgb(32, 31, 53);
-			((AppearanceOptions)((LabelControl)lblCaption).Appearance.Options).UseFont = true;
-			((AppearanceOptions)((LabelControl)lblCaption).Appearance.Options).UseForeColor = true;
+			((AppearanceObject)lblCaption.Appearance).Font = new Font("Tahoma", 14.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceObject)lblCaption.Appearance).ForeColor = Color.FromArgb(32, 31, 53);
+			((AppearanceOptions)lblCaption.Appearance.Options).UseFont = true;
+			((AppearanceOptions)lblCaption.Appearance.Options).UseForeColor = true;
 			((Control)lblCaption).Location = new Point(4, 6);
 			((Control)lblCaption).Name = "lblCaption";
 			((Control)lblCaption).Size = new Size(128, 23);
@@ -108,43 +108,43 @@ namespace BRAROLIO
 			((Control)xtraTabControl1).Dock = DockStyle.Fill;
 			((Control)xtraTabControl1).Location = new Point(4, 223);
 			((Control)xtraTabControl1).Name = "xtraTabControl1";
-			((XtraTabControl)xtraTabControl1).SelectedTabPage = (XtraTabPage)tbInvoice;
+			xtraTabControl1.SelectedTabPage = tbInvoice;
 			((Control)xtraTabControl1).Size = new Size(1020, 230);
 			((Control)xtraTabControl1).TabIndex = 1;
-			((XtraTabControl)xtraTabControl1).TabPages.AddRange((XtraTabPage[])(object)new XtraTabPage[7]
+			xtraTabControl1.TabPages.AddRange(new XtraTabPage[7]
 			{
-				(XtraTabPage)tbInvoice,
-				(XtraTabPage)tbChargesDeductions,
-				(XtraTabPage)tbPayments,
-				(XtraTabPage)tbBills,
-				(XtraTabPage)tbOtherInfo,
-				(XtraTabPage)tbSegments,
-				(XtraTabPage)tbTransportDetails
+				tbInvoice,
+				tbChargesDeductions,
+				tbPayments,
+				tbBills,
+				tbOtherInfo,
+				tbSegments,
+				tbTransportDetails
 			});
 			((Control)xtraTabControl1).MouseUp += new MouseEventHandler(xtraTabControl1_MouseUp);
 			((Control)tbInvoice).AccessibleDescription = "1";
 			tbInvoice.Appearance.Header.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			((AppearanceOptions)tbInvoice.Appearance.Header.Options).UseFont = true;
 			((Control)tbInvoice).Name = "tbInvoice";
-			((XtraTabPage)tbInvoice).Size = new Size(1014, 195);
+			tbInvoice.Size = new Size(1014, 195);
 			((Control)tbInvoice).Tag = (object)"Invoice";
 			((Control)tbInvoice).Text = "Invoice";
 			tbChargesDeductions.Appearance.Header.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			((AppearanceOptions)tbChargesDeductions.Appearance.Header.Options).UseFont = true;
 			((Control)tbChargesDeductions).Name = "tbChargesDeductions";
-			((XtraTabPage)tbChargesDeductions).Size = new Size(1014, 195);
+			tbChargesDeductions.Size = new Size(1014, 195);
 			((Control)tbChargesDeductions).Tag = (object)"Charges/Deductions";
 			((Control)tbChargesDeductions).Text = "Charges/Deductions";
 			tbPayments.Appearance.Header.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			((AppearanceOptions)tbPayments.Appearance.Header.Options).UseFont = true;
 			((Control)tbPayments).Name = "tbPayments";
-			((XtraTabPage)tbPayments).Size = new Size(1014, 195);
+			tbPayments.Size = new Size(1014, 195);
 			((Control)tbPayments).Tag = (object)"Payments";
 			((Control)tbPayments).Text = "Payments";
 			tbBills.Appearance.Header.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			((AppearanceOptions)tbBills.Appearance.Header.Options).UseFont = true;
 			((Control)tbBills).Name = "tbBills";
-			((XtraTabPage)tbBills).Size = new Size(1014, 195);
+			tbBills.Size = new Size(1014, 195);
 			((Control)tbBills).Tag = (object)"Bills";
 			((Control)tbBills).Text = "Bills";
 			tbOtherInfo.Appearance.Header.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -170,7 +170,7 @@ namespace BRAROLIO
 			((Control)tbOtherInfo).Controls.Add((Control)(object)txtEdOther1);
 			((Control)tbOtherInfo).Controls.Add((Control)(object)lblOI1);
 			((Control)tbOtherInfo).Name = "tbOtherInfo";
-			((XtraTabPage)tbOtherInfo).Size = new Size(1014, 195);
+			tbOtherInfo.Size = new Size(1014, 195);
 			((Control)tbOtherInfo).Tag = (object)"Other Info";
 			((Control)tbOtherInfo).Text = "Other Info";
 			((Control)txtEdOther10).Location = new Point(384, 121);
@@ -179,8 +179,8 @@ namespace BRAROLIO
 			((RepositoryItem)txtEdOther10.Properties).Appearance.Options.UseFont = true;
 			((Control)txtEdOther10).Size = new Size(204, 26);
 			((Control)txtEdOther10).TabIndex = 33;
-			((AppearanceObject)((LabelControl)lblOI10).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOI10).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOI10.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOI10.Appearance.Options).UseFont = true;
 			((Control)lblOI10).Location = new Point(287, 122);
 			((Control)lblOI10).Name = "lblOI10";
 			((Control)lblOI10).Size = new Size(86, 20);
@@ -193,8 +193,8 @@ namespace BRAROLIO
 			((RepositoryItem)txtEdOther9.Properties).Appearance.Options.UseFont = true;
 			((Control)txtEdOther9).Size = new Size(204, 26);
 			((Control)txtEdOther9).TabIndex = 31;
-			((AppearanceObject)((LabelControl)lblOI9).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOI9).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOI9.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOI9.Appearance.Options).UseFont = true;
 			((Control)lblOI9).Location = new Point(287, 96);
 			((Control)lblOI9).Name = "lblOI9";
 			((Control)lblOI9).Size = new Size(78, 20);
@@ -207,8 +207,8 @@ namespace BRAROLIO
 			((RepositoryItem)txtEdOther8.Properties).Appearance.Options.UseFont = true;
 			((Control)txtEdOther8).Size = new Size(204, 26);
 			((Control)txtEdOther8).TabIndex = 30;
-			((AppearanceObject)((LabelControl)lblOI8).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOI8).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOI8.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOI8.Appearance.Options).UseFont = true;
 			((Control)lblOI8).Location = new Point(287, 69);
 			((Control)lblOI8).Name = "lblOI8";
 			((Control)lblOI8).Size = new Size(78, 20);
@@ -221,8 +221,8 @@ namespace BRAROLIO
 			((RepositoryItem)txtEdOther7.Properties).Appearance.Options.UseFont = true;
 			((Control)txtEdOther7).Size = new Size(204, 26);
 			((Control)txtEdOther7).TabIndex = 28;
-			((AppearanceObject)((LabelControl)lblOI7).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOI7).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOI7.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOI7.Appearance.Options).UseFont = true;
 			((Control)lblOI7).Location = new Point(287, 42);
 			((Control)lblOI7).Name = "lblOI7";
 			((Control)lblOI7).Size = new Size(78, 20);
@@ -235,8 +235,8 @@ namespace BRAROLIO
 			((RepositoryItem)txtEdOther6.Properties).Appearance.Options.UseFont = true;
 			((Control)txtEdOther6).Size = new Size(204, 26);
 			((Control)txtEdOther6).TabIndex = 27;
-			((AppearanceObject)((LabelControl)lblOI6).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOI6).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOI6.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOI6.Appearance.Options).UseFont = true;
 			((Control)lblOI6).Location = new Point(287, 15);
 			((Control)lblOI6).Name = "lblOI6";
 			((Control)lblOI6).Size = new Size(78, 20);
@@ -249,8 +249,8 @@ namespace BRAROLIO
 			((RepositoryItem)txtEdOther5.Properties).Appearance.Options.UseFont = true;
 			((Control)txtEdOther5).Size = new Size(167, 26);
 			((Control)txtEdOther5).TabIndex = 26;
-			((AppearanceObject)((LabelControl)lblOI5).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOI5).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOI5.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOI5.Appearance.Options).UseFont = true;
 			((Control)lblOI5).Location = new Point(18, 124);
 			((Control)lblOI5).Name = "lblOI5";
 			((Control)lblOI5).Size = new Size(78, 20);
@@ -263,8 +263,8 @@ namespace BRAROLIO
 			((RepositoryItem)txtEdOther4.Properties).Appearance.Options.UseFont = true;
 			((Control)txtEdOther4).Size = new Size(167, 26);
 			((Control)txtEdOther4).TabIndex = 24;
-			((AppearanceObject)((LabelControl)lblOI4).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOI4).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOI4.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOI4.Appearance.Options).UseFont = true;
 			((Control)lblOI4).Location = new Point(18, 98);
 			((Control)lblOI4).Name = "lblOI4";
 			((Control)lblOI4).Size = new Size(78, 20);
@@ -277,8 +277,8 @@ namespace BRAROLIO
 			((RepositoryItem)txtEdOther3.Properties).Appearance.Options.UseFont = true;
 			((Control)txtEdOther3).Size = new Size(167, 26);
 			((Control)txtEdOther3).TabIndex = 23;
-			((AppearanceObject)((LabelControl)lblOI3).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOI3).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOI3.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOI3.Appearance.Options).UseFont = true;
 			((Control)lblOI3).Location = new Point(18, 70);
 			((Control)lblOI3).Name = "lblOI3";
 			((Control)lblOI3).Size = new Size(78, 20);
@@ -291,8 +291,8 @@ namespace BRAROLIO
 			((RepositoryItem)txtEdOther2.Properties).Appearance.Options.UseFont = true;
 			((Control)txtEdOther2).Size = new Size(167, 26);
 			((Control)txtEdOther2).TabIndex = 21;
-			((AppearanceObject)((LabelControl)lblOI2).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOI2).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOI2.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOI2.Appearance.Options).UseFont = true;
 			((Control)lblOI2).Location = new Point(18, 42);
 			((Control)lblOI2).Name = "lblOI2";
 			((Control)lblOI2).Size = new Size(78, 20);
@@ -305,8 +305,8 @@ namespace BRAROLIO
 			((RepositoryItem)txtEdOther1.Properties).Appearance.Options.UseFont = true;
 			((Control)txtEdOther1).Size = new Size(167, 26);
 			((Control)txtEdOther1).TabIndex = 20;
-			((AppearanceObject)((LabelControl)lblOI1).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOI1).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOI1.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOI1.Appearance.Options).UseFont = true;
 			((Control)lblOI1).Location = new Point(18, 15);
 			((Control)lblOI1).Name = "lblOI1";
 			((Control)lblOI1).Size = new Size(78, 20);
@@ -326,14 +326,14 @@ namespace BRAROLIO
 			((Control)tbSegments).Controls.Add((Control)(object)lblDept);
 			((Control)tbSegments).Controls.Add((Control)(object)lblDiv);
 			((Control)tbSegments).Name = "tbSegments";
-			((XtraTabPage)tbSegments).Size = new Size(1014, 195);
+			tbSegments.Size = new Size(1014, 195);
 			((Control)tbSegments).Tag = (object)"Segments";
 			((Control)tbSegments).Text = "Segments";
 			((Control)LUECC).Location = new Point(152, 125);
 			((Control)LUECC).Name = "LUECC";
 			((RepositoryItem)LUECC.Properties).Appearance.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			((RepositoryItem)LUECC.Properties).Appearance.Options.UseFont = true;
-			((RepositoryItemButtonEdit)LUECC.Properties).Buttons.AddRange((EditorButton[])(object)new EditorButton[1]
+			((RepositoryItemButtonEdit)LUECC.Properties).Buttons.AddRange(new EditorButton[1]
 			{
 				new EditorButton((ButtonPredefines)(-5))
 			});
@@ -347,7 +347,7 @@ namespace BRAROLIO
 			((Control)LUEPC).Name = "LUEPC";
 			((RepositoryItem)LUEPC.Properties).Appearance.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			((RepositoryItem)LUEPC.Properties).Appearance.Options.UseFont = true;
-			((RepositoryItemButtonEdit)LUEPC.Properties).Buttons.AddRange((EditorButton[])(object)new EditorButton[1]
+			((RepositoryItemButtonEdit)LUEPC.Properties).Buttons.AddRange(new EditorButton[1]
 			{
 				new EditorButton((ButtonPredefines)(-5))
 			});
@@ -361,7 +361,7 @@ namespace BRAROLIO
 			((Control)LUEProject).Name = "LUEProject";
 			((RepositoryItem)LUEProject.Properties).Appearance.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			((RepositoryItem)LUEProject.Properties).Appearance.Options.UseFont = true;
-			((RepositoryItemButtonEdit)LUEProject.Properties).Buttons.AddRange((EditorButton[])(object)new EditorButton[1]
+			((RepositoryItemButtonEdit)LUEProject.Properties).Buttons.AddRange(new EditorButton[1]
 			{
 				new EditorButton((ButtonPredefines)(-5))
 			});
@@ -375,7 +375,7 @@ namespace BRAROLIO
 			((Control)LUEDep).Name = "LUEDep";
 			((RepositoryItem)LUEDep.Properties).Appearance.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			((RepositoryItem)LUEDep.Properties).Appearance.Options.UseFont = true;
-			((RepositoryItemButtonEdit)LUEDep.Properties).Buttons.AddRange((EditorButton[])(object)new EditorButton[1]
+			((RepositoryItemButtonEdit)LUEDep.Properties).Buttons.AddRange(new EditorButton[1]
 			{
 				new EditorButton((ButtonPredefines)(-5))
 			});
@@ -389,7 +389,7 @@ namespace BRAROLIO
 			((Control)LUEDiv).Name = "LUEDiv";
 			((RepositoryItem)LUEDiv.Properties).Appearance.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			((RepositoryItem)LUEDiv.Properties).Appearance.Options.UseFont = true;
-			((RepositoryItemButtonEdit)LUEDiv.Properties).Buttons.AddRange((EditorButton[])(object)new EditorButton[1]
+			((RepositoryItemButtonEdit)LUEDiv.Properties).Buttons.AddRange(new EditorButton[1]
 			{
 				new EditorButton((ButtonPredefines)(-5))
 			});
@@ -399,40 +399,40 @@ namespace BRAROLIO
 			((Control)LUEDiv).Size = new Size(202, 26);
 			((Control)LUEDiv).TabIndex = 17;
 			((Control)LUEDiv).Tag = (object)"120001";
-			((AppearanceObject)((LabelControl)lblCC).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblCC).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblCC.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblCC.Appearance.Options).UseFont = true;
 			((Control)lblCC).Location = new Point(41, 125);
 			((Control)lblCC).Name = "lblCC";
 			((Control)lblCC).Size = new Size(79, 20);
 			((Control)lblCC).TabIndex = 16;
 			((Control)lblCC).Tag = (object)"Cost Center";
 			((Control)lblCC).Text = "Cost Center";
-			((AppearanceObject)((LabelControl)lblPC).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblPC).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblPC.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblPC.Appearance.Options).UseFont = true;
 			((Control)lblPC).Location = new Point(41, 100);
 			((Control)lblPC).Name = "lblPC";
 			((Control)lblPC).Size = new Size(86, 20);
 			((Control)lblPC).TabIndex = 15;
 			((Control)lblPC).Tag = (object)"Profit Center";
 			((Control)lblPC).Text = "Profit Center";
-			((AppearanceObject)((LabelControl)lblPro).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblPro).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblPro.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblPro.Appearance.Options).UseFont = true;
 			((Control)lblPro).Location = new Point(41, 72);
 			((Control)lblPro).Name = "lblPro";
 			((Control)lblPro).Size = new Size(46, 20);
 			((Control)lblPro).TabIndex = 14;
 			((Control)lblPro).Tag = (object)"Project";
 			((Control)lblPro).Text = "Project";
-			((AppearanceObject)((LabelControl)lblDept).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblDept).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblDept.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblDept.Appearance.Options).UseFont = true;
 			((Control)lblDept).Location = new Point(41, 47);
 			((Control)lblDept).Name = "lblDept";
 			((Control)lblDept).Size = new Size(81, 20);
 			((Control)lblDept).TabIndex = 13;
 			((Control)lblDept).Tag = (object)"Department";
 			((Control)lblDept).Text = "Department";
-			((AppearanceObject)((LabelControl)lblDiv).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblDiv).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblDiv.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblDiv.Appearance.Options).UseFont = true;
 			((Control)lblDiv).Location = new Point(41, 22);
 			((Control)lblDiv).Name = "lblDiv";
 			((Control)lblDiv).Size = new Size(55, 20);
@@ -454,7 +454,7 @@ namespace BRAROLIO
 			((Control)tbTransportDetails).Controls.Add((Control)(object)lblLrDate);
 			((Control)tbTransportDetails).Controls.Add((Control)(object)lblLrno);
 			((Control)tbTransportDetails).Name = "tbTransportDetails";
-			((XtraTabPage)tbTransportDetails).Size = new Size(1014, 195);
+			tbTransportDetails.Size = new Size(1014, 195);
 			((Control)tbTransportDetails).Tag = (object)"Transport Details";
 			((Control)tbTransportDetails).Text = "Transport Details";
 			((BaseEdit)lrDate).EditValue = (object)null;
@@ -462,11 +462,11 @@ namespace BRAROLIO
 			((Control)lrDate).Name = "lrDate";
 			((RepositoryItem)lrDate.Properties).Appearance.Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			((RepositoryItem)lrDate.Properties).Appearance.Options.UseFont = true;
-			((RepositoryItemButtonEdit)lrDate.Properties).Buttons.AddRange((EditorButton[])(object)new EditorButton[1]
+			((RepositoryItemButtonEdit)lrDate.Properties).Buttons.AddRange(new EditorButton[1]
 			{
 				new EditorButton((ButtonPredefines)(-5))
 			});
-			((RepositoryItemButtonEdit)lrDate.Properties.CalendarTimeProperties).Buttons.AddRange((EditorButton[])(object)new EditorButton[1]
+			((RepositoryItemButtonEdit)lrDate.Properties.CalendarTimeProperties).Buttons.AddRange(new EditorButton[1]
 			{
 				new EditorButton((ButtonPredefines)(-5))
 			});
@@ -502,48 +502,48 @@ namespace BRAROLIO
 			((RepositoryItem)txtLrno.Properties).Appearance.Options.UseFont = true;
 			((Control)txtLrno).Size = new Size(198, 26);
 			((Control)txtLrno).TabIndex = 0;
-			((AppearanceObject)((LabelControl)lblOtherInfo3).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOtherInfo3).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOtherInfo3.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOtherInfo3.Appearance.Options).UseFont = true;
 			((Control)lblOtherInfo3).Location = new Point(41, 150);
 			((Control)lblOtherInfo3).Name = "lblOtherInfo3";
 			((Control)lblOtherInfo3).Size = new Size(78, 20);
 			((Control)lblOtherInfo3).TabIndex = 17;
 			((Control)lblOtherInfo3).Tag = (object)"Other Info3";
 			((Control)lblOtherInfo3).Text = "Other Info3";
-			((AppearanceObject)((LabelControl)lblOtherInfo2).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOtherInfo2).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOtherInfo2.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOtherInfo2.Appearance.Options).UseFont = true;
 			((Control)lblOtherInfo2).Location = new Point(41, 121);
 			((Control)lblOtherInfo2).Name = "lblOtherInfo2";
 			((Control)lblOtherInfo2).Size = new Size(78, 20);
 			((Control)lblOtherInfo2).TabIndex = 16;
 			((Control)lblOtherInfo2).Tag = (object)"Other Info2";
 			((Control)lblOtherInfo2).Text = "Other Info2";
-			((AppearanceObject)((LabelControl)lblOtherInfo1).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblOtherInfo1).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblOtherInfo1.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblOtherInfo1.Appearance.Options).UseFont = true;
 			((Control)lblOtherInfo1).Location = new Point(41, 92);
 			((Control)lblOtherInfo1).Name = "lblOtherInfo1";
 			((Control)lblOtherInfo1).Size = new Size(78, 20);
 			((Control)lblOtherInfo1).TabIndex = 15;
 			((Control)lblOtherInfo1).Tag = (object)"Other Info1";
 			((Control)lblOtherInfo1).Text = "Other Info1";
-			((AppearanceObject)((LabelControl)lblTransName).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblTransName).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblTransName.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblTransName.Appearance.Options).UseFont = true;
 			((Control)lblTransName).Location = new Point(41, 65);
 			((Control)lblTransName).Name = "lblTransName";
 			((Control)lblTransName).Size = new Size(131, 20);
 			((Control)lblTransName).TabIndex = 14;
 			((Control)lblTransName).Tag = (object)"Transporter's Name";
 			((Control)lblTransName).Text = "Transporter's Name";
-			((AppearanceObject)((LabelControl)lblLrDate).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblLrDate).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblLrDate.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblLrDate.Appearance.Options).UseFont = true;
 			((Control)lblLrDate).Location = new Point(41, 38);
 			((Control)lblLrDate).Name = "lblLrDate";
 			((Control)lblLrDate).Size = new Size(54, 20);
 			((Control)lblLrDate).TabIndex = 13;
 			((Control)lblLrDate).Tag = (object)"LR Date";
 			((Control)lblLrDate).Text = "LR Date";
-			((AppearanceObject)((LabelControl)lblLrno).Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			((AppearanceOptions)((LabelControl)lblLrno).Appearance.Options).UseFont = true;
+			((AppearanceObject)lblLrno.Appearance).Font = new Font("Palatino Linotype", 11.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			((AppearanceOptions)lblLrno.Appearance.Options).UseFont = true;
 			((Control)lblLrno).Location = new Point(41, 11);
 			((Control)lblLrno).Name = "lblLrno";
 			((Control)lblLrno).Size = new Size(43, 20);

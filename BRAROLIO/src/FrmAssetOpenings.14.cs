@@ -35,7 +35,7 @@ namespace BRAROLIO
             Clear();
         }
 
-        private void FrmPurchaseInvoice_Shown(object sender, EventArgs e)
+        private void FrmAssetOpenings_Shown(object sender, EventArgs e)
         {
             FocusFirst();
         }

@@ -185,7 +185,7 @@ namespace BRAROLIO
             // same key that gviewCD_ShownEditor uses when it re-filters the editor.
             objTC.loadMasterRepositoryItemLookUpEdit(FrmMainForm.lstMDEnt, 1001, repAccount, "Accounts");
 
-            repTax.Click += new System.EventHandler(RepTax_Click1);
+            repTax.Click += new System.EventHandler(RepTax_Click);
         }
         
         private void gviewCD_ShownEditor(object sender, EventArgs e)

@@ -51,7 +51,7 @@ namespace BRAROLIO
         /// Toggles the ten tax rate and amount columns together; TaxVisitMode1 records the current
         /// state and is flipped in both branches.
         /// </summary>
-        private void RepTax_Click1(object sender, EventArgs e)
+        private void RepTax_Click(object sender, EventArgs e)
         {
             if (TaxVisitMode1 == false)
             {

@@ -49,7 +49,7 @@ namespace BRAROLIO
                     {
                         // The handler is detached while the modal new-master window is open and
                         // the lookups reload, so a repeated Ctrl+N cannot reach this method again;
-                        // line 70 attaches it again once the reload is done.
+                        // it is attached again once the reload is done.
                         Grid.ProcessGridKey -= new System.Windows.Forms.KeyEventHandler(GridCD_ProcessGridKey);
                         FrmMainForm.objFrmNewMaster = new FrmNewMaster(View.FocusedColumn.Tag.ToString());
                         FrmMainForm.objFrmNewMaster.ShowDialog();
@@ -101,8 +101,8 @@ namespace BRAROLIO
                 {
                     if (View.FocusedColumn.Tag != null && !string.IsNullOrEmpty(View.FocusedColumn.Tag.ToString()))
                     {
-                        // Detached for the same reason as in the CD handler and attached again on
-                        // line 108.
+                        // Detached for the same reason as in the CD handler and attached again
+                        // after the reload.
                         Grid.ProcessGridKey -= new System.Windows.Forms.KeyEventHandler(GridPayments_ProcessGridKey);
                         FrmMainForm.objFrmNewMaster = new FrmNewMaster(View.FocusedColumn.Tag.ToString());
                         FrmMainForm.objFrmNewMaster.ShowDialog();

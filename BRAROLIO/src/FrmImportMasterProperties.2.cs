@@ -554,14 +554,14 @@ namespace BRAROLIO
                     // scheme as the master-name check above, so only the later repeats are listed.
                     case "xtpMilkOpeningDetails":
                         string validate = string.Empty;
-                        List<string> vvt = new List<string>();
-                        vvt.Add(Convert.ToString(gvImport.GetRowCellValue(0, "SN")));
+                        List<string> lstShortNames = new List<string>();
+                        lstShortNames.Add(Convert.ToString(gvImport.GetRowCellValue(0, "SN")));
                         for (int i = 1; i < gvImport.DataRowCount; i++)
                         {
                             string Fname = Convert.ToString(gvImport.GetRowCellValue(i, "SN"));
-                            if (!vvt.Contains(Fname))
+                            if (!lstShortNames.Contains(Fname))
                             {
-                                vvt.Add(Fname);
+                                lstShortNames.Add(Fname);
                             }
                             else
                             {

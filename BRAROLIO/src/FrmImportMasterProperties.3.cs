@@ -71,8 +71,8 @@ namespace BRAROLIO
 
                         // Only the exact string "Success" counts as saved. Any other reply,
                         // including an empty one, is reported as not saved.
-                        string Rents = objTC.ImportMilkOpeningLiters(jsonData);
-                        if (Rents == "Success")
+                        string reply = objTC.ImportMilkOpeningLiters(jsonData);
+                        if (reply == "Success")
                         {
 
                             // The wait form is closed before the message box opens, so the box is

@@ -214,9 +214,9 @@ namespace BRAROLIO
                         // Setting 100014 decides whether the display date uses a configured format
                         // string or "dd-MM-yyyy". List.Find returns null when no entry has that
                         // Id, and then .Status throws.
-                        if(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                        if(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                         {
-                            gvDetails.SetRowCellValue(j,"IID", CurrClctionStartDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            gvDetails.SetRowCellValue(j,"IID", CurrClctionStartDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                         }
                         else
                         {
@@ -324,9 +324,9 @@ namespace BRAROLIO
                                 // falls due on the start date. Each date is i * 7 days from the
                                 // start, not from the previous row.
                                 DateTime installmentDate = deDate.DateTime.Date.AddDays(i * 7);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -361,9 +361,9 @@ namespace BRAROLIO
                                 {
                                     gvDetails.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime installmentDate = deDate.DateTime.Date.AddDays(i * 7);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -400,9 +400,9 @@ namespace BRAROLIO
                                 // an end-of-month start is clamped only in short months. For
                                 // example, 31 January gives 28 or 29 February, then 31 March.
                                 DateTime installmentDate = deDate.DateTime.Date.AddMonths(i);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -432,9 +432,9 @@ namespace BRAROLIO
                                 {
                                     gvDetails.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime installmentDate = deDate.DateTime.Date.AddMonths(i);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -466,9 +466,9 @@ namespace BRAROLIO
                                 // Quarterly dates step three months from the start date, with the
                                 // same month-end clamping as AddMonths.
                                 DateTime installmentDate = deDate.DateTime.Date.AddMonths(i * 3);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -494,9 +494,9 @@ namespace BRAROLIO
                                 {
                                     gvDetails.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime installmentDate = deDate.DateTime.Date.AddMonths(i * 3);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -525,9 +525,9 @@ namespace BRAROLIO
                                 gvDetails.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                 // Half-yearly dates step six months from the start date.
                                 DateTime installmentDate = deDate.DateTime.Date.AddMonths(i * 6);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -553,9 +553,9 @@ namespace BRAROLIO
                                 {
                                     gvDetails.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime installmentDate = deDate.DateTime.Date.AddMonths(i * 6);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -585,9 +585,9 @@ namespace BRAROLIO
                                 // Yearly dates step twelve months from the start date, so a 29
                                 // February start falls on 28 February in other years.
                                 DateTime installmentDate = deDate.DateTime.Date.AddMonths(i * 12);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -613,9 +613,9 @@ namespace BRAROLIO
                                 {
                                     gvDetails.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime installmentDate = deDate.DateTime.Date.AddMonths(i * 12);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -645,9 +645,9 @@ namespace BRAROLIO
                                 // The 15-day frequency counts fixed days, not half months, so
                                 // dates drift away from any fixed day of the month.
                                 DateTime installmentDate = deDate.DateTime.Date.AddDays(i * 15);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -673,9 +673,9 @@ namespace BRAROLIO
                                 {
                                     gvDetails.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime installmentDate = deDate.DateTime.Date.AddDays(i * 15);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -704,9 +704,9 @@ namespace BRAROLIO
                                 // Only row 0 exists here, so AddMonths(0) puts the single due date
                                 // on the start date itself.
                                 DateTime installmentDate = deDate.DateTime.Date.AddMonths(i * tenure);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gvDetails.SetRowCellValue(i, "IID", installmentDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {

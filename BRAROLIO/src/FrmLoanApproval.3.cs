@@ -230,8 +230,8 @@ namespace BRAROLIO
                         // when its Status is set, and uses dd-MM-yyyy otherwise. List.Find returns
                         // null when no entry matches, so that entry must exist or this line
                         // throws.
-                        if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                            gviewInstallments.SetRowCellValue(i, "IID", dtIDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                        if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                            gviewInstallments.SetRowCellValue(i, "IID", dtIDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                         else
                             gviewInstallments.SetRowCellValue(i, "IID", dtIDate.Date.ToString("dd-MM-yyyy"));
 
@@ -348,8 +348,8 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     // Due dates are the first EMI date plus 7 days per row.
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddDays(i * 7);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -377,8 +377,8 @@ namespace BRAROLIO
                                     // time.
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddDays(i * 7);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -405,8 +405,8 @@ namespace BRAROLIO
                                     // each row.
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddDays(i * 7);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -450,8 +450,8 @@ namespace BRAROLIO
                                     // date of 31 Jan gives 28 or 29 Feb for row 1, and row 2 is
                                     // computed from the start date again, giving 31 Mar.
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -474,8 +474,8 @@ namespace BRAROLIO
                                     // opening balance.
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -495,8 +495,8 @@ namespace BRAROLIO
                                     // Equal-instalment monthly schedule driven by txtEMI.
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -537,8 +537,8 @@ namespace BRAROLIO
                                     // AddMonths clamping day 29–31 to month end.
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i * 3);
 
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -560,8 +560,8 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
 
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i * 3);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -582,8 +582,8 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
 
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i * 3);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -620,8 +620,8 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     // Due dates step 6 months from the first EMI date.
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i * 6);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -642,8 +642,8 @@ namespace BRAROLIO
                                     // Fixed-principal half-yearly schedule.
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i * 6);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -664,8 +664,8 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i * 6);
 
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -702,8 +702,8 @@ namespace BRAROLIO
                                     // Due dates step 12 months, so an EMI date of 29 Feb falls on
                                     // 28 Feb in non-leap years.
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i * 12);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -725,8 +725,8 @@ namespace BRAROLIO
                                     // Fixed-principal yearly schedule.
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i * 12);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -746,8 +746,8 @@ namespace BRAROLIO
                                     // Equal-instalment yearly schedule driven by txtEMI.
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddMonths(i * 12);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -784,8 +784,8 @@ namespace BRAROLIO
                                     // This path uses a fixed 15-day step from the EMI date, not
                                     // the 15th and month-end alternation used for loan type "9".
                                     DateTime DueDate = (deEMIDAte.DateTime.Date.AddDays(i * 15));
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -807,8 +807,8 @@ namespace BRAROLIO
                                     // Fixed-principal half-monthly schedule.
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = (deEMIDAte.DateTime.Date.AddDays(i * 15));
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -829,8 +829,8 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = (deEMIDAte.DateTime.Date.AddDays(i * 15));
 
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -864,8 +864,8 @@ namespace BRAROLIO
                                 // With i = 0, the due date is the EMI date itself. The i × tenure
                                 // step would only matter if more rows existed.
                                 DateTime DueDateNew = deEMIDAte.DateTime.Date.AddMonths(i * tenure);
-                                if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", DueDateNew.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", DueDateNew.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", DueDateNew.Date.ToString("dd-MM-yyyy"));
 
@@ -894,8 +894,8 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     // Due dates are consecutive days from the first EMI date.
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddDays(i);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -916,8 +916,8 @@ namespace BRAROLIO
                                     // Fixed-principal daily schedule.
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddDays(i);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 
@@ -937,8 +937,8 @@ namespace BRAROLIO
                                     // Equal-instalment daily schedule driven by txtEMI.
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     DateTime DueDate = deEMIDAte.DateTime.Date.AddDays(i);
-                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).Status)
-                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == 100014).DefaultValue)); //100014
+                                    if (FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                        gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(a => a.Id == (int)FeatureFlags.DateEditFormat).DefaultValue)); //100014
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", DueDate.Date.ToString("dd-MM-yyyy"));
 

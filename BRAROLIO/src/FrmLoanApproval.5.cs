@@ -286,11 +286,11 @@ namespace BRAROLIO
                         // must contain it or this line throws. The same rule applies to every
                         // display-date line below.
                         if (
-                            FrmMainForm.lstFCDEnt.Find(delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                            FrmMainForm.lstFCDEnt.Find(delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                 .Status)
                             gviewInstallments.SetRowCellValue(i, "IID",
                                 currEMIDate.Date.ToString(
-                                    FrmMainForm.lstFCDEnt.Find(delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                    FrmMainForm.lstFCDEnt.Find(delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                         .DefaultValue));
                         else
                             gviewInstallments.SetRowCellValue(i, "IID", currEMIDate.Date.ToString("dd-MM-yyyy"));
@@ -447,12 +447,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddDays(i*7);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", currEMIDate.Date.ToString("dd-MM-yyyy"));
@@ -499,12 +499,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddDays(i*7);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", currEMIDate.Date.ToString("dd-MM-yyyy"));
@@ -545,12 +545,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddDays(i*7);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID", currEMIDate.Date.ToString("dd-MM-yyyy"));
@@ -608,12 +608,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -646,12 +646,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -688,12 +688,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -749,12 +749,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i*3);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -787,12 +787,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i*3);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -829,12 +829,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i*3);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -891,12 +891,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i*6);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -930,12 +930,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i*6);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -970,12 +970,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i*6);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -1032,12 +1032,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i*12);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -1071,12 +1071,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i*12);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -1111,12 +1111,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddMonths(i*12);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -1175,12 +1175,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddDays(i*15);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -1215,12 +1215,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddDays(i*15);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -1255,12 +1255,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddDays(i*15);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -1312,12 +1312,12 @@ namespace BRAROLIO
 
                                 if (
                                     FrmMainForm.lstFCDEnt.Find(
-                                        delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                        delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                         .Status)
                                     gviewInstallments.SetRowCellValue(i, "IID",
                                         currEMIDate1.Date.ToString(
                                             FrmMainForm.lstFCDEnt.Find(
-                                                delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                 .DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID",
@@ -1358,12 +1358,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddDays(i);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -1397,12 +1397,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddDays(i);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",
@@ -1439,12 +1439,12 @@ namespace BRAROLIO
                                     var currEMIDate = deEMIDAte.DateTime.Date.AddDays(i);
                                     if (
                                         FrmMainForm.lstFCDEnt.Find(
-                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                            delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                             .Status)
                                         gviewInstallments.SetRowCellValue(i, "IID",
                                             currEMIDate.Date.ToString(
                                                 FrmMainForm.lstFCDEnt.Find(
-                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == 100014; })
+                                                    delegate(FeatureConfigarationDetailEntity p) { return p.Id == (int)FeatureFlags.DateEditFormat; })
                                                     .DefaultValue));
                                     else
                                         gviewInstallments.SetRowCellValue(i, "IID",

@@ -339,8 +339,8 @@ namespace BRAROLIO
             account.FieldName = "Acc";
             account.ColumnEdit = repaccount;
             // The column and its repository item carry the same Tag value, 100001.
-            account.Tag = (int)100001;
-            repaccount.Tag = (int)100001;
+            account.Tag = 100001;
+            repaccount.Tag = 100001;
             repaccount.Name = "Acc";
             account.Visible = true;
             account.Width = 280;

@@ -141,7 +141,7 @@ namespace BRAROLIO
             #region Account Numbers
             if (view.FocusedColumn.FieldName == "AccNo")
             {
-                var acctNoEditor = (view as GridView).ActiveEditor as TextEdit;
+                var acctNoEditor = view.ActiveEditor as TextEdit;
                 if (acctNoEditor != null)
                 {
                     string AccId = (view.GetFocusedRowCellValue("Acc") == null || view.GetFocusedRowCellValue("Acc") == DBNull.Value) ? "-1" : (string)view.GetFocusedRowCellValue("Acc");
@@ -284,7 +284,7 @@ namespace BRAROLIO
             // Delete and Ctrl+N are handled only when IsDelete is false.
             if (!IsDelete)
             {
-                GridView view = ((sender as DevExpress.XtraGrid.GridControl).FocusedView as DevExpress.XtraGrid.Views.Grid.GridView) as GridView;
+                GridView view = (sender as DevExpress.XtraGrid.GridControl).FocusedView as DevExpress.XtraGrid.Views.Grid.GridView;
                 //ToHandleDelete Event
                 if (e.KeyData == Keys.Delete)
                 {

@@ -247,7 +247,7 @@ namespace BRAROLIO
             {
                 // Only a right-click on a row indicator is considered, and the clicked cell value
                 // is remembered for the context-menu handlers.
-                GridHitInfo info = ((GridView)sender).CalcHitInfo(e.Location) as GridHitInfo;
+                GridHitInfo info = ((GridView)sender).CalcHitInfo(e.Location);
                 if (info != null)
                 {
                     if (info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator && info.Column != null)
@@ -273,7 +273,7 @@ namespace BRAROLIO
         {
             if (e.Button == MouseButtons.Right)
             {
-                GridHitInfo info = ((GridView)sender).CalcHitInfo(e.Location) as GridHitInfo;
+                GridHitInfo info = ((GridView)sender).CalcHitInfo(e.Location);
                 if (info != null)
                 {
                     if (info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator && info.Column != null)
@@ -297,7 +297,7 @@ namespace BRAROLIO
         {
             if (e.Button == MouseButtons.Right)
             {
-                GridHitInfo info = ((GridView)sender).CalcHitInfo(e.Location) as GridHitInfo;
+                GridHitInfo info = ((GridView)sender).CalcHitInfo(e.Location);
                 if (info != null)
                 {
                     if (info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator && info.Column != null)
@@ -354,7 +354,7 @@ namespace BRAROLIO
                 {
                     if (info.HitTest == DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Column)
                     {
-                        ren.GridRenameArg((GridView)view, (int)info.Column.AbsoluteIndex, ((GridControl)sender).Name, TransType, lstComponentRenameEntity);
+                        ren.GridRenameArg((GridView)view, info.Column.AbsoluteIndex, ((GridControl)sender).Name, TransType, lstComponentRenameEntity);
                         strGridName = ((GridControl)sender).Name.ToString();
                         strColumnName = info.Column.Caption;
                     }
@@ -362,7 +362,7 @@ namespace BRAROLIO
                     {
                         cmCreateMasters.Show(control, new Point(e.X, e.Y));
                         if (info.Column != null)
-                            ren.GridRenameArg(gViewReceipts, (int)info.Column.AbsoluteIndex, "Receipts", TransType, lstComponentRenameEntity);
+                            ren.GridRenameArg(gViewReceipts, info.Column.AbsoluteIndex, "Receipts", TransType, lstComponentRenameEntity);
                         strGridName = gViewReceipts.GetRowCellValue(info.RowInfo.RowHandle, "LR");
                         strColumnName = info.Column != null ? info.Column.Caption : string.Empty;
 

@@ -165,8 +165,7 @@ namespace BRAROLIO
                             comments.ShowDialog();
                             if (comments.Status)
                             {
-                                string commentsVal = comments.Comment;
-                                objTC.Insertupdatecomment(TransId, commentsVal, DateTime.Now, TransType);
+                                objTC.Insertupdatecomment(TransId, comments.Comment, DateTime.Now, TransType);
                             }
                             else
                             {

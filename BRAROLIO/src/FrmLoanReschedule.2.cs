@@ -234,8 +234,8 @@ namespace BRAROLIO {
                         // on, and otherwise from dd-MM-yyyy. The setting must be present in
                         // lstFCDEnt, since Find returns null when it is not. IID holds the display
                         // text and ID the real date used in the day counts.
-                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                            gviewInstallments.SetRowCellValue(i, "IID", dtDate.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                            gviewInstallments.SetRowCellValue(i, "IID", dtDate.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                         }
                         else {
                             gviewInstallments.SetRowCellValue(i, "IID", dtDate.ToString("dd-MM-yyyy"));
@@ -334,8 +334,8 @@ namespace BRAROLIO {
                             }
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddDays(i * 7));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -361,8 +361,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "3") {      // Reducing
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddDays(i * 7));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -384,8 +384,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "2") {      // CME
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddDays(i * 7));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -428,8 +428,8 @@ namespace BRAROLIO {
                             }
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -451,8 +451,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "3") {      // Reducing
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -474,8 +474,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "2") {      // CME
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -514,8 +514,8 @@ namespace BRAROLIO {
                             }
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i * 3));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -537,8 +537,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "3") {      // Reducing
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i * 3));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -560,8 +560,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "2") {      // CME
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i * 3));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -600,8 +600,8 @@ namespace BRAROLIO {
                             }
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i * 6));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -623,8 +623,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "3") {      // Reducing
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i * 6));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -646,8 +646,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "2") {      // CME
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i * 6));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -686,8 +686,8 @@ namespace BRAROLIO {
                             }
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i * 12));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -709,8 +709,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "3") {      // Reducing
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i * 12));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -732,8 +732,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "2") {      // CME
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = (deEMIDate.DateTime.Date.AddMonths(i * 12));
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -772,8 +772,8 @@ namespace BRAROLIO {
                             }
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = deEMIDate.DateTime.Date.AddDays(i * 15);
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -795,8 +795,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "3") {      // Reducing
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = deEMIDate.DateTime.Date.AddDays(i * 15);
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -818,8 +818,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "2") {      // CME
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = deEMIDate.DateTime.Date.AddDays(i * 15);
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -851,8 +851,8 @@ namespace BRAROLIO {
                     case "7":
                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                         DateTime dtNewDateNew = deEMIDate.DateTime.Date.AddMonths(i * tenure);
-                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                            gviewInstallments.SetRowCellValue(i, "IID", dtNewDateNew.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                            gviewInstallments.SetRowCellValue(i, "IID", dtNewDateNew.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                         }
                         else {
                             gviewInstallments.SetRowCellValue(i, "IID", dtNewDateNew.Date.ToString("dd-MM-yyyy"));
@@ -889,8 +889,8 @@ namespace BRAROLIO {
                             }
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = deEMIDate.DateTime.Date.AddDays(i);
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -912,8 +912,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "3") {      // Reducing
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = deEMIDate.DateTime.Date.AddDays(i);
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));
@@ -935,8 +935,8 @@ namespace BRAROLIO {
                         else if (objC13001_AccountTypeDetailsEntitty.IntType == "2") {      // CME
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             DateTime dtNewDate = deEMIDate.DateTime.Date.AddDays(i);
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status) {
-                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status) {
+                                gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else {
                                 gviewInstallments.SetRowCellValue(i, "IID", dtNewDate.Date.ToString("dd-MM-yyyy"));

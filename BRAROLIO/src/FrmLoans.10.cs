@@ -263,9 +263,9 @@ namespace BRAROLIO
                         // List.Find returns null when nothing matches and reading Status then
                         // throws. When Status is true, that entry's DefaultValue is used as the
                         // date format string; otherwise dd-MM-yyyy is used.
-                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                         {
-                            gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                         }
                         else
                         {
@@ -411,9 +411,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddDays(row * 7);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -447,9 +447,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddDays(row * 7);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -479,9 +479,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddDays(row * 7);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -532,9 +532,9 @@ namespace BRAROLIO
                                     // forward. From 31 Jan, row 1 is 28 or 29 Feb and row 2 is 31
                                     // Mar.
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -560,9 +560,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -591,9 +591,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -645,9 +645,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row * 3);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -673,9 +673,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row * 3);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -701,9 +701,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row * 3);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -748,9 +748,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row * 6);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -776,9 +776,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row * 6);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -804,9 +804,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row * 6);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -852,9 +852,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row * 12);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -880,9 +880,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row * 12);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -908,9 +908,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddMonths(row * 12);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -955,9 +955,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddDays(row * 15);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -983,9 +983,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddDays(row * 15);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -1011,9 +1011,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddDays(row * 15);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -1049,9 +1049,9 @@ namespace BRAROLIO
                                 // Only one row exists for type "7", so row is 0 and the date is
                                 // deEMIDAte itself.
                                 DateTime maturityDate = deEMIDAte.DateTime.Date.AddMonths(row * tenure);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                 {
-                                    gviewInstallments.SetRowCellValue(row, "IID", maturityDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gviewInstallments.SetRowCellValue(row, "IID", maturityDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -1095,9 +1095,9 @@ namespace BRAROLIO
 
                                     // One row per day, counted from deEMIDAte.
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddDays(row);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -1123,9 +1123,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddDays(row);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -1151,9 +1151,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(row, "INo", Convert.ToString(row + 1));
 
                                     DateTime dueDate = deEMIDAte.DateTime.Date.AddDays(row);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(row, "IID", dueDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {

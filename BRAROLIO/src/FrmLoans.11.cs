@@ -550,7 +550,7 @@ namespace BRAROLIO
 
         #endregion
 
-        private void panelControl1_Paint(object sender, PaintEventArgs e)
+        private void PnlEMIDate_Paint(object sender, PaintEventArgs e)
         {
 
         }

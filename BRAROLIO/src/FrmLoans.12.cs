@@ -184,7 +184,7 @@ namespace BRAROLIO
             this.gbMortigageDetails.Size = new System.Drawing.Size(428, 426);
             this.gbMortigageDetails.TabIndex = 0;
             this.gbMortigageDetails.Text = "Details";
-            this.gbMortigageDetails.Paint += new System.Windows.Forms.PaintEventHandler(this.groupControl2_Paint);
+            this.gbMortigageDetails.Paint += new System.Windows.Forms.PaintEventHandler(this.gbMortigageDetails_Paint);
             // 
             // txtStampDutyPaid
             // 

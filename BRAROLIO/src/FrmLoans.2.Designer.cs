@@ -319,7 +319,7 @@ namespace BRAROLIO
             this.PnlEMIDate.Name = "PnlEMIDate";
             this.PnlEMIDate.Size = new System.Drawing.Size(66, 28);
             this.PnlEMIDate.TabIndex = 16;
-            this.PnlEMIDate.Paint += new System.Windows.Forms.PaintEventHandler(this.panelControl1_Paint);
+            this.PnlEMIDate.Paint += new System.Windows.Forms.PaintEventHandler(this.PnlEMIDate_Paint);
             // 
             // chkEMIDate
             // 

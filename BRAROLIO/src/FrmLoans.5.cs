@@ -44,7 +44,7 @@ namespace BRAROLIO
                         // The walk starts from the date part of the loan date, so a time of day
                         // cannot move a step.
                         DateTime LoanDate = deLoanDate.DateTime.Date;
-                        int __i = 0;
+                        int step = 0;
 
                         // Counts the half-month dates that fall before the first EMI date. Each
                         // one adds an interest-only row ahead of the tenure instalments. This walk
@@ -54,7 +54,7 @@ namespace BRAROLIO
                         // 15 Mar and 31 Mar before the EMI date, so a tenure of 24 yields 26 rows.
                         while (LoanDate.Date < deEMIDAte.DateTime.Date)
                         {
-                            if (__i == 0)
+                            if (step == 0)
                             {
                                 // On the first step a loan dated before the 15th moves to the 15th
                                 // of its month, and a loan dated on the 15th or later moves to the
@@ -67,8 +67,8 @@ namespace BRAROLIO
                                 }
                                 else
                                 {
-                                    int __cnt = DateTime.DaysInMonth(LoanDate.Year, LoanDate.Month);
-                                    LoanDate = new DateTime(LoanDate.Date.Year, LoanDate.Date.Month, __cnt);
+                                    int daysInMonth = DateTime.DaysInMonth(LoanDate.Year, LoanDate.Month);
+                                    LoanDate = new DateTime(LoanDate.Date.Year, LoanDate.Date.Month, daysInMonth);
                                 }
                             }
                             else
@@ -91,8 +91,8 @@ namespace BRAROLIO
                                 }
                                 else
                                 {
-                                    int __cnt = DateTime.DaysInMonth(LoanDate.Year, LoanDate.Month);
-                                    LoanDate = new DateTime(LoanDate.Date.Year, LoanDate.Date.Month, __cnt);
+                                    int daysInMonth = DateTime.DaysInMonth(LoanDate.Year, LoanDate.Month);
+                                    LoanDate = new DateTime(LoanDate.Date.Year, LoanDate.Date.Month, daysInMonth);
                                 }
                             }
 
@@ -101,7 +101,7 @@ namespace BRAROLIO
                             // the numbered instalments take the dates from there on.
                             if (LoanDate.Date < deEMIDAte.DateTime.Date)
                             {
-                                __i++;
+                                step++;
                                 NoRows++;
                             }
                         }
@@ -218,16 +218,16 @@ namespace BRAROLIO
                 if (objC13001_AccountTypeDetailsEntitty.LoanType == "9")
                 {
                     DateTime LoanDate = deLoanDate.DateTime.Date;
-                    // __no counts the dates walked so far, so only the first step uses the
-                    // loan-date rule. __noDays counts the interest-only rows.
-                    int __no = 0, __noDays = 0;
+                    // stepCount counts the dates walked so far, so only the first step uses the
+                    // loan-date rule. skippedCount counts the interest-only rows.
+                    int stepCount = 0, skippedCount = 0;
 
                     // This walk repeats the date steps of the counting loop above and must stay in
                     // step with it. Row k takes the k-th date of the walk, so the first numbered
                     // instalment lands on the first half-month date on or after the EMI date.
                     for (int k = 0; k < gviewInstallments.DataRowCount; k++)
                     {
-                        if (__no == 0)
+                        if (stepCount == 0)
                         {
                             if (LoanDate.Day < 15)
                             {
@@ -235,8 +235,8 @@ namespace BRAROLIO
                             }
                             else
                             {
-                                int __cnt = DateTime.DaysInMonth(LoanDate.Year, LoanDate.Month);
-                                LoanDate = new DateTime(LoanDate.Date.Year, LoanDate.Date.Month, __cnt);
+                                int daysInMonth = DateTime.DaysInMonth(LoanDate.Year, LoanDate.Month);
+                                LoanDate = new DateTime(LoanDate.Date.Year, LoanDate.Date.Month, daysInMonth);
                             }
                         }
                         else
@@ -254,18 +254,18 @@ namespace BRAROLIO
                             }
                             else
                             {
-                                int __cnt = DateTime.DaysInMonth(LoanDate.Year, LoanDate.Month);
-                                LoanDate = new DateTime(LoanDate.Date.Year, LoanDate.Date.Month, __cnt);
+                                int daysInMonth = DateTime.DaysInMonth(LoanDate.Year, LoanDate.Month);
+                                LoanDate = new DateTime(LoanDate.Date.Year, LoanDate.Date.Month, daysInMonth);
                             }
                         }
 
-                        __no++;
-                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                        stepCount++;
+                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                         {
                             // IID holds the formatted date text. When entry 100014 in
                             // FrmMainForm.lstFCDEnt has Status true, its DefaultValue is the
                             // format; otherwise the format is dd-MM-yyyy.
-                            gviewInstallments.SetRowCellValue(k, "IID", LoanDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            gviewInstallments.SetRowCellValue(k, "IID", LoanDate.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                         }
                         else
                         {
@@ -278,30 +278,30 @@ namespace BRAROLIO
                         {
                             // Rows dated before the EMI date get instalment number 0 and no
                             // principal. Their EMI equals their interest, and the balance passes
-                            // through unchanged. __noDays counts these rows so the first real
+                            // through unchanged. skippedCount counts these rows so the first real
                             // instalment is numbered 1.
                             gviewInstallments.SetRowCellValue(k, "INo", Convert.ToString(0));
-                            __noDays++;
+                            skippedCount++;
                             gviewInstallments.SetRowCellValue(k, "P", "0.00");
 
                             if (k == 0)
                             {
                                 gviewInstallments.SetRowCellValue(k, "OP", prnAmt.ToString("0.00"));
 
-                                decimal __amt = prnAmt * IRR;
+                                decimal principalRate = prnAmt * IRR;
 
                                 // Interest on the first row runs from the loan date to the row
                                 // date: OP × IRR × days / 36500, taking IRR as an annual
                                 // percentage over a 365-day year. Example: 100000 at 12 for 15
                                 // days is 1,200,000 × 15 / 36500 = 493.15, stored as 493.
-                                decimal _cnt = __amt * Convert.ToDateTime(gviewInstallments.GetRowCellValue(k, "ID")).Subtract(deLoanDate.DateTime.Date).Days / 36500;
+                                decimal interest = principalRate * Convert.ToDateTime(gviewInstallments.GetRowCellValue(k, "ID")).Subtract(deLoanDate.DateTime.Date).Days / 36500;
 
                                 
                                 // Math.Round on a decimal with no mode sends halves to the even
                                 // neighbour, so 492.5 becomes 492 and 493.5 becomes 494. This
                                 // applies to every rounded figure in this method.
-                                gviewInstallments.SetRowCellValue(k, "Int", Math.Round(_cnt));
-                                gviewInstallments.SetRowCellValue(k, "EMI", Math.Round(_cnt));
+                                gviewInstallments.SetRowCellValue(k, "Int", Math.Round(interest));
+                                gviewInstallments.SetRowCellValue(k, "EMI", Math.Round(interest));
 
                                 // The closing balance equals the rounded opening balance, so the
                                 // full principal carries into the next row.
@@ -313,15 +313,15 @@ namespace BRAROLIO
                                 // rounded to whole units, so rows must be filled in order.
                                 gviewInstallments.SetRowCellValue(k, "OP", Math.Round(Convert.ToDecimal(gviewInstallments.GetRowCellValue(k - 1, "CP"))));
 
-                                decimal __amt = Convert.ToDecimal(gviewInstallments.GetRowCellValue(k, "OP")) * IRR;
+                                decimal principalRate = Convert.ToDecimal(gviewInstallments.GetRowCellValue(k, "OP")) * IRR;
 
                                 // Later rows count days from the previous row's ID. ID must
                                 // therefore be written for each row before the next row's interest
                                 // is worked out. IID is display text only and is never read back.
-                                decimal _cnt = __amt * Convert.ToDateTime(gviewInstallments.GetRowCellValue(k, "ID")).Subtract(Convert.ToDateTime(gviewInstallments.GetRowCellValue(k - 1, "ID"))).Days / 36500;
+                                decimal interest = principalRate * Convert.ToDateTime(gviewInstallments.GetRowCellValue(k, "ID")).Subtract(Convert.ToDateTime(gviewInstallments.GetRowCellValue(k - 1, "ID"))).Days / 36500;
 
-                                gviewInstallments.SetRowCellValue(k, "Int", Math.Round(_cnt));
-                                gviewInstallments.SetRowCellValue(k, "EMI", Math.Round(_cnt));
+                                gviewInstallments.SetRowCellValue(k, "Int", Math.Round(interest));
+                                gviewInstallments.SetRowCellValue(k, "EMI", Math.Round(interest));
 
                                 gviewInstallments.SetRowCellValue(k, "CP", Math.Round(Convert.ToDecimal(gviewInstallments.GetRowCellValue(k, "OP"))));
                             }
@@ -329,7 +329,7 @@ namespace BRAROLIO
                         else
                         {
                             // Example: with two interest-only rows, k = 2 becomes instalment 1.
-                            gviewInstallments.SetRowCellValue(k, "INo", Convert.ToString(k + 1 - __noDays));
+                            gviewInstallments.SetRowCellValue(k, "INo", Convert.ToString(k + 1 - skippedCount));
 
                             // k == 0 is tested before the last-row case. With a single row (tenure
                             // 1 and no interest-only rows), that row uses the ordinary EMI split
@@ -338,15 +338,15 @@ namespace BRAROLIO
                             {
                                 gviewInstallments.SetRowCellValue(k, "OP", prnAmt.ToString("0.00"));
 
-                                decimal __amt = prnAmt * IRR;
+                                decimal principalRate = prnAmt * IRR;
 
-                                decimal _cnt = __amt * Convert.ToDateTime(gviewInstallments.GetRowCellValue(k, "ID")).Subtract(deLoanDate.DateTime.Date).Days / 36500;
+                                decimal interest = principalRate * Convert.ToDateTime(gviewInstallments.GetRowCellValue(k, "ID")).Subtract(deLoanDate.DateTime.Date).Days / 36500;
 
-                                gviewInstallments.SetRowCellValue(k, "Int", Math.Round(_cnt));
+                                gviewInstallments.SetRowCellValue(k, "Int", Math.Round(interest));
                                 // Principal is the EMI less this row's interest. The interest, the
                                 // principal and the EMI are each rounded to whole units on their
                                 // own.
-                                gviewInstallments.SetRowCellValue(k, "P", Math.Round(Convert.ToDecimal(txtEMI.Text) - _cnt));
+                                gviewInstallments.SetRowCellValue(k, "P", Math.Round(Convert.ToDecimal(txtEMI.Text) - interest));
                                 gviewInstallments.SetRowCellValue(k, "EMI", Math.Round(Convert.ToDecimal(txtEMI.Text)));
 
                                 gviewInstallments.SetRowCellValue(k, "CP", Math.Round(Convert.ToDecimal(gviewInstallments.GetRowCellValue(k, "OP")) - Convert.ToDecimal(gviewInstallments.GetRowCellValue(k, "P"))));
@@ -355,9 +355,9 @@ namespace BRAROLIO
                             {
                                 gviewInstallments.SetRowCellValue(k, "OP", Math.Round(Convert.ToDecimal(gviewInstallments.GetRowCellValue(k - 1, "CP"))));
 
-                                decimal __amt = Convert.ToDecimal(gviewInstallments.GetRowCellValue(k, "OP")) * IRR;
+                                decimal principalRate = Convert.ToDecimal(gviewInstallments.GetRowCellValue(k, "OP")) * IRR;
 
-                                decimal _cnt = __amt * Convert.ToDateTime(gviewInstallments.GetRowCellValue(k, "ID")).Subtract(Convert.ToDateTime(gviewInstallments.GetRowCellValue(k - 1, "ID"))).Days / 36500;
+                                decimal interest = principalRate * Convert.ToDateTime(gviewInstallments.GetRowCellValue(k, "ID")).Subtract(Convert.ToDateTime(gviewInstallments.GetRowCellValue(k - 1, "ID"))).Days / 36500;
 
                                 gviewInstallments.SetRowCellValue(k, "Int", Math.Round(Convert.ToDecimal(txtEMI.Text) - Convert.ToDecimal(gviewInstallments.GetRowCellValue(k - 1, "CP"))));
                                 gviewInstallments.SetRowCellValue(k, "P", Math.Round(Convert.ToDecimal(gviewInstallments.GetRowCellValue(k - 1, "CP"))));
@@ -369,12 +369,12 @@ namespace BRAROLIO
                             {
                                 gviewInstallments.SetRowCellValue(k, "OP", Math.Round(Convert.ToDecimal(gviewInstallments.GetRowCellValue(k - 1, "CP"))));
 
-                                decimal __amt = Convert.ToDecimal(gviewInstallments.GetRowCellValue(k, "OP")) * IRR;
+                                decimal principalRate = Convert.ToDecimal(gviewInstallments.GetRowCellValue(k, "OP")) * IRR;
 
-                                decimal _cnt = __amt * Convert.ToDateTime(gviewInstallments.GetRowCellValue(k, "ID")).Subtract(Convert.ToDateTime(gviewInstallments.GetRowCellValue(k - 1, "ID"))).Days / 36500;
+                                decimal interest = principalRate * Convert.ToDateTime(gviewInstallments.GetRowCellValue(k, "ID")).Subtract(Convert.ToDateTime(gviewInstallments.GetRowCellValue(k - 1, "ID"))).Days / 36500;
 
-                                gviewInstallments.SetRowCellValue(k, "Int", Math.Round(_cnt));
-                                gviewInstallments.SetRowCellValue(k, "P", Math.Round(Convert.ToDecimal(txtEMI.Text) - _cnt));
+                                gviewInstallments.SetRowCellValue(k, "Int", Math.Round(interest));
+                                gviewInstallments.SetRowCellValue(k, "P", Math.Round(Convert.ToDecimal(txtEMI.Text) - interest));
                                 gviewInstallments.SetRowCellValue(k, "EMI", Math.Round(Convert.ToDecimal(txtEMI.Text)));
 
                                 gviewInstallments.SetRowCellValue(k, "CP", Math.Round(Convert.ToDecimal(gviewInstallments.GetRowCellValue(k, "OP")) - Convert.ToDecimal(gviewInstallments.GetRowCellValue(k, "P"))));
@@ -416,10 +416,10 @@ namespace BRAROLIO
 
                                 // Weekly dates are the EMI date plus 7 × i days.
                                 DateTime EMI = deEMIDAte.DateTime.Date.AddDays((i) * 7);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
 
-                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -458,9 +458,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     EMI = deEMIDAte.DateTime.Date.AddDays((i) * 7);
 
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -494,9 +494,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
 
                                     EMI = deEMIDAte.DateTime.Date.AddDays((i) * 7);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -516,8 +516,8 @@ namespace BRAROLIO
 
                                     if (objC13001_AccountTypeDetailsEntitty.IsCumulative == true)
                                     {
-                                        decimal __amt = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 5200);
-                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(__amt));
+                                        decimal cumulativeInterest = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 5200);
+                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(cumulativeInterest));
                                     }
                                     else
                                     {
@@ -558,9 +558,9 @@ namespace BRAROLIO
                                 // Feb and then 31 Mar rather than drifting to the 28th.
                                 DateTime EMI = deEMIDAte.DateTime.Date.AddMonths(i);
 
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -592,9 +592,9 @@ namespace BRAROLIO
                                 {
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     EMI = deEMIDAte.DateTime.Date.AddMonths(i);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -621,9 +621,9 @@ namespace BRAROLIO
                                 {
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                     EMI = deEMIDAte.DateTime.Date.AddMonths(i);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -644,8 +644,8 @@ namespace BRAROLIO
 
                                     if (objC13001_AccountTypeDetailsEntitty.IsCumulative == true)
                                     {
-                                        decimal __amt = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 1200);
-                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(__amt));
+                                        decimal cumulativeInterest = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 1200);
+                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(cumulativeInterest));
                                     }
                                     else
                                     {
@@ -684,9 +684,9 @@ namespace BRAROLIO
                                 // Quarterly dates are 3 × i months after the EMI date.
                                 DateTime EMI = deEMIDAte.DateTime.Date.AddMonths((i) * 3);
 
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -720,9 +720,9 @@ namespace BRAROLIO
 
                                     EMI = deEMIDAte.DateTime.Date.AddMonths(i * 3);
 
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -750,9 +750,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
 
                                     EMI = deEMIDAte.DateTime.Date.AddMonths(i * 3);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -772,8 +772,8 @@ namespace BRAROLIO
 
                                     if (objC13001_AccountTypeDetailsEntitty.IsCumulative == true)
                                     {
-                                        decimal __amt = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 400);
-                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(__amt));
+                                        decimal cumulativeInterest = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 400);
+                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(cumulativeInterest));
                                     }
                                     else
                                     {
@@ -813,9 +813,9 @@ namespace BRAROLIO
                                 // Half-yearly dates are 6 × i months after the EMI date.
                                 DateTime EMI = deEMIDAte.DateTime.Date.AddMonths((i) * 6);
 
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -848,9 +848,9 @@ namespace BRAROLIO
 
                                     EMI = deEMIDAte.DateTime.Date.AddMonths(i * 6);
 
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -879,9 +879,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
 
                                     EMI = deEMIDAte.DateTime.Date.AddMonths(i * 6);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -902,8 +902,8 @@ namespace BRAROLIO
 
                                     if (objC13001_AccountTypeDetailsEntitty.IsCumulative == true)
                                     {
-                                        decimal __amt = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 200);
-                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(__amt));
+                                        decimal cumulativeInterest = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 200);
+                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(cumulativeInterest));
                                     }
                                     else
                                     {
@@ -941,9 +941,9 @@ namespace BRAROLIO
                                 // Yearly dates are 12 × i months after the EMI date, so an EMI
                                 // date of 29 Feb falls on 28 Feb in later non-leap years.
                                 DateTime EMI = deEMIDAte.DateTime.Date.AddMonths((i) * 12);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -975,9 +975,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
 
                                     EMI = deEMIDAte.DateTime.Date.AddMonths(i * 12);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -1007,9 +1007,9 @@ namespace BRAROLIO
                                     gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
 
                                     EMI = deEMIDAte.DateTime.Date.AddMonths(i * 12);
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -1029,8 +1029,8 @@ namespace BRAROLIO
 
                                     if (objC13001_AccountTypeDetailsEntitty.IsCumulative == true)
                                     {
-                                        decimal __amt = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 100);
-                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(__amt));
+                                        decimal cumulativeInterest = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 100);
+                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(cumulativeInterest));
                                     }
                                     else
                                     {
@@ -1069,9 +1069,9 @@ namespace BRAROLIO
                                 // as LoanType 9 does: 1 Jan, 16 Jan, 31 Jan, 15 Feb.
                                 DateTime EMI = deEMIDAte.DateTime.Date.AddDays((i) * 15);
 
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -1104,9 +1104,9 @@ namespace BRAROLIO
 
                                     EMI = deEMIDAte.DateTime.Date.AddDays((i) * 15);
 
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -1135,9 +1135,9 @@ namespace BRAROLIO
 
                                     EMI = deEMIDAte.DateTime.Date.AddDays((i) * 15);
 
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -1158,8 +1158,8 @@ namespace BRAROLIO
 
                                     if (objC13001_AccountTypeDetailsEntitty.IsCumulative == true)
                                     {
-                                        decimal __amt = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 2400);
-                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(__amt));
+                                        decimal cumulativeInterest = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 2400);
+                                        gviewInstallments.SetRowCellValue(i, "Int", Math.Round(cumulativeInterest));
                                     }
                                     else
                                     {
@@ -1182,9 +1182,9 @@ namespace BRAROLIO
                             gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                             // With the single row i is 0, so the date is the EMI date itself.
                             DateTime EMIBL = deEMIDAte.DateTime.Date.AddMonths(i * tenue);
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                             {
-                                gviewInstallments.SetRowCellValue(i, "IID", EMIBL.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                gviewInstallments.SetRowCellValue(i, "IID", EMIBL.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             }
                             else
                             {
@@ -1233,9 +1233,9 @@ namespace BRAROLIO
                                 // Dates step by one day from the EMI date.
                                 DateTime EMI = deEMIDAte.DateTime.Date.AddDays((i));
 
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -1264,9 +1264,9 @@ namespace BRAROLIO
                                 gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
 
                                 DateTime EMI = deEMIDAte.DateTime.Date.AddDays(i);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gviewInstallments.SetRowCellValue(i, "IID", EMI.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -1295,9 +1295,9 @@ namespace BRAROLIO
                                 gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
 
                                 DateTime frm = deEMIDAte.DateTime.Date.AddDays((i));
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status == true)
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status == true)
                                 {
-                                    gviewInstallments.SetRowCellValue(i, "IID", frm.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                    gviewInstallments.SetRowCellValue(i, "IID", frm.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 }
                                 else
                                 {
@@ -1317,8 +1317,8 @@ namespace BRAROLIO
 
                                 if (objC13001_AccountTypeDetailsEntitty.IsCumulative == true)
                                 {
-                                    decimal __amt = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 36500);
-                                    gviewInstallments.SetRowCellValue(i, "Int", Math.Round(__amt));
+                                    decimal cumulativeInterest = Math.Round((Convert.ToDecimal(gviewInstallments.GetRowCellValue(i, "OP")) * IRR) / 36500);
+                                    gviewInstallments.SetRowCellValue(i, "Int", Math.Round(cumulativeInterest));
                                 }
                                 else
                                 {

@@ -1889,7 +1889,7 @@ namespace BRAROLIO
                     // EMI key "7" is the "OneTime" entry built in the frequency list above.
                     // One-time repayment forces the "Fixed" interest type and locks it, and any
                     // other frequency unlocks the interest type again. This check runs after the
-                    // EMI type default at 1710, so it sees the final frequency.
+                    // EMI type default above, so it sees the final frequency.
                     if (System.Convert.ToString(lueEMIType.EditValue) == "7")
                     {
                         lueIntType.EditValue = lueIntType.Properties.GetKeyValueByDisplayText("Fixed");
@@ -1902,7 +1902,7 @@ namespace BRAROLIO
                     //OtherLoans
                     try { 
                     // This repeats the category 1 / interest type "4" check made before the
-                    // defaults. It is needed because the interest type may have changed at 1713.
+                    // defaults. It is needed because the interest type may have changed above.
                     // EditValue can be null here; ToString then throws, and the empty catch
                     // swallows it.
                     if (lueIntType.EditValue.ToString() == "4" && objC13001_AccountTypeDetailsEntitty.LoanType == "1")

@@ -76,7 +76,7 @@ namespace BRAROLIO
         {
             this.deMeetingDate.Focus();
         }
-        private void groupControl2_Paint(object sender, PaintEventArgs e)
+        private void gbMortigageDetails_Paint(object sender, PaintEventArgs e)
         {
 
         }

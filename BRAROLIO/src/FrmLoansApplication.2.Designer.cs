@@ -1677,9 +1677,9 @@ namespace BRAROLIO
             this.Name = "FrmLoansApplication";
             this.ShowIcon = false;
             this.Text = "Loans Application";
-            this.Load += new System.EventHandler(this.FrmLoans_Load);
+            this.Load += new System.EventHandler(this.FrmLoansApplication_Load);
             this.Shown += new System.EventHandler(this.FrmLoans_Shown);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmLoans_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmLoansApplication_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.txtVNumber.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtVSeries.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.LUEVSeries.Properties)).EndInit();

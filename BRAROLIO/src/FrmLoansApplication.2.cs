@@ -331,7 +331,7 @@ namespace BRAROLIO
         private void Grid_MouseUp(object sender, MouseEventArgs e)
         {
         }
-        private void FrmLoans_Load(object sender, EventArgs e)
+        private void FrmLoansApplication_Load(object sender, EventArgs e)
         {
 
             // dsLoadData has to be filled before Load runs. Table 0 supplies the SMS buttons and

@@ -285,8 +285,7 @@ namespace BRAROLIO
                     // form sees the new record. A failure here is ignored and does not undo the
                     // save.
                     System.Data.DataSet ds = objUC.GetMainMenuDetails(FrmLogin.LogInRoleId);
-                    System.Data.DataTable dtMaster = ds.Tables[0];
-                    FrmMainForm.lstMDEnt = objUC.GetAllMasterDetails(dtMaster);
+                    FrmMainForm.lstMDEnt = objUC.GetAllMasterDetails(ds.Tables[0]);
                 }
                 catch { }
 

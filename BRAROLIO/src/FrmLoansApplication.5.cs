@@ -262,9 +262,9 @@ namespace BRAROLIO
                         // is the format string for the IID text; otherwise dd-MM-yyyy is used. ID
                         // receives the DateTime itself, and later rows read their dates back from
                         // ID, not from the IID text.
-                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                         {
-                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                         }
                         else
                         {
@@ -383,9 +383,9 @@ namespace BRAROLIO
                                         }
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddDays(((i) * 7));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -419,9 +419,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddDays(((i) * 7));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -451,9 +451,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddDays(((i) * 7));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -505,9 +505,9 @@ namespace BRAROLIO
                                         // day, so an EMI date of 31 Jan gives 28 or 29 Feb for row
                                         // 1 and back to 31 Mar for row 2.
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths(i);
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -533,9 +533,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths(i);
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -560,9 +560,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths(i);
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -604,9 +604,9 @@ namespace BRAROLIO
                                         }
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths((3 * i));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -631,9 +631,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths((3 * i));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -658,9 +658,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths((3 * i));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -702,9 +702,9 @@ namespace BRAROLIO
                                         }
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths((6 * i));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -730,9 +730,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths((6 * i));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -757,9 +757,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths((6 * i));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -802,9 +802,9 @@ namespace BRAROLIO
                                         }
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths((12 * i));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -829,9 +829,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths((12 * i));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -857,9 +857,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddMonths((12 * i));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -905,9 +905,9 @@ namespace BRAROLIO
                                         // not use the 15th/month-end dates that loan type "9"
                                         // uses.
                                         DateTime date = deEMIDAte.DateTime.Date.AddDays((i * 15));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -933,9 +933,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddDays((i * 15));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -960,9 +960,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddDays((i * 15));
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -1002,9 +1002,9 @@ namespace BRAROLIO
                                     // Only one row exists for type "7", so i is 0 and the date is
                                     // deEMIDAte itself. Tenure is not used to move the date here.
                                     DateTime date = deEMIDAte.DateTime.Date.AddMonths((i * Tenure));
-                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                    if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                     {
-                                        gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                        gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                     }
                                     else
                                     {
@@ -1045,9 +1045,9 @@ namespace BRAROLIO
                                         }
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddDays(i);
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -1075,9 +1075,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddDays(i);
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {
@@ -1102,9 +1102,9 @@ namespace BRAROLIO
                                     {
                                         gviewInstallments.SetRowCellValue(i, "INo", Convert.ToString(i + 1));
                                         DateTime date = deEMIDAte.DateTime.Date.AddDays(i);
-                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
+                                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
                                         {
-                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                         }
                                         else
                                         {

@@ -215,8 +215,8 @@ namespace BRAROLIO
                         // The entry with Id 100014 must exist in lstFCDEnt. Otherwise Find returns
                         // null and reading Status throws. When its Status is true, its
                         // DefaultValue is used as the date format string.
-                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                        if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                            gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                         else
                             gviewInstallments.SetRowCellValue(i, "IID", date.Date.ToString("dd-MM-yyyy"));
                         // ID keeps the real DateTime, and later rows read it back to count days.
@@ -334,8 +334,8 @@ namespace BRAROLIO
                                 // Row i falls i weeks after the EMI date. Example: an EMI date of
                                 // 1 Mar puts row 2 on 15 Mar.
                                 var a = dt.AddDays(i * 7);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -365,8 +365,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddDays(i * 7);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -392,8 +392,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddDays(i * 7);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -439,8 +439,8 @@ namespace BRAROLIO
                                 // 28 or 29 Feb for row 1 and 31 Mar for row 2, because each row is
                                 // counted from the EMI date and not from the previous row.
                                 var a = dt.AddMonths(i);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -463,8 +463,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddMonths(i);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -487,8 +487,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddMonths(i);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -527,8 +527,8 @@ namespace BRAROLIO
                                 // Quarterly rows are 3 months apart, counted from the EMI date
                                 // with the same month-end clamping as AddMonths.
                                 var a = dt.AddMonths(i * 3);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -551,8 +551,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddMonths(i * 3);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -575,8 +575,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddMonths(i * 3);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -613,8 +613,8 @@ namespace BRAROLIO
                                 dt = dt.Date;
                                 // Half-yearly rows are 6 months apart.
                                 var a = dt.AddMonths(i * 6);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -637,8 +637,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddMonths(i * 6);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -661,8 +661,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddMonths(i * 6);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -701,8 +701,8 @@ namespace BRAROLIO
                                 // Yearly rows are 12 months apart. An EMI date of 29 Feb gives 28
                                 // Feb in years that are not leap years.
                                 var a = dt.AddMonths(i * 12);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -725,8 +725,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddMonths(i * 12);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -749,8 +749,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddMonths(i * 12);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -788,8 +788,8 @@ namespace BRAROLIO
                                 // Half-monthly here is a fixed 15-day step. It does not snap to
                                 // the 15th or the month end.
                                 var a = dt.AddDays(i * 15);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -812,8 +812,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddDays(i * 15);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -836,8 +836,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddDays(i * 15);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -870,8 +870,8 @@ namespace BRAROLIO
                             var bdt = deEMIDAte.DateTime;
                             bdt = bdt.Date;
                             var ba = bdt.AddMonths(i * tenure);
-                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                gviewInstallments.SetRowCellValue(i, "IID", ba.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                            if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                gviewInstallments.SetRowCellValue(i, "IID", ba.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                             else
                                 gviewInstallments.SetRowCellValue(i, "IID", ba.Date.ToString("dd-MM-yyyy"));
                             gviewInstallments.SetRowCellValue(i, "ID", ba);
@@ -906,8 +906,8 @@ namespace BRAROLIO
                                 dt = dt.Date;
                                 // One row per day, starting on the EMI date.
                                 var a = dt.AddDays(i);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -933,8 +933,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddDays(i);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);
@@ -958,8 +958,8 @@ namespace BRAROLIO
                                 var dt = deEMIDAte.DateTime;
                                 dt = dt.Date;
                                 var a = dt.AddDays(i);
-                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).Status)
-                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == 100014).DefaultValue));
+                                if (FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).Status)
+                                    gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString(FrmMainForm.lstFCDEnt.Find(p => p.Id == (int)FeatureFlags.DateEditFormat).DefaultValue));
                                 else
                                     gviewInstallments.SetRowCellValue(i, "IID", a.Date.ToString("dd-MM-yyyy"));
                                 gviewInstallments.SetRowCellValue(i, "ID", a);

@@ -56,7 +56,7 @@ namespace BRAROLIO
             }
         }
 
-        private void FrmLoans_KeyDown(object sender, KeyEventArgs e)
+        private void FrmLoansApplication_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

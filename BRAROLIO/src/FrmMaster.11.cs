@@ -10,7 +10,7 @@ namespace BRAROLIO
             objTC.RetriveTanslateText(txtVoterID.Text, txVoterId);
         }
 
-        private void textEdit1_EditValueChanged_1(object sender, EventArgs e)
+        private void txVoterId_EditValueChanged(object sender, EventArgs e)
         {
             if (FrmMainForm.lstFCDEnt.Find(P => P.Id == 100011).Status)
                 lbVoterID.Text = translator.Translate(txVoterId.Text, FrmMainForm.lstFCDEnt.Find(P => P.Id == 100011).DefaultValue);

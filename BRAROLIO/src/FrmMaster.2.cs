@@ -534,7 +534,7 @@ namespace BRAROLIO
             gviewPropertyDetails.ShowingEditor += new CancelEventHandler(GvPropertyDetails_ShowingEditor);
             // This handler runs on ShownEditor, after the editor exists, because it reloads the
             // items of the active LookUpEdit; on ShowingEditor there is no active editor yet.
-            gviewPropertyDetails.ShownEditor += new EventHandler(GviewOB_ShowingEditor);
+            gviewPropertyDetails.ShownEditor += new EventHandler(gviewPropertyDetails_ShownEditor);
 
             gviewPropertyDetails.CustomDrawRowIndicator += gviewPropertyDetails_CustomDrawRowIndicator;
             // The new-item row sits at the bottom, under the numbered rows that the indicator
@@ -554,7 +554,7 @@ namespace BRAROLIO
             gviewPropertyDetails.BestFitColumns();
         }
 
-        private void GviewOB_ShowingEditor(object sender, EventArgs e)
+        private void gviewPropertyDetails_ShownEditor(object sender, EventArgs e)
         {
             GridView view = sender as GridView;
             if (view.FocusedColumn.FieldName == "VN" && view.ActiveEditor is LookUpEdit)

@@ -411,11 +411,11 @@ namespace BRAROLIO
         {
 
             GridView view = sender as GridView;
-            GridColumn colWst = view.Columns["VN"];
-            string WST = view.GetRowCellValue(e.RowHandle, colWst) is System.DBNull ? string.Empty : Convert.ToString(view.GetRowCellValue(e.RowHandle, colWst));
-            if (String.IsNullOrEmpty(WST) || WST.Equals("-1"))
+            GridColumn colVillage = view.Columns["VN"];
+            string village = view.GetRowCellValue(e.RowHandle, colVillage) is System.DBNull ? string.Empty : Convert.ToString(view.GetRowCellValue(e.RowHandle, colVillage));
+            if (String.IsNullOrEmpty(village) || village.Equals("-1"))
             {
-                view.SetColumnError(colWst, "Please Select Village Name");
+                view.SetColumnError(colVillage, "Please Select Village Name");
                 e.Valid = false;
                 return;
             }

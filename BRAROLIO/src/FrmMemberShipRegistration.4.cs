@@ -426,7 +426,7 @@ namespace BRAROLIO
                 // Setting LUEVSeries raises its change event, which copies the series to
                 // txtVSeries and refreshes the next voucher number.
                 LUEVSeries.Text = VSeries;
-                if ((object)lueBranch.EditValue != null && lueBranch.EditValue.ToString() != "-1")
+                if (lueBranch.EditValue != null && lueBranch.EditValue.ToString() != "-1")
                 {
                     // Re-runs the category handler so category-dependent values follow the new
                     // branch; skipped for the placeholder branch.
@@ -574,10 +574,10 @@ namespace BRAROLIO
                 LookUpEdit luText = (LookUpEdit)sender;
 
 
-                    string iconName = Convert.ToString(luText.Tag);
+                    string menuId = Convert.ToString(luText.Tag);
                
                 
-                FrmNewMaster objFmaster = new FrmNewMaster(iconName);
+                FrmNewMaster objFmaster = new FrmNewMaster(menuId);
                 objFmaster.ShowDialog();
                 
                 RefreshInfo();
@@ -589,8 +589,8 @@ namespace BRAROLIO
             if (e.KeyData == (Keys.N | Keys.Control))
             {
                 LookUpEdit luText = (LookUpEdit)sender;
-                string iconName = Convert.ToString(luText.Tag);
-                FrmNewMaster objFmaster = new FrmNewMaster(iconName);
+                string menuId = Convert.ToString(luText.Tag);
+                FrmNewMaster objFmaster = new FrmNewMaster(menuId);
                 objFmaster.ShowDialog();
                 
                 RefreshInfo();

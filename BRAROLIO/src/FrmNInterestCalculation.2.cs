@@ -101,7 +101,7 @@ namespace BRAROLIO
             GridHitInfo info = view == null ? null : view.CalcHitInfo(e.Location) as GridHitInfo;
             if (info != null && info.HitTest == GridHitTest.Column)
             {
-                ren.GridRenameArg((GridView)view, (int)info.Column.AbsoluteIndex, control.Name, TransType, lstComponentRenameEntity);
+                ren.GridRenameArg((GridView)view, info.Column.AbsoluteIndex, control.Name, TransType, lstComponentRenameEntity);
             }
         }
 

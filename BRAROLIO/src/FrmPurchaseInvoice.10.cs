@@ -210,8 +210,8 @@ namespace BRAROLIO
             gviewBills.IndicatorWidth = 35;
             // Both discount account editors are filled from dsDbData table index 11 for the
             // current TransType. That table must be loaded before this method runs.
-            objCMC.loadMasterRepositoryItemLookUpEdit(dsDbData.Tables[11], (int)DbEnums.SP.Sp_ScrLst_BLStatus, this.repdiscountaccount1, TransType);
-            objCMC.loadMasterRepositoryItemLookUpEdit(dsDbData.Tables[11], (int)DbEnums.SP.Sp_ScrLst_BLStatus, this.repdiscountaccount2, TransType);
+            objCMC.loadMasterRepositoryItemLookUpEdit(dsDbData.Tables[11], (int)Masters.Account, this.repdiscountaccount1, TransType);
+            objCMC.loadMasterRepositoryItemLookUpEdit(dsDbData.Tables[11], (int)Masters.Account, this.repdiscountaccount2, TransType);
             this.gviewBills.RowCellDefaultAlignment += GviewBills_RowCellDefaultAlignment;
             // The data source must exist before BestFitColumns so widths are measured from the
             // bound columns.
@@ -250,9 +250,9 @@ namespace BRAROLIO
                 if (view.ActiveEditor is LookUpEdit)
                 {
                     if ((view.ActiveEditor as LookUpEdit).EditValue != null)
-                        objCMC.loadMasterLookUpEdits(dsDbData.Tables[11], (int)DbEnums.SP.Sp_ScrLst_BLStatus, view.ActiveEditor as LookUpEdit, TransType);
+                        objCMC.loadMasterLookUpEdits(dsDbData.Tables[11], (int)Masters.Account, view.ActiveEditor as LookUpEdit, TransType);
                     else
-                        objCMC.loadMasterLookUpEdits(dsDbData.Tables[11], (int)DbEnums.SP.Sp_ScrLst_BLStatus, view.ActiveEditor as LookUpEdit, TransType,"-1");
+                        objCMC.loadMasterLookUpEdits(dsDbData.Tables[11], (int)Masters.Account, view.ActiveEditor as LookUpEdit, TransType,"-1");
                     objTC.HideMasterLookUpEditColumns(view.ActiveEditor as LookUpEdit);
                 }
             }
@@ -261,9 +261,9 @@ namespace BRAROLIO
                 if (view.ActiveEditor is LookUpEdit)
                 {
                     if ((view.ActiveEditor as LookUpEdit).EditValue != null)
-                        objCMC.loadMasterLookUpEdits(dsDbData.Tables[11], (int)DbEnums.SP.Sp_ScrLst_BLStatus, view.ActiveEditor as LookUpEdit, TransType);
+                        objCMC.loadMasterLookUpEdits(dsDbData.Tables[11], (int)Masters.Account, view.ActiveEditor as LookUpEdit, TransType);
                     else
-                        objCMC.loadMasterLookUpEdits(dsDbData.Tables[11], (int)DbEnums.SP.Sp_ScrLst_BLStatus, view.ActiveEditor as LookUpEdit, TransType, "-1");
+                        objCMC.loadMasterLookUpEdits(dsDbData.Tables[11], (int)Masters.Account, view.ActiveEditor as LookUpEdit, TransType, "-1");
                     objTC.HideMasterLookUpEditColumns(view.ActiveEditor as LookUpEdit);
                 }
             }

@@ -142,8 +142,7 @@ namespace BRAROLIO
 
         private void GetTransalateText()
         {
-            List<TranslateTextDetailsEntity> lstTranslateText = objUC.getTranslateTextDetails();
-            objFC.GetTranslateText(lstl, "GI", lstTranslateText);
+            objFC.GetTranslateText(lstl, "GI", objUC.getTranslateTextDetails());
         }
 
         private void GviewCD_CellValueChanged(object sender, CellValueChangedEventArgs e)

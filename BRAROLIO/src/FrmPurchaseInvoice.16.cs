@@ -176,7 +176,7 @@ namespace BRAROLIO
             RetriveCDData();
             gviewCD.BestFitColumns();
             objTC.loadMasterRepositoryItemLookUpEdit(FrmMainForm.lstMDEnt, 1001, repAccount, TransType);
-            repTax.Click += new System.EventHandler(RepTax_Click1);
+            repTax.Click += new System.EventHandler(RepTax_Click);
         }
 
         public void RefreshCDGridInfo()

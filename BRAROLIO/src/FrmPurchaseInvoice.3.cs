@@ -43,7 +43,7 @@ namespace BRAROLIO
             detailView.SetRowCellValue(e.RowHandle, detailView.Columns["RowId"], System.Guid.NewGuid().ToString());
 
         }
-        private void RepTax_Click1(object sender, EventArgs e)
+        private void RepTax_Click(object sender, EventArgs e)
         {
             // Each click flips TaxVisitMode1: the five rate columns and their five amount columns
             // are shown or hidden together.

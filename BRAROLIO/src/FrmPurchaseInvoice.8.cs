@@ -510,10 +510,9 @@ namespace BRAROLIO
                 }
                 else
                 {
-                    string FnYear = FrmLogin.FinancialYear;
                     // lueType is passed as an empty string when it is null or DBNull, so the
                     // lookup receives a value in every case.
-                    string stringseries = objFC.RetriveMultipleVoucherSeriesDetailsBy(FnYear, LUEBranch.EditValue.ToString(), FrmLogin.LogInRoleId, FrmLogin.LogInUserId, TransType, this.lueType.EditValue==System.DBNull.Value ||this.lueType.EditValue == null ? "" : Convert.ToString(this.lueType.EditValue));
+                    string stringseries = objFC.RetriveMultipleVoucherSeriesDetailsBy(FrmLogin.FinancialYear, LUEBranch.EditValue.ToString(), FrmLogin.LogInRoleId, FrmLogin.LogInUserId, TransType, this.lueType.EditValue==System.DBNull.Value ||this.lueType.EditValue == null ? "" : Convert.ToString(this.lueType.EditValue));
                     if (stringseries != null && stringseries != string.Empty)
                     {
                         VSeries = stringseries;
@@ -701,8 +700,7 @@ namespace BRAROLIO
                         }
                         else
                         {
-                            string FnYear = FrmLogin.FinancialYear;
-                            string stringseries = objFC.RetriveMultipleVoucherSeriesDetailsBy(FnYear, LUEBranch.EditValue.ToString(), FrmLogin.LogInRoleId, FrmLogin.LogInUserId, TransType, this.lueType.EditValue == System.DBNull.Value || this.lueType.EditValue == null ? "" : Convert.ToString(this.lueType.EditValue));
+                            string stringseries = objFC.RetriveMultipleVoucherSeriesDetailsBy(FrmLogin.FinancialYear, LUEBranch.EditValue.ToString(), FrmLogin.LogInRoleId, FrmLogin.LogInUserId, TransType, this.lueType.EditValue == System.DBNull.Value || this.lueType.EditValue == null ? "" : Convert.ToString(this.lueType.EditValue));
                             if (stringseries != null && stringseries != string.Empty)
                             {
                                 VSeries = stringseries;

@@ -435,9 +435,7 @@ namespace BRAROLIO
                             rowValue = null;
                         }
 
-                        // The cast is needed because the conditional mixes an int 0 with a
-                        // decimal, and this turns both sides into decimal.
-                        decimal val = (decimal)(rowValue == DBNull.Value || rowValue == null ? 0 : Convert.ToDecimal(rowValue));
+                        decimal val = rowValue == DBNull.Value || rowValue == null ? 0 : Convert.ToDecimal(rowValue);
 
                         totalValue += val;
                     }

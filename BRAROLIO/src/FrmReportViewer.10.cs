@@ -394,18 +394,18 @@ namespace BRAROLIO
                 printableComponentLink1.CreateMarginalFooterArea += new CreateAreaEventHandler(printableComponentLink1_CreateReportHeaderArea);
                 // The bracketed text is the printing system's page placeholder, filled in per
                 // page, for example "Page 2 of 5".
-                string sss = "Pages: [Page # of Pages #]";
-                string sss2 = "User: " + FrmLogin.LogInUserName;
+                string pageText = "Pages: [Page # of Pages #]";
+                string userText = "User: " + FrmLogin.LogInUserName;
                 // Invariant culture keeps the slash separators and AM/PM marker fixed whatever the
                 // machine's regional settings are, for example "07/01/2025  03:04:05 PM" with two
                 // spaces before the time.
-                string sss3 = "Date: " + DateTime.Now.ToString("dd/MM/yyyy  hh:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
+                string dateText = "Date: " + DateTime.Now.ToString("dd/MM/yyyy  hh:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture);
 
                 PageHeaderFooter phf = printableComponentLink1.PageHeaderFooter as PageHeaderFooter;
                 // Clears any default footer content before the three parts are added.
                 phf.Footer.Content.Clear();
                 // The three strings fill the footer's left, centre and right cells in that order.
-                phf.Footer.Content.AddRange(new string[] { sss, sss2, sss3 });
+                phf.Footer.Content.AddRange(new string[] { pageText, userText, dateText });
                 // Aligns the footer text to the bottom of its area.
                 phf.Footer.LineAlignment = BrickAlignment.Far;
                 // The document must be built before the print dialog can show pages.

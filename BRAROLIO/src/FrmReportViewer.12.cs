@@ -48,8 +48,7 @@ namespace BRAROLIO
                     // the transaction for the value in the focused cell.
                     if (focusedcol.FieldName.ToString().ToLower() == "vno")
                     {
-                        string vno = Convert.ToString(view.GetRowCellValue(focusrow, focusedcol));
-                        objRSC.ViewTransaction(vno);
+                        objRSC.ViewTransaction(Convert.ToString(view.GetRowCellValue(focusrow, focusedcol)));
                        
                     }
                     else

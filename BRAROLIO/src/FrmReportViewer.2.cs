@@ -193,8 +193,7 @@ namespace BRAROLIO
                 // Lookup tables are taken from this DataSet by index. The index is each label's
                 // Tag or each option's TableNo, so the DataSet must hold at least that many
                 // tables.
-                DataSet ds = objRC.GetReportLoad(jsonLoad);
-                dsReportLoad = ds;
+                dsReportLoad = objRC.GetReportLoad(jsonLoad);
                 lstLbls = GeneralLabelsList();
                 IsAsOnDate = r;
                 chkMaster = true;

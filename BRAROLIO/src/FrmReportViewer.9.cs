@@ -26,25 +26,25 @@ namespace BRAROLIO
                     return;
                 }
                 GridView gridView2 = sender as GridView;
-                DataView str3 = (sender as GridView).DataSource as DataView;
+                DataView nodeRows = (sender as GridView).DataSource as DataView;
                 // For report 314009 a child row is matched through its ParentID against
                 // FilterString; a blank View marks a leaf row, which is simply shown or hidden.
-                if ((str3[e.ListSourceRow]["ParentID"].ToString().Trim() == this.FilterString) && (str3[e.ListSourceRow]["View"].ToString().Trim() == string.Empty))
+                if ((nodeRows[e.ListSourceRow]["ParentID"].ToString().Trim() == this.FilterString) && (nodeRows[e.ListSourceRow]["View"].ToString().Trim() == string.Empty))
                 {
                     e.Visible = this.VisibleStatus;
                     e.Handled = true;
                 }
-                else if ((str3[e.ListSourceRow]["ParentID"].ToString().Trim() == this.FilterString) && (str3[e.ListSourceRow]["View"].ToString().Trim() != string.Empty))
+                else if ((nodeRows[e.ListSourceRow]["ParentID"].ToString().Trim() == this.FilterString) && (nodeRows[e.ListSourceRow]["View"].ToString().Trim() != string.Empty))
                 {
                     e.Visible = this.VisibleStatus;
                     e.Handled = true;
                     // A non-blank View marks a row that itself has children, so its marker flips
                     // between "-" (expanded) and "+" (collapsed) and FilterString moves to this
                     // row's NodeID.
-                    if (Convert.ToString(str3[e.ListSourceRow]["View"]) != string.Empty)
+                    if (Convert.ToString(nodeRows[e.ListSourceRow]["View"]) != string.Empty)
                     {
-                        str3[e.ListSourceRow]["View"] = this.VisibleStatus ? "-" : "+";
-                        this.FilterString = Convert.ToString(str3[e.ListSourceRow]["NodeID"]);
+                        nodeRows[e.ListSourceRow]["View"] = this.VisibleStatus ? "-" : "+";
+                        this.FilterString = Convert.ToString(nodeRows[e.ListSourceRow]["NodeID"]);
                     }
                     // Each pass through here detaches and re-attaches this handler, so the number
                     // of subscriptions to gvReport stays the same.
@@ -55,8 +55,8 @@ namespace BRAROLIO
             }
             // For report 314001 rows are grouped by Month; only detail rows (blank View) of the
             // selected month follow VisibleStatus, and the header row stays visible.
-            DataView str1 = (sender as GridView).DataSource as DataView;
-            if ((str1[e.ListSourceRow]["Month"].ToString().Trim() == this.FilterString) && (str1[e.ListSourceRow]["View"].ToString().Trim() == string.Empty))
+            DataView monthRows = (sender as GridView).DataSource as DataView;
+            if ((monthRows[e.ListSourceRow]["Month"].ToString().Trim() == this.FilterString) && (monthRows[e.ListSourceRow]["View"].ToString().Trim() == string.Empty))
             {
                 e.Visible = this.VisibleStatus;
                 e.Handled = true;
@@ -159,56 +159,56 @@ namespace BRAROLIO
                 {
                     for (int j = 0; j < columnsDetails.Count; j++)
                     {
-                        object obj2 = (columnsDetails[j].A == "-1") ? 0 : table.Rows[i2][columnsDetails[j].A.Substring(3)];
-                        object obj3 = (columnsDetails[j].B == "-1") ? 0 : table.Rows[i2][columnsDetails[j].B.Substring(3)];
-                        object obj4 = (columnsDetails[j].C == "-1") ? 0 : table.Rows[i2][columnsDetails[j].C.Substring(3)];
-                        object obj5 = (columnsDetails[j].D == "-1") ? 0 : table.Rows[i2][columnsDetails[j].D.Substring(3)];
-                        object obj6 = (columnsDetails[j].E == "-1") ? 0 : table.Rows[i2][columnsDetails[j].E.Substring(3)];
+                        object valueA = (columnsDetails[j].A == "-1") ? 0 : table.Rows[i2][columnsDetails[j].A.Substring(3)];
+                        object valueB = (columnsDetails[j].B == "-1") ? 0 : table.Rows[i2][columnsDetails[j].B.Substring(3)];
+                        object valueC = (columnsDetails[j].C == "-1") ? 0 : table.Rows[i2][columnsDetails[j].C.Substring(3)];
+                        object valueD = (columnsDetails[j].D == "-1") ? 0 : table.Rows[i2][columnsDetails[j].D.Substring(3)];
+                        object valueE = (columnsDetails[j].E == "-1") ? 0 : table.Rows[i2][columnsDetails[j].E.Substring(3)];
                         // Dates are written as dd-MM-yyyy text so that the date difference step
                         // can parse them back out of the formula string.
-                        if (obj2.GetType() == typeof(DateTime))
+                        if (valueA.GetType() == typeof(DateTime))
                         {
-                            obj2 = ((DateTime)obj2).ToString("dd-MM-yyyy");
+                            valueA = ((DateTime)valueA).ToString("dd-MM-yyyy");
                         }
-                        if (obj3.GetType() == typeof(DateTime))
+                        if (valueB.GetType() == typeof(DateTime))
                         {
-                            obj3 = ((DateTime)obj3).ToString("dd-MM-yyyy");
+                            valueB = ((DateTime)valueB).ToString("dd-MM-yyyy");
                         }
-                        if (obj4.GetType() == typeof(DateTime))
+                        if (valueC.GetType() == typeof(DateTime))
                         {
-                            obj4 = ((DateTime)obj4).ToString("dd-MM-yyyy");
+                            valueC = ((DateTime)valueC).ToString("dd-MM-yyyy");
                         }
-                        if (obj5.GetType() == typeof(DateTime))
+                        if (valueD.GetType() == typeof(DateTime))
                         {
-                            obj5 = ((DateTime)obj5).ToString("dd-MM-yyyy");
+                            valueD = ((DateTime)valueD).ToString("dd-MM-yyyy");
                         }
-                        if (obj6.GetType() == typeof(DateTime))
+                        if (valueE.GetType() == typeof(DateTime))
                         {
-                            obj6 = ((DateTime)obj6).ToString("dd-MM-yyyy");
+                            valueE = ((DateTime)valueE).ToString("dd-MM-yyyy");
                         }
                         // Letters are replaced in order A to E across the whole formula text, so
                         // any later letter that appears inside a substituted value is also
                         // replaced.
-                        string input = columnsDetails[j].Formula.Replace("A", obj2.ToString());
-                        input = input.Replace("B", obj3.ToString());
-                        input = input.Replace("C", obj4.ToString());
-                        input = input.Replace("D", obj5.ToString());
-                        input = input.Replace("E", obj6.ToString());
-                        bool hasEmpty = (obj2 is DBNull) || (obj3 is DBNull) || (obj4 is DBNull) || (obj5 is DBNull) || (obj6 is DBNull);
+                        string input = columnsDetails[j].Formula.Replace("A", valueA.ToString());
+                        input = input.Replace("B", valueB.ToString());
+                        input = input.Replace("C", valueC.ToString());
+                        input = input.Replace("D", valueD.ToString());
+                        input = input.Replace("E", valueE.ToString());
+                        bool hasEmpty = (valueA is DBNull) || (valueB is DBNull) || (valueC is DBNull) || (valueD is DBNull) || (valueE is DBNull);
                         if ((input != string.Empty) && !hasEmpty)
                         {
                             // Counts "<" markers; each call of cheqMgsgrddate resolves one marked
                             // date difference, so it runs once per marker.
-                            int num6 = 0;
+                            int markerCount = 0;
                             char[] chArray = input.ToCharArray();
                             for (int i3 = 0; i3 < input.Length; i3++)
                             {
                                 if (chArray.GetValue(i3).ToString() == "<")
                                 {
-                                    num6++;
+                                    markerCount++;
                                 }
                             }
-                            for (int k = 0; k < num6; k++)
+                            for (int k = 0; k < markerCount; k++)
                             {
                                 input = this.cheqMgsgrddate(input, i2);
                             }
@@ -237,38 +237,38 @@ namespace BRAROLIO
             table.NewRow();
             for (int i = 0; i < entitys.Count; i++)
             {
-                string str = entitys[i].A;
-                string str2 = entitys[i].B;
-                string str3 = entitys[i].C;
-                string str4 = entitys[i].D;
-                string str5 = entitys[i].E;
-                string str6 = entitys[i].Formula;
-                if (str != "-1")
+                string columnA = entitys[i].A;
+                string columnB = entitys[i].B;
+                string columnC = entitys[i].C;
+                string columnD = entitys[i].D;
+                string columnE = entitys[i].E;
+                string formula = entitys[i].Formula;
+                if (columnA != "-1")
                 {
-                    str6 = str6.Replace("A", "\u0001");
+                    formula = formula.Replace("A", "\u0001");
                 }
-                if (str2 != "-1")
+                if (columnB != "-1")
                 {
-                    str6 = str6.Replace("B", "\u0002");
+                    formula = formula.Replace("B", "\u0002");
                 }
-                if (str3 != "-1")
+                if (columnC != "-1")
                 {
-                    str6 = str6.Replace("C", "\u0003");
+                    formula = formula.Replace("C", "\u0003");
                 }
-                if (str4 != "-1")
+                if (columnD != "-1")
                 {
-                    str6 = str6.Replace("D", "\u0004");
+                    formula = formula.Replace("D", "\u0004");
                 }
-                if (str5 != "-1")
+                if (columnE != "-1")
                 {
-                    str6 = str6.Replace("E", "\u0005");
+                    formula = formula.Replace("E", "\u0005");
                 }
-                str6 = str6.Replace("\u0001", "[" + str + "]").Replace("\u0002", "[" + str2 + "]").Replace("\u0003", "[" + str3 + "]").Replace("\u0004", "[" + str4 + "]").Replace("\u0005", "[" + str5 + "]");
+                formula = formula.Replace("\u0001", "[" + columnA + "]").Replace("\u0002", "[" + columnB + "]").Replace("\u0003", "[" + columnC + "]").Replace("\u0004", "[" + columnD + "]").Replace("\u0005", "[" + columnE + "]");
                 DataColumn column = new DataColumn();
                 column.ColumnName = entitys[i].ColumnName;
                 column.Caption = entitys[i].ColumnName;
                 column.DataType = typeof(decimal);
-                column.Expression = str6;
+                column.Expression = formula;
                 table.Columns.Add(column);
             }
             set.Tables.Add(table);
@@ -284,35 +284,35 @@ namespace BRAROLIO
         public string cheqMgsgrddate(string msg, int k)
         {
             char[] chArray = msg.ToCharArray();
-            int num = 0;
-            int num2 = 0;
+            int openIndex = 0;
+            int closeIndex = 0;
             for (int i = 0; i < msg.Length; i++)
             {
                 string str = chArray.GetValue(i).ToString();
                 if (str == "<")
                 {
-                    num = i;
+                    openIndex = i;
                 }
                 if (str == ">")
                 {
-                    num2 = i;
+                    closeIndex = i;
                 }
             }
             int length = msg.Length;
-            string str2 = msg.Substring(length - 1);
-            string str3 = string.Empty;
-            if (num2 != 0)
+            string lastChar = msg.Substring(length - 1);
+            string section = string.Empty;
+            if (closeIndex != 0)
             {
-                str3 = msg.Substring(num + 1, (num2 - num) - 1);
-                int num4 = 0;
-                int num5 = 0;
-                int num6 = 0;
-                num4 = str3.IndexOf("(");
-                num5 = str3.IndexOf(",");
-                num6 = str3.IndexOf(")");
-                string str4 = str3.Substring(num4 + 1, (num5 - num4) - 1);
-                string str5 = str3.Substring(num5 + 1, (num6 - num5) - 1);
-                msg = msg.Replace("<" + str3 + ">", this.datediff(str4, str5).ToString());
+                section = msg.Substring(openIndex + 1, (closeIndex - openIndex) - 1);
+                int openParen = 0;
+                int comma = 0;
+                int closeParen = 0;
+                openParen = section.IndexOf("(");
+                comma = section.IndexOf(",");
+                closeParen = section.IndexOf(")");
+                string fromDate = section.Substring(openParen + 1, (comma - openParen) - 1);
+                string toDate = section.Substring(comma + 1, (closeParen - comma) - 1);
+                msg = msg.Replace("<" + section + ">", this.datediff(fromDate, toDate).ToString());
             }
             return msg;
         }
@@ -421,10 +421,10 @@ namespace BRAROLIO
             // and today, kept inside the login period.
             if ((lueFinacialYear.EditValue != null) && (lueFinacialYear.EditValue.ToString() != "Select"))
             {                
-                var lsfmnc = (List<FinancialYearDetailEntity>)lueFinacialYear.Properties.DataSource;
-                if (lsfmnc.Count > 0)
+                var lstFinancialYears = (List<FinancialYearDetailEntity>)lueFinacialYear.Properties.DataSource;
+                if (lstFinancialYears.Count > 0)
                 {
-                    var yearDetail = lsfmnc.Find(p => p.FinancialYear == lueFinacialYear.EditValue.ToString()); 
+                    var yearDetail = lstFinancialYears.Find(p => p.FinancialYear == lueFinacialYear.EditValue.ToString()); 
                     if (yearDetail != null)
                     {
                         if ((ReportName == "312001")|| (ReportName == "312002")|| (ReportName == "312003") || (ReportName == "312004") || (ReportName == "332003"))

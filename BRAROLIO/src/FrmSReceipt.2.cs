@@ -53,29 +53,29 @@ namespace BRAROLIO
                     var MemNo = view.GetFocusedRowCellValue("AI") == null || view.GetFocusedRowCellValue("AI") == DBNull.Value ? "-1" : (string)view.GetFocusedRowCellValue("AI");
                     // With no current edit value, the list is loaded with "-1" instead of the cell
                     // value.
-                    if ((object)(((LookUpEdit)view.ActiveEditor).EditValue) != null)
+                    if (((LookUpEdit)view.ActiveEditor).EditValue != null)
                     {
                         // Transaction types 230008/230009 use table 17 and 230010/230011 use table
                         // 16. Any other type loads no list here, but its columns are still hidden
                         // below.
                         if (this.TransType == "230008" || this.TransType == "230009")
                         {
-                            objCMC.loadMasterLookUpEdits((DataTable)dsDbData.Tables[17], 1001, ((LookUpEdit)view.ActiveEditor), this.TransType, MemNo);
+                            objCMC.loadMasterLookUpEdits(dsDbData.Tables[17], 1001, ((LookUpEdit)view.ActiveEditor), this.TransType, MemNo);
                         }
                         if (this.TransType == "230010" || this.TransType == "230011")
                         {
-                            objCMC.loadMasterLookUpEdits((DataTable)dsDbData.Tables[16], 1001, ((LookUpEdit)view.ActiveEditor), this.TransType, MemNo);
+                            objCMC.loadMasterLookUpEdits(dsDbData.Tables[16], 1001, ((LookUpEdit)view.ActiveEditor), this.TransType, MemNo);
                         }
                     }
                     else
                     {
                         if (this.TransType == "230008" || this.TransType == "230009")
                         {
-                            objCMC.loadMasterLookUpEdits((DataTable)dsDbData.Tables[17], 1001, ((LookUpEdit)view.ActiveEditor), this.TransType, "-1");
+                            objCMC.loadMasterLookUpEdits(dsDbData.Tables[17], 1001, ((LookUpEdit)view.ActiveEditor), this.TransType, "-1");
                         }
                         if (this.TransType == "230010" || this.TransType == "230011")
                         {
-                            objCMC.loadMasterLookUpEdits((DataTable)dsDbData.Tables[16], 1001, ((LookUpEdit)view.ActiveEditor), this.TransType, "-1");
+                            objCMC.loadMasterLookUpEdits(dsDbData.Tables[16], 1001, ((LookUpEdit)view.ActiveEditor), this.TransType, "-1");
                         }
                     }
                     objTC.HideMasterLookUpEditColumns(((LookUpEdit)view.ActiveEditor));
@@ -86,13 +86,13 @@ namespace BRAROLIO
                 if (view.ActiveEditor is LookUpEdit)
                 {
                     var CurrencyId = view.GetFocusedRowCellValue("C") == null || view.GetFocusedRowCellValue("C") == DBNull.Value ? "-1" : (string)view.GetFocusedRowCellValue("C");
-                    if ((object)(((LookUpEdit)view.ActiveEditor).EditValue) != null)
+                    if (((LookUpEdit)view.ActiveEditor).EditValue != null)
                     {
-                        objCMC.loadMasterLookUpEdits((DataTable)dsDbData.Tables[10], 1302, ((LookUpEdit)view.ActiveEditor), TransType, CurrencyId);
+                        objCMC.loadMasterLookUpEdits(dsDbData.Tables[10], 1302, ((LookUpEdit)view.ActiveEditor), TransType, CurrencyId);
                     }
                     else
                     {
-                        objCMC.loadMasterLookUpEdits((DataTable)dsDbData.Tables[10], 1302, ((LookUpEdit)view.ActiveEditor), TransType, "-1");
+                        objCMC.loadMasterLookUpEdits(dsDbData.Tables[10], 1302, ((LookUpEdit)view.ActiveEditor), TransType, "-1");
                     }
                     objTC.HideMasterLookUpEditColumns((LookUpEdit)view.ActiveEditor);
                 }
@@ -106,13 +106,13 @@ namespace BRAROLIO
                     if (view.ActiveEditor is LookUpEdit)
                     {
                         var EmployeeId = view.GetFocusedRowCellValue("AB") == null || view.GetFocusedRowCellValue("AB") == DBNull.Value ? "-1" : (string)view.GetFocusedRowCellValue("AB");
-                        if ((object)(((LookUpEdit)view.ActiveEditor).EditValue) != null)
+                        if (((LookUpEdit)view.ActiveEditor).EditValue != null)
                         {
-                            objCMC.loadMasterLookUpEdits((DataTable)dsDbData.Tables[9], 1002, ((LookUpEdit)view.ActiveEditor), TransType, EmployeeId);
+                            objCMC.loadMasterLookUpEdits(dsDbData.Tables[9], 1002, ((LookUpEdit)view.ActiveEditor), TransType, EmployeeId);
                         }
                         else
                         {
-                            objCMC.loadMasterLookUpEdits((DataTable)dsDbData.Tables[9], 1002, ((LookUpEdit)view.ActiveEditor), TransType, "-1");
+                            objCMC.loadMasterLookUpEdits(dsDbData.Tables[9], 1002, ((LookUpEdit)view.ActiveEditor), TransType, "-1");
                         }
                         objTC.HideMasterLookUpEditColumns((LookUpEdit)view.ActiveEditor);
                     }

@@ -363,7 +363,7 @@ namespace BRAROLIO
             this.ShowIcon = false;
             this.Text = "Asset Management";
             this.Load += new System.EventHandler(this.FrmAssetOpenings_Load);
-            this.Shown += new System.EventHandler(this.FrmPurchaseInvoice_Shown);
+            this.Shown += new System.EventHandler(this.FrmAssetOpenings_Shown);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel1.PerformLayout();
             this.panel1.ResumeLayout(false);

@@ -420,7 +420,7 @@ namespace BRAROLIO
             this.txVoterId.Size = new System.Drawing.Size(206, 22);
             this.txVoterId.TabIndex = 11;
             this.txVoterId.Visible = false;
-            this.txVoterId.EditValueChanged += new System.EventHandler(this.textEdit1_EditValueChanged_1);
+            this.txVoterId.EditValueChanged += new System.EventHandler(this.txVoterId_EditValueChanged);
             // 
             // pnlVoterID
             // 
