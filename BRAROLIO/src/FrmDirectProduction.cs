@@ -233,9 +233,9 @@ namespace BRAROLIO
             lst.Add(objEnt);
             lst.Add(objEnt2);
 
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)cmb.Properties).DisplayMember = "Name";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)cmb.Properties).ValueMember = "Id";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)cmb.Properties).DataSource = lst;
+            cmb.Properties.DisplayMember = "Name";
+            cmb.Properties.ValueMember = "Id";
+            cmb.Properties.DataSource = lst;
             cmb.Properties.PopulateColumns();
             // ForceInitialize makes the lookup apply its new data source right away, so
             // GetKeyValueByDisplayText on the next line can find the key.
@@ -267,9 +267,9 @@ namespace BRAROLIO
             lst.Add(objEnt1);
             lst.Add(objEnt);
 
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)cmb.Properties).DisplayMember = "Name";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)cmb.Properties).ValueMember = "Id";
-            ((DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit)cmb.Properties).DataSource = lst;
+            cmb.Properties.DisplayMember = "Name";
+            cmb.Properties.ValueMember = "Id";
+            cmb.Properties.DataSource = lst;
             cmb.Properties.PopulateColumns();
             cmb.Properties.ForceInitialize();
             cmb.EditValue = cmb.Properties.GetKeyValueByDisplayText("Simple");
@@ -413,7 +413,7 @@ namespace BRAROLIO
             DevExpress.XtraGrid.Views.Grid.GridView View = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             if (View.FocusedColumn.FieldName == "PI" && View.ActiveEditor is DevExpress.XtraEditors.LookUpEdit)
             {
-                GridView gv = View as GridView;
+                GridView gv = View;
                 if (((DevExpress.XtraEditors.LookUpEdit)(((DevExpress.XtraGrid.Views.Grid.GridView)(sender)).ActiveEditor)).EditValue != null)
                 {
                     // The cell's stored product id is passed as the current selection so the
@@ -437,7 +437,7 @@ namespace BRAROLIO
             }
             if (View.FocusedColumn.FieldName == "UOM" && View.ActiveEditor is DevExpress.XtraEditors.LookUpEdit)
             {
-                GridView gv = View as GridView;
+                GridView gv = View;
                 if (((DevExpress.XtraEditors.LookUpEdit)(((DevExpress.XtraGrid.Views.Grid.GridView)(sender)).ActiveEditor)).EditValue != null)
                 {
                     // Same rule as the product column. A null or DBNull unit falls back to "-1"

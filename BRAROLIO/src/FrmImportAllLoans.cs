@@ -148,11 +148,11 @@ namespace BRAROLIO
             RepositoryItemTextEdit rptxAcNo = new RepositoryItemTextEdit();
             RepositoryItemTextEdit rptxEMIType = new RepositoryItemTextEdit();
             RepositoryItemTextEdit rptxLAmt = new RepositoryItemTextEdit();
-            RepositoryItemTextEdit rptxRIntRate = new RepositoryItemTextEdit();
+            RepositoryItemTextEdit rptxTenure = new RepositoryItemTextEdit();
             RepositoryItemTextEdit rptxtInterestRate = new RepositoryItemTextEdit();
             RepositoryItemTextEdit rptxtInterestType = new RepositoryItemTextEdit();
             RepositoryItemTextEdit rptxtOPI = new RepositoryItemTextEdit();
-            RepositoryItemTextEdit rptxtOB = new RepositoryItemTextEdit();
+            RepositoryItemTextEdit rptxtDirector = new RepositoryItemTextEdit();
 
             RepositoryItemDateEdit rdedtEMIDate = new RepositoryItemDateEdit();
 
@@ -228,7 +228,7 @@ namespace BRAROLIO
 
             Director.Caption = "Director";
             Director.FieldName = "Dir";
-            Director.ColumnEdit = rptxtOB;
+            Director.ColumnEdit = rptxtDirector;
             Director.Visible = true;
 
             AccountNo.Caption = "Account No";
@@ -249,8 +249,7 @@ namespace BRAROLIO
 
             Tenure.Caption = "Tenure";
             Tenure.FieldName = "T";
-            // Tenure uses the editor named rptxRIntRate. The name is kept as it stands.
-            Tenure.ColumnEdit = rptxRIntRate;
+            Tenure.ColumnEdit = rptxTenure;
             Tenure.Visible = true;
 
             InterestRate.Caption = "Interest Rate";

@@ -320,7 +320,7 @@ namespace BRAROLIO
                 // HSN Type tab. Slab, Value, To Value and CESS are configured but hidden; only Tax
                 // Rate and WEF are shown next to Master Name.
                 case "tpHSNType":
-                    GridColumn gcSlab = new GridColumn(); GridColumn gcValue = new GridColumn(); GridColumn gcToValue = new GridColumn(); GridColumn gcTR2 = new GridColumn(); GridColumn cesss = new GridColumn(); GridColumn gcWEF2 = new GridColumn();
+                    GridColumn gcSlab = new GridColumn(); GridColumn gcValue = new GridColumn(); GridColumn gcToValue = new GridColumn(); GridColumn gcTR2 = new GridColumn(); GridColumn gcCess = new GridColumn(); GridColumn gcWEF2 = new GridColumn();
                     RepositoryItemTextEdit txt1 = new RepositoryItemTextEdit(); RepositoryItemTextEdit txt2 = new RepositoryItemTextEdit(); RepositoryItemTextEdit txt3 = new RepositoryItemTextEdit(); RepositoryItemTextEdit txt4 = new RepositoryItemTextEdit(); RepositoryItemTextEdit txt5 = new RepositoryItemTextEdit(); RepositoryItemTextEdit txt6 = new RepositoryItemTextEdit();
 
                     // A fresh list is created here, so only gcMN from the shared pair comes back.
@@ -332,11 +332,11 @@ namespace BRAROLIO
                     gcTR2.Caption = "Tax Rate"; gcTR2.FieldName = "TR"; gcTR2.Tag = 110004; txt4.Tag = 110004; txt4.Name = "TR"; gcTR2.ColumnEdit = txt4; gcTR2.Visible = true;
                     // These assignments set the Tag and Name of txt5, which is the CESS
                     // editor. After this line txt5.Name is "CE".
-                    cesss.Caption = "CESS"; cesss.FieldName = "CE"; cesss.Tag = 110004; txt5.Tag = 110004; txt5.Name = "CE"; cesss.ColumnEdit = txt5; cesss.Visible = false;
+                    gcCess.Caption = "CESS"; gcCess.FieldName = "CE"; gcCess.Tag = 110004; txt5.Tag = 110004; txt5.Name = "CE"; gcCess.ColumnEdit = txt5; gcCess.Visible = false;
                     // WEF on this tab uses a plain text editor, so no user date format is applied
                     // to it.
                     gcWEF2.Caption = "WEF"; gcWEF2.FieldName = "W"; gcWEF2.ColumnEdit = txt6; gcWEF2.Visible = true;
-                    objCol.Add(gcMN); objCol.Add(gcSlab); objCol.Add(gcValue); objCol.Add(gcToValue); objCol.Add(gcTR2); objCol.Add(cesss); objCol.Add(gcWEF2);
+                    objCol.Add(gcMN); objCol.Add(gcSlab); objCol.Add(gcValue); objCol.Add(gcToValue); objCol.Add(gcTR2); objCol.Add(gcCess); objCol.Add(gcWEF2);
                     break;
                 // Post Accounts tab. It keeps Master Name and Master NameId from before the switch
                 // and appends the ten tax posting account columns.
@@ -407,9 +407,9 @@ namespace BRAROLIO
                     GridColumn gcAc2 = new GridColumn();
                     GridColumn gcAc2amount = new GridColumn();
                     GridColumn gcWEF7 = new GridColumn();
-                    RepositoryItemTextEdit ritt = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riShareAccount = new RepositoryItemTextEdit();
                     RepositoryItemTextEdit RItxt4 = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit ritt1 = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riEntranceAccount = new RepositoryItemTextEdit();
                     RepositoryItemTextEdit RItxt5 = new RepositoryItemTextEdit();
                     RepositoryItemTextEdit RItxt6 = new RepositoryItemTextEdit();
                     RepositoryItemTextEdit RItxt7 = new RepositoryItemTextEdit();
@@ -420,9 +420,9 @@ namespace BRAROLIO
                     objCol = new List<GridColumn>() { };
                     // The editor's Name matches the FieldName, so the editor can be traced back to
                     // the "SA" column.
-                    gcShareAccount.Caption = "Share Account"; gcShareAccount.FieldName = "SA"; gcShareAccount.Tag = 100001; ritt.Tag = 100001; ritt.Name = "SA"; gcShareAccount.ColumnEdit = ritt; gcShareAccount.Visible = true;
+                    gcShareAccount.Caption = "Share Account"; gcShareAccount.FieldName = "SA"; gcShareAccount.Tag = 100001; riShareAccount.Tag = 100001; riShareAccount.Name = "SA"; gcShareAccount.ColumnEdit = riShareAccount; gcShareAccount.Visible = true;
                     gcShareAmout.Caption = "Share Amount"; gcShareAmout.FieldName = "SAM"; gcShareAmout.ColumnEdit = RItxt4; gcShareAmout.Visible = true;
-                    gcEntranceAcc.Caption = "Entrance Account"; gcEntranceAcc.FieldName = "EACC"; gcEntranceAcc.Tag = 100001; ritt1.Tag = 100001; ritt1.Name = "EACC"; gcEntranceAcc.ColumnEdit = ritt1; gcEntranceAcc.Visible = true;
+                    gcEntranceAcc.Caption = "Entrance Account"; gcEntranceAcc.FieldName = "EACC"; gcEntranceAcc.Tag = 100001; riEntranceAccount.Tag = 100001; riEntranceAccount.Name = "EACC"; gcEntranceAcc.ColumnEdit = riEntranceAccount; gcEntranceAcc.Visible = true;
                     gcEntranceAmout.Caption = "Entrance Amount"; gcEntranceAmout.FieldName = "EA"; gcEntranceAmout.ColumnEdit = RItxt5; gcEntranceAmout.Visible = true;
 
                     gcAc1.Caption = "Account 1"; gcAc1.FieldName = "A1"; gcAc1.Tag = 100001; RItxt6.Tag = 100001; RItxt6.Name = "A1"; gcAc1.ColumnEdit = RItxt6; gcAc1.Visible = true;
@@ -498,7 +498,7 @@ namespace BRAROLIO
                 #region Series
                 // Series tab. It starts from a new list and adds Master Name again at the front.
                 case "Series":
-                    GridColumn gcActy = new GridColumn(); GridColumn gcSer = new GridColumn(); GridColumn gcNo7 = new GridColumn(); GridColumn gcWeee = new GridColumn();
+                    GridColumn gcActy = new GridColumn(); GridColumn gcSer = new GridColumn(); GridColumn gcNo7 = new GridColumn(); GridColumn gcSeriesWef = new GridColumn();
                     objCol = new List<GridColumn>();
                     RepositoryItemTextEdit liasp1 = new RepositoryItemTextEdit();
                     RepositoryItemTextEdit liasp23 = new RepositoryItemTextEdit();
@@ -509,40 +509,40 @@ namespace BRAROLIO
                     gcActy.FieldName = "At"; gcActy.Caption = "Account Type"; gcActy.Tag = 100001; liasp1.Tag = 100001; liasp1.Name = "At"; gcActy.ColumnEdit = liasp1; gcActy.Visible = true;
                     gcSer.FieldName = "Se"; gcSer.Caption = "Series"; gcSer.ColumnEdit = liasp23; gcSer.Visible = true;
                     gcNo7.FieldName = "No"; gcNo7.Caption = "No"; gcNo7.ColumnEdit = numericEight; gcNo7.Visible = true;
-                    gcWeee.FieldName = "we"; gcWeee.Caption = "WEF"; gcWeee.ColumnEdit = ritxt17; gcWeee.Visible = true;
-                    objCol.Add(gcMN); objCol.Add(gcActy); objCol.Add(gcSer); objCol.Add(gcNo7); objCol.Add(gcWeee);
+                    gcSeriesWef.FieldName = "we"; gcSeriesWef.Caption = "WEF"; gcSeriesWef.ColumnEdit = ritxt17; gcSeriesWef.Visible = true;
+                    objCol.Add(gcMN); objCol.Add(gcActy); objCol.Add(gcSer); objCol.Add(gcNo7); objCol.Add(gcSeriesWef);
                     break;
                 #endregion
                 #region Member Series
                 // Member Series tab. The hidden "RID" column carries the row key.
                 case "Member Series":
-                    GridColumn gcCustomerType = new GridColumn(); GridColumn gcSeriess = new GridColumn(); GridColumn gcNo4 = new GridColumn(); GridColumn gcWeee4 = new GridColumn(); GridColumn gcRId = new GridColumn();
+                    GridColumn gcCustomerType = new GridColumn(); GridColumn gcSeriess = new GridColumn(); GridColumn gcNo4 = new GridColumn(); GridColumn gcMemberSeriesWef = new GridColumn(); GridColumn gcRId = new GridColumn();
                     objCol = new List<GridColumn>();
-                    RepositoryItemTextEdit ridddd = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit liasppp = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit littyy = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit uytt = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit tyuyy = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riCustomerType = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riMemberSeries = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riMemberSeriesWef = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riMemberSeriesRowId = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riMemberSeriesNo = new RepositoryItemTextEdit();
 
                     gcCustomerType.FieldName = "CT";
                     gcCustomerType.Caption = "Customer Type";
-                    gcCustomerType.ColumnEdit = ridddd;
+                    gcCustomerType.ColumnEdit = riCustomerType;
                     gcCustomerType.Visible = true;
                     gcSeriess.FieldName = "Ser";
                     gcSeriess.Caption = "Series";
-                    gcSeriess.ColumnEdit = liasppp;
+                    gcSeriess.ColumnEdit = riMemberSeries;
                     gcSeriess.Visible = true;
                     gcNo4.FieldName = "N";
                     gcNo4.Caption = "No";
-                    gcNo4.ColumnEdit = tyuyy;
+                    gcNo4.ColumnEdit = riMemberSeriesNo;
                     gcNo4.Visible = true;
-                    gcWeee4.FieldName = "w";
-                    gcWeee4.Caption = "WEF";
-                    gcWeee4.ColumnEdit = littyy;
-                    gcWeee4.Visible = true;
+                    gcMemberSeriesWef.FieldName = "w";
+                    gcMemberSeriesWef.Caption = "WEF";
+                    gcMemberSeriesWef.ColumnEdit = riMemberSeriesWef;
+                    gcMemberSeriesWef.Visible = true;
                     gcRId.FieldName = "RID";
                     gcRId.Caption = "RowId";
-                    gcRId.ColumnEdit = uytt;
+                    gcRId.ColumnEdit = riMemberSeriesRowId;
                     gcRId.Visible = false;
 
 
@@ -550,7 +550,7 @@ namespace BRAROLIO
                     objCol.Add(gcCustomerType);
                     objCol.Add(gcSeriess);
                     objCol.Add(gcNo4);
-                    objCol.Add(gcWeee4);
+                    objCol.Add(gcMemberSeriesWef);
                     objCol.Add(gcRId);
 
                     break;
@@ -559,15 +559,15 @@ namespace BRAROLIO
                 // Exchange Rate tab. The hidden "RID" column carries the row key, and WEF is a
                 // plain text editor.
                 case "Exchange Rate":
-                    GridColumn gcExchangeRate = new GridColumn(); GridColumn gceffe = new GridColumn(); GridColumn gcridd = new GridColumn();
+                    GridColumn gcExchangeRate = new GridColumn(); GridColumn gceffe = new GridColumn(); GridColumn gcExchangeRateRowId = new GridColumn();
                     objCol = new List<GridColumn>();
-                    RepositoryItemTextEdit toiu = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit Rituyt = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit Rituyt11 = new RepositoryItemTextEdit();
-                    gcExchangeRate.FieldName = "ER"; gcExchangeRate.Caption = "Exchange Rate"; gcExchangeRate.ColumnEdit = Rituyt11; gcExchangeRate.Visible = true;
-                    gceffe.FieldName = "e"; gceffe.Caption = "WEF"; gceffe.ColumnEdit = toiu; gceffe.Visible = true;
-                    gcridd.FieldName = "RID"; gcridd.Caption = "RowId"; gcridd.ColumnEdit = Rituyt; gcridd.Visible = false;
-                    objCol.Add(gcMN); objCol.Add(gcExchangeRate); objCol.Add(gceffe); objCol.Add(gcridd);
+                    RepositoryItemTextEdit riExchangeRateWef = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riExchangeRateRowId = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riExchangeRate = new RepositoryItemTextEdit();
+                    gcExchangeRate.FieldName = "ER"; gcExchangeRate.Caption = "Exchange Rate"; gcExchangeRate.ColumnEdit = riExchangeRate; gcExchangeRate.Visible = true;
+                    gceffe.FieldName = "e"; gceffe.Caption = "WEF"; gceffe.ColumnEdit = riExchangeRateWef; gceffe.Visible = true;
+                    gcExchangeRateRowId.FieldName = "RID"; gcExchangeRateRowId.Caption = "RowId"; gcExchangeRateRowId.ColumnEdit = riExchangeRateRowId; gcExchangeRateRowId.Visible = false;
+                    objCol.Add(gcMN); objCol.Add(gcExchangeRate); objCol.Add(gceffe); objCol.Add(gcExchangeRateRowId);
                     break;
                 #endregion
                 #region Prices
@@ -728,30 +728,30 @@ namespace BRAROLIO
                     GridColumn gcNorth = new GridColumn();
                     GridColumn gcSouth = new GridColumn();
                     GridColumn gcVillageNameID = new GridColumn();
-                    RepositoryItemTextEdit ritxtt = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit ritxtt1 = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit ritxttt2 = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit ritxttxt = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit ross = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit ross1 = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit ross2 = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit ross3 = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit ross4 = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit ross5 = new RepositoryItemTextEdit();
-                    RepositoryItemTextEdit ross6 = new RepositoryItemTextEdit();
-                    gcSurveyNo.Caption = "Survey No"; gcSurveyNo.FieldName = "SNO"; gcSurveyNo.ColumnEdit = ritxtt; gcSurveyNo.Visible = true;
-                    gcAcres.Caption = "No Of Acers"; gcAcres.FieldName = "NOA"; gcAcres.Visible = true; gcAcres.ColumnEdit = ritxtt1;
-                    gcPassBookNo.Caption = "Pass BookNo"; gcPassBookNo.Name = "Pass BookNo"; gcPassBookNo.FieldName = "PBNO"; gcPassBookNo.Visible = true; gcPassBookNo.ColumnEdit = ross; gcPassBookNo.Width = 150;
-                    gcEast.Caption = "East"; gcEast.Name = "East"; gcEast.FieldName = "E"; gcEast.Visible = true; gcEast.ColumnEdit = ross1; gcEast.Width = 120;
-                    gcWest.Caption = "West"; gcWest.Name = "West"; gcWest.FieldName = "W"; gcWest.Visible = true; gcWest.ColumnEdit = ross2; gcWest.Width = 120;
-                    gcNorth.Caption = "North"; gcNorth.Name = "North"; gcNorth.FieldName = "N"; gcNorth.Visible = true; gcNorth.ColumnEdit = ross3; gcNorth.Width = 120;
-                    gcSouth.Caption = "South"; gcSouth.Name = "South"; gcSouth.FieldName = "S"; gcSouth.Visible = true; gcSouth.ColumnEdit = ross4; gcSouth.Width = 120;
-                    gcVillageName.Caption = "Village Name"; gcVillageName.Name = "Village Name"; gcVillageName.FieldName = "VN"; gcVillageName.Visible = true; gcVillageName.ColumnEdit = ritxttxt; gcVillageName.Width = 200;
+                    RepositoryItemTextEdit riSurveyNo = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riAcres = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riOthers1 = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riVillageName = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riPassBookNo = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riEast = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riWest = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riNorth = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riSouth = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riOthers2 = new RepositoryItemTextEdit();
+                    RepositoryItemTextEdit riOthers3 = new RepositoryItemTextEdit();
+                    gcSurveyNo.Caption = "Survey No"; gcSurveyNo.FieldName = "SNO"; gcSurveyNo.ColumnEdit = riSurveyNo; gcSurveyNo.Visible = true;
+                    gcAcres.Caption = "No Of Acers"; gcAcres.FieldName = "NOA"; gcAcres.Visible = true; gcAcres.ColumnEdit = riAcres;
+                    gcPassBookNo.Caption = "Pass BookNo"; gcPassBookNo.Name = "Pass BookNo"; gcPassBookNo.FieldName = "PBNO"; gcPassBookNo.Visible = true; gcPassBookNo.ColumnEdit = riPassBookNo; gcPassBookNo.Width = 150;
+                    gcEast.Caption = "East"; gcEast.Name = "East"; gcEast.FieldName = "E"; gcEast.Visible = true; gcEast.ColumnEdit = riEast; gcEast.Width = 120;
+                    gcWest.Caption = "West"; gcWest.Name = "West"; gcWest.FieldName = "W"; gcWest.Visible = true; gcWest.ColumnEdit = riWest; gcWest.Width = 120;
+                    gcNorth.Caption = "North"; gcNorth.Name = "North"; gcNorth.FieldName = "N"; gcNorth.Visible = true; gcNorth.ColumnEdit = riNorth; gcNorth.Width = 120;
+                    gcSouth.Caption = "South"; gcSouth.Name = "South"; gcSouth.FieldName = "S"; gcSouth.Visible = true; gcSouth.ColumnEdit = riSouth; gcSouth.Width = 120;
+                    gcVillageName.Caption = "Village Name"; gcVillageName.Name = "Village Name"; gcVillageName.FieldName = "VN"; gcVillageName.Visible = true; gcVillageName.ColumnEdit = riVillageName; gcVillageName.Width = 200;
                     // Others1 and Others3 are hidden, but Others2 is shown under the caption Patta
                     // No.
-                    gcOthers1.Caption = "Others1"; gcOthers1.FieldName = "O1"; gcOthers1.Visible = false; gcOthers1.ColumnEdit = ritxttt2;
-                    gcOthers2.Caption = "Patta No"; gcOthers2.FieldName = "O2"; gcOthers2.Visible = true; gcOthers2.ColumnEdit = ross5;
-                    gcOthers3.Caption = "Others3"; gcOthers3.FieldName = "O3"; gcOthers3.Visible = false; gcOthers3.ColumnEdit = ross6;
+                    gcOthers1.Caption = "Others1"; gcOthers1.FieldName = "O1"; gcOthers1.Visible = false; gcOthers1.ColumnEdit = riOthers1;
+                    gcOthers2.Caption = "Patta No"; gcOthers2.FieldName = "O2"; gcOthers2.Visible = true; gcOthers2.ColumnEdit = riOthers2;
+                    gcOthers3.Caption = "Others3"; gcOthers3.FieldName = "O3"; gcOthers3.Visible = false; gcOthers3.ColumnEdit = riOthers3;
                     gcVillageNameID.Caption = "VillageNameId"; gcVillageNameID.FieldName = "VNID"; gcVillageNameID.Visible = false;
                     gcMN.Visible = false;
                     // The add order sets the column order: Village Name comes before Survey No,

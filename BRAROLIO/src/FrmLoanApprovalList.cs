@@ -174,7 +174,7 @@ namespace BRAROLIO
                 if (Convert.ToString(lueBranch.EditValue) != string.Empty && Convert.ToString(lueBranch.EditValue) != "-1")
                 {
                     txtAppNo.Text = "";
-                    FrmShowLoanApprovalDetails frmShowLoanApprovalDetails = new FrmShowLoanApprovalDetails(TransType, deDate.DateTime.Date, ((Object)lueBranch.EditValue).ToString());
+                    FrmShowLoanApprovalDetails frmShowLoanApprovalDetails = new FrmShowLoanApprovalDetails(TransType, deDate.DateTime.Date, lueBranch.EditValue.ToString());
                     frmShowLoanApprovalDetails.ShowDialog();
 
                     if (frmShowLoanApprovalDetails.Status == true)

@@ -194,15 +194,15 @@ namespace BRAROLIO
                         // role, user and TransType. When none is set up, the fixed "LCAL" series
                         // is used and the next number is taken from the highest number already
                         // saved in it.
-                        String abc = objFC.RetriveVoucherSeriesDetailsBy(FrmLogin.FinancialYear, lueBranch.EditValue.ToString(),
+                        String series = objFC.RetriveVoucherSeriesDetailsBy(FrmLogin.FinancialYear, lueBranch.EditValue.ToString(),
                             FrmLogin.LogInRoleId,
                             FrmLogin.LogInUserId,
                             TransType);
-                        if (!string.IsNullOrEmpty(abc))
+                        if (!string.IsNullOrEmpty(series))
                         {
-                            VSeries = abc;
-                            txtVSeries.Text = abc;
-                            LUEVSeries.Text = abc;
+                            VSeries = series;
+                            txtVSeries.Text = series;
+                            LUEVSeries.Text = series;
                         }
                         else
                         {

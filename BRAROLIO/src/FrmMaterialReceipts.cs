@@ -540,7 +540,7 @@ namespace BRAROLIO
             grosscolRep.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             grosscolRep.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             grosscolRep.Appearance.Options.UseTextOptions = true;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)grosscolRep).ReadOnly = true;
+            grosscolRep.ReadOnly = true;
 
             //RowId
             RowIDcol.Caption = "RowID";

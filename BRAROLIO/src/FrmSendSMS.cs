@@ -161,13 +161,13 @@ namespace BRAROLIO
                             // Each number starts again from the unfilled template in APIInfo1, so
                             // placeholders are still present for the second message.
                             APIInfo = APIInfo1;
-                            int Vkc = 0;
-                            char[] Vws = APIInfo.ToCharArray();
+                            int placeholderCount = 0;
+                            char[] templateChars = APIInfo.ToCharArray();
                             for (int itk = 0; itk < APIInfo.Length; itk++)
                             {
-                                if (Vws.GetValue(itk).ToString() == '<'.ToString())
+                                if (templateChars.GetValue(itk).ToString() == '<'.ToString())
                                 {
-                                    Vkc = Vkc + 1;
+                                    placeholderCount = placeholderCount + 1;
                                 }
                             }
 
@@ -175,7 +175,7 @@ namespace BRAROLIO
                             // between the last '<' and the last '>' and replaces every occurrence
                             // of that placeholder. For example, "...?to=<PhoneNo>&text=<Message>"
                             // fills <Message> on pass 1 and <PhoneNo> on pass 2.
-                            for (int vi = 0; vi < Vkc; vi++)
+                            for (int vi = 0; vi < placeholderCount; vi++)
                             {
 
                                 char[] tstr = APIInfo.ToCharArray();
@@ -256,17 +256,17 @@ namespace BRAROLIO
                         if (PHNO2 != string.Empty)
                         {
                             APIInfo = APIInfo1;
-                            int Vkc = 0;
-                            char[] Vws = APIInfo.ToCharArray();
+                            int placeholderCount = 0;
+                            char[] templateChars = APIInfo.ToCharArray();
                             for (int itk = 0; itk < APIInfo.Length; itk++)
                             {
-                                if (Vws.GetValue(itk).ToString() == '<'.ToString())
+                                if (templateChars.GetValue(itk).ToString() == '<'.ToString())
                                 {
-                                    Vkc = Vkc + 1;
+                                    placeholderCount = placeholderCount + 1;
                                 }
                             }
 
-                            for (int vi = 0; vi < Vkc; vi++)
+                            for (int vi = 0; vi < placeholderCount; vi++)
                             {
 
                                 char[] tstr = APIInfo.ToCharArray();
