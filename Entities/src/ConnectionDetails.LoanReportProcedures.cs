@@ -159,7 +159,7 @@ namespace Entities
                 // No screen reads a loan through 102 (FrmLoans reads its tables by TransId); the main tables in save order.
                 LrSelect("10001_GeneralInfoDetails", "13001_LoanGeneralDetails", "13001_LoanEMIDetails", "13001_LoanOpeningDetails", "T13001_LoanInstallments"));
 
-            // FrmLoansApplication and FrmLoanApprovalList read 102 as: general info, application, guarantors,
+            // FrmLoansApplication and FrmLoanApproval read 102 as: general info, application, guarantors,
             // documents, installments, charges.
             LrVoucher(script, "IURD_SP_LoanApplicationDetails", new[] {
                 LrGeneralInfo,
@@ -179,7 +179,7 @@ namespace Entities
                 LrTvp("@TempSetCreditLimitDetails", "13001_SetCreditLimitDetails", "13001_SetCreditLimitDetails", "TransId,Senson,SoilType,FarmType,Amount,WEF,RowNo") },
                 LrSelect("10001_GeneralInfoDetails") + " SELECT * FROM [dbo].[13001_SetCreditLimitDetails] WHERE TransId=@TransId ORDER BY RowNo ");
 
-            // FrmLoanSactioned_NEW reads 102 as: general info, borrowing details, opening details.
+            // FrmLoanSactioned reads 102 as: general info, borrowing details, opening details.
             LrVoucher(script, "IURD_SP_LoanBorrowingDetails", new[] {
                 LrTvp("@TempMasterDetails", "MasterDetails", "MasterDetails", "NodeID,Name,ParentId,NodeLevel,NodeType,MasterType,CompanyId,status", "NodeID IN (SELECT NodeID FROM @TempMasterDetails UNION SELECT AccountNo FROM [dbo].[13001_LoanBorrowingGeneralDetails] WHERE TransId=@TransId)"),
                 LrGeneralInfo,
@@ -335,7 +335,7 @@ namespace Entities
 
         private static void CreateLoanFormLoadProcedures(StringBuilder script)
         {
-            // FrmLoans (indexes as FrmLoans.3/.6/.8/.14 read them).
+            // FrmLoans (indexes as FrmLoans.ClearForm/.RefreshAmountAndDelete/.LoanTypeSetup/.GridsLoadAndImages read them).
             StringBuilder b = new StringBuilder();
             b.AppendLine(LrCommon + LrMaster(1002) + LrMaster(1001) + LrMaster(1309) + LrMaster(1310) + LrMaster(1311));
             b.AppendLine(LrMaster(1302) + LrMaster(1004) + LrMaster(1316) + LrMaster(1314) + LrMaster(1315) + LrUnread + LrMembers);

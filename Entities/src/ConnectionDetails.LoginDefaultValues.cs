@@ -337,7 +337,7 @@ namespace Entities
             }
         }
 
-        // Chosen: the decimals that the edits take unchecked as their format (TransactionController.4),
+        // Chosen: the decimals that the edits take unchecked as their format (TransactionController.EditorFormatsOtherInfo),
         // and the first date format of the configuration screen's list.
         static string FeatureDefaultValue(int Id)
         {
@@ -396,7 +396,7 @@ namespace Entities
         }
 
         // The account groups (MasterDetails, MasterType 1001, NodeType 1) that the code reads by id:
-        // { NodeID, Name, ParentId, NodeLevel, account type or 0 }. Root level 0 (ReportController.2); level 2 the
+        // { NodeID, Name, ParentId, NodeLevel, account type or 0 }. Root level 0 (ReportController.TypeTreesAndCheckedValues); level 2 the
         // sides of the T-forms (debit 004/025/040, credit 014/033/045), level 3 their groups (as CreateUpdateModuleBases
         // adds 018/023 under 014), the only ones that take accounts (NodeLevel>2, MastersController). Each level-3
         // group carries the type of its rank in the reports' fixed orders (liabilities 001..003, assets 005..004,

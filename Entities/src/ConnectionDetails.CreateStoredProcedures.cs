@@ -5,7 +5,7 @@ namespace Entities
     public partial class ConnectionDetails
     {
         /// <summary>
-        /// The database's functions and stored procedures, one group a piece file (ConnectionDetails.9.cs to .14.cs),
+        /// The database's functions and stored procedures, one group a piece file (ConnectionDetails.Functions.cs and the *Procedures.cs files),
         /// functions first. Each CREATE runs through sp_executesql, so the whole text is one batch; DropFunction and
         /// DropStoredProcedures drop each of them first on a release upgrade.
         /// </summary>

@@ -134,7 +134,7 @@ namespace Entities
                 ld));
             // The student tables carry the voucher's TransId beside their type's columns (the code's SQL joins fees and
             // general info on it); the address is the student's, keyed by the student master (the voucher's AccountId),
-            // as TransactionController.68 joins it, and a save replaces it.
+            // as TransactionController.ApiFieldsStudentFreeze joins it, and a save replaces it.
             string[] fees = MdT("@TempStudentRegistrationFeesInfo", "Temp_13001_StudentRegistrationFeesInfo", "13001_StudentRegistrationFeesInfo", "TransId,FeeType,Amount,RowId");
             script.AppendLine(MdVoucher("IURD_SP_StudentOpeningBalance", true, "", "", gi, fees));
             script.AppendLine(MdVoucher("IURD_SP_StudentRegistration", true, "", "", gi,
