@@ -153,8 +153,8 @@ namespace UnitTests
             // Each report code that ReportController.GetReportData (or GetReportDataAsync) dispatches has a Reports row or an
             // opener: a screen's new FrmReportViewer("code", ..); the viewer's drill-down from a report to itself opens nothing new.
             string source = Path.Combine(Call.RepositoryRoot(), "BRAROLIO", "src");
-            var reports = Regex.Matches(File.ReadAllText(Path.Combine(source, "ReportController.3.cs")), @"case ""(\d+)"":")
-                .Cast<Match>().Concat(Regex.Matches(File.ReadAllText(Path.Combine(source, "ReportController.35.cs")), @"ReportName == ""(\d+)""").Cast<Match>()).Select(m => m.Groups[1].Value).ToList();
+            var reports = Regex.Matches(File.ReadAllText(Path.Combine(source, "ReportController.ReportDataDispatch.cs")), @"case ""(\d+)"":")
+                .Cast<Match>().Concat(Regex.Matches(File.ReadAllText(Path.Combine(source, "ReportController.AsyncDataDispatch.cs")), @"ReportName == ""(\d+)""").Cast<Match>()).Select(m => m.Groups[1].Value).ToList();
             Assert.True(reports.Count > 100, "report codes found: " + reports.Count);
             var opened = new HashSet<string>();
             foreach (string file in Directory.GetFiles(source, "*.cs"))

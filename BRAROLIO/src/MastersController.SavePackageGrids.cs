@@ -12,8 +12,8 @@ namespace BRAROLIO
 {
     /// <summary>
     /// The master screens' grid and detail rows, built for the master save package. Grids read by
-    /// the column names the screens give them (FrmMaster.2, FrmNewMaster.3,
-    /// FrmMemberShipRegistration.7); the grids whose columns no screen sets up are read by the
+    /// the column names the screens give them (FrmMaster.RatePricePropertyGrids, FrmNewMaster.PriceAndTaxGrids,
+    /// FrmMemberShipRegistration.ViewAndBankGrid); the grids whose columns no screen sets up are read by the
     /// entity's own property names.
     /// </summary>
     public partial class MastersController
