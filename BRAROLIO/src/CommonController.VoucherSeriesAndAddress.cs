@@ -88,7 +88,7 @@ namespace BRAROLIO
 
         public string GetTalukaByCity(string City) { return GetAssignedMaster(City); }
         public string GetDistrictByTaluka(string Taluka) { return GetAssignedMaster(Taluka); }
-        public string GetStateByTaluka(string District) { return GetAssignedMaster(District); }
+        public string GetStateByDistrict(string District) { return GetAssignedMaster(District); }
         public string GetCountryByState(string State) { return GetAssignedMaster(State); }
         #endregion
 

@@ -774,9 +774,9 @@ namespace BRAROLIO
                 Signature.Image = null;
                 string path1 = "";
                 string fileName1 = "";
-                path1 = objTC.GetCustomerPhotoPath() + objTC.GetIDByName(Convert.ToString(lueMembershipNo.EditValue), "1312") + ".jpg";
+                path1 = objTC.GetCustomerPhotoPath() + objTC.GetNameByID(Convert.ToString(lueMembershipNo.EditValue), "1312") + ".jpg";
                 Customer.Image = System.Drawing.Image.FromFile(path1);
-                fileName1 = objTC.GetCustomerSignaturePath() + objTC.GetIDByName(Convert.ToString(lueMembershipNo.EditValue), "1312") + ".jpg";
+                fileName1 = objTC.GetCustomerSignaturePath() + objTC.GetNameByID(Convert.ToString(lueMembershipNo.EditValue), "1312") + ".jpg";
                 Signature.Image = System.Drawing.Image.FromFile(fileName1);
             }
             catch (Exception)

@@ -552,7 +552,7 @@ namespace BRAROLIO
             this.Controls.Add(this.barDockControlTop);
             this.Name = "FrmComissionPayments";
             this.Text = "Comission Payments";
-            this.Load += new System.EventHandler(this.FrmAssignAccountsToExecutive_Load);
+            this.Load += new System.EventHandler(this.FrmComissionPayments_Load);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcTransfers)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gvTransfers)).EndInit();

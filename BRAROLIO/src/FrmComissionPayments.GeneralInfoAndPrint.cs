@@ -452,7 +452,7 @@ namespace BRAROLIO
             return true;
 
         }
-        private void FrmAssignAccountsToExecutive_Load(object sender, EventArgs e)
+        private void FrmComissionPayments_Load(object sender, EventArgs e)
         {
             // The print-format and SMS menu items are created by these loaders. Click handlers are
             // attached only to the links present at this point.

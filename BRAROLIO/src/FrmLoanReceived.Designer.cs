@@ -1571,7 +1571,7 @@ namespace BRAROLIO
             this.lueIntType.Size = new System.Drawing.Size(106, 26);
             this.lueIntType.TabIndex = 15;
             this.lueIntType.EditValueChanged += new System.EventHandler(this.lueIntType_EditValueChanged);
-            this.lueIntType.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmLoans_KeyDown);
+            this.lueIntType.KeyDown += new System.Windows.Forms.KeyEventHandler(this.lueIntType_KeyDown);
             // 
             // txtTenure
             // 

@@ -865,7 +865,7 @@ namespace BRAROLIO
         #endregion
 
         #region Field Events
-        private void FrmLoans_KeyDown(object sender, KeyEventArgs e)
+        private void lueIntType_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyData == (Keys.Control | Keys.N))
             {

@@ -101,7 +101,7 @@ namespace BRAROLIO
 
 
             objTC.IntType(lueIntType, "1", "-1");
-            this.objMC.LoadLoanType(this.lueEMIType);
+            this.objMC.LoadEMILogic(this.lueEMIType);
             this.objTC.HideMasterLookUpEditColumns(this.lueLoanType);
             this.objTC.HideMasterLookUpEditColumns(this.lueDirector);
             this.objTC.HideIdColumns(lueIntType);

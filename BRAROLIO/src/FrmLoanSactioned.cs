@@ -200,7 +200,7 @@ namespace BRAROLIO
             objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1304, lueIntRate, TransType);
             objTC.loadMasterLookUpEdits(FrmMainForm.lstMDEnt, 1001, lueCreditor, TransType);
             objTC.IntType(lueIntType, "1", "-1");
-            objMC.LoadLoanType(lueEMIType);
+            objMC.LoadEMILogic(lueEMIType);
             objTC.HideMasterLookUpEditColumns(lueLoanType);
             objTC.HideMasterLookUpEditColumns(lueCreditor);
             objTC.HideMasterLookUpEditColumns(lueBranch);

@@ -657,7 +657,7 @@ namespace BRAROLIO
                 }
                 if (FrmMainForm.lstFCDEnt.Find(p => p.FeatureId == Feature.GuarantorsDocPhotosInAccount).Status)
                 {
-                    string code = objTC.GetIDByName(Convert.ToString(NodeId), "1312");
+                    string code = objTC.GetNameByID(Convert.ToString(NodeId), "1312");
                     LoadGridImages(gviewgurantors, "pic", objTC.GetGuarantorsImagePath(), code);
                     LoadGridImages(gviewdocument, "Imag", objTC.GetDocumentPath(), code);
                 }
@@ -853,7 +853,7 @@ namespace BRAROLIO
             {
                 Customer.Image = null;
                 Signature.Image = null;
-                string code = objTC.GetIDByName(Convert.ToString(lueMemberNo.EditValue), "1312");
+                string code = objTC.GetNameByID(Convert.ToString(lueMemberNo.EditValue), "1312");
                 targetPhotoPath = objTC.GetCustomerPhotoPath();
                 Customer.Image = Image.FromFile(System.IO.Path.Combine(targetPhotoPath, code + ".jpg"));
                 targetSignaturePath = objTC.GetCustomerSignaturePath();

@@ -403,8 +403,8 @@ namespace BRAROLIO
 
                     if (FrmMainForm.lstFCDEnt.Find(p => p.FeatureId == Feature.CustomerPhotoInAccount).Status)// if exist control
                     {
-                        Photosavefile1(objTC.GetIDByName(Convert.ToString(lueMemberNo.EditValue), "1312"));
-                        Signaturesavefile1(objTC.GetIDByName(Convert.ToString(lueMemberNo.EditValue), "1312"));
+                        Photosavefile1(objTC.GetNameByID(Convert.ToString(lueMemberNo.EditValue), "1312"));
+                        Signaturesavefile1(objTC.GetNameByID(Convert.ToString(lueMemberNo.EditValue), "1312"));
                     }
                     else
                     {
@@ -413,7 +413,7 @@ namespace BRAROLIO
 
                     if (FrmMainForm.lstFCDEnt.Find(p => p.FeatureId == Feature.OrnamentPhotoInAccount).Status)// if exist control
                     {
-                        OrnamentSaveFile1(objTC.GetIDByName(Convert.ToString(NodeId), "1312"));
+                        OrnamentSaveFile1(objTC.GetNameByID(Convert.ToString(NodeId), "1312"));
                     }
                     else
                     {
@@ -434,7 +434,7 @@ namespace BRAROLIO
                                     // "A1". A blank picture or field is passed as null or "". Any
                                     // error in the loop is swallowed, so one bad row stops the
                                     // remaining guarantor images but not the save.
-                                    GuarantorSaveFile(objTC.GetIDByName(Convert.ToString(NodeId), "1312") + (i + 1).ToString(),
+                                    GuarantorSaveFile(objTC.GetNameByID(Convert.ToString(NodeId), "1312") + (i + 1).ToString(),
                                         (gviewgurantors.GetRowCellValue(i, "pic") == DBNull.Value || gviewgurantors.GetRowCellValue(i, "pic") == null) ? null : (Bitmap)gviewgurantors.GetRowCellValue(i, "pic"),
                                         (gviewgurantors.GetRowCellValue(i, "P") == DBNull.Value || gviewgurantors.GetRowCellValue(i, "P") == null) ? "" : Convert.ToString(gviewgurantors.GetRowCellValue(i, "P")),
                                         (gviewgurantors.GetRowCellValue(i, "FN") == DBNull.Value || gviewgurantors.GetRowCellValue(i, "FN") == null) ? "" : Convert.ToString(gviewgurantors.GetRowCellValue(i, "FN")));
@@ -453,7 +453,7 @@ namespace BRAROLIO
                                 {
                                     // Same naming as guarantors: id plus the 1-based row. Any
                                     // failure skips the rest of the documents silently.
-                                    DocumentsSaveFile(objTC.GetIDByName(Convert.ToString(NodeId), "1312") + (i + 1).ToString(),
+                                    DocumentsSaveFile(objTC.GetNameByID(Convert.ToString(NodeId), "1312") + (i + 1).ToString(),
                                 (gviewdocument.GetRowCellValue(i, "Imag") == DBNull.Value || gviewdocument.GetRowCellValue(i, "Imag") == null) ? null : (Bitmap)gviewdocument.GetRowCellValue(i, "Imag"),
                                 (gviewdocument.GetRowCellValue(i, "P") == DBNull.Value || gviewdocument.GetRowCellValue(i, "P") == null) ? "" : Convert.ToString(gviewdocument.GetRowCellValue(i, "P")),
                                 (gviewdocument.GetRowCellValue(i, "FN") == DBNull.Value || gviewdocument.GetRowCellValue(i, "FN") == null) ? "" : Convert.ToString(gviewdocument.GetRowCellValue(i, "FN")));
@@ -469,12 +469,12 @@ namespace BRAROLIO
                         if (objC13001_AccountTypeDetailsEntitty.SubLoanType == (int)SubLoanType.VehicleLoan)
                         {
                             //Vehicle Image 
-                            VehicleSaveFile1(objTC.GetIDByName(Convert.ToString(NodeId), "1312") + "_1");
-                            VehicleSaveFile2(objTC.GetIDByName(Convert.ToString(NodeId), "1312") + "_2");
-                            VehicleSaveFile3(objTC.GetIDByName(Convert.ToString(NodeId), "1312") + "_3");
+                            VehicleSaveFile1(objTC.GetNameByID(Convert.ToString(NodeId), "1312") + "_1");
+                            VehicleSaveFile2(objTC.GetNameByID(Convert.ToString(NodeId), "1312") + "_2");
+                            VehicleSaveFile3(objTC.GetNameByID(Convert.ToString(NodeId), "1312") + "_3");
 
-                            InsurencesSaveFile1(objTC.GetIDByName(Convert.ToString(NodeId), "1312") + "_1");
-                            InsurencesSaveFile2(objTC.GetIDByName(Convert.ToString(NodeId), "1312") + "_2");
+                            InsurencesSaveFile1(objTC.GetNameByID(Convert.ToString(NodeId), "1312") + "_1");
+                            InsurencesSaveFile2(objTC.GetNameByID(Convert.ToString(NodeId), "1312") + "_2");
                         }
                     }
 

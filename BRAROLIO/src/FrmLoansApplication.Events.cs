@@ -31,7 +31,7 @@ namespace BRAROLIO
             }
         }
 
-        private void FrmLoans_Shown(object sender, EventArgs e)
+        private void FrmLoansApplication_Shown(object sender, EventArgs e)
         {
             foreach (Control ctrl in lstC)
             {

@@ -123,7 +123,7 @@ namespace BRAROLIO
             {
                 Customer.Image = null;
                 Signature.Image = null;
-                string code = objTC.GetIDByName(Convert.ToString(lueMemberNo.EditValue), "1312");
+                string code = objTC.GetNameByID(Convert.ToString(lueMemberNo.EditValue), "1312");
                 targetPhotoPath = objTC.GetCustomerPhotoPath();
                 Customer.Image = Image.FromFile(System.IO.Path.Combine(targetPhotoPath, code + ".jpg"));
                 targetSignaturePath = objTC.GetCustomerSignaturePath();

@@ -1678,7 +1678,7 @@ namespace BRAROLIO
             this.ShowIcon = false;
             this.Text = "Loans Application";
             this.Load += new System.EventHandler(this.FrmLoansApplication_Load);
-            this.Shown += new System.EventHandler(this.FrmLoans_Shown);
+            this.Shown += new System.EventHandler(this.FrmLoansApplication_Shown);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmLoansApplication_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.txtVNumber.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtVSeries.Properties)).EndInit();

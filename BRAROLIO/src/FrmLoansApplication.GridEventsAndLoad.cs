@@ -358,7 +358,7 @@ namespace BRAROLIO
             objTC.GetUserSetDecimalRoundOffValueForGrid(repclosingPrinciple);
             GetUserSetDecimalRoundOffValue(txtLoanAmount);
             objTC.IntType(lueIntType, "1", "-1");
-            objMC.LoadLoanType(lueEMIType);
+            objMC.LoadEMILogic(lueEMIType);
             objTC.loadMasterAccountType(dsLoadData.Tables[20], lueLoanType,"-1");
             objTC.loadMasterLookUpEdits(dsLoadData.Tables[18], 1303, lueDirector, TransType);
             objTC.loadMasterLookUpEdits(dsLoadData.Tables[13], 1004, lueExecutive, TransType);

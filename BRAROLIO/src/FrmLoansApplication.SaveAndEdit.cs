@@ -165,14 +165,14 @@ namespace BRAROLIO
             LstSaveChargesDeductionsDetails = ObjImp.InsertLACharges(TransId, gridcharges, IsUpdate);
 
             // With file storage on, the member photo and signature are saved under the ID returned
-            // by GetIDByName for the member number with code "1312". Otherwise they are stored
+            // by GetNameByID for the member number with code "1312". Otherwise they are stored
             // through InsertImagesDetailsLoans under the member name with code "1302".
             if (FrmMainForm.lstFCDEnt.Find(p => p.Id == 130010).Status)
             {
-                Photosavefile1(objTC.GetIDByName(Convert.ToString(lueMemberNo.EditValue), "1312"));
+                Photosavefile1(objTC.GetNameByID(Convert.ToString(lueMemberNo.EditValue), "1312"));
 
 
-                Signaturesavefile1(objTC.GetIDByName(Convert.ToString(lueMemberNo.EditValue), "1312"));
+                Signaturesavefile1(objTC.GetNameByID(Convert.ToString(lueMemberNo.EditValue), "1312"));
 
             }
             else

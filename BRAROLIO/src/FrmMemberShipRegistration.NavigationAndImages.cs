@@ -337,9 +337,9 @@ namespace BRAROLIO
                                 if (districtName != null && districtName != string.Empty)
                                 {
                                     this.lueDistrict.EditValue = lueDistrict.Properties.GetKeyValueByDisplayText(this.lueDistrict.Properties.GetDisplayText(districtName));
-                                    // The district key is passed to GetStateByTaluka; it follows
+                                    // The district key is passed to GetStateByDistrict; it follows
                                     // the same pattern as the lookups around it.
-                                    stateName = objTC.GetStateByTaluka(Convert.ToString(this.lueDistrict.EditValue));
+                                    stateName = objTC.GetStateByDistrict(Convert.ToString(this.lueDistrict.EditValue));
                                     if (stateName != null && stateName != string.Empty)
                                     {
                                         this.lueState.EditValue = lueState.Properties.GetKeyValueByDisplayText(this.lueState.Properties.GetDisplayText(stateName));

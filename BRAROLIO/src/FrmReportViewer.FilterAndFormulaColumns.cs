@@ -197,7 +197,7 @@ namespace BRAROLIO
                         bool hasEmpty = (valueA is DBNull) || (valueB is DBNull) || (valueC is DBNull) || (valueD is DBNull) || (valueE is DBNull);
                         if ((input != string.Empty) && !hasEmpty)
                         {
-                            // Counts "<" markers; each call of cheqMgsgrddate resolves one marked
+                            // Counts "<" markers; each call of ReplaceDateDiffMarker resolves one marked
                             // date difference, so it runs once per marker.
                             int markerCount = 0;
                             char[] chArray = input.ToCharArray();
@@ -210,7 +210,7 @@ namespace BRAROLIO
                             }
                             for (int k = 0; k < markerCount; k++)
                             {
-                                input = this.cheqMgsgrddate(input, i2);
+                                input = this.ReplaceDateDiffMarker(input, i2);
                             }
                         }
                         // Evaluate throws if the text is not a valid expression; nothing here
@@ -281,7 +281,7 @@ namespace BRAROLIO
         /// "&lt;x(01-01-2024,31-01-2024)&gt;" becomes "30". If there is no "&gt;", or it sits at
         /// index 0, the text comes back unchanged. The parameter k is not used.
         /// </summary>
-        public string cheqMgsgrddate(string msg, int k)
+        public string ReplaceDateDiffMarker(string msg, int k)
         {
             char[] chArray = msg.ToCharArray();
             int openIndex = 0;

@@ -300,7 +300,7 @@ namespace BRAROLIO
                             case "332024":
                                 if (lstStr[i] == "9999")
                                 {
-                                    objMC.LoadLoanType(lstlUE[i]);
+                                    objMC.LoadEMILogic(lstlUE[i]);
                                     objMC.HideIdColumns(lstlUE[i]);
                                 }
                                 else

@@ -100,91 +100,91 @@ namespace BRAROLIO
                 case "chkOption1":
                     if (chkOption1.Checked)
                     {
-                        objRSC.NodeChek(trvOption1);
+                        objRSC.CheckAllNodes(trvOption1);
                     }
                     else if (!chkOption1.Checked)
                     {
-                        objRSC.NodedisChek(trvOption1);
+                        objRSC.UncheckAllNodes(trvOption1);
                     }
                     break;
                 case "chkOption2":
                     if (chkOption2.Checked)
                     {
-                        objRSC.NodeChek(trOption2);
+                        objRSC.CheckAllNodes(trOption2);
                     }
                     else if (!chkOption2.Checked)
                     {
-                        objRSC.NodedisChek(trOption2);
+                        objRSC.UncheckAllNodes(trOption2);
                     }
                     break;
                 case "chkOption3":
                     if (chkOption3.Checked)
                     {
-                        objRSC.NodeChek(trOption3);
+                        objRSC.CheckAllNodes(trOption3);
                     }
                     else if (!chkOption3.Checked)
                     {
-                        objRSC.NodedisChek(trOption3);
+                        objRSC.UncheckAllNodes(trOption3);
                     }
                     break;
                 case "chkOption4":
                     if (chkOption4.Checked)
                     {
-                        objRSC.NodeChek(trOption4);
+                        objRSC.CheckAllNodes(trOption4);
                     }
                     else if (!chkOption4.Checked)
                     {
-                        objRSC.NodedisChek(trOption4);
+                        objRSC.UncheckAllNodes(trOption4);
                     }
                     break;
                 case "chkOption5":
                     if (chkOption5.Checked)
                     {
-                        objRSC.NodeChek(trOption5);
+                        objRSC.CheckAllNodes(trOption5);
                     }
                     else if (!chkOption5.Checked)
                     {
-                        objRSC.NodedisChek(trOption5);
+                        objRSC.UncheckAllNodes(trOption5);
                     }
                     break;
                 case "chkOption6":
                     if (chkOption6.Checked)
                     {
-                        objRSC.NodeChek(trOption6);
+                        objRSC.CheckAllNodes(trOption6);
                     }
                     else if (!chkOption6.Checked)
                     {
-                        objRSC.NodedisChek(trOption6);
+                        objRSC.UncheckAllNodes(trOption6);
                     }
                     break;
                 case "chkOption7":
                     if (chkOption7.Checked)
                     {
-                        objRSC.NodeChek(trOption7);
+                        objRSC.CheckAllNodes(trOption7);
                     }
                     else if (!chkOption7.Checked)
                     {
-                        objRSC.NodedisChek(trOption7);
+                        objRSC.UncheckAllNodes(trOption7);
                     }
                     break;
                 case "chkOption8":
                     if (chkOption8.Checked)
                     {
-                        objRSC.NodeChek(trOption8);
+                        objRSC.CheckAllNodes(trOption8);
                     }
                     else if (!chkOption8.Checked)
                     {
-                        objRSC.NodedisChek(trOption8);
+                        objRSC.UncheckAllNodes(trOption8);
                     }
                     break;
                 case "chkOption9":
                     if (chkOption9.Checked)
                     {
-                        objRSC.NodeChek(trOption9);
+                        objRSC.CheckAllNodes(trOption9);
                     }
                     else if (!chkOption9.Checked)
                     {
-                        objRSC.NodedisChek(trOption9);
+                        objRSC.UncheckAllNodes(trOption9);
                     }
                     break;
                 default:
@@ -410,8 +410,8 @@ namespace BRAROLIO
             // A click on a node first pushes its checked state down to all of its children, then
             // updates its ancestors. The parents are reconciled only after the children have
             // changed.
-            objRSC.loops(e.Node.Nodes, e.Node.Checked);
-            objRSC.loopR(e.Node);
+            objRSC.SetChildNodesChecked(e.Node.Nodes, e.Node.Checked);
+            objRSC.UpdateParentNodesChecked(e.Node);
         }
 
 

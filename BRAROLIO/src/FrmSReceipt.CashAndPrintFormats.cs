@@ -487,9 +487,9 @@ namespace BRAROLIO
                     else
                     {
                         MembershipNo = Convert.ToString(gviewCR.GetRowCellValue(0, "ANo"));
-                        PhotoName = objTC.GetCustomerPhotoPath() + objTC.GetIDByName(MembershipNo, "1312") + ".jpg";
+                        PhotoName = objTC.GetCustomerPhotoPath() + objTC.GetNameByID(MembershipNo, "1312") + ".jpg";
                         Customer.Image = Image.FromFile(PhotoName);
-                        SignatureName = objTC.GetCustomerSignaturePath() + objTC.GetIDByName(MembershipNo, "1312") + ".jpg";
+                        SignatureName = objTC.GetCustomerSignaturePath() + objTC.GetNameByID(MembershipNo, "1312") + ".jpg";
                         Signature.Image = Image.FromFile(SignatureName);
                     }
                 }

@@ -276,14 +276,14 @@ namespace BRAROLIO
                                 h++;
                             }
                         }
-                        // The loop runs once per "<" in the template, and each call to cheqMgsgrd
+                        // The loop runs once per "<" in the template, and each call to FillLastPlaceholder
                         // fills at most one placeholder. A template with three placeholders
                         // therefore needs three calls.
                         for (int mm = 0; mm < h; mm++)
                         {
                             // A cell value that itself contains "<" and ">" is treated as a
                             // placeholder on a later pass.
-                            msg = cheqMgsgrd(gvDetails, msg, g, IsID, objTT);
+                            msg = FillLastPlaceholder(gvDetails, msg, g, IsID, objTT);
                         }
 
                         h = 0;
@@ -297,7 +297,7 @@ namespace BRAROLIO
                         }
                         for (int mm = 0; mm < h; mm++)
                         {
-                            msg1 = cheqMgsgrd(gvDetails, msg1, g, IsID1, objTT);
+                            msg1 = FillLastPlaceholder(gvDetails, msg1, g, IsID1, objTT);
                         }
 
                         h = 0;
@@ -311,7 +311,7 @@ namespace BRAROLIO
                         }
                         for (int mm = 0; mm < h; mm++)
                         {
-                            msg2 = cheqMgsgrd(gvDetails, msg2, g, IsID2, objTT);
+                            msg2 = FillLastPlaceholder(gvDetails, msg2, g, IsID2, objTT);
                         }
                         // A single pass over the report columns finds the source column for each
                         // of the three phone numbers. It also finds the account number, account
@@ -535,7 +535,7 @@ namespace BRAROLIO
         /// k of the report and returns the new text. The remaining placeholders are left for later
         /// calls.
         /// </summary>
-        public string cheqMgsgrd(GridView gvReport, string msg, int k, bool SetLang, System.Collections.Generic.List<TranslateTextDetailsEntity> objTT)
+        public string FillLastPlaceholder(GridView gvReport, string msg, int k, bool SetLang, System.Collections.Generic.List<TranslateTextDetailsEntity> objTT)
         {
             char[] chars = msg.ToCharArray();
             int firstIndex = 0;

@@ -194,8 +194,8 @@ namespace BRAROLIO
             {
                 Customer.Image = null;
                 Signature.Image = null;
-                Customer.Image = System.Drawing.Image.FromFile(objTC.GetCustomerPhotoPath() + objTC.GetIDByName(Convert.ToString(lueMemNo.EditValue), "1312") + ".jpg");
-                Signature.Image = System.Drawing.Image.FromFile(objTC.GetCustomerSignaturePath() + objTC.GetIDByName(Convert.ToString(lueMemNo.EditValue), "1312") + ".jpg");
+                Customer.Image = System.Drawing.Image.FromFile(objTC.GetCustomerPhotoPath() + objTC.GetNameByID(Convert.ToString(lueMemNo.EditValue), "1312") + ".jpg");
+                Signature.Image = System.Drawing.Image.FromFile(objTC.GetCustomerSignaturePath() + objTC.GetNameByID(Convert.ToString(lueMemNo.EditValue), "1312") + ".jpg");
             }
             catch (Exception)
             {

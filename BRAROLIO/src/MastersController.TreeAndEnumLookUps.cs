@@ -142,7 +142,7 @@ namespace BRAROLIO
         /// <summary>
         /// The loan's EMI logic (EMILogic) for the EMI type lookup of the loan screens.
         /// </summary>
-        public void LoadLoanType(LookUpEdit cmb)
+        public void LoadEMILogic(LookUpEdit cmb)
         {
             LoadEnumLookUp(cmb, typeof(EMILogic));
         }

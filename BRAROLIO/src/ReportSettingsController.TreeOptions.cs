@@ -13,40 +13,40 @@ namespace BRAROLIO
         }
 
         #region Tree options
-        public void NodeChek(TreeView trvOption)
+        public void CheckAllNodes(TreeView trvOption)
         {
             foreach (TreeNode node in trvOption.Nodes)
             {
                 node.Checked = true;
-                loops(node.Nodes, true);
+                SetChildNodesChecked(node.Nodes, true);
             }
         }
 
-        public void NodedisChek(TreeView trvOption)
+        public void UncheckAllNodes(TreeView trvOption)
         {
             foreach (TreeNode node in trvOption.Nodes)
             {
                 node.Checked = false;
-                loops(node.Nodes, false);
+                SetChildNodesChecked(node.Nodes, false);
             }
         }
 
         /// <summary>
         /// Gives every node below the clicked one its checked state.
         /// </summary>
-        public void loops(TreeNodeCollection Nodes, bool Checked)
+        public void SetChildNodesChecked(TreeNodeCollection Nodes, bool Checked)
         {
             foreach (TreeNode node in Nodes)
             {
                 node.Checked = Checked;
-                loops(node.Nodes, Checked);
+                SetChildNodesChecked(node.Nodes, Checked);
             }
         }
 
         /// <summary>
         /// Checks each parent whose children are all checked and unchecks it otherwise, up to the root.
         /// </summary>
-        public void loopR(TreeNode Node)
+        public void UpdateParentNodesChecked(TreeNode Node)
         {
             TreeNode parent = Node.Parent;
             while (parent != null)

@@ -78,7 +78,7 @@ namespace BRAROLIO
         /// Looks up the Name stored for a NodeID within one master type. Blank names are skipped,
         /// and "" comes back on no match or error.
         /// </summary>
-        public string GetIDByName(string NodeID, string mastertype)
+        public string GetNameByID(string NodeID, string mastertype)
         {
             StringBuilder str = new StringBuilder();
             try
@@ -100,7 +100,7 @@ namespace BRAROLIO
         /// Returns the NodeID whose name matches, ignoring case, by lowering both sides. A null
         /// Name throws in ToLower, which is caught and gives "".
         /// </summary>
-        public string GetNameByID(string Name, string mastertype)
+        public string GetIDByName(string Name, string mastertype)
         {
             StringBuilder str = new StringBuilder();
             try

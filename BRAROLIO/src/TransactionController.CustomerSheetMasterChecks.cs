@@ -384,9 +384,9 @@ namespace BRAROLIO
                 gview.SetRowCellValue(i, "BillNo", dt1.Rows[0]["BillNo"]);
                 gview.SetRowCellValue(i, "BDate", dt1.Rows[0]["BillDate"]);
 
-                // BillRef gets the value GetIDByName returns for the customer id; VID keeps the
+                // BillRef gets the value GetNameByID returns for the customer id; VID keeps the
                 // raw id.
-                string CustName = GetIDByName(Convert.ToString(dt1.Rows[0]["BillRef"]), "1010");
+                string CustName = GetNameByID(Convert.ToString(dt1.Rows[0]["BillRef"]), "1010");
 
                 gview.SetRowCellValue(i, "BillRef", CustName);
                 gview.SetRowCellValue(i, "VID", dt1.Rows[0]["BillRef"]);

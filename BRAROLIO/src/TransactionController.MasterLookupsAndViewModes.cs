@@ -375,10 +375,10 @@ namespace BRAROLIO
         #region GetMasterDetails
 
         //Unit of Measurement
-        public string GetUOMs(string countryCode)
+        public string GetUOMs(string masterId)
         {
             List<C10001_AssignMasterDetailsEntity> listUOMs = new List<C10001_AssignMasterDetailsEntity>();
-            var UOMasters = objMC.GetingAllAssignMasterDetails().Where(p => p.MasterId == countryCode).ToList();
+            var UOMasters = objMC.GetingAllAssignMasterDetails().Where(p => p.MasterId == masterId).ToList();
             if (UOMasters != null)
             {
                 listUOMs = UOMasters.ToList();
@@ -395,10 +395,10 @@ namespace BRAROLIO
         }
 
         //Batch UOM
-        public string GetBatchUOMs(string countryCode)
+        public string GetBatchUOMs(string masterId)
         {
             List<C10001_AssignHSNCodeEntity> listBatchUOMs = new List<C10001_AssignHSNCodeEntity>();
-            var BatchUOMasters = objMC.GetAllAssignHSNCode().Where(p => p.MasterId == countryCode).ToList();
+            var BatchUOMasters = objMC.GetAllAssignHSNCode().Where(p => p.MasterId == masterId).ToList();
             if (BatchUOMasters != null)
             {
                 listBatchUOMs = BatchUOMasters.ToList();
@@ -415,10 +415,10 @@ namespace BRAROLIO
         }
 
         //Alternative UOMs
-        public string GetAUOMs(string countryCode)
+        public string GetAUOMs(string masterId)
         {
             List<C10001_AssignAUOMEntity> listAUOMs = new List<C10001_AssignAUOMEntity>();
-            var AUOMasters = objMC.GetAllAssignAUOM().Where(p => p.MasterId == countryCode).ToList();
+            var AUOMasters = objMC.GetAllAssignAUOM().Where(p => p.MasterId == masterId).ToList();
             if (AUOMasters != null)
             {
                 listAUOMs = AUOMasters.ToList();
@@ -475,10 +475,10 @@ namespace BRAROLIO
         /// This is the reverse of GetUOMs: it matches on AssignMaster and returns the first
         /// MasterId, or "-1".
         /// </summary>
-        public string GetPBs(string countryCode)
+        public string GetPBs(string assignMaster)
         {
             List<C10001_AssignMasterDetailsEntity> listPBs = new List<C10001_AssignMasterDetailsEntity>();
-            var PBs = objMC.GetingAllAssignMasterDetails().Where(p => p.AssignMaster == countryCode).ToList();
+            var PBs = objMC.GetingAllAssignMasterDetails().Where(p => p.AssignMaster == assignMaster).ToList();
             if (PBs != null)
             {
                 listPBs = PBs.ToList();

@@ -262,9 +262,9 @@ namespace BRAROLIO
                     gview.SetRowCellValue(i, "TTransId", dt.Rows[i]["TransId"]);
                     gview.SetRowCellValue(i, "BillNo", dt.Rows[i]["BillNo"]);
                     gview.SetRowCellValue(i, "BDate", dt.Rows[i]["BillDate"]);
-                    // BillRef shows GetIDByName's result for the Customer value, while VID keeps
+                    // BillRef shows GetNameByID's result for the Customer value, while VID keeps
                     // the Customer value itself.
-                    String BillName = GetIDByName(Convert.ToString(dt.Rows[i]["BillRef"]), "1010");
+                    String BillName = GetNameByID(Convert.ToString(dt.Rows[i]["BillRef"]), "1010");
                     gview.SetRowCellValue(i, "BillRef",BillName);
                     gview.SetRowCellValue(i, "BAmt", dt.Rows[i]["BillAmount"]);
                     gview.SetRowCellValue(i, "VID", Convert.ToString(dt.Rows[i]["BillRef"]));
@@ -324,7 +324,7 @@ namespace BRAROLIO
                     gview.SetRowCellValue(i, "TTransId", dt.Rows[i]["TransId"]);
                     gview.SetRowCellValue(i, "BillNo", dt.Rows[i]["BillNo"]);
                     gview.SetRowCellValue(i, "BDate", dt.Rows[i]["BillDate"]);
-                    String BillName = GetIDByName(Convert.ToString(dt.Rows[i]["BillRef"]), "1010");
+                    String BillName = GetNameByID(Convert.ToString(dt.Rows[i]["BillRef"]), "1010");
                     gview.SetRowCellValue(i, "BillRef", BillName);
                     gview.SetRowCellValue(i, "BAmt", dt.Rows[i]["BillAmount"]);
                     gview.SetRowCellValue(i, "VID", Convert.ToString(dt.Rows[i]["BillRef"]));
@@ -380,7 +380,7 @@ namespace BRAROLIO
                     gview.SetRowCellValue(i, "TTransId", dt.Rows[i]["TransId"]);
                     gview.SetRowCellValue(i, "BillNo", dt.Rows[i]["BillNo"]);
                     gview.SetRowCellValue(i, "BDate", dt.Rows[i]["BillDate"]);
-                    String BillName=GetIDByName(Convert.ToString(dt.Rows[i]["BillRef"]), "1010");
+                    String BillName=GetNameByID(Convert.ToString(dt.Rows[i]["BillRef"]), "1010");
                     gview.SetRowCellValue(i, "BillRef", BillName);
                     gview.SetRowCellValue(i, "BAmt", dt.Rows[i]["BillAmount"]);
                     gview.SetRowCellValue(i, "VID", dt.Rows[i]["BillRef"]);
@@ -440,7 +440,7 @@ namespace BRAROLIO
                     gview.SetRowCellValue(i, "TTransId", dt.Rows[i]["TransId"]);
                     gview.SetRowCellValue(i, "BillNo", dt.Rows[i]["BillNo"]);
                     gview.SetRowCellValue(i, "BDate", dt.Rows[i]["BillDate"]);
-                    String BillName = GetIDByName(Convert.ToString(dt.Rows[i]["BillRef"]), "1010");
+                    String BillName = GetNameByID(Convert.ToString(dt.Rows[i]["BillRef"]), "1010");
                     gview.SetRowCellValue(i, "BillRef", BillName);
                     gview.SetRowCellValue(i, "BAmt", dt.Rows[i]["BillAmount"]);
                     gview.SetRowCellValue(i, "VID", dt.Rows[i]["BillRef"]);

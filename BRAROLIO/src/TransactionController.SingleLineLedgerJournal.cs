@@ -431,7 +431,7 @@ namespace BRAROLIO
                     try
                     {
                         gview.SetRowCellValue(i, "VID", lstEntity[i].Village);
-                        string VName = GetIDByName(lstEntity[i].Village, "1010");
+                        string VName = GetNameByID(lstEntity[i].Village, "1010");
                         gview.SetRowCellValue(i, "V", VName);
                     }
                     catch(Exception) { }

@@ -22,12 +22,12 @@ namespace Services
             _unitOfWork = UnitOfWorkOBJ._unitOfWork;
         }
 
-        public string CreatePLTransferDetails(DashBoardLedgerAccountEntity PLTransferDetailsEntity)
+        public string CreateDashBoardLedgerAccount(DashBoardLedgerAccountEntity dashBoardLedgerAccountEntity)
         {
             // Only Account is copied. Any other column keeps its default value.
             var ledgerAccount = new DataModel.DashBoardLedgerAccount
             {
-                Account=PLTransferDetailsEntity.Account
+                Account=dashBoardLedgerAccountEntity.Account
             };
 
             _unitOfWork.DashBoardLedgerAccountRepository.Insert(ledgerAccount);
@@ -35,17 +35,17 @@ namespace Services
             return ledgerAccount.Account;
         }
 
-        public bool CreatePLTransferDetailsList(List<DashBoardLedgerAccountEntity> PLTransferDetailsEntity)
+        public bool CreateDashBoardLedgerAccounts(List<DashBoardLedgerAccountEntity> dashBoardLedgerAccountEntity)
         {
             // The list is copied so Any and Map work over one snapshot. A null argument throws
             // here.
-            var plTransferDetailsEntityList = PLTransferDetailsEntity.ToList();
-            if (plTransferDetailsEntityList.Any())
+            var dashBoardLedgerAccountList = dashBoardLedgerAccountEntity.ToList();
+            if (dashBoardLedgerAccountList.Any())
             {
                 var config = new MapperConfiguration(
                     cfg => cfg.CreateMap<DashBoardLedgerAccountEntity, DataModel.DashBoardLedgerAccount>());
                 var mapper = config.CreateMapper();
-                var mstEntity = mapper.Map<List<DashBoardLedgerAccountEntity>, List<DataModel.DashBoardLedgerAccount>>(plTransferDetailsEntityList);
+                var mstEntity = mapper.Map<List<DashBoardLedgerAccountEntity>, List<DataModel.DashBoardLedgerAccount>>(dashBoardLedgerAccountList);
 
                 _unitOfWork.DashBoardLedgerAccountRepository.InsertMultiple(mstEntity);
                 _unitOfWork.Save();
@@ -53,7 +53,7 @@ namespace Services
             // Returns true even when the list is empty and nothing was inserted.
             return true;
         }
-        public bool DeletePLTransferDetails()
+        public bool DeleteDashBoardLedgerAccounts()
         {
             var IsDeleted = false;
             // Each row is deleted and saved one by one. A failure partway leaves the rows before
@@ -72,7 +72,7 @@ namespace Services
             }
             return IsDeleted;
         }
-        public IEnumerable<DashBoardLedgerAccountEntity> GetAllPLTransferDetails()
+        public IEnumerable<DashBoardLedgerAccountEntity> GetAllDashBoardLedgerAccounts()
         {
             var mstEntity = _unitOfWork.DashBoardLedgerAccountRepository.GetAll().ToList();
             if (mstEntity.Any())

@@ -16,22 +16,22 @@ namespace Services
         /// Retrieve all DashBoardLedgerAccount entities 
         /// </summary>
         /// <returns>All DashBoardLedgerAccount entities</returns>
-        IEnumerable<DashBoardLedgerAccountEntity> GetAllPLTransferDetails();
+        IEnumerable<DashBoardLedgerAccountEntity> GetAllDashBoardLedgerAccounts();
 
         /// <summary>
         /// Creates a DashBoardLedgerAccount
         /// </summary>
         /// <param name="companyDetailEntity">DashBoardLedgerAccount entity to create</param>
-        string CreatePLTransferDetails(DashBoardLedgerAccountEntity PLTransferDetailsEntity);
+        string CreateDashBoardLedgerAccount(DashBoardLedgerAccountEntity dashBoardLedgerAccountEntity);
 
         /// <summary>
         /// Deletes the DashBoardLedgerAccount entities
         /// </summary>
-        bool DeletePLTransferDetails();
+        bool DeleteDashBoardLedgerAccounts();
 
         /// <summary>
         /// Bulk create with a List suffix. It returns one bool.
         /// </summary>
-        bool CreatePLTransferDetailsList(List<DashBoardLedgerAccountEntity> PLTransferDetailsEntity);
+        bool CreateDashBoardLedgerAccounts(List<DashBoardLedgerAccountEntity> dashBoardLedgerAccountEntity);
     }
 }

@@ -272,7 +272,7 @@ namespace TestWebApi
 
         public bool DeleteDashBoardLedgerAccount()
         {
-            return ConnectionController.Get<DashBoardLedgerAccountServices>().DeletePLTransferDetails();
+            return ConnectionController.Get<DashBoardLedgerAccountServices>().DeleteDashBoardLedgerAccounts();
         }
 
         public bool DeleteDepositDetails(string TransId)
@@ -730,9 +730,9 @@ namespace TestWebApi
             return ConnectionController.Get<C10001_AuditStatusDetailsServices>().updateAuditStatusDetails(TransId, status);
         }
 
-        public bool CreateDashBoardLedgerAccount(List<DashBoardLedgerAccountEntity> PLTransferDetailsEntity)
+        public bool CreateDashBoardLedgerAccount(List<DashBoardLedgerAccountEntity> lstDashBoardLedgerAccount)
         {
-            return ConnectionController.Get<DashBoardLedgerAccountServices>().CreatePLTransferDetailsList(PLTransferDetailsEntity);
+            return ConnectionController.Get<DashBoardLedgerAccountServices>().CreateDashBoardLedgerAccounts(lstDashBoardLedgerAccount);
         }
 
         public bool DeleteAccountLedgerDetails(string TransId)
