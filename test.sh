@@ -7,7 +7,8 @@ dotnet build BRAROLIO.sln -c Debug
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 set +e
 # No app domain of its own: Mono now and then aborts (double free) and hangs when the runner unloads it.
-xvfb-run -a mono "$runner" tests/UnitTests/bin/Debug/net48/UnitTests.dll -noshadow -appdomains denied -xml TestResults.xml | tee /tmp/xunit.out
+# One test class at a time: forms built on two threads at once crash libgdiplus's font lookup (fontconfig).
+xvfb-run -a mono "$runner" tests/UnitTests/bin/Debug/net48/UnitTests.dll -noshadow -appdomains denied -parallel none -xml TestResults.xml | tee /tmp/xunit.out
 rc=${PIPESTATUS[0]}
 set -e
 # The plain closing line: N passed, N failed.
