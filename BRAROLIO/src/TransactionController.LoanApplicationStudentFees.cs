@@ -5,6 +5,7 @@ using System.Text;
 using Entities;
 using TestWebApi;
 using System.Data;
+using System.Data.SqlClient;
 using Newtonsoft.Json.Linq;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -391,15 +392,11 @@ namespace BRAROLIO
                 sb.AppendLine(" select isnull(sum(debit-credit),0)[Amount]  from [10001_Ledgerdetails] a Join [10001_TransIDDetails] b on a.TransId=b.TransId  ");
                 sb.AppendLine(" where ProfitCenter='" + SqlLiteral(AccountNo) + "' and a.date<='" + dtDate.ToString("MM-dd-yyyy") + "'  and a.transId<>'" + SqlLiteral(TransId) + "' ");
             }
-            else if (AccountNo == string.Empty && Account == string.Empty && TransId == string.Empty)
+            else if (AccountNo == string.Empty && Account == string.Empty)
             {
-                sb.AppendLine(" select isnull(sum(debit-credit),0)[Amount]  from [10001_Ledgerdetails] a Join [10001_TransIDDetails] b on a.TransId=b.TransId  ");
-                sb.AppendLine(" where  a.date<='" + dtDate.ToString("MM-dd-yyyy") + "'  ");
-            }
-            else if (AccountNo == string.Empty && Account == string.Empty && TransId != string.Empty)
-            {
-                sb.AppendLine(" select isnull(sum(debit-credit),0)[Amount]  from [10001_Ledgerdetails] a Join [10001_TransIDDetails] b on a.TransId=b.TransId  ");
-                sb.AppendLine(" where  a.date<='" + dtDate.ToString("MM-dd-yyyy") + "' and a.transId<>'" + SqlLiteral(TransId) + "' ");
+                // No account filter: every posting up to dtDate, less a given TransId's own postings.
+                return Convert.ToDecimal(GetDataTableUsingParams(" select isnull(sum(debit-credit),0)[Amount]  from [10001_Ledgerdetails] a Join [10001_TransIDDetails] b on a.TransId=b.TransId  where  a.date<=@Date"
+                    + (TransId == string.Empty ? "" : " and a.transId<>@TransId"), new SqlParameter("@Date", dtDate.Date), new SqlParameter("@TransId", TransId ?? string.Empty)).Rows[0]["Amount"]);
             }
 
             DataTable DT = objTC.GetDataTableUsingQry(sb.ToString());
