@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Text;
 using System.Data;
 using System.Net.Http;
@@ -20,12 +22,14 @@ namespace BRAROLIO
            DataSet ds = new DataSet();
 
            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+           List<SqlParameter> prms = new List<SqlParameter>();
 
 
            if (ReportType == "Balance With Opening")
            {
                if (IsSingle)
                {
+                   prms.Add(new SqlParameter("@LoanType", LoanType.Trim('\'')));
                    sb.AppendLine("select  LoanDate,dbo.GetNameById(LoanType)[LoanType],dbo.GetNameById(MemberNo)[MemberNo],dbo.GetNameById(c.Project)MemberName,b.LoanAmount,                                                       ");
 
                    sb.AppendLine("dbo.GetNameById(c.profitcenter)[AccountNo],dbo.GetNameById(b.Director)  Director ,dbo.GetNameById(ma.City)[Village],dbo.GetNameById(ma.Address4)[Mandal],ma.Address1,ma.Address2,ma.Address3,  								");
@@ -34,23 +38,23 @@ namespace BRAROLIO
 
                    sb.AppendLine("where c.profitcenter=ll.profitcenter and c.Project=ll.Project 										");
 
-                   sb.AppendLine("and  ll.date < '" + FromDate.ToString("MM-dd-yyyy") + "'  and ll.Account=" + LoanType + "  ),0)[Opening Balance]						");
+                   sb.AppendLine("and  ll.date < '" + FromDate.ToString("MM-dd-yyyy") + "'  and ll.Account=@LoanType  ),0)[Opening Balance]						");
 
                    sb.AppendLine(",isnull((select sum(isnull(ll.Credit,0))[Credit] from [10001_ledgerdetails] ll						");
 
                    sb.AppendLine("where c.profitcenter=ll.profitcenter and c.Project=ll.Project 										");
 
-                   sb.AppendLine("and  ll.date >= '" + FromDate.ToString("MM-dd-yyyy") + "' and ll.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and ll.Account=" + LoanType + " ),0)[Credit]	");
+                   sb.AppendLine("and  ll.date >= '" + FromDate.ToString("MM-dd-yyyy") + "' and ll.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and ll.Account=@LoanType ),0)[Credit]	");
                    sb.AppendLine(",isnull((select sum(isnull(ll.Debit,0))[Debit] from [10001_ledgerdetails] ll						");
 
                    sb.AppendLine("where c.profitcenter=ll.profitcenter and c.Project=ll.Project 										");
 
-                   sb.AppendLine("and  ll.date >= '" + FromDate.ToString("MM-dd-yyyy") + "' and ll.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and ll.Account =" + LoanType + "),0)[Debit]	");
+                   sb.AppendLine("and  ll.date >= '" + FromDate.ToString("MM-dd-yyyy") + "' and ll.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and ll.Account =@LoanType),0)[Debit]	");
                    sb.AppendLine("into #tt 																					");
 
                    sb.AppendLine("from [10001_ledgerdetails] c inner join [13001_LoanGeneralDetails] b on c.profitcenter = b.AccountNo and c.account=b.loantype inner join [10001_GeneralInfoDetails]  g   on  c.TransId=g.TransId 															");
                    sb.AppendLine("inner join [10001_TransIDDetails] td on td.TransId=c.TransId left join [10001_AddressInfoDetails] ma on   ma.MasterName =c.Project						");
-                   sb.AppendLine("   where c.Account =" + LoanType + " ");
+                   sb.AppendLine("   where c.Account =@LoanType ");
 
 
                    sb.AppendLine("group by LoanDate,LoanType,MemberNo,c.Project, c.profitcenter,b.Director,b.LoanAmount ,ma.City,ma.Address1,ma.Address2,ma.Address3,ma.Address4   			                                            ");
@@ -73,15 +77,15 @@ namespace BRAROLIO
                    sb.AppendLine(" where a.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  ");
                    if (Branch != "-1")
                    {
-                       sb.AppendLine("and c.branch in (" + Branch + ")");
+                       sb.AppendLine("and c.branch in (" + SqlInParams(Branch, prms) + ")");
                    }
                    if (!sDirectors && Directors != "-1")
                    {
-                       sb.AppendLine("and b.Director in (" + Directors + ")");
+                       sb.AppendLine("and b.Director in (" + SqlInParams(Directors, prms) + ")");
                    }
                    if (!sLoanType && LoanType != "-1")
                    {
-                       sb.AppendLine("and b.LoanType in (" + LoanType + ")");
+                       sb.AppendLine("and b.LoanType in (" + SqlInParams(LoanType, prms) + ")");
                    }
                    sb.AppendLine(" group by b.LoanType  ");
                    sb.AppendLine(" order by dbo.GetNameById(b.LoanType)");
@@ -97,6 +101,7 @@ namespace BRAROLIO
 
                if (IsSingle)
                {
+                   prms.Add(new SqlParameter("@LoanType", LoanType.Trim('\'')));
                    sb.AppendLine("	select  dbo.GetNameById(c.Project)MemberName,                                                       ");
 
                    sb.AppendLine("	dbo.GetNameById(c.profitcenter)[AccountNo],  								");
@@ -105,24 +110,24 @@ namespace BRAROLIO
 
                    sb.AppendLine("	where c.profitcenter=ll.profitcenter and c.Project=ll.Project 										");
 
-                   sb.AppendLine("	and  ll.date < '" + FromDate.ToString("MM-dd-yyyy") + "'  and ll.Account=" + LoanType + "  ),0)[Opening Balance]						");
+                   sb.AppendLine("	and  ll.date < '" + FromDate.ToString("MM-dd-yyyy") + "'  and ll.Account=@LoanType  ),0)[Opening Balance]						");
 
                    sb.AppendLine("	,isnull((select sum(isnull(ll.Credit,0))[Credit] from [10001_ledgerdetails] ll						");
 
                    sb.AppendLine("	where c.profitcenter=ll.profitcenter and c.Project=ll.Project 										");
 
-                   sb.AppendLine("	and  ll.date >= '" + FromDate.ToString("MM-dd-yyyy") + "' and ll.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and ll.Account=" + LoanType + " ),0)[Credit]	");
+                   sb.AppendLine("	and  ll.date >= '" + FromDate.ToString("MM-dd-yyyy") + "' and ll.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and ll.Account=@LoanType ),0)[Credit]	");
 
                    sb.AppendLine("	,isnull((select sum(isnull(ll.Debit,0))[Debit] from [10001_ledgerdetails] ll						");
 
                    sb.AppendLine("	where c.profitcenter=ll.profitcenter and c.Project=ll.Project 										");
 
-                   sb.AppendLine("	and  ll.date >= '" + FromDate.ToString("MM-dd-yyyy") + "' and ll.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and ll.Account =" + LoanType + "),0)[Debit]	");
+                   sb.AppendLine("	and  ll.date >= '" + FromDate.ToString("MM-dd-yyyy") + "' and ll.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and ll.Account =@LoanType),0)[Debit]	");
                    sb.AppendLine("	into #tt 																					");
 
                    sb.AppendLine("	from [10001_ledgerdetails] c  																					");
                    sb.AppendLine("	inner join [10001_TransIDDetails] td on td.TransId=c.TransId								");
-                   sb.AppendLine(" where   c.Account =" + LoanType + " ");
+                   sb.AppendLine(" where   c.Account =@LoanType ");
 
 
                    sb.AppendLine("	group by c.Project, c.profitcenter having(sum(isnull(c.Debit,0)-isnull(c.Credit,0)))<>0 			                                            ");
@@ -144,15 +149,15 @@ namespace BRAROLIO
                    sb.AppendLine(" where a.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and ac.Status=1 ");
                    if (Branch != "-1")
                    {
-                       sb.AppendLine("and c.branch in (" + Branch + ")");
+                       sb.AppendLine("and c.branch in (" + SqlInParams(Branch, prms) + ")");
                    }
                    if (!sDirectors && Directors != "-1")
                    {
-                       sb.AppendLine("and b.Director in (" + Directors + ")");
+                       sb.AppendLine("and b.Director in (" + SqlInParams(Directors, prms) + ")");
                    }
                    if (!sLoanType && LoanType != "-1")
                    {
-                       sb.AppendLine("and b.LoanType in (" + LoanType + ")");
+                       sb.AppendLine("and b.LoanType in (" + SqlInParams(LoanType, prms) + ")");
                    }
                    sb.AppendLine(" group by b.LoanType  ");
                    sb.AppendLine("having(sum(isnull(a.Debit,0)-isnull(a.Credit,0)))<>0");
@@ -164,6 +169,7 @@ namespace BRAROLIO
            {
                if (IsSingle)
                {
+                   prms.Add(new SqlParameter("@LoanType", LoanType.Trim('\'')));
 
                    sb.AppendLine(" Select    b.LoanDate,dbo.GetNameById(b.MemberNo)[MemberNo],dbo.GetNameById( c.AccountId)[Memebername],  ");
                    sb.AppendLine(" 		  dbo.GetNameById(a.ProfitCenter)[AccountNo],dbo.GetNameById(b.LoanType)LoanType, 				 ");
@@ -191,18 +197,18 @@ namespace BRAROLIO
                    sb.AppendLine(" join      [10001_TransIDDetails] t on t.TransId=a.TransId  										");
                    sb.AppendLine(" join      [13001_AccountStatusDetails] ac on ac.TransId=b.TransId 								");
                    sb.AppendLine(" left join [10001_AddressInfoDetails] maa on maa.MasterName=c.AccountId 							");
-                   sb.AppendLine(" where a.date <= '" + Todate.ToString("MM-dd-yyyy") + "' and b.LoanType =" + LoanType + "   ");
+                   sb.AppendLine(" where a.date <= '" + Todate.ToString("MM-dd-yyyy") + "' and b.LoanType =@LoanType   ");
                    if (Branch != "-1")
                    {
-                       sb.AppendLine("and c.branch in (" + Branch + ")");
+                       sb.AppendLine("and c.branch in (" + SqlInParams(Branch, prms) + ")");
                    }
                    if (!sDirectors && Directors != "-1")
                    {
-                       sb.AppendLine("and b.Director in (" + Directors + ")");
+                       sb.AppendLine("and b.Director in (" + SqlInParams(Directors, prms) + ")");
                    }
                    if (!sCity && City != "-1")
                    {
-                       sb.AppendLine("and maa.City in (" + City + ")");
+                       sb.AppendLine("and maa.City in (" + SqlInParams(City, prms) + ")");
                    }
                    if (Open)
                    {
@@ -235,15 +241,15 @@ namespace BRAROLIO
                    sb.AppendLine(" where a.date <= '" + Todate.ToString("MM-dd-yyyy") + "'" + (close ? " " : "  and ac.Status=1 "));
                    if (Branch != "-1")
                    {
-                       sb.AppendLine("and c.branch in (" + Branch + ")");
+                       sb.AppendLine("and c.branch in (" + SqlInParams(Branch, prms) + ")");
                    }
                    if (!sDirectors && Directors != "-1")
                    {
-                       sb.AppendLine("and b.Director in (" + Directors + ")");
+                       sb.AppendLine("and b.Director in (" + SqlInParams(Directors, prms) + ")");
                    }
                    if (!sLoanType && LoanType != "-1")
                    {
-                       sb.AppendLine("and b.LoanType in (" + LoanType + ")");
+                       sb.AppendLine("and b.LoanType in (" + SqlInParams(LoanType, prms) + ")");
                    }
                    if (Open)
                    {
@@ -259,7 +265,7 @@ namespace BRAROLIO
                }
            }
 
-           DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());
+           DataTable dt = objTTCC.GetDataTableUsingParams(sb.ToString(), prms.ToArray());
 
            ds.Tables.Add(dt);
 

@@ -36,6 +36,15 @@ namespace BRAROLIO
         {
             if (IsAll || string.IsNullOrEmpty(Values) || Values.Trim().Trim('\'') == "-1")
                 return string.Empty;
+            return " and " + Column + " in (" + SqlInParams(Values, prms) + ") ";
+        }
+
+        /// <summary>
+        /// "@p0,@p1,.." for a comma-separated, optionally quoted list such as '5','7','-1': one
+        /// parameter each value, added to prms, so that no value becomes SQL text.
+        /// </summary>
+        private static string SqlInParams(string Values, List<SqlParameter> prms)
+        {
             List<string> names = new List<string>();
             foreach (string value in Values.Split(','))
             {
@@ -43,7 +52,7 @@ namespace BRAROLIO
                 prms.Add(new SqlParameter(name, value.Trim().Trim('\'')));
                 names.Add(name);
             }
-            return " and " + Column + " in (" + string.Join(",", names) + ") ";
+            return string.Join(",", names);
         }
 
         private static bool IsSummary(string ReportType)

@@ -3,7 +3,9 @@ namespace BRAROLIO
     using TestWebApi;
     using Entities;
     using System;
+    using System.Collections.Generic;
     using System.Data;
+    using System.Data.SqlClient;
     using System.Linq;
     using System.Text;
 
@@ -14,6 +16,7 @@ namespace BRAROLIO
         {
             DataSet dsMemberBalances = new DataSet();
             var sb = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter> { new SqlParameter("@MemberNo", MemberNo ?? string.Empty), new SqlParameter("@Memname", Memname ?? string.Empty) };
             sb.AppendLine(" Select CustomerCode,Executive as MemberNo ,Row_number() over (partition by CustomerCode,Executive order by g.Date desc) as rownumber   ");
             sb.AppendLine(" Into #TempMemShareClosing\t\t ");
             sb.AppendLine(" From [13001_ShareClosingDetails] sc ");
@@ -26,18 +29,18 @@ namespace BRAROLIO
             sb.AppendLine(" inner join [10001_GeneralInfoDetails] d on d.TransId = a.TransId  \t\t\t\t\t\t\t   ");
             sb.AppendLine(" inner join [10001_LedgerDetails] c on c.ProfitCenter = b.AccountNo and d.AccountId=c.Account  ");
             sb.AppendLine(" join [13001_AccountStatusDetails] st on st.TransId=a.TransId and st.AccountNo=b.AccountNo Join [13001_AccountTypeDetails] ad on ad.MasterId=d.AccountId ");
-            sb.AppendLine(" where c.date <= '" + Todate.ToString("MM-dd-yyyy") + "' and a.MemberNo = '" + SqlText(MemberNo) + "' and a.MemberName = '" + SqlText(Memname) + "' ");
+            sb.AppendLine(" where c.date <= '" + Todate.ToString("MM-dd-yyyy") + "' and a.MemberNo = @MemberNo and a.MemberName = @Memname ");
             if (Branch != "-1")
             {
-                sb.AppendLine("and d.branch in (" + Branch + ")");
+                sb.AppendLine("and d.branch in (" + SqlInParams(Branch, prms) + ")");
             }
             if (Account != "-1")
             {
-                sb.AppendLine("and d.Accountid in (" + Account + ")");
+                sb.AppendLine("and d.Accountid in (" + SqlInParams(Account, prms) + ")");
             }
             if (Status != string.Empty)
             {
-                sb.AppendLine("and st.Status in (" + Status + ")");
+                sb.AppendLine("and st.Status in (" + SqlInParams(Status, prms) + ")");
             }
             sb.AppendLine(" union all ");
             sb.AppendLine(" select DISTINCT MemberShipNo[Member No],isnull(c.CustomerCode,'')[CustomerCode],c.RowId[Member Name],sc.ShareAccount[Account],Case when Isnull(mm.MemberNo,'')='' then 'Open' else 'Share Closed' end [Status],c.PurchaseDate as OpenDate,null DueDate,null ClosingDate   ");
@@ -47,14 +50,14 @@ namespace BRAROLIO
             sb.AppendLine("  left join  #TempMemShareClosing mm on mm.MemberNo=MemberShipNo and mm.CustomerCode=c.CustomerCode and mm.rownumber=1 ");
             sb.AppendLine(" inner join \t(Select top 1 ShareAccount,aa.Category,aa.WEF from [10001_CategoryAcctDetails] aa   ");
             sb.AppendLine(" )\tsc\t\ton sc.Category =c.Category and sc.WEF <= '" + Todate.ToString("MM-dd-yyyy") + "'   ");
-            sb.AppendLine("  where d.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and MemberShipNo= '" + SqlText(MemberNo) + "'  and c.RowId = '" + SqlText(Memname) + "' and ISNULL(Executive,'')<>'2'   ");
+            sb.AppendLine("  where d.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and MemberShipNo= @MemberNo  and c.RowId = @Memname and ISNULL(Executive,'')<>'2'   ");
             if (Branch != "-1")
             {
-                sb.AppendLine("and d.branch in (" + Branch + ")");
+                sb.AppendLine("and d.branch in (" + SqlInParams(Branch, prms) + ")");
             }
             if (Account != "-1")
             {
-                sb.AppendLine("and sc.ShareAccount in (" + Account + ")");
+                sb.AppendLine("and sc.ShareAccount in (" + SqlInParams(Account, prms) + ")");
             }
             sb.AppendLine("\tselect DISTINCT b.AccountNo[Member No],a.AccountId[Memeber Name],b.LoanType[Account]          ");
             sb.AppendLine("\t,b.AccountNo [AccountNo], case when st.Status=1 then 'Open' else 'Close' end[LStatus]   ");
@@ -72,18 +75,18 @@ namespace BRAROLIO
             sb.AppendLine("\tinner join [13001_LoanGeneralDetails] b on b.TransId = a.TransId\t\t\t\t\t\t\t  ");
             sb.AppendLine("\tinner join [10001_LedgerDetails] c on c.ProfitCenter = b.AccountNo and b.LoanType=c.Account   ");
             sb.AppendLine("    join [13001_AccountStatusDetails] st on st.TransId=a.TransId and st.AccountNo=b.AccountNo");
-            sb.AppendLine(" where c.date <= '" + Todate.ToString("MM-dd-yyyy") + "'   and b.MemberNo = '" + SqlText(MemberNo) + "' and a.AccountId = '" + SqlText(Memname) + "'");
+            sb.AppendLine(" where c.date <= '" + Todate.ToString("MM-dd-yyyy") + "'   and b.MemberNo = @MemberNo and a.AccountId = @Memname");
             if (Branch != "-1")
             {
-                sb.AppendLine("and a.branch in (" + Branch + ")");
+                sb.AppendLine("and a.branch in (" + SqlInParams(Branch, prms) + ")");
             }
             if (Account != "-1")
             {
-                sb.AppendLine("and b.LoanType in (" + Account + ")");
+                sb.AppendLine("and b.LoanType in (" + SqlInParams(Account, prms) + ")");
             }
             if (Status != string.Empty)
             {
-                sb.AppendLine("and st.Status in (" + Status + ")");
+                sb.AppendLine("and st.Status in (" + SqlInParams(Status, prms) + ")");
             }
             sb.AppendLine("\tselect ms.AccountNo[Member No],[Member Name],dbo.getnamebyid(l.Account)Account,[AccountNo],Case when Isnull(Status,'')='Share Closed' then 0 else sum(l.Credit-l.Debit) end [Balance],OpenDate,DueDate,ClosingDate,                                  ");
             sb.AppendLine("\tROW_NUMBER() over(order by l.ProfitCenter) as rnk,[Status],[CustomerCode] into #tt1 from  [10001_LedgerDetails] l  \t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t");
@@ -98,7 +101,7 @@ namespace BRAROLIO
             sb.AppendLine("\t,dbo.getnamebyid(b.AccountNo)[Account No],b.OpenDate[Lia.OpenDate],\tb.DueDate[Lia.DueDate],b.ClosingDate[Lia.ClosingDate],b.Balance[Balances],b.LStatus[ Status] from #tt1 a full outer join #tt2 b on a.rnk=b.rnk ");
             sb.AppendLine("\tdrop table #tt1 drop table #tt2  drop table #AssetsTable  drop table #LiabilitiesTable   drop table #TempMemShareClosing\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t");
 
-            DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());
+            DataTable dt = objTTCC.GetDataTableUsingParams(sb.ToString(), prms.ToArray());
             dsMemberBalances.Tables.Add(dt);
             return dsMemberBalances;
         }

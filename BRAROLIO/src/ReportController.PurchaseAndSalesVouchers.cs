@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Text;
 using TestWebApi;
 
@@ -11,6 +13,7 @@ namespace BRAROLIO
         {
             DataSet dsrpt = new DataSet();
             StringBuilder sbQry = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter>();
             sbQry.AppendLine(" select b.Date,");
             sbQry.AppendLine("a.VSeries + ' '+");
             sbQry.AppendLine(" cast(a.VNumber as varchar(10))[VNo],b.AccountId[Supplier],b.ExchangeRate,dbo.GetNameById(c.Location)Location,b.BillReference[Bill Reference],c.RefBillDate,case when c.AgstType=1 then 'Agst Order' when c.AgstType=2 then 'Agst order Receipts' else '' end [Againest Type],dbo.GetNameById(c.TaxType)TaxType,dbo.GetNameById(b.Executive)Executive,e.Brand,e.Colour,e.IMEI,e.Sizes,dbo.GetNameById(d.Product)Product,dbo.GetNameById(d.ProductBatch)ProductBatch,dbo.GetNameById(d.UOM)UOM,dbo.GetNameById(d.AUOM)AUOM,dbo.GetNameById(d.ContraAccount)ContraAccount,d.ConversionFactor,d.QuantityInSKU,d.MRP,d.Quantity,d.Inclusive,d.Rate,d.Gross,d.[Discount A/C],d.[Discount],d.Discount,d.AfterDiscount,d.Tax,d.Net,b.Remarks");
@@ -18,18 +21,18 @@ namespace BRAROLIO
             sbQry.AppendLine("  where a.TransType='220202' and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
             if (Branch != "-1")
             {
-                sbQry.AppendLine("and b.branch in ("+ Branch + ")");
+                sbQry.AppendLine("and b.branch in (" + SqlInParams(Branch, prms) + ")");
                 }
 
             if (sproducts == false && Products != "-1")
             {
-                sbQry.AppendLine("and d.Product in ("+ Products + ")");
+                sbQry.AppendLine("and d.Product in (" + SqlInParams(Products, prms) + ")");
             }
             if (sAccount == false && Account != "-1")
             {
-                sbQry.AppendLine("and b.AccountId in ("+Account+")");
+                sbQry.AppendLine("and b.AccountId in (" + SqlInParams(Account, prms) + ")");
             }
-            DataTable dtPORdr = objTC.GetDataTableUsingQry(sbQry.ToString());
+            DataTable dtPORdr = objTTCC.GetDataTableUsingParams(sbQry.ToString(), prms.ToArray());
             dsrpt.Tables.Add(dtPORdr);
             return dsrpt;
         }
@@ -37,6 +40,7 @@ namespace BRAROLIO
         {
             DataSet dsrpt = new DataSet();
             StringBuilder sbQry = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter>();
             sbQry.AppendLine(" select b.Date,");
             sbQry.AppendLine("a.VSeries + ' '+");
             sbQry.AppendLine(" cast(a.VNumber as varchar(10))[VNo],dbo.GetNameById(b.AccountId)[Account],b.ExchangeRate[Exchange Rate],c.CreditPeriod[Credit Period],dbo.GetNameById(d.Location)Location,b.BillReference[Bill Reference],c.PurchaseAccount[Purchase Account],dbo.GetNameById(c.TaxType)[Tax Type],dbo.GetNameById(b.Executive)Executive,case when c.AgstType=1 then 'Agst Order' when c.AgstType=2 then 'Agst order Receipts' else '' end [Against Type],b.Executive,dbo.GetNameById(d.Product)Product,dbo.GetNameById(d.ProductBatch)ProductBatch,dbo.GetNameById(d.UOM)UOM,dbo.GetNameById(d.AUOM)AUOM,dbo.GetNameById(d.ContraAccount)ContraAccount,d.ConversionFactor,d.QuantityInSKU,d.MRP,d.Quantity,d.Inclusive,d.Rate,d.Gross,dbo.GetNameById([Discount A/C])[Discount A/C],d.[Discount],d.Discount,d.AfterDiscount,d.Tax,d.Net,b.Remarks,case when e.BillType='1' then 'Bill' else (case when e.BillType='2' then 'Free'  else ''end) end [BillType]");
@@ -47,20 +51,20 @@ namespace BRAROLIO
             sbQry.AppendLine("  where a.TransType='220205' and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
             if (Branch != "-1")
             {
-                sbQry.AppendLine("and b.branch in (" + Branch + ")");
+                sbQry.AppendLine("and b.branch in (" + SqlInParams(Branch, prms) + ")");
             }
             
                 if (sproducts == false && Products != "-1")
             {
-                sbQry.AppendLine("and d.Product in (" + Products + ")");
+                sbQry.AppendLine("and d.Product in (" + SqlInParams(Products, prms) + ")");
             }
             
             if (sAccount == false && Account != "-1")
             {
-                sbQry.AppendLine("and b.AccountId in (" + Account + ")");
+                sbQry.AppendLine("and b.AccountId in (" + SqlInParams(Account, prms) + ")");
             }
             sbQry.AppendLine(" order by b.Date,[VNo] ");
-            DataTable dtrtnb = objTC.GetDataTableUsingQry(sbQry.ToString());
+            DataTable dtrtnb = objTTCC.GetDataTableUsingParams(sbQry.ToString(), prms.ToArray());
             dsrpt.Tables.Add(dtrtnb);
             return dsrpt;
         }
@@ -68,6 +72,7 @@ namespace BRAROLIO
         {
             DataSet dsrpt = new DataSet();
             StringBuilder sbQry = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter>();
             sbQry.AppendLine(" select b.Date,");
             sbQry.AppendLine("a.VSeries + ' '+");
             sbQry.AppendLine(" cast(a.VNumber as varchar(10))[VNo],b.ExchangeRate,b.AccountId[Account],c.CreditPeriod[Credit Period],dbo.GetNameById(c.Location)Location,b.BillReference[Bill Reference],c.RefBillDate,dbo.GetNameById(c.PurchaseAccount)PurchaseAccount,dbo.GetNameById(c.TaxType)TaxType,dbo.GetNameById(b.Executive)Executive,case when c.AgstType=1 then 'Agst Order' when c.AgstType=2 then 'Agst order Receipts' else '' end [Againest Type],e.Brand,e.Colour,e.IMEI,e.Sizes,dbo.GetNameById(d.Product)Product,dbo.GetNameById(d.ProductBatch)ProductBatch,dbo.GetNameById(d.UOM)UOM,dbo.GetNameById(d.AUOM)AUOM,dbo.GetNameById(d.ContraAccount)ContraAccount,d.ConversionFactor,d.QuantityInSKU,d.MRP,d.Quantity,d.Inclusive,d.Rate,d.Gross,d.[Discount A/C],d.[Discount],d.Discount,d.AfterDiscount,d.Tax,d.Net,b.Remarks");
@@ -75,17 +80,17 @@ namespace BRAROLIO
             sbQry.AppendLine("  where a.TransType='220301' and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
             if (Branch != "-1")
             {
-                sbQry.AppendLine("and b.branch in (" + Branch + ")");
+                sbQry.AppendLine("and b.branch in (" + SqlInParams(Branch, prms) + ")");
             }
             if (sproducts == false && Products != "-1")
             {
-                sbQry.AppendLine("and d.Product in (" + Products  + ")");
+                sbQry.AppendLine("and d.Product in (" + SqlInParams(Products, prms) + ")");
             }
             if (sAccount == false && Account != "-1")
             {
-                sbQry.AppendLine("and b.AccountId in (" + Account + ")");
+                sbQry.AppendLine("and b.AccountId in (" + SqlInParams(Account, prms) + ")");
             }
-            DataTable dtSalesOrders = objTC.GetDataTableUsingQry(sbQry.ToString());
+            DataTable dtSalesOrders = objTTCC.GetDataTableUsingParams(sbQry.ToString(), prms.ToArray());
             dsrpt.Tables.Add(dtSalesOrders);
             return dsrpt;
         }
@@ -93,6 +98,7 @@ namespace BRAROLIO
         {
             DataSet dsrpt = new DataSet();
             StringBuilder sbQry = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter>();
             sbQry.AppendLine(" select b.Date,");
             sbQry.AppendLine("a.VSeries + ' '+");
             sbQry.AppendLine(" cast(a.VNumber as varchar(10))[VNo],b.ExchangeRate,b.AccountId[Account],c.CreditPeriod[Credit Period],dbo.GetNameById(c.Location)Location,b.BillReference[Bill Reference],c.RefBillDate,dbo.GetNameById(c.PurchaseAccount)PurchaseAccount,dbo.GetNameById(c.TaxType)TaxType,dbo.GetNameById(b.Executive)Executive,case when c.AgstType=1 then 'Agst Order' when c.AgstType=2 then 'Agst order Receipts' else '' end [Againest Type],e.Brand,e.Colour,e.IMEI,e.Sizes,dbo.GetNameById(d.Product)Product,dbo.GetNameById(d.ProductBatch)ProductBatch,dbo.GetNameById(d.UOM)UOM,dbo.GetNameById(d.AUOM)AUOM,dbo.GetNameById(d.ContraAccount)ContraAccount,d.ConversionFactor,d.QuantityInSKU,d.MRP,d.Quantity,d.Inclusive,d.Rate,d.Gross,d.[Discount A/C],d.[Discount],d.Discount,d.AfterDiscount,d.Tax,d.Net,b.Remarks");
@@ -100,17 +106,17 @@ namespace BRAROLIO
             sbQry.AppendLine("  where a.TransType='220302' and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
             if (Branch != "-1")
             {
-                sbQry.AppendLine("and b.branch in (" + Branch + ")");
+                sbQry.AppendLine("and b.branch in (" + SqlInParams(Branch, prms) + ")");
             }
             if (sproducts == false && Products != "-1")
             {
-                sbQry.AppendLine("and d.Product in (" + Products + ")");
+                sbQry.AppendLine("and d.Product in (" + SqlInParams(Products, prms) + ")");
             }
             if (sAccount == false && Account != "-1")
             {
-                sbQry.AppendLine("and b.AccountId in (" + Account + ")");
+                sbQry.AppendLine("and b.AccountId in (" + SqlInParams(Account, prms) + ")");
             }
-            DataTable dtSalesOrderCancellations = objTC.GetDataTableUsingQry(sbQry.ToString());
+            DataTable dtSalesOrderCancellations = objTTCC.GetDataTableUsingParams(sbQry.ToString(), prms.ToArray());
             dsrpt.Tables.Add(dtSalesOrderCancellations);
             return dsrpt;
         }
@@ -118,6 +124,7 @@ namespace BRAROLIO
         {
             DataSet dsrpt = new DataSet();
             StringBuilder sbQry = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter>();
             sbQry.AppendLine(" select b.Date,");
             sbQry.AppendLine("a.VSeries + ' '+");
             sbQry.AppendLine(" cast(a.VNumber as varchar(10))[VNo],b.ExchangeRate,dbo.GetNameById(b.AccountId)[Account],c.CreditPeriod[Credit Period],dbo.GetNameById(d.Location)Location,b.BillReference[Bill Reference],c.RefBillDate,dbo.GetNameById(c.PurchaseAccount)PurchaseAccount,dbo.GetNameById(c.TaxType)TaxType,dbo.GetNameById(b.Executive)Executive,case when c.AgstType=1 then 'Agst Order' when c.AgstType=2 then 'Agst order Receipts' else '' end [Aginst Type],e.Brand,e.Colour,e.IMEI,e.Sizes,dbo.GetNameById(d.Product)Product,dbo.GetNameById(d.ProductBatch)ProductBatch,dbo.GetNameById(d.UOM)UOM,dbo.GetNameById(d.AUOM)AUOM,dbo.GetNameById(d.ContraAccount)ContraAccount,d.ConversionFactor,d.QuantityInSKU,d.MRP,d.Quantity,d.Inclusive,d.Rate,d.Gross,d.[Discount A/C],d.[Discount],d.Discount,d.AfterDiscount,d.Tax,d.Net,b.Remarks");
@@ -125,17 +132,17 @@ namespace BRAROLIO
             sbQry.AppendLine("  where a.TransType='220303' and b.Date between '" +FromDate.ToString("MM-dd-yyyy")+  "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
             if (Branch != "-1")
             {
-                sbQry.AppendLine("and b.branch in (" + Branch + ")");
+                sbQry.AppendLine("and b.branch in (" + SqlInParams(Branch, prms) + ")");
             }
             if (sproducts == false && Products != "-1")
             {
-                sbQry.AppendLine("and d.Product in (" + Products + ")");
+                sbQry.AppendLine("and d.Product in (" + SqlInParams(Products, prms) + ")");
             }
             if (sAccount == false && Account != "-1")
             {
-                sbQry.AppendLine("and b.AccountId in (" + Account + ")");
+                sbQry.AppendLine("and b.AccountId in (" + SqlInParams(Account, prms) + ")");
             }
-            DataTable dtDeliveries = objTC.GetDataTableUsingQry(sbQry.ToString());
+            DataTable dtDeliveries = objTTCC.GetDataTableUsingParams(sbQry.ToString(), prms.ToArray());
             dsrpt.Tables.Add(dtDeliveries);
             return dsrpt;
         }
@@ -144,6 +151,7 @@ namespace BRAROLIO
         {
             DataSet dsrpt = new DataSet();
             StringBuilder sbQry = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter>();
             sbQry.AppendLine(" select b.Date,");
             sbQry.AppendLine("a.VSeries + ' '+");
             sbQry.AppendLine(" cast(a.VNumber as varchar(10))[VNo],dbo.GetNameById(b.AccountId)[Account],dbo.GetNameById(b.Executive)[Executive],CustomerName,MobileNo,dbo.GetNameById(d.Bin)Bin,dbo.GetNameById(d.Location)Location ");
@@ -161,34 +169,34 @@ namespace BRAROLIO
             sbQry.AppendLine("  where a.TransType='220304' and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
             if (Branch != "-1")
             {
-                sbQry.AppendLine("and b.branch in (" + Branch + ")");
+                sbQry.AppendLine("and b.branch in (" + SqlInParams(Branch, prms) + ")");
             }
             if (sproducts == false && Products != "-1")
             {
-                sbQry.AppendLine("and d.Product in (" + Products + ")");
+                sbQry.AppendLine("and d.Product in (" + SqlInParams(Products, prms) + ")");
             }
             if (sAccount == false && Account != "-1")
             {
-                sbQry.AppendLine("and b.AccountId in (" + Account + ")");
+                sbQry.AppendLine("and b.AccountId in (" + SqlInParams(Account, prms) + ")");
             }
             if (sProductbatches == false && Productbatches != "-1")
             {
-                sbQry.AppendLine("and d.ProductBatch in (" + Productbatches + ")");
+                sbQry.AppendLine("and d.ProductBatch in (" + SqlInParams(Productbatches, prms) + ")");
             }
             if (sLoctaion == false && Location != "-1")
             {
-                sbQry.AppendLine("and d.Location in (" + Location + ")");
+                sbQry.AppendLine("and d.Location in (" + SqlInParams(Location, prms) + ")");
             }
             if (sBin == false && Bin != "-1")
             {
-                sbQry.AppendLine("and d.Bin in (" + Bin + ")");
+                sbQry.AppendLine("and d.Bin in (" + SqlInParams(Bin, prms) + ")");
             }
             if (sExecutive == false && Executive != "-1")
             {
-                sbQry.AppendLine(" and b.Executive in (" + Executive + ")");
+                sbQry.AppendLine(" and b.Executive in (" + SqlInParams(Executive, prms) + ")");
             }
             sbQry.AppendLine(" order by b.Date,a.VNumber ");
-            DataTable dtSalesInvoices = objTC.GetDataTableUsingQry(sbQry.ToString());
+            DataTable dtSalesInvoices = objTTCC.GetDataTableUsingParams(sbQry.ToString(), prms.ToArray());
             dsrpt.Tables.Add(dtSalesInvoices);
             return dsrpt;
         }

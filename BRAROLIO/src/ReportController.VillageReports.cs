@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using TestWebApi;
 using System.Data;
+using System.Data.SqlClient;
 
 namespace BRAROLIO
 {
@@ -12,6 +14,7 @@ namespace BRAROLIO
         {
             DataSet ds = new DataSet ();
             StringBuilder builder = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter>();
             if (Reporttype == "Village Wise Report")
             {
                 builder.AppendLine(" select ma.City[City], isnull(sum(Credit),0)[OpeningAmount],0 as [OpeningInterest],0 as [Liters],0 as [Member] ");
@@ -21,19 +24,19 @@ namespace BRAROLIO
                 builder.AppendLine(" where  b.Remarks=''  and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
                 if (!sVillageName && VillageName != "-1")
                 {
-                    builder.AppendLine("and ma.City in (" + VillageName + ")");
+                    builder.AppendLine("and ma.City in (" + SqlInParams(VillageName, prms) + ")");
                 }
                 if (!sDistrict && District != "-1")
                 {
-                    builder.AppendLine("and d.District in (" + District + ")");
+                    builder.AppendLine("and ma.District in (" + SqlInParams(District, prms) + ")");
                 }
                 if (!sState && State != "-1")
                 {
-                    builder.AppendLine("and d.State in (" + State + ")");
+                    builder.AppendLine("and ma.State in (" + SqlInParams(State, prms) + ")");
                 }
                 if (!sType && Type != "-1")
                 {
-                    builder.AppendLine("and C.Account in (" + Type + ")");
+                    builder.AppendLine("and C.Account in (" + SqlInParams(Type, prms) + ")");
                 }
                 builder.AppendLine(" group by  ma.City ");
 
@@ -44,19 +47,19 @@ namespace BRAROLIO
                 builder.AppendLine(" where  lower(b.Remarks)='interest'   and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
                 if (!sVillageName && VillageName != "-1")
                 {
-                    builder.AppendLine("and ma.City in (" + VillageName + ")");
+                    builder.AppendLine("and ma.City in (" + SqlInParams(VillageName, prms) + ")");
                 }
                 if (!sDistrict && District != "-1")
                 {
-                    builder.AppendLine("and d.District in (" + District + ")");
+                    builder.AppendLine("and ma.District in (" + SqlInParams(District, prms) + ")");
                 }
                 if (!sState && State != "-1")
                 {
-                    builder.AppendLine("and d.State in (" + State + ")");
+                    builder.AppendLine("and ma.State in (" + SqlInParams(State, prms) + ")");
                 }
                 if (!sType && Type != "-1")
                 {
-                    builder.AppendLine("and C.Account in (" + Type + ")");
+                    builder.AppendLine("and C.Account in (" + SqlInParams(Type, prms) + ")");
                 }
                 builder.AppendLine(" group by  ma.City ");
 
@@ -67,19 +70,19 @@ namespace BRAROLIO
                 builder.AppendLine(" where b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
                 if (!sVillageName && VillageName != "-1")
                 {
-                    builder.AppendLine("and City in (" + VillageName + ")");
+                    builder.AppendLine("and City in (" + SqlInParams(VillageName, prms) + ")");
                 }
                 if (!sDistrict && District != "-1")
                 {
-                    builder.AppendLine("and d.District in (" + District + ")");
+                    builder.AppendLine("and c.CustomerName in (select d.MasterName from [10001_AddressInfoDetails] d where d.District in (" + SqlInParams(District, prms) + "))");
                 }
                 if (!sState && State != "-1")
                 {
-                    builder.AppendLine("and d.State in (" + State + ")");
+                    builder.AppendLine("and c.CustomerName in (select d.MasterName from [10001_AddressInfoDetails] d where d.State in (" + SqlInParams(State, prms) + "))");
                 }
                 if (!sType && Type != "-1")
                 {
-                    builder.AppendLine("and b.AccountId in (" + Type + ")");
+                    builder.AppendLine("and b.AccountId in (" + SqlInParams(Type, prms) + ")");
                 }
                 builder.AppendLine(" group by  City  ");
 
@@ -100,7 +103,7 @@ namespace BRAROLIO
                 builder.AppendLine(" ,[Liters],(Member+Society+KMPCL)[Savings],Member,Society,KMPCL,[InterestAmount],(OpeningInterest+InterestAmount)[TotalInterest],Total,[PaidAmount] ,[TotalAmount]  ");
                 builder.AppendLine(" from #ttt2  drop table #ttt drop table #ttt1  drop table #ttt2 ");
 
-                DataTable dt = objTC.GetDataTableUsingQry(builder.ToString());
+                DataTable dt = objTTCC.GetDataTableUsingParams(builder.ToString(), prms.ToArray());
                 ds.Tables.Add(dt);
             }
             else if(Reporttype == "Customer Wise Report")
@@ -112,15 +115,15 @@ namespace BRAROLIO
                 builder.AppendLine(" where  b.Remarks=''  and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
                 if (!sDistrict && District != "-1")
                 {
-                    builder.AppendLine("and d.District in (" + District + ")");
+                    builder.AppendLine("and d.District in (" + SqlInParams(District, prms) + ")");
                 }
                 if (!sState && State != "-1")
                 {
-                    builder.AppendLine("and d.State in (" + State + ")");
+                    builder.AppendLine("and d.State in (" + SqlInParams(State, prms) + ")");
                 }
                 if (!sType && Type != "-1")
                 {
-                    builder.AppendLine("and C.Account in (" + Type + ")");
+                    builder.AppendLine("and C.Account in (" + SqlInParams(Type, prms) + ")");
                 }
                 builder.AppendLine(" group by  pd.Customer ,mg.ShortName,d.RelationName,d.City ");
 
@@ -131,15 +134,15 @@ namespace BRAROLIO
                 builder.AppendLine(" where  lower(b.Remarks)='interest'   and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
                 if (!sDistrict && District != "-1")
                 {
-                    builder.AppendLine("and d.District in (" + District + ")");
+                    builder.AppendLine("and d.District in (" + SqlInParams(District, prms) + ")");
                 }
                 if (!sState && State != "-1")
                 {
-                    builder.AppendLine("and d.State in (" + State + ")");
+                    builder.AppendLine("and d.State in (" + SqlInParams(State, prms) + ")");
                 }
                 if (!sType && Type != "-1")
                 {
-                    builder.AppendLine("and C.Account in (" + Type + ")");
+                    builder.AppendLine("and C.Account in (" + SqlInParams(Type, prms) + ")");
                 }
                 builder.AppendLine(" group by  pd.Customer ,mg.ShortName,d.RelationName,d.City ");
 
@@ -151,15 +154,15 @@ namespace BRAROLIO
                 builder.AppendLine(" where b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
                 if (!sDistrict && District != "-1")
                 {
-                    builder.AppendLine("and d.District in (" + District + ")");
+                    builder.AppendLine("and d.District in (" + SqlInParams(District, prms) + ")");
                 }
                 if (!sState && State != "-1")
                 {
-                    builder.AppendLine("and d.State in (" + State + ")");
+                    builder.AppendLine("and d.State in (" + SqlInParams(State, prms) + ")");
                 }
                 if (!sType && Type != "-1")
                 {
-                    builder.AppendLine("and b.AccountId in (" + Type + ")");
+                    builder.AppendLine("and b.AccountId in (" + SqlInParams(Type, prms) + ")");
                 }
                 builder.AppendLine(" group by  c.CustomerName,mg.ShortName,d.RelationName,d.City  ");
 
@@ -180,7 +183,7 @@ namespace BRAROLIO
                 builder.AppendLine(" ,[Liters],(Member+Society+KMPCL)[Savings],Member,Society,KMPCL,[InterestAmount],(OpeningInterest+InterestAmount)[TotalInterest],Total,[PaidAmount] ,[TotalAmount]  ");
                 builder.AppendLine(" from #ttt2  drop table  #ttt1 drop table  #ttt   drop table  #ttt2 ");
 
-                DataTable dt = objTC.GetDataTableUsingQry(builder.ToString());
+                DataTable dt = objTTCC.GetDataTableUsingParams(builder.ToString(), prms.ToArray());
                 ds.Tables.Add(dt);
             }
             else 
@@ -192,17 +195,17 @@ namespace BRAROLIO
 
                 if (!sState && State != "-1")
                 {
-                    builder.AppendLine("and d.State in (" + State + ")");
+                    builder.AppendLine("and d.State in (" + SqlInParams(State, prms) + ")");
                 }
                 if (!sVillageName && VillageName != "-1")
                 {
-                    builder.AppendLine("and d.City in (" + VillageName + ")");
+                    builder.AppendLine("and d.City in (" + SqlInParams(VillageName, prms) + ")");
                 }
                 if (!sType && Type != "-1")
                 {
-                    builder.AppendLine("and b.AccountId in (" + Type + ")");
+                    builder.AppendLine("and b.AccountId in (" + SqlInParams(Type, prms) + ")");
                 }
-                DataTable dt2 = objTC.GetDataTableUsingQry(builder.ToString());
+                DataTable dt2 = objTTCC.GetDataTableUsingParams(builder.ToString(), prms.ToArray());
                 ds.Tables.Add(dt2);
             }
             return ds;
@@ -212,6 +215,7 @@ namespace BRAROLIO
         {
             DataSet ds = new DataSet ();
             StringBuilder builder = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter>();
             builder.AppendLine("\tdeclare @AsOnDate date='" + Todate.ToString("MM-dd-yyyy") + "'                                                              ");
             builder.AppendLine("\tselect  dbo.GetNameById(d.City)[Village Name]\t\t\t\t\t\t\t\t\t\t\t\t\t ");
             builder.AppendLine("\t, dbo.getNameById(d.District)District, dbo.getNameById(d.State)State\t\t\t\t\t\t\t ");
@@ -232,21 +236,21 @@ namespace BRAROLIO
 
             if (!sCustomer && Customer != "-1")
             {
-                builder.AppendLine("and a.NodeID  in (" + Customer + ")");
+                builder.AppendLine("and a.NodeID  in (" + SqlInParams(Customer, prms) + ")");
             }
             if (!sVillage && Village != "-1")
             {
-                builder.AppendLine("and d.City in (" + Village + ")");
+                builder.AppendLine("and d.City in (" + SqlInParams(Village, prms) + ")");
             }
             if (!sDistrict && District != "-1")
             {
-                builder.AppendLine("and d.District in (" + District + ")");
+                builder.AppendLine("and d.District in (" + SqlInParams(District, prms) + ")");
             }
             if (!sState && State != "-1")
             {
-                builder.AppendLine("and d.State in (" + State + ")");
+                builder.AppendLine("and d.State in (" + SqlInParams(State, prms) + ")");
             }
-            DataTable dt2 = objTC.GetDataTableUsingQry(builder.ToString());
+            DataTable dt2 = objTTCC.GetDataTableUsingParams(builder.ToString(), prms.ToArray());
             ds.Tables.Add(dt2);
             return ds;
         }
@@ -255,6 +259,7 @@ namespace BRAROLIO
         {
             DataSet ds = new DataSet();
             StringBuilder builder = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter>();
             if (Reporttype == "Village Wise Report")
             {
                 builder.AppendLine(" select dbo.GetNameById(d.City)[Village Name],sum(c.QuantityReceived)[QtyInLitres], ");
@@ -264,19 +269,19 @@ namespace BRAROLIO
                 builder.AppendLine("where b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
                 if (!sCity && City != "-1")
                 {
-                    builder.AppendLine("and d.City in (" + City + ")");
+                    builder.AppendLine("and d.City in (" + SqlInParams(City, prms) + ")");
                 }
                 if (!sDistrict && District != "-1")
                 {
-                    builder.AppendLine("and d.District in (" + District + ")");
+                    builder.AppendLine("and d.District in (" + SqlInParams(District, prms) + ")");
                 }
                 if (!sState && State != "-1")
                 {
-                    builder.AppendLine("and d.State in (" + State + ")");
+                    builder.AppendLine("and d.State in (" + SqlInParams(State, prms) + ")");
                 }
                 builder.AppendLine(" group by  d.City order by dbo.GetNameById(d.City) ");
 
-                DataTable dt2 = objTC.GetDataTableUsingQry(builder.ToString());
+                DataTable dt2 = objTTCC.GetDataTableUsingParams(builder.ToString(), prms.ToArray());
                 ds.Tables.Add(dt2);
             }
             else
@@ -289,17 +294,17 @@ namespace BRAROLIO
 
                 if (!sState && State != "-1")
                 {
-                    builder.AppendLine("and d.State in (" + State + ")");
+                    builder.AppendLine("and d.State in (" + SqlInParams(State, prms) + ")");
                 }
                 if (!sCity && City != "-1")
                 {
-                    builder.AppendLine("and d.City in (" + City + ")");
+                    builder.AppendLine("and d.City in (" + SqlInParams(City, prms) + ")");
                 }
                 if (!sDistrict && District != "-1")
                 {
-                    builder.AppendLine("and d.District in (" + District + ")");
+                    builder.AppendLine("and d.District in (" + SqlInParams(District, prms) + ")");
                 }
-                DataTable dt2 = objTC.GetDataTableUsingQry(builder.ToString());
+                DataTable dt2 = objTTCC.GetDataTableUsingParams(builder.ToString(), prms.ToArray());
                 ds.Tables.Add(dt2);
             }
             return ds;
@@ -309,6 +314,7 @@ namespace BRAROLIO
         {
             DataSet ds = new DataSet();
             StringBuilder builder = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter>();
             builder.AppendLine(" select b.Date,");
             builder.AppendLine("a.VSeries + ' '+");
             builder.AppendLine(" cast(a.VNumber as varchar(10))[VNo], dbo.getnamebyId(b.Branch) Branch,c.AccountNo[AccountNo],dbo.GetNameById(c.Customer)Customer,dbo.GetNameById(b.Executive)[Village],c.OpeningBalance,c.Balance,c.LastIntCalDate,c.IntCalDate,c.Interest,c.RoundOffAmount,c.NetInterest");
@@ -317,21 +323,21 @@ namespace BRAROLIO
 
             if (Branch != "-1")
             {
-                builder.AppendLine("and b.branch in (" + Branch + ")");
+                builder.AppendLine("and b.branch in (" + SqlInParams(Branch, prms) + ")");
             }
             if (!sVillage && Village != "-1")
             {
-                builder.AppendLine("and ad.City in (" + Village + ")");
+                builder.AppendLine("and ad.City in (" + SqlInParams(Village, prms) + ")");
             }
             if (!sDistrict && District != "-1")
             {
-                builder.AppendLine("and ad.District in (" + District + ")");
+                builder.AppendLine("and ad.District in (" + SqlInParams(District, prms) + ")");
             }
             if (!sState && State != "-1")
             {
-                builder.AppendLine("and ad.State in (" + State + ")");
+                builder.AppendLine("and ad.State in (" + SqlInParams(State, prms) + ")");
             }
-            DataTable dt2 = objTC.GetDataTableUsingQry(builder.ToString());
+            DataTable dt2 = objTTCC.GetDataTableUsingParams(builder.ToString(), prms.ToArray());
             ds.Tables.Add(dt2);
             return ds;
         }
@@ -340,6 +346,7 @@ namespace BRAROLIO
         {
             DataSet ds = new DataSet();
             StringBuilder builder = new StringBuilder();
+            List<SqlParameter> prms = new List<SqlParameter>();
             builder.AppendLine(" select b.Date,");
             builder.AppendLine("a.VSeries + ' '+");
             builder.AppendLine(" cast(a.VNumber as varchar(10))[VNo], dbo.getnamebyId(b.Branch) Branch,dbo.GetNameById(c.Account)[Account],dbo.GetNameById(apd.Customer)[Customer],c.BillNo[AccountNo],c.Debit,c.Credit,b.Remarks");
@@ -348,21 +355,21 @@ namespace BRAROLIO
 
             if (Branch != "-1")
             {
-                builder.AppendLine("and b.branch in (" + Branch + ")");
+                builder.AppendLine("and b.branch in (" + SqlInParams(Branch, prms) + ")");
             }
             if (!sVillage && Village != "-1")
             {
-                builder.AppendLine("and ad.City in (" + Village + ")");
+                builder.AppendLine("and ad.City in (" + SqlInParams(Village, prms) + ")");
             }
             if (!sDistrict && District != "-1")
             {
-                builder.AppendLine("and ad.District in (" + District + ")");
+                builder.AppendLine("and ad.District in (" + SqlInParams(District, prms) + ")");
             }
             if (!sState && State != "-1")
             {
-                builder.AppendLine("and ad.State in (" + State + ")");
+                builder.AppendLine("and ad.State in (" + SqlInParams(State, prms) + ")");
             }
-            DataTable dt2 = objTC.GetDataTableUsingQry(builder.ToString());
+            DataTable dt2 = objTTCC.GetDataTableUsingParams(builder.ToString(), prms.ToArray());
             ds.Tables.Add(dt2);
             return ds;
         }
