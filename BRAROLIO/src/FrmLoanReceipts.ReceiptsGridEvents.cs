@@ -67,7 +67,7 @@ namespace BRAROLIO
 
                     for (int i = 0; i < gViewReceipts.DataRowCount; i++)
                     {
-                        if (gViewReceipts.GetRowCellValue(i, amount) != DBNull.Value && gViewReceipts.GetRowCellValue(i, amount) != null && gViewReceipts.GetRowCellValue(i, amount).ToString() != string.Empty)
+                        if (i != e.RowHandle && gViewReceipts.GetRowCellValue(i, amount) != DBNull.Value && gViewReceipts.GetRowCellValue(i, amount) != null && gViewReceipts.GetRowCellValue(i, amount).ToString() != string.Empty)
                             TotRcptAmt += Convert.ToDecimal(gViewReceipts.GetRowCellValue(i, amount));
                     }
 
@@ -86,8 +86,8 @@ namespace BRAROLIO
                     }
                     else
                     {
-                        // The running total includes this row's own current amount. Nothing is
-                        // written if the grid already exceeds the receipt amount.
+                        // The running total leaves out this row's own current amount. Nothing is
+                        // written if the other rows already exceed the receipt amount.
                         if (Convert.ToDecimal(txtAmount.Text) - TotRcptAmt >= 0)
                         {
                             balanceAmt = (Convert.ToDecimal(txtAmount.Text) - TotRcptAmt);

@@ -517,7 +517,7 @@ namespace BRAROLIO
                                     lstSDEntityOneSide = objTC.InsertScrollDetailsAccountBranch(TransId, scrollDate, ScrollNumber, AccountBranchPayableAccount, (ConstantVariables.MinusOne),
                                         lueAccountNo.EditValue == null ? ConstantVariables.MinusOne : lueAccountNo.EditValue.ToString(),
                                         lueMemName.EditValue == null ? ConstantVariables.MinusOne : lueMemName.EditValue.ToString(),
-                                        txtChargesAmount.Text == null || Convert.ToString(txtAdjustedPreclosingCharges.Text) == string.Empty ? 0 : Convert.ToDecimal(txtAdjustedPreclosingCharges.Text), 0, TransId + "-PCCH",
+                                        txtAdjustedPreclosingCharges.Text == null || Convert.ToString(txtAdjustedPreclosingCharges.Text) == string.Empty ? 0 : Convert.ToDecimal(txtAdjustedPreclosingCharges.Text), 0, TransId + "-PCCH",
                                         lueBranch.EditValue == DBNull.Value || lueBranch.EditValue == null ? "" : Convert.ToString(lueBranch.EditValue), "MainBranch");
 
 
@@ -526,7 +526,7 @@ namespace BRAROLIO
                                     lueAccountNo.EditValue == null ? ConstantVariables.MinusOne : lueAccountNo.EditValue.ToString(),
                                     lueMemName.EditValue == null ? ConstantVariables.MinusOne : lueMemName.EditValue.ToString(),
                                         0,
-                                   txtAdjustedPreclosingCharges.Text == null || Convert.ToString(txtAdjustedPreclosingCharges.Text) == string.Empty ? 0 : Convert.ToDecimal(txtChargesAmount.Text), TransId + "-PCCH",
+                                   txtAdjustedPreclosingCharges.Text == null || Convert.ToString(txtAdjustedPreclosingCharges.Text) == string.Empty ? 0 : Convert.ToDecimal(txtAdjustedPreclosingCharges.Text), TransId + "-PCCH",
                                      lueAccountBranch.EditValue == DBNull.Value || lueAccountBranch.EditValue == null ? "" : Convert.ToString(lueAccountBranch.EditValue), "AccountBranch");
 
 
@@ -648,8 +648,6 @@ namespace BRAROLIO
 
                                     lstSDEntity.Add(lstSDEntityBranch);
                                 }
-                                // The empty check tests the charges box, but the preclosing amount
-                                // is the one parsed.
                                 if (System.Convert.ToDecimal(txtAdjustedPreclosingCharges.Text) > 0)
                                 {
 
@@ -659,7 +657,7 @@ namespace BRAROLIO
                                         (ConstantVariables.MinusOne),
                                         lueAccountNo.EditValue == null ? ConstantVariables.MinusOne : lueAccountNo.EditValue.ToString(),
                                         lueMemName.EditValue == null ? ConstantVariables.MinusOne : lueMemName.EditValue.ToString(),
-                                        txtChargesAmount.Text == null || Convert.ToString(txtChargesAmount.Text) == string.Empty ? 0 : Convert.ToDecimal(txtAdjustedPreclosingCharges.Text), 0, TransId + "-PCCH",
+                                        txtAdjustedPreclosingCharges.Text == null || Convert.ToString(txtAdjustedPreclosingCharges.Text) == string.Empty ? 0 : Convert.ToDecimal(txtAdjustedPreclosingCharges.Text), 0, TransId + "-PCCH",
                                         lueBranch.EditValue == DBNull.Value || lueBranch.EditValue == null ? "" : Convert.ToString(lueBranch.EditValue), "MainBranch");
 
 
