@@ -494,14 +494,13 @@ namespace BRAROLIO
             if (lueSubCaste.GetDisplayText(lueSubCaste.EditValue) != "Select")
             {
                 txtSubCaste.Text = lueSubCaste.GetDisplayText(lueSubCaste.EditValue);
-                // This writes the translated sub-caste into txtCaste, not txtSubCaste.
-                objTC.RetriveTanslateText(lueSubCaste.GetDisplayText(lueSubCaste.EditValue), txtCaste);
+                objTC.RetriveTanslateText(lueSubCaste.GetDisplayText(lueSubCaste.EditValue), txtSubCaste);
             }
             else
                 txtSubCaste.Text = "";
-            // This runs in both branches and passes the raw EditValue, not the display text. It
-            // throws when EditValue is null.
-            objTC.RetriveTanslateText(lueSubCaste.EditValue.ToString(), txtSubCaste);
+            // This runs in both branches and passes the raw EditValue, not the display text. A
+            // cleared lookup (null) passes an empty name, which matches no translation.
+            objTC.RetriveTanslateText(Convert.ToString(lueSubCaste.EditValue), txtSubCaste);
         }
 
         private void txtSubCaste_EditValueChanged(object sender, EventArgs e)
@@ -519,9 +518,9 @@ namespace BRAROLIO
             }
             else
                 txtReligion.Text = "";
-            // This runs in both branches with the raw EditValue, and it throws when EditValue is
-            // null.
-            objTC.RetriveTanslateText(lueReligion.EditValue.ToString(), txtReligion);
+            // This runs in both branches with the raw EditValue. A cleared lookup (null) passes
+            // an empty name, which matches no translation.
+            objTC.RetriveTanslateText(Convert.ToString(lueReligion.EditValue), txtReligion);
         }
 
         private void txtReligion_EditValueChanged(object sender, EventArgs e)

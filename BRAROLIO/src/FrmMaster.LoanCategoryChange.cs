@@ -87,9 +87,9 @@ namespace BRAROLIO
                     lueEMIType.Properties.DisplayMember = "Name";
                     lueEMIType.Properties.ValueMember = "Id";
                     // Each branch hides the Id column so the user sees only the names.
-                    lueEMIType.Properties.Columns["Id"].Visible = false;
                     lueEMIType.Properties.PopulateColumns();
                     lueEMIType.Properties.ForceInitialize();
+                    lueEMIType.Properties.Columns["Id"].Visible = false;
                     // The default is looked up by its display text, so renaming "Monthly" above
                     // would leave the field empty. Here it resolves to Id "2".
                     lueEMIType.EditValue = lueEMIType.Properties.GetKeyValueByDisplayText("Monthly");
@@ -107,9 +107,9 @@ namespace BRAROLIO
                     lueEMIType.Properties.DataSource = _lueEMIData;
                     lueEMIType.Properties.DisplayMember = "Name";
                     lueEMIType.Properties.ValueMember = "Id";
-                    lueEMIType.Properties.Columns["Id"].Visible = false;
                     lueEMIType.Properties.PopulateColumns();
                     lueEMIType.Properties.ForceInitialize();
+                    lueEMIType.Properties.Columns["Id"].Visible = false;
                     lueEMIType.EditValue = lueEMIType.Properties.GetKeyValueByDisplayText("Yearly");
                     lueEMIType.ReadOnly = false;
                     objMC.LoadAddIntCalType(lueAddIntCalType, "6");
@@ -125,9 +125,9 @@ namespace BRAROLIO
                     lueEMIType.Properties.DataSource = _lueEMIData;
                     lueEMIType.Properties.DisplayMember = "Name";
                     lueEMIType.Properties.ValueMember = "Id";
-                    lueEMIType.Properties.Columns["Id"].Visible = false;
                     lueEMIType.Properties.PopulateColumns();
                     lueEMIType.Properties.ForceInitialize();
+                    lueEMIType.Properties.Columns["Id"].Visible = false;
                     lueEMIType.EditValue = lueEMIType.Properties.GetKeyValueByDisplayText("Yearly");
                     lueEMIType.ReadOnly = false;
                     objMC.LoadAddIntCalType(lueAddIntCalType, "7");
@@ -141,9 +141,9 @@ namespace BRAROLIO
                     lueEMIType.Properties.DataSource = _lueEMIData;
                     lueEMIType.Properties.DisplayMember = "Name";
                     lueEMIType.Properties.ValueMember = "Id";
-                    lueEMIType.Properties.Columns["Id"].Visible = false;
                     lueEMIType.Properties.PopulateColumns();
                     lueEMIType.Properties.ForceInitialize();
+                    lueEMIType.Properties.Columns["Id"].Visible = false;
                     lueEMIType.EditValue = lueEMIType.Properties.GetKeyValueByDisplayText("Yearly");
                     lueEMIType.ReadOnly = false;
                     objMC.LoadAddIntCalType(lueAddIntCalType, "8");
@@ -164,9 +164,9 @@ namespace BRAROLIO
                     lueEMIType.Properties.DataSource = _lueEMIData;
                     lueEMIType.Properties.DisplayMember = "Name";
                     lueEMIType.Properties.ValueMember = "Id";
-                    lueEMIType.Properties.Columns["Id"].Visible = false;
                     lueEMIType.Properties.PopulateColumns();
                     lueEMIType.Properties.ForceInitialize();
+                    lueEMIType.Properties.Columns["Id"].Visible = false;
                     lueEMIType.EditValue = lueEMIType.Properties.GetKeyValueByDisplayText("Monthly");
                     lueEMIType.ReadOnly = false;
                    
