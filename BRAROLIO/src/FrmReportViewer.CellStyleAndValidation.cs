@@ -308,15 +308,12 @@ namespace BRAROLIO
                         break;
                 }
 
-                // The chosen row, RowIdex, is highlighted once: red background and 12 pt in the
-                // current family and style. The flag is cleared before the repaint is asked for,
-                // so the refresh does not loop. Later paints of that row fall back to normal.
+                // The chosen row, RowIdex, is highlighted in every cell and on every paint: red
+                // background and 12 pt in the current family and style.
                 if (IscellConguage == true && e.RowHandle == RowIdex)
                 {
                     e.Appearance.BackColor = Color.Red;
                     e.Appearance.Font = new Font(e.Appearance.Font.FontFamily.Name, 12, e.Appearance.Font.Style);
-                    IscellConguage = false;
-                    this.gvReport.RefreshRowCell(e.RowHandle, e.Column);
                 }
             }
         }

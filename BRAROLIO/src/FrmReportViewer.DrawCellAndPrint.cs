@@ -26,12 +26,6 @@ namespace BRAROLIO
                 // Keeps the current font family and style but forces 12 points, so only the size
                 // changes for the highlighted row.
                 e.Appearance.Font = new Font(e.Appearance.Font.FontFamily.Name, 12, e.Appearance.Font.Style);
-                // The flag is consumed by the first cell drawn for RowIdex. Later cells and
-                // redraws of that row do not see it set.
-                IscellConguage = false;
-                // Asks the grid to redraw this cell. By then the flag is already false, so this
-                // redraw does not re-enter the highlight branch.
-                gvReport.RefreshRowCell(e.RowHandle, e.Column);
             }
             // A row whose handle equals DataRowCount gets no report colouring. Only other row
             // handles reach the per-report rules.

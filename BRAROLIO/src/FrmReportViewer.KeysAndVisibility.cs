@@ -30,8 +30,9 @@ namespace BRAROLIO
         #region GridView_KeyDown
         /// <summary>
         /// Handles Enter on a report row. The whole body sits in one try/catch that discards every
-        /// exception. Any failure, such as a missing column, an empty node id or a failed lookup,
-        /// ends the drill-down silently, possibly after a new window has already been shown.
+        /// exception. Any failure, such as a missing column or a failed lookup, ends the drill-down
+        /// silently, possibly after a new window has already been shown. A member or account that
+        /// matches no master opens nothing.
         /// </summary>
         private void gvReport_KeyDown(object sender, KeyEventArgs e)
         {
@@ -78,26 +79,28 @@ namespace BRAROLIO
                                     {
                                         nodeid = "";
                                     }
-                                    // The new window replaces whatever
-                                    // FrmMainForm.objFrmReportViewer held. Every later line in
-                                    // this case works through that shared field, not through a
-                                    // local variable.
-                                    FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");                                    
-                                    FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
-                                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                                    // The window is shown first, and only then are its filter
-                                    // values set and its handlers run.
-                                    FrmMainForm.objFrmReportViewer.Show();
-                                    // Convert.ToInt32 on an empty nodeid throws a FormatException.
-                                    // The outer catch swallows it, so an unmatched member leaves
-                                    // the Member Balances window open but unfilled and not run.
-                                    FrmMainForm.objFrmReportViewer.lstlUE[0].EditValue = Convert.ToInt32(nodeid);
-                                    EventArgs e1 = new EventArgs();
-                                    // The value-changed handler and the View button handler are
-                                    // called directly. This prefills dependent filters and runs
-                                    // the report the same way a user would.
-                                    FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e1);
-                                    FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e1);
+                                    // An unmatched member opens nothing.
+                                    if (nodeid != string.Empty)
+                                    {
+                                        // The new window replaces whatever
+                                        // FrmMainForm.objFrmReportViewer held. Every later line in
+                                        // this branch works through that shared field, not through
+                                        // a local variable.
+                                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");                                    
+                                        FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
+                                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                                        // The window is shown first, and only then are its filter
+                                        // values set and its handlers run.
+                                        FrmMainForm.objFrmReportViewer.Show();
+                                        // Member Balances reads its member from lueMemberNo.
+                                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                        EventArgs e1 = new EventArgs();
+                                        // The value-changed handler and the View button handler are
+                                        // called directly. This prefills dependent filters and runs
+                                        // the report the same way a user would.
+                                        FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e1);
+                                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e1);
+                                    }
                                 }
                                 // Matches either "accountno" or "account no" in lower case, so
                                 // both spellings of the column lead to the Customer Ledger.
@@ -109,32 +112,26 @@ namespace BRAROLIO
                                     string nodeid = "";
                                     try
                                     {
-                                        // The node id found here is not used later in this branch.
-                                        // The ledger filter is set by display text instead.
+                                        // The node id found here fills the ledger's account
+                                        // lookup, lueMemberNo.
                                         nodeid = FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(VNo) && p.MasterType == (int)MASTERTYPE.MEMBER) != null ? Convert.ToString(FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(VNo) && p.MasterType == (int)MASTERTYPE.MEMBER).NodeID) : "";
                                     }
                                     catch (Exception ex)
                                     {
                                     }
-                                    FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");                                    
-                                    FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
-                                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                                    FrmMainForm.objFrmReportViewer.Show();
-                                    // GetKeyValueByDisplayText maps the account number shown in
-                                    // the grid to the lookup's key value. When no display text
-                                    // matches, the lookup gets whatever that call returns for a
-                                    // miss.
-                                    FrmMainForm.objFrmReportViewer.lstlUE[0].EditValue = FrmMainForm.objFrmReportViewer.lstlUE[0].Properties.GetKeyValueByDisplayText(VNo);
-                                    
+                                    if (nodeid != string.Empty)
+                                    {
+                                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");                                    
+                                        FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
+                                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                                        FrmMainForm.objFrmReportViewer.Show();
+                                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                        // These lines run only for the window this branch opened.
+                                        EventArgs e0 = new EventArgs();
+                                        FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e0);
+                                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e0);
+                                    }
                                 }
-                                // These lines run after both column checks, whatever column is
-                                // focused. When neither check matched, they act on whatever form
-                                // FrmMainForm.objFrmReportViewer already holds.
-                                EventArgs e0 = new EventArgs();
-                                // The account handler is passed lstlUE[0] as its sender, while the
-                                // member branch passes lueMemberNo.
-                                FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lstlUE[0], e0);
-                                FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e0);
 
                                 break;
                                 
@@ -154,14 +151,17 @@ namespace BRAROLIO
                                     {
                                         nodeid = "";
                                     }
-                                    FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");                                   
-                                    FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
-                                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                                    FrmMainForm.objFrmReportViewer.Show();
-                                    FrmMainForm.objFrmReportViewer.lstlUE[0].EditValue = Convert.ToInt32(nodeid);
-                                    EventArgs e1 = new EventArgs();
-                                    FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e1);
-                                    FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e1);
+                                    if (nodeid != string.Empty)
+                                    {
+                                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");                                   
+                                        FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
+                                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                                        FrmMainForm.objFrmReportViewer.Show();
+                                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                        EventArgs e1 = new EventArgs();
+                                        FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e1);
+                                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e1);
+                                    }
                                 }
                                 // Only the exact "AccountNo" field name triggers this branch. The
                                 // lower-case and spaced variants accepted for 332006 do not.
@@ -180,24 +180,22 @@ namespace BRAROLIO
                                     {
                                         nodeid = "";
                                     }
-                                    FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");                                  
-                                    FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
-                                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                                    FrmMainForm.objFrmReportViewer.Show();
-                                    // For these reports the Customer Ledger is prefilled through
-                                    // lueMemberNo with the numeric node id, not through lstlUE[0]
-                                    // by display text as in 332006. An unmatched account again
-                                    // throws on the empty nodeid and ends silently.
-                                    FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                    if (nodeid != string.Empty)
+                                    {
+                                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");                                  
+                                        FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
+                                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                                        FrmMainForm.objFrmReportViewer.Show();
+                                        // The Customer Ledger is prefilled through lueMemberNo with
+                                        // the numeric node id.
+                                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                        EventArgs e2 = new EventArgs();
+                                        // lueMemberNo is passed as the sender to the account handler,
+                                        // matching the control filled above.
+                                        FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e2);
+                                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e2);
+                                    }
                                 }
-                                // These lines run for any focused column in this case. When no
-                                // column matched, they act on the form already held in
-                                // FrmMainForm.objFrmReportViewer.
-                                EventArgs e2 = new EventArgs();
-                                // lueMemberNo is passed as the sender to the account handler,
-                                // matching the control filled above.
-                                FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e2);
-                                FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e2);
                                 break;
                             case "332019":
                                 if (focusedcol.FieldName == "MemberNo" || focusedcol.FieldName == "MemberName")
@@ -212,14 +210,17 @@ namespace BRAROLIO
                                     {
                                         nodeid = "";
                                     }
-                                    FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");                                   
-                                    FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
-                                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                                    FrmMainForm.objFrmReportViewer.Show();
-                                    FrmMainForm.objFrmReportViewer.lstlUE[0].EditValue = Convert.ToInt32(nodeid);
-                                    EventArgs e1 = new EventArgs();
-                                    FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e1);
-                                    FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e1);
+                                    if (nodeid != string.Empty)
+                                    {
+                                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");                                   
+                                        FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
+                                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                                        FrmMainForm.objFrmReportViewer.Show();
+                                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                        EventArgs e1 = new EventArgs();
+                                        FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e1);
+                                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e1);
+                                    }
                                 }
                                 if (focusedcol.FieldName == "AccountNo")
                                 {
@@ -233,15 +234,18 @@ namespace BRAROLIO
                                     {
                                         nodeid = "";
                                     }
-                                    FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");                                 
-                                    FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
-                                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                                    FrmMainForm.objFrmReportViewer.Show();
-                                    FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                    if (nodeid != string.Empty)
+                                    {
+                                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");                                 
+                                        FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
+                                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                                        FrmMainForm.objFrmReportViewer.Show();
+                                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                        EventArgs e3 = new EventArgs();
+                                        FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e3);
+                                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e3);
+                                    }
                                 }
-                                EventArgs e3 = new EventArgs();
-                                FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e3);
-                                FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e3);
                                 break;
                             case "332007":
                                 if (focusedcol.FieldName == "MemberNo" || focusedcol.FieldName == "MemberName")
@@ -256,14 +260,17 @@ namespace BRAROLIO
                                     {
                                         nodeid = "";
                                     }
-                                    FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");                                  
-                                    FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
-                                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                                    FrmMainForm.objFrmReportViewer.Show();
-                                    FrmMainForm.objFrmReportViewer.lstlUE[0].EditValue = Convert.ToInt32(nodeid);
-                                    EventArgs e1 = new EventArgs();
-                                    FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e1);
-                                    FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e1);
+                                    if (nodeid != string.Empty)
+                                    {
+                                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");                                  
+                                        FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
+                                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                                        FrmMainForm.objFrmReportViewer.Show();
+                                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                        EventArgs e1 = new EventArgs();
+                                        FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e1);
+                                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e1);
+                                    }
                                 }
                                 if (focusedcol.FieldName == "AccountNo")
                                 {
@@ -277,15 +284,18 @@ namespace BRAROLIO
                                     {
                                         nodeid = "";
                                     }
-                                    FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");                                   
-                                    FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
-                                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                                    FrmMainForm.objFrmReportViewer.Show();
-                                    FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                    if (nodeid != string.Empty)
+                                    {
+                                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");                                   
+                                        FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
+                                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                                        FrmMainForm.objFrmReportViewer.Show();
+                                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                        EventArgs e4 = new EventArgs();
+                                        FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e4);
+                                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e4);
+                                    }
                                 }
-                                EventArgs e4 = new EventArgs();
-                                FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e4);
-                                FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e4);
                                 break;
                             case "332008":
                                 if (focusedcol.FieldName == "MemberNo" || focusedcol.FieldName == "MemberName")
@@ -300,14 +310,17 @@ namespace BRAROLIO
                                     {
                                         nodeid = "";
                                     }
-                                    FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");                                 
-                                    FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
-                                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                                    FrmMainForm.objFrmReportViewer.Show();
-                                    FrmMainForm.objFrmReportViewer.lstlUE[0].EditValue = Convert.ToInt32(nodeid);
-                                    EventArgs e1 = new EventArgs();
-                                    FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e1);
-                                    FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e1);
+                                    if (nodeid != string.Empty)
+                                    {
+                                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");                                 
+                                        FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
+                                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                                        FrmMainForm.objFrmReportViewer.Show();
+                                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                        EventArgs e1 = new EventArgs();
+                                        FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e1);
+                                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e1);
+                                    }
                                 }
                                 if (focusedcol.FieldName == "AccountNo")
                                 {
@@ -321,15 +334,18 @@ namespace BRAROLIO
                                     {
                                         nodeid = "";
                                     }
-                                    FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");                                    
-                                    FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
-                                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                                    FrmMainForm.objFrmReportViewer.Show();
-                                    FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                    if (nodeid != string.Empty)
+                                    {
+                                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");                                    
+                                        FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
+                                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                                        FrmMainForm.objFrmReportViewer.Show();
+                                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(nodeid);
+                                        EventArgs e5 = new EventArgs();
+                                        FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e5);
+                                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e5);
+                                    }
                                 }
-                                EventArgs e5 = new EventArgs();
-                                FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e5);
-                                FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e5);
                                 break;
                             // For all other reports, the account-like columns of balance-sheet and
                             // profit-and-loss style layouts drill into the Ledger Report (314001).

@@ -105,21 +105,24 @@ namespace BRAROLIO
                         {
                             MemberShipNo = "";
                         }
-                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");
-                        FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
-                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                        FrmMainForm.objFrmReportViewer.Show();
-                        FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
-                        FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
-                        // The member lookup takes the NodeID as an int. Convert.ToInt32 throws on
-                        // text that is not an integer.
-                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
-                        EventArgs e = new EventArgs();
-                        // The change handler is called directly so that the dependent setup it
-                        // does runs before the report is viewed.
-                        FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
-                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        if (MemberShipNo != string.Empty)
+                        {
+                            FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");
+                            FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
+                            FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                            FrmMainForm.objFrmReportViewer.Show();
+                            FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
+                            FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
+                            // The member lookup takes the NodeID as an int. Convert.ToInt32 throws on
+                            // text that is not an integer.
+                            FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
+                            EventArgs e = new EventArgs();
+                            // The change handler is called directly so that the dependent setup it
+                            // does runs before the report is viewed.
+                            FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
+                            FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        }
 
                     }
                     // This is a separate if, not an else-if, so the account test also runs after
@@ -144,20 +147,23 @@ namespace BRAROLIO
                         {
                             MemberShipNo = "";
                         }
-                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
-                    FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
-                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                    FrmMainForm.objFrmReportViewer.Show();
-                    FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
-                    FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
-                    FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
-                    FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
-                    
-                        EventArgs e = new EventArgs();
-                        // LUEAccountNo_EditValueChanged is passed lueMemberNo as the sender. That
-                        // is the editor whose value was set just above.
-                        FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
-                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        if (MemberShipNo != string.Empty)
+                        {
+                            FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
+                            FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
+                            FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                            FrmMainForm.objFrmReportViewer.Show();
+                            FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
+                            FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
+                            FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
+
+                            EventArgs e = new EventArgs();
+                            // LUEAccountNo_EditValueChanged is passed lueMemberNo as the sender. That
+                            // is the editor whose value was set just above.
+                            FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
+                            FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        }
                        
                 }
                 }
@@ -177,17 +183,20 @@ namespace BRAROLIO
                         {
                             MemberShipNo = "";
                         }
-                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");
-                        FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
-                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                        FrmMainForm.objFrmReportViewer.Show();
-                        FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
-                        FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
-                        EventArgs e = new EventArgs();
-                        FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
-                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        if (MemberShipNo != string.Empty)
+                        {
+                            FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");
+                            FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
+                            FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                            FrmMainForm.objFrmReportViewer.Show();
+                            FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
+                            FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
+                            EventArgs e = new EventArgs();
+                            FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
+                            FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        }
 
                     }
 
@@ -209,17 +218,20 @@ namespace BRAROLIO
                         {
                             MemberShipNo = "";
                         }
-                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
-                        FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
-                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                        FrmMainForm.objFrmReportViewer.Show();
-                        FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
-                        FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
-                        EventArgs e = new EventArgs();
-                        FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
-                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        if (MemberShipNo != string.Empty)
+                        {
+                            FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
+                            FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
+                            FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                            FrmMainForm.objFrmReportViewer.Show();
+                            FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
+                            FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
+                            EventArgs e = new EventArgs();
+                            FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
+                            FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        }
                     }
                 }
                 else if (ReportName == "332019")
@@ -236,17 +248,20 @@ namespace BRAROLIO
                         {
                             MemberShipNo = "";
                         }
-                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");
-                        FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
-                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                        FrmMainForm.objFrmReportViewer.Show();
-                        FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
-                        FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
-                        EventArgs e = new EventArgs();
-                        FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
-                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        if (MemberShipNo != string.Empty)
+                        {
+                            FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");
+                            FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
+                            FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                            FrmMainForm.objFrmReportViewer.Show();
+                            FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
+                            FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
+                            EventArgs e = new EventArgs();
+                            FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
+                            FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        }
 
                     }
 
@@ -268,17 +283,20 @@ namespace BRAROLIO
                         {
                             MemberShipNo = "";
                         }
-                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
-                    FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
-                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                    FrmMainForm.objFrmReportViewer.Show();
-                    FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
-                    FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
-                    FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
-                    FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
-                        EventArgs e = new EventArgs();
-                        FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
-                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        if (MemberShipNo != string.Empty)
+                        {
+                            FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
+                            FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
+                            FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                            FrmMainForm.objFrmReportViewer.Show();
+                            FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
+                            FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
+                            EventArgs e = new EventArgs();
+                            FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
+                            FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        }
                     }
                     // Pending or paid EMI cells open a sub-report for the row's AccountNo. They do
                     // not open another report viewer.
@@ -317,17 +335,20 @@ namespace BRAROLIO
                         {
                             MemberShipNo = "";
                         }
-                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");
-                        FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
-                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                        FrmMainForm.objFrmReportViewer.Show();
-                        FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
-                        FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
-                        EventArgs e = new EventArgs();
-                        FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
-                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        if (MemberShipNo != string.Empty)
+                        {
+                            FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");
+                            FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
+                            FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                            FrmMainForm.objFrmReportViewer.Show();
+                            FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
+                            FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
+                            EventArgs e = new EventArgs();
+                            FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
+                            FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        }
                     }
                     // Report 332008 also accepts a "deposit no" column here. Unlike the other
                     // account branches, the value is matched without upper-casing.
@@ -349,17 +370,20 @@ namespace BRAROLIO
                         {
                             MemberShipNo = "";
                         }
-                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
-                    FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
-                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                    FrmMainForm.objFrmReportViewer.Show();
-                    FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
-                    FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
-                    FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
-                    FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
-                        EventArgs e = new EventArgs();
-                        FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
-                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        if (MemberShipNo != string.Empty)
+                        {
+                            FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
+                            FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
+                            FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                            FrmMainForm.objFrmReportViewer.Show();
+                            FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
+                            FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
+                            FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
+                            EventArgs e = new EventArgs();
+                            FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
+                            FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        }
                        
                 }
                     // Deposit Type is compared with a space in the name. This is a different field
@@ -410,17 +434,20 @@ namespace BRAROLIO
                         {
                             MemberShipNo = "";
                         }
-                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");
-                        FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
-                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                        FrmMainForm.objFrmReportViewer.Show();
-                        FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
-                        FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
-                        EventArgs e = new EventArgs();
-                        FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
-                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        if (MemberShipNo != string.Empty)
+                        {
+                            FrmMainForm.objFrmReportViewer = new FrmReportViewer("332002", "Member Balances Report");
+                            FrmMainForm.objFrmReportViewer.Text = "Member Balances Report";
+                            FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                            FrmMainForm.objFrmReportViewer.Show();
+                            FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
+                            FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
+                            EventArgs e = new EventArgs();
+                            FrmMainForm.objFrmReportViewer.LUEMembershipNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
+                            FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        }
                     }
                     if (info.Column.FieldName.ToLower().ToString() == "accountno" || info.Column.FieldName.ToLower().ToString() == "account no")
                     {
@@ -440,17 +467,20 @@ namespace BRAROLIO
                         {
                             MemberShipNo = "";
                         }
-                        FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
-                        FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
-                        FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                        FrmMainForm.objFrmReportViewer.Show();
-                        FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
-                        FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
-                        FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
-                        EventArgs e = new EventArgs();
-                        FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
-                        FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        if (MemberShipNo != string.Empty)
+                        {
+                            FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
+                            FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
+                            FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                            FrmMainForm.objFrmReportViewer.Show();
+                            FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
+                            FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
+                            FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
+                            EventArgs e = new EventArgs();
+                            FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
+                            FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                        }
 
                     }
                     // Loan types follow the same pattern as deposit types. The drill happens only
@@ -1399,17 +1429,20 @@ namespace BRAROLIO
                                 {
                                     MemberShipNo = "";
                                 }
-                                FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
-                                FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
-                                FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
-                                FrmMainForm.objFrmReportViewer.Show();
-                                FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
-                                FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
-                                FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
-                                FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
-                                EventArgs e = new EventArgs();
-                                FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
-                                FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                                if (MemberShipNo != string.Empty)
+                                {
+                                    FrmMainForm.objFrmReportViewer = new FrmReportViewer("332005", "Customer Ledger Report");
+                                    FrmMainForm.objFrmReportViewer.Text = "Customer Ledger Report";
+                                    FrmMainForm.objFrmReportViewer.MdiParent = FrmLogin.objFrmMainForm;
+                                    FrmMainForm.objFrmReportViewer.Show();
+                                    FrmMainForm.objFrmReportViewer.lueFinacialYear.EditValue = lueFinacialYear.Properties.GetKeyValueByDisplayText(lueFinacialYear.EditValue.ToString());
+                                    FrmMainForm.objFrmReportViewer.dtpfromdate.DateTime = dtpfromdate.DateTime.Date;
+                                    FrmMainForm.objFrmReportViewer.dtpTodate.DateTime = dtpTodate.DateTime.Date;
+                                    FrmMainForm.objFrmReportViewer.lueMemberNo.EditValue = Convert.ToInt32(MemberShipNo);
+                                    EventArgs e = new EventArgs();
+                                    FrmMainForm.objFrmReportViewer.LUEAccountNo_EditValueChanged(FrmMainForm.objFrmReportViewer.lueMemberNo, e);
+                                    FrmMainForm.objFrmReportViewer.btnView_Click(FrmMainForm.objFrmReportViewer.btnView, e);
+                                }
 
                             }
 

@@ -1,7 +1,17 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Windows.Forms;
 using BRAROLIO;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using Entities;
 using Xunit;
 
 namespace UnitTests
@@ -27,6 +37,117 @@ namespace UnitTests
             DataSet result = (DataSet)getDSByAddFormulaColumn.Invoke(objFrmReportViewer, new object[] { report, formulas });
 
             Assert.Equal(125m, result.Tables[0].Rows[0]["Total"]);
+        }
+
+        [Fact]
+        public void TheHighlightedRowIsPaintedRedInEveryCellAndOnEveryRepaint()
+        {
+            // Row 2 is chosen for highlighting; the grid styles and draws its cells one by one.
+            FrmReportViewer viewer = (FrmReportViewer)FormatterServices.GetUninitializedObject(typeof(FrmReportViewer));
+            GridView gvReport = new GridView();
+            SetField(viewer, "gvReport", gvReport);
+            SetField(viewer, "IscellConguage", true);
+            SetField(viewer, "RowIdex", 2);
+            BindingFlags nonPublic = BindingFlags.NonPublic | BindingFlags.Instance;
+            MethodInfo rowCellStyle = typeof(FrmReportViewer).GetMethod("gvReport_RowCellStyle", nonPublic);
+            MethodInfo customDrawCell = typeof(FrmReportViewer).GetMethod("gvReport_CustomDrawCell", nonPublic);
+
+            foreach (string field in new[] { "Account", "Balance", "Account" })
+            {
+                GridColumn column = new GridColumn { FieldName = field };
+                RowCellStyleEventArgs style = (RowCellStyleEventArgs)Activator.CreateInstance(typeof(RowCellStyleEventArgs), nonPublic, null, new object[] { 2, column }, null);
+                RowCellCustomDrawEventArgs draw = (RowCellCustomDrawEventArgs)Activator.CreateInstance(typeof(RowCellCustomDrawEventArgs), nonPublic, null, new object[] { 2, column, null }, null);
+                rowCellStyle.Invoke(viewer, new object[] { gvReport, style });
+                customDrawCell.Invoke(viewer, new object[] { gvReport, draw });
+
+                Assert.Equal(Color.Red, style.Appearance.BackColor);
+                Assert.Equal(Color.Red, draw.Appearance.BackColor);
+            }
+        }
+
+        [Fact]
+        public void EnterOnAnotherColumnOfTheDuesReportLeavesTheOpenReportWindowAlone()
+        {
+            // Report 332006 with the Balance column focused; another report window is already held in
+            // the shared field.
+            FrmReportViewer dues = (FrmReportViewer)FormatterServices.GetUninitializedObject(typeof(FrmReportViewer));
+            SetField(dues, "ReportName", "332006");
+            FrmReportViewer open = (FrmReportViewer)FormatterServices.GetUninitializedObject(typeof(FrmReportViewer));
+            ValueReads memberNo = new ValueReads();
+            LookUpEdit lookUp = new LookUpEdit();
+            lookUp.EditValue = memberNo;
+            open.lstlUE = new List<LookUpEdit> { lookUp };
+            GridView view = new GridView();
+            view.FocusedColumn = new GridColumn { FieldName = "Balance" };
+            FrmReportViewer before = FrmMainForm.objFrmReportViewer;
+            FrmMainForm.objFrmReportViewer = open;
+            try
+            {
+                typeof(FrmReportViewer).GetMethod("gvReport_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(dues, new object[] { view, new KeyEventArgs(Keys.Return) });
+            }
+            finally
+            {
+                FrmMainForm.objFrmReportViewer = before;
+            }
+
+            // Neither the account handler nor the View button ran on the open window.
+            Assert.Equal(0, memberNo.Reads);
+        }
+
+        [Fact]
+        public void DoubleClickOnAMemberWithNoMasterOpensNothing()
+        {
+            // Report 332006 shows member M404, which no type-1312 master carries.
+            DataTable dt = new DataTable();
+            dt.Columns.Add("MemberNo");
+            dt.Columns.Add("MemberName");
+            dt.Rows.Add("M404", "Ravi");
+            GridControl grid = new GridControl();
+            GridView view = new GridView();
+            grid.MainView = view;
+            grid.DataSource = dt;
+            Form host = new Form();
+            host.Controls.Add(grid);
+            host.Show();
+            FrmReportViewer dues = (FrmReportViewer)FormatterServices.GetUninitializedObject(typeof(FrmReportViewer));
+            SetField(dues, "ReportName", "332006");
+            List<MasterDetailEntity> masters = FrmMainForm.lstMDEnt;
+            FrmReportViewer before = FrmMainForm.objFrmReportViewer;
+            FrmMainForm.lstMDEnt = new List<MasterDetailEntity> { new MasterDetailEntity { NodeID = 7, Name = "M001", MasterType = 1312 } };
+            FrmMainForm.objFrmReportViewer = null;
+            try
+            {
+                DataGridView table = (DataGridView)typeof(GridControl).GetField("Table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+                Rectangle cell = table.GetCellDisplayRectangle(0, 0, false);
+                Point pt = new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
+                typeof(FrmReportViewer).GetMethod("DoRowDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(dues, new object[] { view, pt });
+
+                Assert.Null(FrmMainForm.objFrmReportViewer);
+            }
+            finally
+            {
+                FrmMainForm.objFrmReportViewer = before;
+                FrmMainForm.lstMDEnt = masters;
+                host.Close();
+            }
+        }
+
+        private class ValueReads
+        {
+            public int Reads;
+
+            public override string ToString()
+            {
+                Reads++;
+                return "1";
+            }
+        }
+
+        private static void SetField(object target, string name, object value)
+        {
+            typeof(FrmReportViewer).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(target, value);
         }
     }
 }
