@@ -336,9 +336,9 @@ namespace BRAROLIO
                         {
                             try
                             {
-                                // Both status inserts share one TransactionScope. A message is
-                                // recorded only if its text box is not empty and its call returned
-                                // a reply.
+                                // Both status inserts share one TransactionScope, completed once
+                                // after the second. A message is recorded only if its text box is
+                                // not empty and its call returned a reply.
                                 using (TransactionScope Transaction = new TransactionScope())
                                 {
                                     try
@@ -350,11 +350,7 @@ namespace BRAROLIO
                                             // gets stored here.
                                             val = objRC.InsertSMSStatusTable("", "", txtMessage1.Text, "", LblMobileNumber1.Text, "");
                                         }
-                                        if (val == true)
-                                        {
-                                            Transaction.Complete();
-                                        }
-                                        else
+                                        if (val == false)
                                         {
                                             Transaction.Dispose();
                                         }
