@@ -210,11 +210,11 @@ namespace BRAROLIO
             if (!objFC.ListItemsValidation(lstl, lstC, this.Text)) return false;
             if (gviewSC.DataRowCount > 0)
             {
-                if ((lueType.EditValue != DBNull.Value && lueType.EditValue != null && Convert.ToString(lueType.EditValue) != string.Empty) || (Convert.ToString(lueType.EditValue) != "-1" || Convert.ToString(lueType.EditValue) != "1"))
+                if ((lueType.EditValue != DBNull.Value && lueType.EditValue != null && Convert.ToString(lueType.EditValue) != string.Empty) && (Convert.ToString(lueType.EditValue) != "-1" && Convert.ToString(lueType.EditValue) != "1"))
                 {
                     for (int i = 0; i <= gviewSC.DataRowCount - 1; i++)
                     {
-                        if (gviewSC.GetRowCellValue(i, "AS") == DBNull.Value && gviewSC.GetRowCellValue(i, "AS") == null && gviewSC.GetRowCellValue(i, "CS") == DBNull.Value && gviewSC.GetRowCellValue(i, "CS") == null && Convert.ToString(gviewSC.GetRowCellValue(i, "CS")) != string.Empty && Convert.ToDecimal(gviewSC.GetRowCellValue(i, "CS")) == Convert.ToDecimal(gviewSC.GetRowCellValue(i, "AS")))
+                        if (gviewSC.GetRowCellValue(i, "AS") != DBNull.Value && gviewSC.GetRowCellValue(i, "AS") != null && gviewSC.GetRowCellValue(i, "CS") != DBNull.Value && gviewSC.GetRowCellValue(i, "CS") != null && Convert.ToString(gviewSC.GetRowCellValue(i, "CS")) != string.Empty && Convert.ToDecimal(gviewSC.GetRowCellValue(i, "CS")) == Convert.ToDecimal(gviewSC.GetRowCellValue(i, "AS")))
                         {
                             DevExpress.XtraEditors.XtraMessageBox.Show("Closing Share Value less than Available Share Value,when using Withdrawals", this.Text);
                             this.gviewSC.Focus();

@@ -32,28 +32,31 @@ namespace BRAROLIO
         public bool InsertDirectorDetails(int NodeId, int Designation, DateEdit deJoinDate, DateEdit deReliveDate, int Type, string MemberNo)
         {
             // The existing director row for this node is deleted before the new one is created, so
-            // a node holds at most one director record. If the create then fails, the old row is
-            // already gone and the method returns false.
-            objMC.DeleteDirectorDetails(NodeId.ToString());
-            C13001_DirectorDetailsEntity objcdt = new C13001_DirectorDetailsEntity();
+            // a node holds at most one director record. Both run in one transaction scope: if the
+            // create fails, the delete is rolled back and the old row is kept.
+            using (System.Transactions.TransactionScope transaction = new System.Transactions.TransactionScope())
+            {
+                objMC.DeleteDirectorDetails(NodeId.ToString());
+                C13001_DirectorDetailsEntity objcdt = new C13001_DirectorDetailsEntity();
 
-            objcdt.MasterName = NodeId;
-            objcdt.Designation = Designation;
-            // The DateEdit DateTime values are copied into the entity, and an empty editor
-            // stores null.
-            DateTime? dtjoin = deJoinDate.EditValue == null || deJoinDate.EditValue == DBNull.Value ? (DateTime?)null : deJoinDate.DateTime;
-            objcdt.JoinDate = dtjoin;
-            DateTime? dtrelive = deReliveDate.EditValue == null || deReliveDate.EditValue == DBNull.Value ? (DateTime?)null : deReliveDate.DateTime;
-            objcdt.ReliveDate = dtrelive;
-            objcdt.Type = Type;
-            objcdt.MemberNo = MemberNo;
-            string Res = objMC.CreateDirectorDetails(objcdt);
-            // A null reply from the service is the only failure signal. Any non-null string,
-            // including an empty one, counts as success.
-            if (Res == null)
-            {return false; }
-            else
-            {return true; }
+                objcdt.MasterName = NodeId;
+                objcdt.Designation = Designation;
+                // The DateEdit DateTime values are copied into the entity, and an empty editor
+                // stores null.
+                DateTime? dtjoin = deJoinDate.EditValue == null || deJoinDate.EditValue == DBNull.Value ? (DateTime?)null : deJoinDate.DateTime;
+                objcdt.JoinDate = dtjoin;
+                DateTime? dtrelive = deReliveDate.EditValue == null || deReliveDate.EditValue == DBNull.Value ? (DateTime?)null : deReliveDate.DateTime;
+                objcdt.ReliveDate = dtrelive;
+                objcdt.Type = Type;
+                objcdt.MemberNo = MemberNo;
+                string Res = objMC.CreateDirectorDetails(objcdt);
+                // A null reply from the service is the only failure signal. Any non-null string,
+                // including an empty one, counts as success.
+                if (Res == null)
+                {return false; }
+                else
+                {transaction.Complete(); return true; }
+            }
         }
         /// <summary>
         /// This overload builds the entity without saving it. MasterName is set to 0 so the caller

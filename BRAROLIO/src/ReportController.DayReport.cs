@@ -284,9 +284,9 @@ namespace BRAROLIO
                         // within one BodySerialNo, since sorting is by Date first.
                         sb.AppendLine("  ,cast( Narration as varchar(150))  Narration,Row_number() over (partition by date order by Ord) as BodySerialNo,1000001 Ord  from #ttt     ");
                         sb.AppendLine("  union all     ");
-                        sb.AppendLine("  select sum(Credit)+sum([Cr Adjustment]) [Credit],sum(Credit)+sum([Cr Adjustment])[Total], Date,  ");
+                        sb.AppendLine("  select sum(isnull(Credit,0))+sum(isnull([Cr Adjustment],0)) [Credit],sum(isnull(Credit,0))+sum(isnull([Cr Adjustment],0))[Total], Date,  ");
                         sb.AppendLine("  'Grand Total'[Account], null  [VNo],null[AccountNo], null Customer,   ");
-                        sb.AppendLine("  sum(Debit)+sum([Dr Adjustment]) [Debit],sum(Debit) +sum([Dr Adjustment])  [Total ]   ");
+                        sb.AppendLine("  sum(isnull(Debit,0))+sum(isnull([Dr Adjustment],0)) [Debit],sum(isnull(Debit,0)) +sum(isnull([Dr Adjustment],0))  [Total ]   ");
                         sb.AppendLine("  ,null Narration,7 as BodySerialNo,1000002 Ord from #ttt     ");
                         sb.AppendLine("  group by Date  ");
                         sb.AppendLine("   union all     ");
@@ -335,11 +335,11 @@ namespace BRAROLIO
                         // Grand Total sums every #ttt row of the day, so it is the day's Total
                         // plus the opening and closing rows. Example: Total credit 900, opening
                         // credit 0 and closing credit 300 give 1200.
-                        sb.AppendLine("  select sum(Credit) [Credit],sum([Cr Adjustment])[Cr Adjustment],sum(Credit)+sum([Cr Adjustment])[Total], Date,  ");
+                        sb.AppendLine("  select sum(Credit) [Credit],sum([Cr Adjustment])[Cr Adjustment],sum(isnull(Credit,0))+sum(isnull([Cr Adjustment],0))[Total], Date,  ");
 
                         sb.AppendLine("  'Grand Total'[Account], null  [VNo],null[AccountNo], null Customer,   ");
 
-                        sb.AppendLine("  sum(Debit) [Debit],sum([Dr Adjustment])[Dr Adjustment],sum(Debit) +sum([Dr Adjustment])  [Total ]   ");
+                        sb.AppendLine("  sum(Debit) [Debit],sum([Dr Adjustment])[Dr Adjustment],sum(isnull(Debit,0)) +sum(isnull([Dr Adjustment],0))  [Total ]   ");
 
                         sb.AppendLine("  ,null Narration,7 as BodySerialNo,1000002 Ord from #ttt     ");
 
@@ -588,11 +588,11 @@ namespace BRAROLIO
 
                             sb.AppendLine(" union all    ");
 
-                            sb.AppendLine(" select sum(Credit) [Credit],sum([Cr Adjustment])[Cr Adjustment],sum(Credit)+sum([Cr Adjustment])[Total],null Date, ");
+                            sb.AppendLine(" select sum(Credit) [Credit],sum([Cr Adjustment])[Cr Adjustment],sum(isnull(Credit,0))+sum(isnull([Cr Adjustment],0))[Total],null Date, ");
 
                             sb.AppendLine(" 'GRAND TOTAL'[Account], null  [VNo],null[AccountNo], null Customer,  ");
 
-                            sb.AppendLine(" sum(Debit) [Debit],sum([Dr Adjustment])[Dr Adjustment],sum(Debit) +sum([Dr Adjustment])  [Total ]  ");
+                            sb.AppendLine(" sum(Debit) [Debit],sum([Dr Adjustment])[Dr Adjustment],sum(isnull(Debit,0)) +sum(isnull([Dr Adjustment],0))  [Total ]  ");
 
                             sb.AppendLine(" ,null Narration,1000002 Ord from #ttt   order by Ord ");
 
@@ -696,7 +696,7 @@ namespace BRAROLIO
                             sb.AppendLine(" select [Credit],[Cr Adjustment],null [Total], Date,[Account],  null  [VNo],null[AccountNo], null Customer ");
                             sb.AppendLine(" ,cast( Narration as varchar(150))  Narration,100002  [RN]   from #ttt  where Account='Opening balance' ");
                             sb.AppendLine(" union all ");
-                            sb.AppendLine(" select sum(Credit) [Credit],sum([Cr Adjustment])[Cr Adjustment],sum(Credit)+sum([Cr Adjustment])[Total],null Date,  ");
+                            sb.AppendLine(" select sum(Credit) [Credit],sum([Cr Adjustment])[Cr Adjustment],sum(isnull(Credit,0))+sum(isnull([Cr Adjustment],0))[Total],null Date,  ");
                             sb.AppendLine(" 'GRAND TOTAL'[Account], null  [VNo],null[AccountNo], null Customer    ");
                             sb.AppendLine(" ,null Narration,1000003 [RN] from #ttt   ");
                             sb.AppendLine(" select case when [Debit]=0 then null else [Debit] end [Debit],case when [Dr Adjustment]=0 then null else [Dr Adjustment] end[Dr Adjustment],case when [Total1]=0 then null else [Total1] end [Total1], Date,case when ([Total1]<>0 or [Total1]<>0 ) then dbo.[AccountNoById]([Account]) else  [VNo]  end[Account],[VNo],[AccountNo], [Customer] Customer,cast( Narration as varchar(150))  Narration,ROW_NUMBER()over (order by Ord)[RN]  ");
@@ -711,7 +711,7 @@ namespace BRAROLIO
                             sb.AppendLine(" select [Debit],[Dr Adjustment],null [Total1], Date,[Account],  null  [VNo],null[AccountNo], null Customer ");
                             sb.AppendLine(" ,cast( Narration as varchar(150))  Narration,100002  [RN]   from #ttt  where Account='Closing balance' ");
                             sb.AppendLine(" union all ");
-                            sb.AppendLine(" select sum(Debit) [Debit],sum([Dr Adjustment])[Dr Adjustment],sum(Debit) +sum([Dr Adjustment])  [Total1],null Date,  ");
+                            sb.AppendLine(" select sum(Debit) [Debit],sum([Dr Adjustment])[Dr Adjustment],sum(isnull(Debit,0)) +sum(isnull([Dr Adjustment],0))  [Total1],null Date,  ");
                             sb.AppendLine(" 'GRAND TOTAL'[Account], null  [VNo],null[AccountNo], null Customer    ");
                             sb.AppendLine(" ,null Narration,1000003 Ord from #ttt    ");
 
@@ -793,11 +793,11 @@ namespace BRAROLIO
 
                             sb.AppendLine(" union all    ");
 
-                            sb.AppendLine(" select sum(Credit) [Credit],sum([Cr Adjustment])[Cr Adjustment],sum(Credit)+sum([Cr Adjustment])[Total],null Date, ");
+                            sb.AppendLine(" select sum(Credit) [Credit],sum([Cr Adjustment])[Cr Adjustment],sum(isnull(Credit,0))+sum(isnull([Cr Adjustment],0))[Total],null Date, ");
 
                             sb.AppendLine(" 'GRAND TOTAL'[Account], null  [VNo],null[AccountNo], null Customer,  ");
 
-                            sb.AppendLine(" sum(Debit) [Debit],sum([Dr Adjustment])[Dr Adjustment],sum(Debit) +sum([Dr Adjustment])  [Total ]  ");
+                            sb.AppendLine(" sum(Debit) [Debit],sum([Dr Adjustment])[Dr Adjustment],sum(isnull(Debit,0)) +sum(isnull([Dr Adjustment],0))  [Total ]  ");
 
                             sb.AppendLine(" ,null Narration,1000002 Ord from #ttt   order by Ord ");
 

@@ -263,7 +263,7 @@ namespace BRAROLIO
 
                     if (sCity == false && City != "-1")
                     {
-                        strsql.AppendLine("and mad.City in (" + City + ")");
+                        strsql.AppendLine("and l.Project in (select mad.MasterName from [10001_AddressInfoDetails] mad where mad.City in (" + City + "))");
                     }
                     strsql.AppendLine("and(l.debit + l.credit) <> 0  order by date,[bodyserialno] ");
                     strsql.AppendLine("select Date[Date], VNo, dbo.getnamebyid(branch) Branch,dbo.getnamebyid(Currency) Currency,Customer,(ContraAccount) [Contra Account],[Village],  ");
