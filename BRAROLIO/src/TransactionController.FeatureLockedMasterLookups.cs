@@ -9,8 +9,8 @@ namespace BRAROLIO
     {
         /// <summary>
         /// Fills the picker from objMCC for the given master type, with a "Select" row in front.
-        /// The final value is always SelectValue, matched as a key. If a feature is switched off,
-        /// the picker is also locked and hidden.
+        /// The value is SelectValue, matched as a key, unless a feature is switched off: then it is
+        /// the feature's default and the picker is locked and hidden.
         /// </summary>
         public void GetLoadMastersUSeMT(List<MasterDetailEntity> lstMDEnt, int MasterType, LookUpEdit lueMaster, string transType, string SelectValue)
         {
@@ -30,6 +30,9 @@ namespace BRAROLIO
             // Forces the new list into the editor now, so the key and display-text lookups below
             // search this list and not the previous one.
             lueMaster.Properties.ForceInitialize();
+            // SelectValue is set before the switch, so a switched-off feature's default below
+            // replaces it, as in loadMasterLookUpEditsWhere.
+            lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(SelectValue));
             // Each master type maps to its own feature Id. This method checks 1002, 1003, 1005,
             // 1006 and 1101 to 1105. The method below checks 1002, 1003, 1101 to 1105, 1201, 1202
             // and 1208.
@@ -127,9 +130,6 @@ namespace BRAROLIO
                 default:
                     break;
             }
-            // This runs after the switch. SelectValue therefore decides the final value even when
-            // a switched-off feature set its default above.
-            lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText(SelectValue));
         }
         /// <summary>
         /// Filters the picker from the list the caller passes in, so it makes no fetch. The picker
@@ -154,7 +154,7 @@ namespace BRAROLIO
             // "-1" is the key of the "Select" row. This sets the starting value before any feature
             // default replaces it.
             lueMaster.EditValue = lueMaster.Properties.GetKeyValueByDisplayText(lueMaster.Properties.GetDisplayText("-1"));
-            // Unlike the method above, nothing resets the value after this switch. A switched-off
+            // As in the method above, nothing resets the value after this switch. A switched-off
             // feature's default stays as the final value.
             switch (MasterType)
             {

@@ -415,15 +415,13 @@ namespace BRAROLIO
                     _tMilkEntities.TransId = TransId;
                     _tMilkEntities.AccountNo = string.IsNullOrEmpty(dtGrid.Rows[i]["AccNo"].ToString()) ? string.Empty : dtGrid.Rows[i]["AccNo"].ToString();
                     _tMilkEntities.CustomerName = string.IsNullOrEmpty(dtGrid.Rows[i]["CustName"].ToString()) ? string.Empty : dtGrid.Rows[i]["CustName"].ToString();
-                    // Only DBNull maps to 0 here, and an empty-string cell makes Convert.ToDecimal
-                    // throw. Amt1 to Amt3 below also map an empty value to 0.
-                    _tMilkEntities.QuantityReceived = Convert.ToDecimal(dtGrid.Rows[i]["QtyRcvd"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["QtyRcvd"]));
+                    // A blank quantity or amount cell (DBNull, null or empty text) maps to 0, so a
+                    // blank cell cannot throw after the update's delete above.
+                    _tMilkEntities.QuantityReceived = Convert.ToDecimal(dtGrid.Rows[i]["QtyRcvd"] == DBNull.Value || dtGrid.Rows[i]["QtyRcvd"] == null || dtGrid.Rows[i]["QtyRcvd"].ToString() == string.Empty ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["QtyRcvd"]));
                     _tMilkEntities.Amount1 = Convert.ToDecimal(dtGrid.Rows[i]["Amt1"] == DBNull.Value || dtGrid.Rows[i]["Amt1"] == null || dtGrid.Rows[i]["Amt1"].ToString() == string.Empty ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["Amt1"]));
                     _tMilkEntities.Amount2 = Convert.ToDecimal(dtGrid.Rows[i]["Amt2"] == DBNull.Value || dtGrid.Rows[i]["Amt2"] == null || dtGrid.Rows[i]["Amt2"].ToString() == string.Empty ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["Amt2"]));
                     _tMilkEntities.Amount3 = Convert.ToDecimal(dtGrid.Rows[i]["Amt3"] == DBNull.Value || dtGrid.Rows[i]["Amt3"] == null || dtGrid.Rows[i]["Amt3"].ToString() == string.Empty ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["Amt3"]));
-                    // Total must hold a value. A DBNull cell makes Convert.ToDecimal throw, and
-                    // InsertMilkCollectedDetails is then never reached.
-                    _tMilkEntities.Total = Convert.ToDecimal(dtGrid.Rows[i]["Total"]);
+                    _tMilkEntities.Total = Convert.ToDecimal(dtGrid.Rows[i]["Total"] == DBNull.Value || dtGrid.Rows[i]["Total"] == null || dtGrid.Rows[i]["Total"].ToString() == string.Empty ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["Total"]));
                     // An existing RowId is kept and only a blank one gets a new Guid, so deleting
                     // and re-inserting on update keeps each row's id.
                     _tMilkEntities.RowId = dtGrid.Rows[i]["RowId"] == DBNull.Value || dtGrid.Rows[i]["RowId"] == null || dtGrid.Rows[i]["RowId"].ToString() == string.Empty ? Guid.NewGuid().ToString() : dtGrid.Rows[i]["RowId"].ToString();
@@ -533,14 +531,14 @@ namespace BRAROLIO
                 objIntCalDetail.AddInterest = Convert.ToDecimal(dtGrid.Rows[i]["Addint"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["Addint"]));
                 // The round-off amount is kept as text and is not converted to a decimal.
                 objIntCalDetail.RoundOffAmount = string.IsNullOrEmpty(dtGrid.Rows[i]["ROAmt"].ToString()) ? string.Empty : dtGrid.Rows[i]["ROAmt"].ToString();
-                // NetIn and LICD must hold values. DBNull makes Convert.ToDecimal or
-                // Convert.ToDateTime throw, and the insert call is not reached.
-                objIntCalDetail.NetInterest = Convert.ToDecimal(dtGrid.Rows[i]["NetIn"]);
+                // A blank NetIn maps to 0 and a blank LICD to no date, so a blank cell cannot throw
+                // after the update's delete above.
+                objIntCalDetail.NetInterest = Convert.ToDecimal(dtGrid.Rows[i]["NetIn"] is DBNull ? 0 : Convert.ToDecimal(dtGrid.Rows[i]["NetIn"]));
                 objIntCalDetail.Account = string.IsNullOrEmpty(dtGrid.Rows[i]["Acc"].ToString()) ? string.Empty : dtGrid.Rows[i]["Acc"].ToString();
                 objIntCalDetail.ContraAccount = string.IsNullOrEmpty(dtGrid.Rows[i]["CAcc"].ToString()) ? string.Empty : dtGrid.Rows[i]["CAcc"].ToString();
                 // A blank RowId stays empty here and no Guid is made, unlike the milk rows.
                 objIntCalDetail.RowId = string.IsNullOrEmpty(dtGrid.Rows[i]["RowId"].ToString()) ? string.Empty : dtGrid.Rows[i]["RowId"].ToString();
-                objIntCalDetail.LICDate = Convert.ToDateTime(dtGrid.Rows[i]["LICD"]);
+                objIntCalDetail.LICDate = dtGrid.Rows[i]["LICD"] is DBNull ? (DateTime?)null : Convert.ToDateTime(dtGrid.Rows[i]["LICD"]);
                 objIntCalDetail.BodySerialNo = i;
                 _tIntCalBodyEntity.Add(objIntCalDetail);
             }

@@ -442,7 +442,7 @@ namespace BRAROLIO
         }
         public void DeleteSmsReportDetails(string Report)
         {
-            objTC.DeleteSMSTransactionDetails(Report);
+            ConnectionController.Get<Services.C10001_SMSReportsDetailsServices>().DeleteSMSReportsDetails(Report);
         }
         public bool DeleteSmsReportMessageDetails(string Report, string ReportType, string MessageType)
         {

@@ -61,8 +61,8 @@ namespace BRAROLIO
                 Phoneno2.Text = lstSmsDetails[0].PhoneNo2.ToString();
                 MasterType2.EditValue = MasterType2.Properties.GetKeyValueByDisplayText(MasterType2.Properties.GetDisplayText((object)lstSmsDetails[0].MasterType2));
                 isphone.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone1);
-                isphone1.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone1);
-                isphone2.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone2);
+                isphone1.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone2);
+                isphone2.Checked = Convert.ToBoolean(lstSmsDetails[0].IsDPhone3);
                 SetLanguage.Checked = Convert.ToBoolean(lstSmsDetails[0].SetLanguage);
 
             }

@@ -158,10 +158,9 @@ namespace Services
                 var Ents = _unitOfWork.C10001_SMSReportsDetailsRepository.GetByID(Transaction);
                 if (Ents != null)
                 {
-                    // ReportType and SetLanguage are not copied here, so an update keeps their
-                    // stored values.
                     Ents.CompanyID = SMSReportsDetailsEntity.CompanyID;
                     Ents.Report = SMSReportsDetailsEntity.Report;
+                    Ents.ReportType = SMSReportsDetailsEntity.ReportType;
                     Ents.Message = SMSReportsDetailsEntity.Message;
                     Ents.PhoneNo = SMSReportsDetailsEntity.PhoneNo;
                     Ents.MasterType = SMSReportsDetailsEntity.MasterType;
@@ -175,6 +174,7 @@ namespace Services
                     Ents.IsDPhone1 = SMSReportsDetailsEntity.IsDPhone1;
                     Ents.IsDPhone2 = SMSReportsDetailsEntity.IsDPhone2;
                     Ents.IsDPhone3 = SMSReportsDetailsEntity.IsDPhone3;
+                    Ents.SetLanguage = SMSReportsDetailsEntity.SetLanguage;
                     _unitOfWork.C10001_SMSReportsDetailsRepository.Update(Ents);
                     _unitOfWork.Save();
                     retValue = true;
