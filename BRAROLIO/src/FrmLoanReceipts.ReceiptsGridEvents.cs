@@ -218,9 +218,9 @@ namespace BRAROLIO
 
             for (int i = 0; i < gViewReceipts.DataRowCount; i++)
             {
-                // This sum has no null check, unlike the one in the change handler, so an empty
-                // amount cell in an earlier row throws.
-                TotRcptAmt += Convert.ToDecimal(gViewReceipts.GetRowCellValue(i, amount));
+                // Empty amount cells, as in the change handler, add nothing.
+                if (gViewReceipts.GetRowCellValue(i, amount) != DBNull.Value && gViewReceipts.GetRowCellValue(i, amount) != null && gViewReceipts.GetRowCellValue(i, amount).ToString() != string.Empty)
+                    TotRcptAmt += Convert.ToDecimal(gViewReceipts.GetRowCellValue(i, amount));
             }
 
             view.SetRowCellValue(e.RowHandle, view.Columns[account.FieldName], "-1");

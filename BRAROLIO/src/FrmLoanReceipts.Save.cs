@@ -477,9 +477,8 @@ namespace BRAROLIO
                                 }
 
 
-                                // Only one row is added for charges. The first call's result is
-                                // overwritten by the second before Add, so just the account branch
-                                // row is kept.
+                                // Charges post a main branch row and an account branch row, as
+                                // principal and interest do.
                                 if (System.Convert.ToDecimal(txtChargesAmount.Text) > 0)
                                 {
 
@@ -494,7 +493,7 @@ namespace BRAROLIO
 
                                     // The charges account is read with ToString with no null
                                     // check, so a charges amount needs a charges account picked.
-                                    lstSDEntityOneSide = objTC.InsertScrollDetailsAccountBranch(TransId, scrollDate, ScrollNumber1, AccountMainBranchReceivableAccount,
+                                    lstSDEntityOtherSide = objTC.InsertScrollDetailsAccountBranch(TransId, scrollDate, ScrollNumber1, AccountMainBranchReceivableAccount,
                                    lueChargesAccount.EditValue.ToString(),
                                     lueAccountNo.EditValue == null ? ConstantVariables.MinusOne : lueAccountNo.EditValue.ToString(),
                                     lueMemName.EditValue == null ? ConstantVariables.MinusOne : lueMemName.EditValue.ToString(),
@@ -504,10 +503,10 @@ namespace BRAROLIO
 
 
                                     lstSDEntity.Add(lstSDEntityOneSide);
+                                    lstSDEntity.Add(lstSDEntityOtherSide);
 
                                 }
-                                // As with charges, only the account branch row from the second
-                                // call is added to the list.
+                                // Preclosing charges post both rows, as charges do.
                                 if (System.Convert.ToDecimal(txtAdjustedPreclosingCharges.Text) > 0)
                                 {
 
@@ -521,7 +520,7 @@ namespace BRAROLIO
                                         lueBranch.EditValue == DBNull.Value || lueBranch.EditValue == null ? "" : Convert.ToString(lueBranch.EditValue), "MainBranch");
 
 
-                                    lstSDEntityOneSide = objTC.InsertScrollDetailsAccountBranch(TransId, scrollDate, ScrollNumber1, AccountMainBranchReceivableAccount,
+                                    lstSDEntityOtherSide = objTC.InsertScrollDetailsAccountBranch(TransId, scrollDate, ScrollNumber1, AccountMainBranchReceivableAccount,
                                    objC13001_AccountTypeDetailsEntitty.PreClosingAccount,
                                     lueAccountNo.EditValue == null ? ConstantVariables.MinusOne : lueAccountNo.EditValue.ToString(),
                                     lueMemName.EditValue == null ? ConstantVariables.MinusOne : lueMemName.EditValue.ToString(),
@@ -531,11 +530,12 @@ namespace BRAROLIO
 
 
                                     lstSDEntity.Add(lstSDEntityOneSide);
+                                    lstSDEntity.Add(lstSDEntityOtherSide);
                                 }
 
 
-                                // Only the second result is added. In both discount calls the
-                                // amount is in the first amount position, unlike the other pairs.
+                                // Discount posts both rows too, with the amount on the other side
+                                // of each row than the other pairs.
                                 if (System.Convert.ToDecimal(txtDiscountAmount.Text) > 0)
                                 {
 
@@ -548,7 +548,7 @@ namespace BRAROLIO
                                         TransId + "-CH", lueBranch.EditValue == DBNull.Value || lueBranch.EditValue == null ? "" : Convert.ToString(lueBranch.EditValue), "MainBranch");
 
 
-                                    lstSDEntityOneSide = objTC.InsertScrollDetailsAccountBranch(TransId, scrollDate, ScrollNumber1, AccountMainBranchReceivableAccount,
+                                    lstSDEntityOtherSide = objTC.InsertScrollDetailsAccountBranch(TransId, scrollDate, ScrollNumber1, AccountMainBranchReceivableAccount,
                                    lueDiscountAccount.EditValue.ToString(),
                                     lueAccountNo.EditValue == null ? ConstantVariables.MinusOne : lueAccountNo.EditValue.ToString(),
                                     lueMemName.EditValue == null ? ConstantVariables.MinusOne : lueMemName.EditValue.ToString(),
@@ -559,6 +559,7 @@ namespace BRAROLIO
 
 
                                     lstSDEntity.Add(lstSDEntityOneSide);
+                                    lstSDEntity.Add(lstSDEntityOtherSide);
                                 }
 
 

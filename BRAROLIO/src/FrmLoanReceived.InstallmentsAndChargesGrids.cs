@@ -386,12 +386,17 @@ namespace BRAROLIO
         private void RetriveChargesGridColumns()
         {
             // dt is replaced with a new charges table built from the columns currently in objCol.
+            // The summed charges and deduction columns are typed decimal.
             dt = new DataTable("Charges");
 
             for (int i = 0; i < objCol.Count; i++)
             {
                 DataColumn col = new DataColumn();
                 col.ColumnName = objCol[i].FieldName;
+                if (objCol[i].FieldName == "charges" || objCol[i].FieldName == "deduction")
+                {
+                    col.DataType = typeof(decimal);
+                }
                 dt.Columns.Add(col);
             }
 

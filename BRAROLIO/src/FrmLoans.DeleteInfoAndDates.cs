@@ -33,21 +33,21 @@ namespace BRAROLIO
                 // on this snapshot.
                 List<Entities.C13001_LoanGeneralDetailsEntity> lstC13001 = new List<Entities.C13001_LoanGeneralDetailsEntity>(); ;
                 lstC13001 = objTC.GetAllLoanDetalis();
+
+                // The comment dialog opens before the transaction scope, so time spent in it
+                // does not count against the scope's timeout. Cancelling it returns false before
+                // anything is deleted.
+                FrmUpdateComment objFrmCmnt = new FrmUpdateComment();
+                objFrmCmnt.ShowDialog();
+
+                if (objFrmCmnt.Status == true)
+                    TranssactionID = objFrmCmnt.Comment;
+                else
+                {
+                    return false;
+                }
                 using (TransactionScope objTransactionScope = new TransactionScope())
                 {
-
-                    // The comment dialog opens inside the transaction scope. Cancelling it
-                    // disposes the scope before anything is deleted and returns false.
-                    FrmUpdateComment objFrmCmnt = new FrmUpdateComment();
-                    objFrmCmnt.ShowDialog();
-
-                    if (objFrmCmnt.Status == true)
-                        TranssactionID = objFrmCmnt.Comment;
-                    else
-                    {
-                        objTransactionScope.Dispose();
-                        return false;
-                    }
                     // This flag is overwritten for each voucher, so only the last voucher's
                     // general-info delete decides the commit. An empty list leaves it false, so
                     // nothing is committed.

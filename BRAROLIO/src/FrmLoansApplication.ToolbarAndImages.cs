@@ -144,7 +144,7 @@ namespace BRAROLIO
             dt = new DataTable("Charges");
             for (int j = 0; j < objCol.Count; j++)
             {
-                dt.Columns.Add(objCol[j].FieldName);
+                dt.Columns.Add(objCol[j].FieldName, objCol[j].FieldName == "charges" ? typeof(decimal) : typeof(string));
             }
             gridcharges.DataSource = dt;
             gviewcharges.Columns["charges"].Summary.Add(DevExpress.Data.SummaryItemType.Sum, "charges", "{0:n2}");

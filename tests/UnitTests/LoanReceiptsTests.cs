@@ -18,11 +18,10 @@ namespace UnitTests
             typeof(FrmLoanReceipts).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
         }
 
-        [Fact]
-        public void ChangingTheAccountOfALaterRowKeepsItsShareOfTheReceipt()
+        // The receipts grid as RetriveLoanReceiptsGridColumns builds it, 600 on the first row and
+        // secondAmount on the second, on a form that has only the grid.
+        private static FrmLoanReceipts ReceiptsForm(string secondAmount, out GridView gview)
         {
-            // The receipts grid as RetriveLoanReceiptsGridColumns builds it: 1000 received, split
-            // 600 and 400 over two accounts.
             DataTable dt = new DataTable("Receipts");
             foreach (string column in new[] { "Acc", "AccNo", "Amt", "INO" })
                 dt.Columns.Add(column);
@@ -30,9 +29,9 @@ namespace UnitTests
             dt.Columns.Add("INDe");
             dt.Columns.Add("RowId");
             dt.Rows.Add("A1", "", "600", "", DBNull.Value, "", "r1");
-            dt.Rows.Add("A2", "", "400", "", DBNull.Value, "", "r2");
+            dt.Rows.Add("A2", "", secondAmount, "", DBNull.Value, "", "r2");
             GridControl grid = new GridControl();
-            GridView gview = new GridView();
+            gview = new GridView();
             grid.MainView = gview;
             gview.GridControl = grid;
             grid.DataSource = dt;
@@ -40,6 +39,15 @@ namespace UnitTests
             FrmLoanReceipts form = (FrmLoanReceipts)FormatterServices.GetUninitializedObject(typeof(FrmLoanReceipts));
             SetField(form, "gViewReceipts", gview);
             SetField(form, "amount", gview.Columns["Amt"]);
+            return form;
+        }
+
+        [Fact]
+        public void ChangingTheAccountOfALaterRowKeepsItsShareOfTheReceipt()
+        {
+            // 1000 received, split 600 and 400 over two accounts.
+            GridView gview;
+            FrmLoanReceipts form = ReceiptsForm("400", out gview);
             SetField(form, "instrumentno", gview.Columns["INO"]);
             SetField(form, "instrumentdate", gview.Columns["IND"]);
             SetField(form, "txtAmount", new TextEdit { Text = "1000" });
@@ -50,6 +58,23 @@ namespace UnitTests
             gview.SetRowCellValue(1, "Acc", "-1");
 
             Assert.Equal(400m, Convert.ToDecimal(gview.GetRowCellValue(1, "Amt")));
+        }
+
+        [Fact]
+        public void ANewRowAfterARowWithNoAmountTakesWhatIsLeft()
+        {
+            // 1000 received, 600 on the first row and the second row's amount cell left empty.
+            GridView gview;
+            FrmLoanReceipts form = ReceiptsForm("", out gview);
+            SetField(form, "account", gview.Columns["Acc"]);
+            SetField(form, "rowid", gview.Columns["RowId"]);
+            SetField(form, "txtAmount", new TextEdit { Text = "1000" });
+            gview.InitNewRow += (InitNewRowEventHandler)Delegate.CreateDelegate(typeof(InitNewRowEventHandler), form, "GViewReceipts_InitNewRow");
+
+            // The grid's new item row, as the user adds it.
+            int handle = (int)typeof(GridView).GetMethod("AddNewItem", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(gview, null);
+
+            Assert.Equal(400m, Convert.ToDecimal(gview.GetRowCellValue(handle, "Amt")));
         }
     }
 }
