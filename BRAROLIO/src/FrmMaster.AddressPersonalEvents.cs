@@ -498,9 +498,9 @@ namespace BRAROLIO
             }
             else
                 txtSubCaste.Text = "";
-            // This runs in both branches and passes the raw EditValue, not the display text. A
-            // cleared lookup (null) passes an empty name, which matches no translation.
-            objTC.RetriveTanslateText(Convert.ToString(lueSubCaste.EditValue), txtSubCaste);
+            // This runs in both branches and passes the name, as the save pairs it with the
+            // translation. A cleared lookup (null) has no name, which matches no translation.
+            objTC.RetriveTanslateText(lueSubCaste.Text, txtSubCaste);
         }
 
         private void txtSubCaste_EditValueChanged(object sender, EventArgs e)
@@ -518,9 +518,9 @@ namespace BRAROLIO
             }
             else
                 txtReligion.Text = "";
-            // This runs in both branches with the raw EditValue. A cleared lookup (null) passes
-            // an empty name, which matches no translation.
-            objTC.RetriveTanslateText(Convert.ToString(lueReligion.EditValue), txtReligion);
+            // This runs in both branches with the name. A cleared lookup (null) has no name,
+            // which matches no translation.
+            objTC.RetriveTanslateText(lueReligion.Text, txtReligion);
         }
 
         private void txtReligion_EditValueChanged(object sender, EventArgs e)

@@ -1590,22 +1590,22 @@ namespace BRAROLIO
                                     txtRName.Text = "";
 
                                 }
-                                if (!string.IsNullOrEmpty(txtAdd1.Text))
+                                if (!string.IsNullOrEmpty(txAdd1.Text))
                                 {
                                     objFC.IorUSettingsDisplayValues(txtAdd1.Text, txAdd1.Text, ref TranslateTextDetailsEntities);
-                                    txtAdd1.Text = "";
+                                    txAdd1.Text = "";
 
                                 }
-                                if (!string.IsNullOrEmpty(txtAdd2.Text))
+                                if (!string.IsNullOrEmpty(txAdd2.Text))
                                 {
                                     objFC.IorUSettingsDisplayValues(txtAdd2.Text, txAdd2.Text, ref TranslateTextDetailsEntities);
-                                    txtAdd2.Text = "";
+                                    txAdd2.Text = "";
 
                                 }
-                                if (!string.IsNullOrEmpty(txtAdd3.Text))
+                                if (!string.IsNullOrEmpty(txAdd3.Text))
                                 {
                                     objFC.IorUSettingsDisplayValues(txtAdd3.Text, txAdd3.Text, ref TranslateTextDetailsEntities);
-                                    txtAdd3.Text = "";
+                                    txAdd3.Text = "";
 
                                 }
                                 if (!string.IsNullOrEmpty(txtCtPerson.Text))

@@ -56,9 +56,7 @@ namespace BRAROLIO
                             gvView.Columns["Account"].Tag = "1001";
                             gvView.Columns["Currency"].Tag = "1003";
                             gvView.Columns["Executive"].Tag = "1004";
-                            // This Tag value is set as written, and it matches the value given to
-                            // Currency above.
-                            gvView.Columns["Division"].Tag = "1003";
+                            gvView.Columns["Division"].Tag = "1101";
                             gvView.Columns["Department"].Tag = "1102";
                             gvView.Columns["Project"].Tag = "1103";
                             gvView.Columns["CostCenter"].Tag = "1105";
@@ -73,7 +71,7 @@ namespace BRAROLIO
                             gvView.Columns["Account"].Tag = "1001";
                             gvView.Columns["Currency"].Tag = "1003";
                             gvView.Columns["Executive"].Tag = "1004";
-                            gvView.Columns["Division"].Tag = "1003";
+                            gvView.Columns["Division"].Tag = "1101";
                             gvView.Columns["Department"].Tag = "1102";
                             gvView.Columns["Project"].Tag = "1103";
                             gvView.Columns["CostCenter"].Tag = "1105";
@@ -88,7 +86,7 @@ namespace BRAROLIO
                             gvView.Columns["Account"].Tag = "1001";
                             gvView.Columns["Currency"].Tag = "1003";
                             gvView.Columns["Executive"].Tag = "1004";
-                            gvView.Columns["Division"].Tag = "1003";
+                            gvView.Columns["Division"].Tag = "1101";
                             gvView.Columns["Department"].Tag = "1102";
                             gvView.Columns["Project"].Tag = "1103";
                             gvView.Columns["CostCenter"].Tag = "1105";
@@ -103,7 +101,7 @@ namespace BRAROLIO
                             gvView.Columns["Account"].Tag = "1001";
                             gvView.Columns["Currency"].Tag = "1003";
                             gvView.Columns["Executive"].Tag = "1004";
-                            gvView.Columns["Division"].Tag = "1003";
+                            gvView.Columns["Division"].Tag = "1101";
                             gvView.Columns["Department"].Tag = "1102";
                             gvView.Columns["Project"].Tag = "1103";
                             gvView.Columns["CostCenter"].Tag = "1105";
@@ -118,7 +116,7 @@ namespace BRAROLIO
                             gvView.Columns["Account"].Tag = "1001";
                             gvView.Columns["Currency"].Tag = "1003";
                             gvView.Columns["Executive"].Tag = "1004";
-                            gvView.Columns["Division"].Tag = "1003";
+                            gvView.Columns["Division"].Tag = "1101";
                             gvView.Columns["Department"].Tag = "1102";
                             gvView.Columns["Project"].Tag = "1103";
                             gvView.Columns["CostCenter"].Tag = "1105";
@@ -133,7 +131,7 @@ namespace BRAROLIO
                             gvView.Columns["Account"].Tag = "1001";
                             gvView.Columns["Currency"].Tag = "1003";
                             gvView.Columns["Executive"].Tag = "1004";
-                            gvView.Columns["Division"].Tag = "1003";
+                            gvView.Columns["Division"].Tag = "1101";
                             gvView.Columns["Department"].Tag = "1102";
                             gvView.Columns["Project"].Tag = "1103";
                             gvView.Columns["CostCenter"].Tag = "1105";
@@ -148,7 +146,7 @@ namespace BRAROLIO
                             gvView.Columns["Account"].Tag = "1001";
                             gvView.Columns["Currency"].Tag = "1003";
                             gvView.Columns["Executive"].Tag = "1004";
-                            gvView.Columns["Division"].Tag = "1003";
+                            gvView.Columns["Division"].Tag = "1101";
                             gvView.Columns["Department"].Tag = "1102";
                             gvView.Columns["Project"].Tag = "1103";
                             gvView.Columns["CostCenter"].Tag = "1105";

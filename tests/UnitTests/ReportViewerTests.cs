@@ -134,6 +134,24 @@ namespace UnitTests
             }
         }
 
+        [Fact]
+        public void TheDivisionColumnOfTheAccountReportsIsTaggedWithTheDivisionMaster()
+        {
+            // Reports 313002 to 313008 tag their columns as 313001 does: Division is master 1101.
+            FrmReportViewer viewer = (FrmReportViewer)FormatterServices.GetUninitializedObject(typeof(FrmReportViewer));
+            MethodInfo setMasterColumns = typeof(FrmReportViewer).GetMethod("SetMasterColumns", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (string report in new[] { "313002", "313003", "313004", "313005", "313006", "313007", "313008" })
+            {
+                GridView view = new GridView();
+                foreach (string field in new[] { "Branch", "Account", "Currency", "Executive", "Division", "Department", "Project", "CostCenter", "ProfitCenter" })
+                    view.Columns.Add(new GridColumn { FieldName = field });
+
+                setMasterColumns.Invoke(viewer, new object[] { report, view });
+
+                Assert.Equal("1101", view.Columns["Division"].Tag);
+            }
+        }
+
         private class ValueReads
         {
             public int Reads;
