@@ -255,6 +255,14 @@ namespace BRAROLIO
                                     }
                                     else
                                     {
+                                        // A row before the restart date dtN only carries its
+                                        // balance forward: a span that ends by dtN is skipped,
+                                        // and one that runs past it starts at dtN.
+                                        if (k < rm.Length - 1 && Convert.ToDateTime(rm[k + 1]["date"]).Date <= dtN.Date)
+                                        {
+                                            continue;
+                                        }
+                                        DateTime dFrom = Convert.ToDateTime(rm[k]["date"]).Date < dtN.Date ? dtN.Date : Convert.ToDateTime(rm[k]["date"]).Date;
                                         if (subType == 1)
                                         {
                                             Amt = Convert.ToDecimal(rm[k]["Balance"]) + previousamt;
@@ -268,21 +276,21 @@ namespace BRAROLIO
                                         {
                                             // The last row runs to dtDate inclusive. For example,
                                             // 11 Apr to 30 Apr gives 19 + 1 = 20 days.
-                                            decimal Interest = (Amt * (dtDate.Date.Subtract(Convert.ToDateTime(rm[k]["date"]).Date).Days + 1) * IntRate) / 36500;
-                                            DRow["FromDate"] = Convert.ToDateTime(rm[k]["date"]).Date;
+                                            decimal Interest = (Amt * (dtDate.Date.Subtract(dFrom).Days + 1) * IntRate) / 36500;
+                                            DRow["FromDate"] = dFrom;
                                             DRow["ToDate"] = dtDate.Date;
-                                            DRow["NoOfDays"] = (dtDate.Date.Subtract(Convert.ToDateTime(rm[k]["date"]).Date).Days + 1);
+                                            DRow["NoOfDays"] = (dtDate.Date.Subtract(dFrom).Days + 1);
                                             DRow["InterestRate"] = IntRate;
                                             DRow["Interest"] = Interest;
                                             previousamt = previousamt + Interest;
                                         }
                                         else
                                         {
-                                            decimal Interest1 = (Amt * (Convert.ToDateTime(rm[k + 1]["date"]).Date.Subtract(Convert.ToDateTime(rm[k]["date"]).Date).Days) * IntRate);
+                                            decimal Interest1 = (Amt * (Convert.ToDateTime(rm[k + 1]["date"]).Date.Subtract(dFrom).Days) * IntRate);
                                             decimal Interest = Interest1 / 36500;
-                                            DRow["FromDate"] = Convert.ToDateTime(rm[k]["date"]).Date;
+                                            DRow["FromDate"] = dFrom;
                                             DRow["ToDate"] = Convert.ToDateTime(rm[k + 1]["date"]).Date;
-                                            DRow["NoOfDays"] = (Convert.ToDateTime(rm[k + 1]["date"]).Date.Subtract(Convert.ToDateTime(rm[k]["date"]).Date).Days);
+                                            DRow["NoOfDays"] = (Convert.ToDateTime(rm[k + 1]["date"]).Date.Subtract(dFrom).Days);
                                             DRow["InterestRate"] = IntRate;
                                             DRow["Interest"] = Interest;
                                             previousamt = previousamt + Interest;

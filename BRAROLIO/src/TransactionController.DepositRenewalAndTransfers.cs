@@ -407,10 +407,9 @@ namespace BRAROLIO
                 obj.AccountNo = string.IsNullOrEmpty(dt.Rows[i]["ANO"].ToString()) ? string.Empty : dt.Rows[i]["ANO"].ToString();
                 obj.AccountType = string.IsNullOrEmpty(dt.Rows[i]["AT"].ToString()) ? string.Empty : dt.Rows[i]["AT"].ToString();
                 obj.Customer = string.IsNullOrEmpty(dt.Rows[i]["MN"].ToString()) ? string.Empty : dt.Rows[i]["MN"].ToString();
-                // Every table row is saved, blank ones too. A DBNull Amt makes Convert.ToDecimal
-                // throw before the insert call, after the delete has already run when IsUpdate is
-                // set.
-                obj.Amount = Convert.ToDecimal(dt.Rows[i]["Amt"]);
+                // Every table row is saved, blank ones too. A blank Amt (DBNull or empty text) is
+                // saved as 0, so it cannot throw after the update's delete above.
+                obj.Amount = string.IsNullOrEmpty(dt.Rows[i]["Amt"].ToString()) ? 0 : Convert.ToDecimal(dt.Rows[i]["Amt"]);
                 // A new GUID is made on every save, so an update through this method gives every
                 // row a new RowId. InsertAccountTransferDetailsNew keeps the RowId from the grid
                 // instead.
@@ -466,7 +465,7 @@ namespace BRAROLIO
                 obj.AccountNo = string.IsNullOrEmpty(dt.Rows[i]["ANO"].ToString()) ? string.Empty : dt.Rows[i]["ANO"].ToString();
                 obj.AccountType = string.IsNullOrEmpty(dt.Rows[i]["AT"].ToString()) ? string.Empty : dt.Rows[i]["AT"].ToString();
                 obj.Customer = string.IsNullOrEmpty(dt.Rows[i]["MN"].ToString()) ? string.Empty : dt.Rows[i]["MN"].ToString();
-                obj.Amount = Convert.ToDecimal(dt.Rows[i]["Amt"]);
+                obj.Amount = string.IsNullOrEmpty(dt.Rows[i]["Amt"].ToString()) ? 0 : Convert.ToDecimal(dt.Rows[i]["Amt"]);
                 // RowId comes from the grid, so an update keeps existing ids. A row without one is
                 // saved with "".
                 obj.RowId = string.IsNullOrEmpty(dt.Rows[i]["RowId"].ToString()) ? string.Empty : dt.Rows[i]["RowId"].ToString();

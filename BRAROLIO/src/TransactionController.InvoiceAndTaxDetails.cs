@@ -499,8 +499,8 @@ namespace BRAROLIO
                     taxTable.VAT_Rate = dtTaxTable.Rows[i]["VATR"] is DBNull ? 0 : Convert.ToDecimal(dtTaxTable.Rows[i]["VATR"]);
                     taxTable.VAT_Amount = dtTaxTable.Rows[i]["VATAMT"] is DBNull ? 0 : Convert.ToDecimal(dtTaxTable.Rows[i]["VATAMT"]);
                     taxTable.Cess_Account = dtTaxTable.Rows[i]["CEA"] == (System.DBNull.Value) || dtTaxTable.Rows[i]["CEA"] == null ? "" : Convert.ToString(dtTaxTable.Rows[i]["CEA"]);
-                    taxTable.VAT_Rate = dtTaxTable.Rows[i]["CER"] is DBNull ? 0 : Convert.ToDecimal(dtTaxTable.Rows[i]["CER"]);
-                    taxTable.VAT_Amount = dtTaxTable.Rows[i]["CEAMT"] is DBNull ? 0 : Convert.ToDecimal(dtTaxTable.Rows[i]["CEAMT"]);
+                    taxTable.Cess_Rate = dtTaxTable.Rows[i]["CER"] is DBNull ? 0 : Convert.ToDecimal(dtTaxTable.Rows[i]["CER"]);
+                    taxTable.Cess_Amount = dtTaxTable.Rows[i]["CEAMT"] is DBNull ? 0 : Convert.ToDecimal(dtTaxTable.Rows[i]["CEAMT"]);
                     // CompanyId comes from the static login value, which must be set before
                     // saving.
                     taxTable.CompanyId = FrmLogin.CompanyId;

@@ -255,8 +255,9 @@ where a.MasterId = @Master
             }
             catch (Exception ex)
             {
-                // Any failure in a lookup or a conversion returns the total reached so far, and
-                // grid cells already written keep their values.
+                // Any failure in a lookup or a conversion is shown, then the total reached so far
+                // is returned, and grid cells already written keep their values.
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
                 return taxAmount;
             }
         }
