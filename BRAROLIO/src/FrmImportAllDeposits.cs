@@ -687,8 +687,8 @@ namespace BRAROLIO
                                 }
                                 catch
                                 {
-                                    // An exception here sets NameID to "-1" rather than empty.
-                                    NameID = "-1";
+                                    // No member record for the membership: the name is invalid.
+                                    NameID = "";
                                 }
 
                                 string strName = "";

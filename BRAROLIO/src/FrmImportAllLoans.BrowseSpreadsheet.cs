@@ -141,21 +141,19 @@ namespace BRAROLIO
                                     {
                                         try
                                         {
-                                            // When no entry in LstEnty matches, the catch sets
-                                            // "-1". That is not empty, so the row passes the name
-                                            // check with Tag "-1" and a blank name.
+                                            // When no entry in LstEnty matches, the catch leaves
+                                            // the id empty, so the name check marks it invalid.
                                             strMemNameID = LstEnty.Find(p => p.MemberShipNo == Convert.ToString(dgvGaurantor.Rows[i].Cells["MNO"].Tag)).RowId;
                                         }
                                         catch (Exception)
                                         {
-                                            strMemNameID = "-1";
+                                            strMemNameID = "";
                                         }
 
                                         try
                                         {
                                             // The same lookup runs again to get the name, so a
-                                            // missing entry gives a "-1" id and an empty name
-                                            // instead of an error.
+                                            // missing entry gives an empty name.
                                             lstrCustomerName = LstEnty.Find(p => p.MemberShipNo == Convert.ToString(dgvGaurantor.Rows[i].Cells["MNO"].Tag)).Name;
                                         }
                                         catch (Exception)
@@ -163,8 +161,7 @@ namespace BRAROLIO
                                             lstrCustomerName = "";
                                         }
 
-                                        // Only an empty id marks the name invalid; the "-1"
-                                        // fallback set above never reaches this error.
+                                        // Only an empty id marks the name invalid.
                                         if (!string.IsNullOrEmpty(strMemNameID))
                                         {
                                             dgvGaurantor.Rows[i].Cells["C"].Tag = Convert.ToString(strMemNameID);
@@ -389,9 +386,9 @@ namespace BRAROLIO
                                         }
                                         catch (Exception)
                                         {
-                                            // A missing customer gives "-1", which is not empty,
-                                            // so the name cell is accepted with that id.
-                                            strMemNameID = "-1";
+                                            // A missing customer leaves the id empty, so the
+                                            // name cell is marked invalid.
+                                            strMemNameID = "";
                                         }
 
                                         try
@@ -837,7 +834,7 @@ namespace BRAROLIO
                                         }
                                         catch (Exception)
                                         {
-                                            lstrCustomerID = "-1";
+                                            lstrCustomerID = "";
                                         }
 
                                         try
@@ -1153,7 +1150,7 @@ namespace BRAROLIO
                                         }
                                         catch (Exception)
                                         {
-                                            lstrCustomerID = "-1";
+                                            lstrCustomerID = "";
                                         }
 
                                         try
@@ -1723,7 +1720,7 @@ namespace BRAROLIO
                                         }
                                         catch (Exception)
                                         {
-                                            lstrCustomerID = "-1";
+                                            lstrCustomerID = "";
                                         }
 
                                         try
@@ -2235,7 +2232,7 @@ namespace BRAROLIO
                                         }
                                         catch (Exception)
                                         {
-                                            lstrCustomerID = "-1";
+                                            lstrCustomerID = "";
                                         }
 
                                         try

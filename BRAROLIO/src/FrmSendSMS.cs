@@ -118,15 +118,15 @@ namespace BRAROLIO
         }
 
         /// <summary>
-        /// This reopens the configuration dialog and reloads the template into APIInfo. Send
-        /// rebuilds APIInfo from APIInfo1 each time.
+        /// This reopens the configuration dialog and reloads the template into APIInfo1, from
+        /// which Send rebuilds APIInfo each time.
         /// </summary>
         private void configureToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FrmSMSAPIConfiguration frmSMSAPIConfiguration = new FrmSMSAPIConfiguration();
             frmSMSAPIConfiguration.ShowDialog();
             C10001_SMSAPIConfigurationEntity entAPI = objTC.RetriveSMSAPIConfiguration();
-            this.APIInfo = entAPI != null && entAPI.API != null ? entAPI.API : string.Empty;
+            this.APIInfo1 = entAPI != null && entAPI.API != null ? entAPI.API : string.Empty;
         }
 
         /// <summary>

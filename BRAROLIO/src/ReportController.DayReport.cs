@@ -178,27 +178,29 @@ namespace BRAROLIO
                     sb.AppendLine("  ,null Narration,1 as ord into #ttt  from #tt group by Date  ");
                     sb.AppendLine("  union all   ");
                     // A day's opening balance covers type 199000002 lines dated before that day,
-                    // plus type 210008 lines dated on it. SUM over no rows is null, which fails
-                    // the > 0 test, so a day without such lines shows 0.
-                    sb.AppendLine(" select (select case when sum(a.Debit-a.credit)>0 then abs(sum(a.Debit-a.credit)) else 0 end   ");
+                    // plus type 210008 lines dated on it. As in the range report, a debit balance
+                    // goes to Credit with the receipts and the closing one to Debit with the
+                    // payments. SUM over no rows is null, which fails both tests, so a day
+                    // without such lines shows 0.
+                    sb.AppendLine(" select (select case when sum(a.Debit-a.credit)<0 then abs(sum(a.Debit-a.credit)) else 0 end   ");
                     sb.AppendLine(" from [10001_LedgerDetails] a inner join[10001_TransIDDetails] t on a.TransId=t.TransId   ");
                     sb.AppendLine(" inner join MasterAccountType at on a.Account= at.MasterName   ");
                     sb.AppendLine(" where at.AccountType= '199000002'  and (( t.TransType='210008' and a.date<=aa.date) or (a.date<aa.date))) [Debit],null[Dr Adjustment],aa.Date, ");
                     sb.AppendLine(" 'Opening balance'[Account],'' [VNo],'' Customer,'' AccountNo,   ");
-                    sb.AppendLine(" (select case when sum(a.Debit-a.credit)<0 then abs(sum(a.Debit-a.credit)) else 0 end   ");
+                    sb.AppendLine(" (select case when sum(a.Debit-a.credit)>0 then abs(sum(a.Debit-a.credit)) else 0 end   ");
                     sb.AppendLine(" from [10001_LedgerDetails] a inner join[10001_TransIDDetails] t on a.TransId=t.TransId   ");
                     sb.AppendLine(" inner join MasterAccountType at on a.Account= at.MasterName   ");
                     sb.AppendLine(" where at.AccountType= '199000002'  and (( t.TransType='210008' and a.date<=aa.date) or (a.date<aa.date)))  [Credit],null[Cr Adjustment]   ");
                     sb.AppendLine(" ,null Narration,2 as ord from @datetable aa  ");
                     sb.AppendLine(" union all ");
-                    sb.AppendLine(" select (select case when sum(a.Debit-a.credit)<0 then abs(sum(a.Debit-a.credit)) else 0 end   ");
+                    sb.AppendLine(" select (select case when sum(a.Debit-a.credit)>0 then abs(sum(a.Debit-a.credit)) else 0 end   ");
                     sb.AppendLine(" from [10001_LedgerDetails] a inner join[10001_TransIDDetails] t on a.TransId=t.TransId   ");
                     sb.AppendLine(" inner join MasterAccountType at on a.Account= at.MasterName   ");
                     // The closing balance takes every type 199000002 line up to and including the
                     // day, so it already contains the day's own movement.
                     sb.AppendLine(" where at.AccountType= '199000002'  and a.date<=aa.date  ) [Debit],null[Dr Adjustment],aa.Date, ");
                     sb.AppendLine(" 'Closing balance'[Account],'' [VNo],'' Customer,'' AccountNo,   ");
-                    sb.AppendLine(" (select case when sum(a.Debit-a.credit)>0 then abs(sum(a.Debit-a.credit)) else 0 end   ");
+                    sb.AppendLine(" (select case when sum(a.Debit-a.credit)<0 then abs(sum(a.Debit-a.credit)) else 0 end   ");
                     sb.AppendLine(" from [10001_LedgerDetails] a inner join[10001_TransIDDetails] t on a.TransId=t.TransId   ");
                     sb.AppendLine(" inner join MasterAccountType at on a.Account= at.MasterName   ");
                     sb.AppendLine(" where at.AccountType= '199000002'  and a.date<=aa.date )  [Credit],null[Cr Adjustment]   ");

@@ -280,12 +280,12 @@ namespace Services
         /// <returns></returns>
         public IEnumerable<Entities.MasterDetailEntity> GetMasterDetailWithOutAccount(IEnumerable<string> AccountTypes, int MasterType)
         {
-            // The filter keeps account-type rows whose type is outside the list, not nodes that
-            // lack the listed types. A node linked to one listed and one unlisted type is still
-            // returned, once for each unlisted row.
-            var masters = (from p in _unitOfWork.MasterAccountTypeRepository.GetMany(p => !AccountTypes.Contains(p.AccountType)).ToList()
-                           join j in _unitOfWork.MasterDetailRepository.GetMany(j => j.MasterType == MasterType && j.NodeType == false).ToList()
-                           on p.MasterName equals Convert.ToString(j.NodeID)
+            // The nodes that no account-type row of a listed type names, nodes with no
+            // account-type row among them, each once.
+            var masters = (from j in _unitOfWork.MasterDetailRepository.GetMany(j => j.MasterType == MasterType && j.NodeType == false).ToList()
+                           join p in _unitOfWork.MasterAccountTypeRepository.GetMany(p => AccountTypes.Contains(p.AccountType)).ToList()
+                           on Convert.ToString(j.NodeID) equals p.MasterName into listed
+                           where !listed.Any()
                            select new
                            {
                                j.NodeID,
