@@ -148,23 +148,21 @@ namespace BRAROLIO
                 // this call even when the user cancels the comment.
                 IsClearData = true;
                 string Comment = string.Empty;
-                // The comment dialog opens inside the scope, so the scope is already open while
-                // the user types. Cancelling disposes the scope without Complete, and nothing is
-                // committed.
+                // The comment dialog opens before the transaction scope, so time spent in it
+                // does not count against the scope's timeout. Cancelling it returns false before
+                // anything is deleted.
+                FrmUpdateComment objFrmUpdateComment = new FrmUpdateComment();
+                objFrmUpdateComment.ShowDialog();
+                if (objFrmUpdateComment.Status)
+                {
+                    Comment = objFrmUpdateComment.Comment;
+                }
+                else
+                {
+                    return false;
+                }
                 using (TransactionScope ts = new TransactionScope())
                 {
-                    FrmUpdateComment objFrmUpdateComment = new FrmUpdateComment();
-                    objFrmUpdateComment.ShowDialog();
-                    if (objFrmUpdateComment.Status)
-                    {
-                        Comment = objFrmUpdateComment.Comment;
-                    }
-                    else
-                    {
-                        ts.Dispose();
-                        return false;
-                    }
-
                     bool status = LstTransId.Count > 0;
                     // Every voucher in the list is deleted under the same scope, so a range is
                     // either committed together or rolled back together.

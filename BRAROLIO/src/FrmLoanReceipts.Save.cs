@@ -887,15 +887,15 @@ namespace BRAROLIO
                                                 txtRemarks.Text, string.Empty,lstLedgerEntity);
 
 
-                                        // This call's return value is dropped, unlike the other
-                                        // InsertAccountLedgerNew calls. Nothing in the shown code
-                                        // keeps its row.
-                                        objTC.InsertAccountLedgerNew(TransId,
+                                        // The combined row is added to the account ledger
+                                        // list, as in the same branch case.
+                                        lstAccLedger = objTC.InsertAccountLedgerNew(TransId,
                                         LedgerDate,
                                         lueAccountNo.EditValue == null ? ConstantVariables.MinusOne : lueAccountNo.EditValue.ToString(),
                                         AccountBranchReceivableAccount,
                                         lueMemName.EditValue.ToString(), 0,
-                                       (txtAdjusPr.Text == null || Convert.ToString(txtAdjusPr.Text) == string.Empty ? 0 : Convert.ToDecimal(txtAdjusPr.Text)) + (txtAdjusInt.Text == null || Convert.ToString(txtAdjusInt.Text) == string.Empty ? 0 : Convert.ToDecimal(txtAdjusInt.Text)), txtRemarks.Text, TransId);
+                                       (txtAdjusPr.Text == null || Convert.ToString(txtAdjusPr.Text) == string.Empty ? 0 : Convert.ToDecimal(txtAdjusPr.Text)) + (txtAdjusInt.Text == null || Convert.ToString(txtAdjusInt.Text) == string.Empty ? 0 : Convert.ToDecimal(txtAdjusInt.Text)), txtRemarks.Text, TransId,
+                                       lstAccLedger);
                                     }
                                     else
                                     {

@@ -574,8 +574,8 @@ namespace BRAROLIO
 
         /// <summary>
         /// Same month walk as calNewInterest30Days, but each fully covered month adds a flat
-        /// BalanceAmt × intRate / 1200, which is one twelfth of a yearly percentage. Only the last
-        /// partial month is charged by days through CalValue. Example: 1000 at 12 gives 10 for each
+        /// BalanceAmt × intRate / 1200, which is one twelfth of a yearly percentage. A partial first
+        /// or last month is charged by days through CalValue. Example: 1000 at 12 gives 10 for each
         /// full month.
         /// </summary>
         public decimal calNewInterestMonthWiseDays(decimal intRate, decimal BalanceAmt, DateTime date, DateTime LICDate, int AddDay)
@@ -599,15 +599,14 @@ namespace BRAROLIO
                     if (intDaysCount >= (DaysCountIssueDate - intIssueMonth + 1))
                     {
                         DaysCount = DaysCountIssueDate - intIssueMonth + 1;
-                        // DaysCount is set here but not used by the flat monthly charge on the
-                        // next line, so month length has no effect on full months.
                         if (DaysCount == DaysCountIssueDate)
                         {
                             DaysCount = 30;
                         }
-                        // The first month gets the flat monthly charge only when it is covered to
-                        // its end. If LICDate is mid-month, that still counts as a whole month.
-                        intAmt = intAmt + (BalanceAmt * intRate / 1200);
+                        // The first month gets the flat monthly charge only when LICDate is the
+                        // 1st, so the whole month is covered. From mid-month, its days to the
+                        // month end are charged by days, as the last partial month is.
+                        intAmt = intAmt + (intIssueMonth == 1 ? (BalanceAmt * intRate / 1200) : (BalanceAmt * DaysCount * intRate / CalValue));
                         intDaysCount = intDaysCount - (DaysCountIssueDate - intIssueMonth + 1);
                     }
                     else

@@ -136,10 +136,9 @@ namespace BRAROLIO
 
         private void txtMaximum_Leave(object sender, EventArgs e)
         {
-            // Reorder level is maximum minus minimum, for example 50 and 20 give 30.
-            // Convert.ToInt32 throws on empty or non-numeric text. An empty minimum also throws,
-            // because there is no null here, only "".
-            txtReOrder.Text = Convert.ToString((Convert.ToInt32(txtMaximum.Text) - Convert.ToInt32(txtMinimum.Text)));
+            // Reorder level is maximum minus minimum, for example 50 and 20 give 30. An empty
+            // box counts as 0, as the save sends it; non-numeric text throws.
+            txtReOrder.Text = Convert.ToString(((txtMaximum.Text == null || txtMaximum.Text == string.Empty ? 0 : Convert.ToInt32(txtMaximum.Text)) - (txtMinimum.Text == null || txtMinimum.Text == string.Empty ? 0 : Convert.ToInt32(txtMinimum.Text))));
         }
 
         private void txtP1_Leave(object sender, EventArgs e)

@@ -666,9 +666,8 @@ namespace BRAROLIO
 
 
                             // The group name is turned into a NodeID using the master type "1001".
-                            // The dictionary key uses gvReport.Columns indexed by the row handle,
-                            // not the clicked column.
-                            string NodeID = objFC.GetNodeIdByGroupName(Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + gvReport.Columns[info.RowHandle].FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))), "1001");
+                            // The dictionary key is the row and the clicked column.
+                            string NodeID = objFC.GetNodeIdByGroupName(Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + info.Column.FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))), "1001");
                             string ReportType = "RG";
                             string ReportKey = ReportName;
                             string rType = reportType;
@@ -688,7 +687,7 @@ namespace BRAROLIO
                                 return;
                             }
 
-                            string NodeID = objFC.GetNodeIdByGroupName(Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + gvReport.Columns[info.RowHandle].FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))), "1001");
+                            string NodeID = objFC.GetNodeIdByGroupName(Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + info.Column.FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))), "1001");
                             string ReportType = "PG";
                             string ReportKey = ReportName;
                             string rType = reportType;
@@ -709,7 +708,7 @@ namespace BRAROLIO
                             {
                                 // Resolves a master of type 1001 by exact Name. If no entry
                                 // matches, or the lookup throws, NodeID is left as "".
-                                NodeID = FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + gvReport.Columns[info.RowHandle].FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001) != null ? Convert.ToString(FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + gvReport.Columns[info.RowHandle].FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001).NodeID) : "";
+                                NodeID = FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + info.Column.FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001) != null ? Convert.ToString(FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + info.Column.FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001).NodeID) : "";
                             }
                             catch (Exception ex)
                             {
@@ -732,7 +731,7 @@ namespace BRAROLIO
                             string NodeID = "";
                             try
                             {
-                                NodeID = FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + gvReport.Columns[info.RowHandle].FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001) != null ? Convert.ToString(FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + gvReport.Columns[info.RowHandle].FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001).NodeID) : "";
+                                NodeID = FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + info.Column.FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001) != null ? Convert.ToString(FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + info.Column.FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001).NodeID) : "";
                             }
                             catch (Exception ex)
                             {
@@ -857,7 +856,7 @@ namespace BRAROLIO
                             string NodeID = "";
                             try
                             {
-                                NodeID = FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + gvReport.Columns[info.RowHandle].FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001) != null ? Convert.ToString(FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + gvReport.Columns[info.RowHandle].FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001).NodeID) : "";
+                                NodeID = FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + info.Column.FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001) != null ? Convert.ToString(FrmMainForm.lstMDEnt.Find(p => p.Name == Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + info.Column.FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))) && p.MasterType == 1001).NodeID) : "";
                             }
                             catch (Exception ex)
                             {
@@ -962,7 +961,7 @@ namespace BRAROLIO
                                     }
 
 
-                                    string NodeID = objFC.GetNodeIdByGroupName(Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + gvReport.Columns[info.RowHandle].FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))), "1001");
+                                    string NodeID = objFC.GetNodeIdByGroupName(Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + info.Column.FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))), "1001");
                                     string ReportType = "";
                                     string ReportKey = ReportName;
                                     string rType = reportType;
@@ -984,8 +983,7 @@ namespace BRAROLIO
 
 
                                     // The Assets side uses the clicked column for the dictionary
-                                    // key. The Liabilities side above indexes the columns by row
-                                    // handle instead.
+                                    // key, as the Liabilities side above does.
                                     string NodeID = objFC.GetNodeIdByGroupName(Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + info.Column.FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))), "1001");
                                     string ReportType = "";
                                     string ReportKey = ReportName;
@@ -1061,7 +1059,7 @@ namespace BRAROLIO
                                 {
                                     if (view.GetRowCellValue(info.RowHandle, "Amount") != DBNull.Value || view.GetRowCellValue(info.RowHandle, "Total") != DBNull.Value)
                                     {
-                                        string NodeID = objFC.GetNodeIdByGroupName(Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + gvReport.Columns[info.RowHandle].FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))), "1001");
+                                        string NodeID = objFC.GetNodeIdByGroupName(Convert.ToString(chkLanguage.Checked == true && cells.TryGetValue((info.RowHandle.ToString() + ";" + info.Column.FieldName), out Cellvalue) == true ? Cellvalue.ToString() : Convert.ToString(view.GetRowCellValue(info.RowHandle, info.Column.FieldName))), "1001");
                                         string ReportType = "";
                                         string ReportKey = ReportName;
                                         string rType = reportType;

@@ -76,5 +76,18 @@ namespace UnitTests
 
             Assert.Equal(400m, Convert.ToDecimal(gview.GetRowCellValue(handle, "Amt")));
         }
+
+        [Fact]
+        public void MonthWiseInterestChargesAMidMonthStartByDays()
+        {
+            FrmLoanReceipts form = (FrmLoanReceipts)FormatterServices.GetUninitializedObject(typeof(FrmLoanReceipts));
+            SetField(form, "CalValue", 36500);
+
+            // 36500 at 12 per cent from 25 Jan to 1 Mar 2024: the 7 days of January by days (84),
+            // then February as a whole month (365).
+            decimal interest = form.calNewInterestMonthWiseDays(12m, 36500m, new DateTime(2024, 3, 1), new DateTime(2024, 1, 25), 0);
+
+            Assert.Equal(449m, interest);
+        }
     }
 }

@@ -36,6 +36,22 @@ namespace UnitTests
         }
 
         [Fact]
+        public void LeavingTheMaximumWithTheMinimumEmptyTakesTheMinimumAsZero()
+        {
+            // A product with maximum 50 and no minimum: the save sends the empty minimum as 0.
+            object objFrmMaster = FormatterServices.GetUninitializedObject(typeof(FrmMaster));
+            TextEdit txtReOrder = new TextEdit();
+            SetField(objFrmMaster, "txtMaximum", new TextEdit { Text = "50" });
+            SetField(objFrmMaster, "txtMinimum", new TextEdit());
+            SetField(objFrmMaster, "txtReOrder", txtReOrder);
+
+            typeof(FrmMaster).GetMethod("txtMaximum_Leave", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(objFrmMaster, new object[] { null, EventArgs.Empty });
+
+            Assert.Equal("50", txtReOrder.Text);
+        }
+
+        [Fact]
         public void ClearingAChosenSubCasteAndReligionDoesNotThrow()
         {
             // Clear() after a save, or on picking another master, sets every lookup to null.

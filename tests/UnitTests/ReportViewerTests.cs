@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
@@ -103,13 +104,7 @@ namespace UnitTests
             dt.Columns.Add("MemberNo");
             dt.Columns.Add("MemberName");
             dt.Rows.Add("M404", "Ravi");
-            GridControl grid = new GridControl();
-            GridView view = new GridView();
-            grid.MainView = view;
-            grid.DataSource = dt;
-            Form host = new Form();
-            host.Controls.Add(grid);
-            host.Show();
+            Form host = ShowReport(dt, out GridControl grid, out GridView view);
             FrmReportViewer dues = (FrmReportViewer)FormatterServices.GetUninitializedObject(typeof(FrmReportViewer));
             SetField(dues, "ReportName", "332006");
             List<MasterDetailEntity> masters = FrmMainForm.lstMDEnt;
@@ -118,17 +113,50 @@ namespace UnitTests
             FrmMainForm.objFrmReportViewer = null;
             try
             {
-                DataGridView table = (DataGridView)typeof(GridControl).GetField("Table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
-                Rectangle cell = table.GetCellDisplayRectangle(0, 0, false);
-                Point pt = new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2);
-                typeof(FrmReportViewer).GetMethod("DoRowDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(dues, new object[] { view, pt });
+                DoubleClick(dues, grid, view, 0);
 
                 Assert.Null(FrmMainForm.objFrmReportViewer);
             }
             finally
             {
                 FrmMainForm.objFrmReportViewer = before;
+                FrmMainForm.lstMDEnt = masters;
+                host.Close();
+            }
+        }
+
+        [Fact]
+        public void ATranslatedReceiptInTheCashAndBankReportOpensItsOwnAccount()
+        {
+            // Report 332011 shown translated: row 1's Receipts cell shows "Nagadu" for the account Cash.
+            DataTable dt = new DataTable();
+            foreach (string name in new[] { "Receipts", "Amount", "Total", "Amount ", "Total " })
+                dt.Columns.Add(name);
+            dt.Rows.Add("Bank", "10", DBNull.Value, DBNull.Value, DBNull.Value);
+            dt.Rows.Add("Nagadu", "25", DBNull.Value, DBNull.Value, DBNull.Value);
+            Form host = ShowReport(dt, out GridControl grid, out GridView view);
+            FrmReportViewer viewer = (FrmReportViewer)FormatterServices.GetUninitializedObject(typeof(FrmReportViewer));
+            SetField(viewer, "ReportName", "332011");
+            SetField(viewer, "reportType", "Cash and Bank Report");
+            SetField(viewer, "gvReport", view);
+            SetField(viewer, "chkLanguage", new CheckEdit { Checked = true });
+            SetField(viewer, "cells", new Dictionary<string, object> { { "1;Receipts", "Cash" } });
+            viewer.dtpfromdate = new DateEdit();
+            viewer.dtpTodate = new DateEdit();
+            SetField(viewer, "lueFinacialYear", new LookUpEdit { EditValue = "1" });
+            List<MasterDetailEntity> masters = FrmMainForm.lstMDEnt;
+            FrmMainForm.lstMDEnt = new List<MasterDetailEntity> { new MasterDetailEntity { NodeID = 9, Name = "Cash", MasterType = 1001 } };
+            try
+            {
+                DoubleClick(viewer, grid, view, 1);
+
+                FrmShowSubReport sub = Application.OpenForms.OfType<FrmShowSubReport>().Single();
+                Assert.Equal("9", typeof(FrmShowSubReport).GetField("strNodeID", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sub));
+            }
+            finally
+            {
+                foreach (FrmShowSubReport sub in Application.OpenForms.OfType<FrmShowSubReport>().ToList())
+                    sub.Close();
                 FrmMainForm.lstMDEnt = masters;
                 host.Close();
             }
@@ -161,6 +189,28 @@ namespace UnitTests
                 Reads++;
                 return "1";
             }
+        }
+
+        // Shows the report's rows in a grid on a form, as the viewer does.
+        private static Form ShowReport(DataTable dt, out GridControl grid, out GridView view)
+        {
+            grid = new GridControl();
+            view = new GridView();
+            grid.MainView = view;
+            grid.DataSource = dt;
+            Form host = new Form();
+            host.Controls.Add(grid);
+            host.Show();
+            return host;
+        }
+
+        // Double-clicks the first cell of the given row.
+        private static void DoubleClick(FrmReportViewer viewer, GridControl grid, GridView view, int row)
+        {
+            DataGridView table = (DataGridView)typeof(GridControl).GetField("Table", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+            Rectangle cell = table.GetCellDisplayRectangle(0, row, false);
+            typeof(FrmReportViewer).GetMethod("DoRowDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(viewer, new object[] { view, new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2) });
         }
 
         private static void SetField(object target, string name, object value)
