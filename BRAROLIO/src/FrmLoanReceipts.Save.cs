@@ -24,8 +24,8 @@ namespace BRAROLIO
         /// <summary>
         /// Builds and sends one loan receipt: validates branch posting accounts, fixes the voucher
         /// number, assembles receipt, payment, transfer, scroll and ledger entries, and posts them
-        /// together in a single InsertLoanReceipts call. Returns true only when that call has been
-        /// made; every earlier exit returns false with nothing sent.
+        /// together in a single InsertLoanReceipts call. Returns true only when that call has saved;
+        /// every earlier exit returns false with nothing sent.
         /// </summary>
         bool SaveInfoNew()
         {
@@ -315,7 +315,7 @@ namespace BRAROLIO
                         (txtDiscountAmount.Text == null || txtDiscountAmount.Text == "") ? Convert.ToDecimal(0) : Convert.ToDecimal(txtDiscountAmount.Text),
                         (lueDiscountAccount.EditValue == DBNull.Value || lueDiscountAccount.EditValue == null) ? "" : Convert.ToString(lueDiscountAccount.EditValue),
                         (txtSubsidy2.Text == null || txtSubsidy2.Text == "") ? Convert.ToDecimal(0) : Convert.ToDecimal(txtSubsidy2.Text),
-                          (txtPendingInterest.Text == null || txtPendingInterest.Text == "") ? Convert.ToDecimal(0) : Convert.ToDecimal(txtPendingInterest.Text), Convert.ToDecimal(txtEMIAdjustedAmount.Text),
+                          (txtPendingInterest.Text == null || txtPendingInterest.Text == "") ? Convert.ToDecimal(0) : Convert.ToDecimal(txtPendingInterest.Text), (txtEMIAdjustedAmount.Text == null || txtEMIAdjustedAmount.Text == "") ? Convert.ToDecimal(0) : Convert.ToDecimal(txtEMIAdjustedAmount.Text),
                         (txtRebateAmount.Text == null || txtRebateAmount.Text == "") ? Convert.ToDecimal(0) : Convert.ToDecimal(txtRebateAmount.Text),
                         (txtEMIPrinciple.Text == null || txtEMIPrinciple.Text == "") ? Convert.ToDecimal(0) : Convert.ToDecimal(txtEMIPrinciple.Text),
                         (txtPreclosingCharges.Text == null || txtPreclosingCharges.Text == "") ? Convert.ToDecimal(0) : Convert.ToDecimal(txtPreclosingCharges.Text),
@@ -381,10 +381,7 @@ namespace BRAROLIO
                                 C13001_ScrollDetailsEntity lstSDEntityOtherSide = new C13001_ScrollDetailsEntity();
 
 
-                                // These amount fields are parsed without an empty check. An empty
-                                // box throws here even though the ternary inside the call would
-                                // have treated it as 0.
-                                if (System.Convert.ToDecimal(txtAdjusPr.Text) > 0)
+                                if (ToDecimal(txtAdjusPr.Text) > 0)
                                 {
                                     lstSDEntityOneSide = new C13001_ScrollDetailsEntity();
                                     lstSDEntityOtherSide = new C13001_ScrollDetailsEntity();
@@ -422,7 +419,7 @@ namespace BRAROLIO
                                 // Interest is credited to the interest account of the loan type
                                 // held in objC13001_AccountTypeDetailsEntitty. That object must be
                                 // loaded before saving.
-                                if (System.Convert.ToDecimal(txtAdjusInt.Text) > 0)
+                                if (ToDecimal(txtAdjusInt.Text) > 0)
                                 {
                                     lstSDEntityOneSide = new C13001_ScrollDetailsEntity();
                                     lstSDEntityOtherSide = new C13001_ScrollDetailsEntity();
@@ -450,7 +447,7 @@ namespace BRAROLIO
                                 // Penal interest uses the same interest account as regular
                                 // interest. The "-ADP" and "-AABDP" suffixes keep its rows apart
                                 // from the interest rows.
-                                if (System.Convert.ToDecimal(txtAdjustedPenalInt.Text) > 0)
+                                if (ToDecimal(txtAdjustedPenalInt.Text) > 0)
                                 {
 
                                     lstSDEntityOneSide = new C13001_ScrollDetailsEntity();
@@ -479,7 +476,7 @@ namespace BRAROLIO
 
                                 // Charges post a main branch row and an account branch row, as
                                 // principal and interest do.
-                                if (System.Convert.ToDecimal(txtChargesAmount.Text) > 0)
+                                if (ToDecimal(txtChargesAmount.Text) > 0)
                                 {
 
                                     lstSDEntityOneSide = new C13001_ScrollDetailsEntity();
@@ -507,7 +504,7 @@ namespace BRAROLIO
 
                                 }
                                 // Preclosing charges post both rows, as charges do.
-                                if (System.Convert.ToDecimal(txtAdjustedPreclosingCharges.Text) > 0)
+                                if (ToDecimal(txtAdjustedPreclosingCharges.Text) > 0)
                                 {
 
 
@@ -536,7 +533,7 @@ namespace BRAROLIO
 
                                 // Discount posts both rows too, with the amount on the other side
                                 // of each row than the other pairs.
-                                if (System.Convert.ToDecimal(txtDiscountAmount.Text) > 0)
+                                if (ToDecimal(txtDiscountAmount.Text) > 0)
                                 {
 
                                     lstSDEntityOneSide = new C13001_ScrollDetailsEntity();
@@ -587,7 +584,7 @@ namespace BRAROLIO
 
                                 // With the same branch, principal is posted straight to the loan's
                                 // account type rather than through a branch payable account.
-                                if (System.Convert.ToDecimal(txtAdjusPr.Text) > 0)
+                                if (ToDecimal(txtAdjusPr.Text) > 0)
                                 {
                                     lstSDEntityBranch = new C13001_ScrollDetailsEntity();
 
@@ -605,7 +602,7 @@ namespace BRAROLIO
 
 
 
-                                if (System.Convert.ToDecimal(txtAdjusInt.Text) > 0)
+                                if (ToDecimal(txtAdjusInt.Text) > 0)
                                 {
                                     lstSDEntityBranch = new C13001_ScrollDetailsEntity();
 
@@ -619,7 +616,7 @@ namespace BRAROLIO
                                     lstSDEntity.Add(lstSDEntityBranch);
                                 }
 
-                                if (System.Convert.ToDecimal(txtAdjustedPenalInt.Text) > 0)
+                                if (ToDecimal(txtAdjustedPenalInt.Text) > 0)
                                 {
 
                                     lstSDEntityBranch = new C13001_ScrollDetailsEntity();
@@ -635,7 +632,7 @@ namespace BRAROLIO
                                 }
 
 
-                                if (System.Convert.ToDecimal(txtChargesAmount.Text) > 0)
+                                if (ToDecimal(txtChargesAmount.Text) > 0)
                                 {
 
                                     lstSDEntityBranch = new C13001_ScrollDetailsEntity();
@@ -649,7 +646,7 @@ namespace BRAROLIO
 
                                     lstSDEntity.Add(lstSDEntityBranch);
                                 }
-                                if (System.Convert.ToDecimal(txtAdjustedPreclosingCharges.Text) > 0)
+                                if (ToDecimal(txtAdjustedPreclosingCharges.Text) > 0)
                                 {
 
                                     lstSDEntityBranch = new C13001_ScrollDetailsEntity();
@@ -666,7 +663,7 @@ namespace BRAROLIO
                                 }
 
 
-                                if (System.Convert.ToDecimal(txtDiscountAmount.Text) > 0)
+                                if (ToDecimal(txtDiscountAmount.Text) > 0)
                                 {
 
                                     lstSDEntityBranch = new C13001_ScrollDetailsEntity();
@@ -702,7 +699,7 @@ namespace BRAROLIO
                             // instead of the interest account.
                             C13001_ScrollDetailsEntity lstSDEntityMainBranch = new C13001_ScrollDetailsEntity();
 
-                            if (System.Convert.ToDecimal(txtAdjusPr.Text) > 0)
+                            if (ToDecimal(txtAdjusPr.Text) > 0)
                             {
                                 lstSDEntityMainBranch = new C13001_ScrollDetailsEntity();
 
@@ -720,7 +717,7 @@ namespace BRAROLIO
 
 
 
-                            if (System.Convert.ToDecimal(txtAdjusInt.Text) > 0)
+                            if (ToDecimal(txtAdjusInt.Text) > 0)
                             {
                                 lstSDEntityMainBranch = new C13001_ScrollDetailsEntity();
 
@@ -734,7 +731,7 @@ namespace BRAROLIO
                                 lstSDEntity.Add(lstSDEntityMainBranch);
                             }
 
-                            if (System.Convert.ToDecimal(txtAdjustedPenalInt.Text) > 0)
+                            if (ToDecimal(txtAdjustedPenalInt.Text) > 0)
                             {
 
                                 lstSDEntityMainBranch = new C13001_ScrollDetailsEntity();
@@ -752,7 +749,7 @@ namespace BRAROLIO
                             }
 
 
-                            if (System.Convert.ToDecimal(txtChargesAmount.Text) > 0)
+                            if (ToDecimal(txtChargesAmount.Text) > 0)
                             {
 
                                 lstSDEntityMainBranch = new C13001_ScrollDetailsEntity();
@@ -766,7 +763,7 @@ namespace BRAROLIO
 
                                 lstSDEntity.Add(lstSDEntityMainBranch);
                             }
-                            if (System.Convert.ToDecimal(txtAdjustedPreclosingCharges.Text) > 0)
+                            if (ToDecimal(txtAdjustedPreclosingCharges.Text) > 0)
                             {
 
                                 lstSDEntityMainBranch = new C13001_ScrollDetailsEntity();
@@ -783,7 +780,7 @@ namespace BRAROLIO
                             }
 
 
-                            if (System.Convert.ToDecimal(txtDiscountAmount.Text) > 0)
+                            if (ToDecimal(txtDiscountAmount.Text) > 0)
                             {
 
                                 lstSDEntityMainBranch = new C13001_ScrollDetailsEntity();
@@ -1465,7 +1462,11 @@ namespace BRAROLIO
                     job.Add("ImportReceiptAdjustedDetails", JsonConvert.SerializeObject(LstSaveImportReceiptAdjustedDetails));
                     // Everything is sent in this one call. No local data is written before it, so
                     // a failure here leaves nothing half saved on the client side.
-                    objTC.InsertLoanReceipts(job);
+                    if (objTC.InsertLoanReceipts(job) == "Faild")
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("Data not Saved", this.Text);
+                        return false;
+                    }
 
                     // The confirmation shows the series and number. It adds each scroll number
                     // above zero, and ScrollNumber1 appears only on the cross-branch path that
@@ -1506,8 +1507,8 @@ namespace BRAROLIO
 
 
 
-                    // True is returned once InsertLoanReceipts has come back without throwing. Its
-                    // result is not checked.
+                    // True is returned once InsertLoanReceipts has answered with anything but
+                    // "Faild".
                     return true;
                 }
                 else

@@ -186,7 +186,11 @@ namespace BRAROLIO
                     objGeneralHeaderEntity.UpdateCommment = IsUpdate ? UpdateComment : "";
                     JObject objV_header = new JObject();
                     objV_header.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
-                    objTC.GetLoanReceipts(objV_header);
+                    DataSet dsDelete = objTC.GetLoanReceipts(objV_header);
+                    if (dsDelete.Tables.Count < 2 || Convert.ToString(dsDelete.Tables[1].Rows[0][0]) != "Success")
+                    {
+                        return false;
+                    }
 
                 }
                 return true;

@@ -429,7 +429,11 @@ namespace BRAROLIO
                     jsonOut.Add("LoanOpeningDetails", Newtonsoft.Json.JsonConvert.SerializeObject(LstSaveLoanOpeningDetails));
 
 
-                    objTC.InsertLoanBowworing(jsonOut);
+                    if (objTC.InsertLoanBowworing(jsonOut) == "Faild")
+                    {
+                        XtraMessageBox.Show("Data not Saved", this.Text);
+                        return false;
+                    }
                     #endregion Save Book Day Transactions
 
                     if (FrmMainForm.lstFCDEnt.Find(fcd => fcd.Id == (long)FeatureFormId.DebugSpringUnder).Status) //Feature Configuration

@@ -436,13 +436,13 @@ namespace BRAROLIO
             objFC.GetTranslateText(lstl, "GI", lstTransalateTextDetailsEntity);
         }
         /// <summary>
-        /// Gathers the pages of the paid-details tab control into a list.
+        /// Gathers the pages of the pendings tab control into a list.
         /// </summary>
         private List<DevExpress.XtraTab.XtraTabPage> GetTabPagesControl()
         {
             List<DevExpress.XtraTab.XtraTabPage> tabLst = new List<DevExpress.XtraTab.XtraTabPage>();
             // Get the tabpage collection
-            System.Windows.Forms.TabControl.TabPageCollection controls = tcPaidDetails.TabPages;
+            DevExpress.XtraTab.XtraTabPageCollection controls = tcPendings.TabPages;
 
             foreach (DevExpress.XtraTab.XtraTabPage ctrl in controls)
             {

@@ -32,9 +32,8 @@ namespace BRAROLIO
                     ButtonClicked = true;
                     objMC.ClearBackColor(tvMaster);
                     string strSearchText = "";
-                    // In submodule 103 this block runs first, and then the MenuID block below runs
-                    // as well. In that case the lookup and RetriveMasterdata can run twice for one
-                    // click.
+                    // In submodule 103 this block selects and loads the node and returns before
+                    // the MenuID block below.
                     if (FrmLogin.SubModuleId == 103)
                     {
                         // For master type 1302 the node is matched on the display text together
@@ -80,6 +79,7 @@ namespace BRAROLIO
                             ButtonClicked = false;
                             tvMaster.Focus();
                         }
+                        return;
                     }
 
 

@@ -1447,9 +1447,13 @@ namespace BRAROLIO
                     objGeneralHeaderEntity.UpdateCommment = IsUpdate ? Comment : "";
                     JObject pObj = new JObject();
                     pObj.Add("Header", JsonConvert.SerializeObject(objGeneralHeaderEntity));
-                    // Each voucher is sent as its own request with action 104. The reply is not
-                    // read, so the method returns true whenever the user confirmed.
-                    objTC.GetNotices(pObj);
+                    // Each voucher is sent as its own request with action 104. A reply other than
+                    // Success (second table) stops there and returns false.
+                    DataSet dsDelete = objTC.GetNotices(pObj);
+                    if (dsDelete.Tables.Count < 2 || Convert.ToString(dsDelete.Tables[1].Rows[0][0]) != "Success")
+                    {
+                        return false;
+                    }
                 }
 
 

@@ -48,8 +48,8 @@ namespace BRAROLIO
             sb.AppendLine(" inner join [10001_GeneralInfoDetails] d on d.TransId = c.TransId    ");
             sb.AppendLine(" inner join [10001_TransIDDetails] t on t.TransId = c.TransId    ");
             sb.AppendLine("  left join  #TempMemShareClosing mm on mm.MemberNo=MemberShipNo and mm.CustomerCode=c.CustomerCode and mm.rownumber=1 ");
-            sb.AppendLine(" inner join \t(Select top 1 ShareAccount,aa.Category,aa.WEF from [10001_CategoryAcctDetails] aa   ");
-            sb.AppendLine(" )\tsc\t\ton sc.Category =c.Category and sc.WEF <= '" + Todate.ToString("MM-dd-yyyy") + "'   ");
+            sb.AppendLine(" inner join \t(Select ShareAccount,aa.MasterId,aa.Category,aa.WEF from [10001_CategoryAcctDetails] aa where aa.WEF=(select max(a1.WEF) from [10001_CategoryAcctDetails] a1 where a1.MasterId=aa.MasterId and a1.Category=aa.Category and a1.WEF <= '" + Todate.ToString("MM-dd-yyyy") + "')  ");
+            sb.AppendLine(" )\tsc\t\ton sc.Category =c.Category and sc.MasterId = d.Branch and sc.WEF <= '" + Todate.ToString("MM-dd-yyyy") + "'   ");
             sb.AppendLine("  where d.date <= '" + Todate.ToString("MM-dd-yyyy") + "'  and MemberShipNo= @MemberNo  and c.RowId = @Memname and ISNULL(Executive,'')<>'2'   ");
             if (Branch != "-1")
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
@@ -155,6 +156,7 @@ namespace BRAROLIO
             else
             {
                 StringBuilder sb = new StringBuilder();
+                List<SqlParameter> prms = new List<SqlParameter> { new SqlParameter("@FromDate", FromDate.Date) };
                 #region OpeningBalanceListing
                 sb.AppendLine(" select l.date date,(t.VSeries + ' ' + convert(varchar(15), t.VNumber))[VNo]       ");
                 sb.AppendLine(" ,g.branch[Branch], g.Currency\t\t\t\t\t\t\t\t\t\t\t\t       ");
@@ -170,8 +172,10 @@ namespace BRAROLIO
                 sb.AppendLine(" into #temp1   from[10001_LedgerDetails] l \t\t\t\t\t\t\t\t\t       ");
                 sb.AppendLine(" inner join[10001_GeneralInfoDetails] g on l.TransId = g.TransId \t\t\t       ");
                 sb.AppendLine(" inner join[10001_TransIDDetails] t on t.TransId = l.TransId \t\t\t\t  \t   ");
-                sb.AppendLine(" where l.date< '04-01-2020' and Account<>'999999'\t\t\t\t\t\t\t       ");
+                sb.AppendLine(" where l.date< @FromDate and Account<>'999999'\t\t\t\t\t\t\t       ");
                 sb.AppendLine(" and(l.debit + l.credit) <> 0                                                      ");
+                sb.AppendLine(InFilter("g.Branch", Branch, SBrachs, prms) + InFilter("l.Account", Acct, SAccounts, prms) + InFilter("g.Currency", currency, sCurrency, prms) + InFilter("g.Executive", executive, sExecutive, prms) + InFilter("l.Division", division, sDivision, prms)
+                    + InFilter("l.Department", department, sDepart, prms) + InFilter("l.Project", project, sProject, prms) + InFilter("l.ProfitCenter", profitCenter, sPC, prms) + InFilter("l.CostCenter", costCenter, sCC, prms));
                 sb.AppendLine(" group by l.date,t.VSeries,t.VNumber, g.branch, g.Currency, l.Account\t\t  \t   ");
                 sb.AppendLine(" ,l.ContraAccount,InstrumentNo,InstrumentDate\t\t\t\t\t\t\t\t       ");
                 sb.AppendLine(" , g.Remarks, l.Narration,t.TransType,InDate \t\t\t\t\t\t\t\t  \t   ");
@@ -193,7 +197,7 @@ namespace BRAROLIO
                 sb.AppendLine(" ,[Instrument No],  [InstrumentDate],[Instrument Details],Narration from #temp2 \t");
                 sb.AppendLine(" order by rnk asc \t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t");
                 sb.AppendLine(" drop table #temp1 drop table #temp2 \t\t\t\t\t\t\t\t\t\t\t\t");
-                DataTable dt = objTC.GetDataTableUsingQry(sb.ToString());
+                DataTable dt = objTTCC.GetDataTableUsingParams(sb.ToString(), prms.ToArray());
                 ds.Tables.Add(dt);
                 #endregion
             }

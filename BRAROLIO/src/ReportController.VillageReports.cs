@@ -113,6 +113,10 @@ namespace BRAROLIO
                 builder.AppendLine(" INNER JOIN [dbo].[10001_GeneralInfoDetails] b on a.TransId = b.TransId   INNER JOIN [dbo].[10001_OpeningBalanceDetails] c on b.TransId = c.TransId ");
                 builder.AppendLine(" INNER JOIN [dbo].[13001_AccountPaymentDetails] pd on pd.TransId = c.TransId  and pd.RowId=c.RowId inner join[10001_AddressInfoDetails] d on pd.Customer = d.MasterName  inner join MasterGeneralDetails mg on mg.MasterName=pd.Customer ");
                 builder.AppendLine(" where  b.Remarks=''  and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
+                if (!sVillageName && VillageName != "-1")
+                {
+                    builder.AppendLine("and d.City in (" + SqlInParams(VillageName, prms) + ")");
+                }
                 if (!sDistrict && District != "-1")
                 {
                     builder.AppendLine("and d.District in (" + SqlInParams(District, prms) + ")");
@@ -132,6 +136,10 @@ namespace BRAROLIO
                 builder.AppendLine(" INNER JOIN [dbo].[10001_GeneralInfoDetails] b on a.TransId = b.TransId   INNER JOIN [dbo].[10001_OpeningBalanceDetails] c on b.TransId = c.TransId ");
                 builder.AppendLine(" INNER JOIN [dbo].[13001_AccountPaymentDetails] pd on pd.TransId = c.TransId  and pd.RowId=c.RowId inner join[10001_AddressInfoDetails] d on pd.Customer = d.MasterName  inner join MasterGeneralDetails mg on mg.MasterName=pd.Customer");
                 builder.AppendLine(" where  lower(b.Remarks)='interest'   and b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
+                if (!sVillageName && VillageName != "-1")
+                {
+                    builder.AppendLine("and d.City in (" + SqlInParams(VillageName, prms) + ")");
+                }
                 if (!sDistrict && District != "-1")
                 {
                     builder.AppendLine("and d.District in (" + SqlInParams(District, prms) + ")");
@@ -152,6 +160,10 @@ namespace BRAROLIO
                 builder.AppendLine("  from dbo.[10001_TransIDDetails] a  INNER JOIN [dbo].[10001_GeneralInfoDetails] b on a.TransId = b.TransId  ");
                 builder.AppendLine(" INNER JOIN [dbo].[14001_MilkCollectedDetails] c on b.TransId = c.TransId  inner join[10001_AddressInfoDetails] d on c.CustomerName = d.MasterName  inner join MasterGeneralDetails mg on mg.MasterName=c.CustomerName ");
                 builder.AppendLine(" where b.Date between '" + FromDate.ToString("MM-dd-yyyy") + "' and '" + Todate.ToString("MM-dd-yyyy") + "'");
+                if (!sVillageName && VillageName != "-1")
+                {
+                    builder.AppendLine("and d.City in (" + SqlInParams(VillageName, prms) + ")");
+                }
                 if (!sDistrict && District != "-1")
                 {
                     builder.AppendLine("and d.District in (" + SqlInParams(District, prms) + ")");
@@ -200,6 +212,10 @@ namespace BRAROLIO
                 if (!sVillageName && VillageName != "-1")
                 {
                     builder.AppendLine("and d.City in (" + SqlInParams(VillageName, prms) + ")");
+                }
+                if (!sDistrict && District != "-1")
+                {
+                    builder.AppendLine("and d.District in (" + SqlInParams(District, prms) + ")");
                 }
                 if (!sType && Type != "-1")
                 {

@@ -2074,12 +2074,11 @@ namespace BRAROLIO
                     MasterNames = "1002,0000";
                     break;
 
-                // isAsOnDate is true. Tab 1 is hidden, but its Director entry is still added with
-                // TableNo 2.
+                // isAsOnDate is true. Tab 1 is the Director tab, its entry added with TableNo 2.
                 case "331038":
                     LstOptions[0].Visible = true;
-                    LstOptions[1].Visible = false;
-                    LstOptions[2].Visible = true;
+                    LstOptions[1].Visible = true;
+                    LstOptions[2].Visible = false;
                     isAsOnDate = true;
                     tEnt = new ReportSettingsEntity();
                     fEnt = new ReportSettingsEntity();

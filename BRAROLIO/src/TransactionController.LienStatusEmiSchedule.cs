@@ -434,7 +434,7 @@ namespace BRAROLIO
                      dqry = "select  vseries+' '+CONVERT(nvarchar(50),vnumber)[VNO] from[130001_MemberShipDetails] a inner join [10001_TransIDDetails] t on a.TransId=t.TransId \n"
                            + " where RowId = '" + SqlLiteral(Customer) + "' and Category<> '-1'  and Category<>'" + SqlLiteral(Category) + "' and t.TransType = '230001'  union all \n"
                            + " select vseries+' '+CONVERT(nvarchar(50),vnumber)[VNO] from[130001_MemberShipDetails] a inner join[10001_TransIDDetails] t on a.TransId = t.TransId \n"
-                           + " inner join[10001_GeneralInfoDetails] g on g.TransId = a.TransId  where RowId = '" + SqlLiteral(Customer) + "' and Category<> '-1' and Category='" + SqlLiteral(Category) + "' and t.TransType = '230002'  and g.Executive = '1' ";
+                           + " inner join[10001_GeneralInfoDetails] g on g.TransId = a.TransId  where RowId = '" + SqlLiteral(Customer) + "' and Category<> '-1' and Category='" + SqlLiteral(Category) + "' and t.TransType = '230002'  and g.Executive = '1' and t.TransId<>'" + SqlLiteral(TransId) + "' ";
                 }
                 else
                 {

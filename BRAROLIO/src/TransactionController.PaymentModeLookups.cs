@@ -510,9 +510,7 @@ namespace BRAROLIO
             objFixed.Id = "1";
             objFixed.Name = "Fixed";
 
-            // Here Reduce carries Id "2", while IntType gives it "4". A stored value is read
-            // against whichever list is bound.
-            objReduce.Id = "2";
+            objReduce.Id = "4";
             objReduce.Name = "Reduce";
 
             objList.Add(objFixed);

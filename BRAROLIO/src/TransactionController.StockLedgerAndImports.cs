@@ -391,14 +391,14 @@ namespace BRAROLIO
             return true;
         }
         /// <summary>
-        /// Writes an address row that carries only the salutation; every other address field is
-        /// empty.
+        /// Writes the address row of TransId that carries only the salutation; every other address
+        /// field is empty.
         /// </summary>
         public bool InsertImportAddInfoGridSalutationDetails(string TransId, int i, GridView gview, string MasterType)
         {
             objTC.DeleteAddressinfoDetails(TransId);
             Entities.C10001_AddressInfoDetailsEntity objAddEnt = new Entities.C10001_AddressInfoDetailsEntity();
-            objAddEnt.MasterName = string.Empty;
+            objAddEnt.MasterName = TransId;
             objAddEnt.MasterType = MasterType;
             objAddEnt.Salutation = Convert.ToString(gview.GetRowCellValue(i, "S"));
             objAddEnt.RelationType = string.Empty;

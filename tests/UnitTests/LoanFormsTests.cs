@@ -71,5 +71,24 @@ namespace UnitTests
 
             Assert.Equal(150m, ChargesFooter((GridControl)GetField(form, "gridcharges"), (GridView)GetField(form, "gviewcharges")));
         }
+
+        [Fact]
+        public void LoanSanctionedListsItsPendingsPageForTheSettings()
+        {
+            // As the designer builds them: the pendings page on its DevExpress tab control, the
+            // paid details page on a standard one.
+            FrmLoanSactioned form = (FrmLoanSactioned)FormatterServices.GetUninitializedObject(typeof(FrmLoanSactioned));
+            XtraTabControl tcPendings = new XtraTabControl();
+            XtraTabPage tbOpeningDetails = new XtraTabPage { Name = "tbOpeningDetails" };
+            tcPendings.TabPages.Add(tbOpeningDetails);
+            System.Windows.Forms.TabControl tcPaidDetails = new System.Windows.Forms.TabControl();
+            tcPaidDetails.TabPages.Add(new System.Windows.Forms.TabPage { Name = "tpPaidDetails" });
+            SetField(form, "tcPendings", tcPendings);
+            SetField(form, "tcPaidDetails", tcPaidDetails);
+
+            object pages = typeof(FrmLoanSactioned).GetMethod("GetTabPagesControl", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+
+            Assert.Equal(new[] { tbOpeningDetails }, (List<XtraTabPage>)pages);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Entity;
 using System.Data.Entity.Core.EntityClient;
@@ -7,7 +8,9 @@ using System.Reflection;
 using BRAROLIO;
 using DataModel;
 using DataModel.UnitOfWork;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
+using Entities;
 using Xunit;
 
 namespace UnitTests
@@ -67,6 +70,18 @@ namespace UnitTests
             // after that delete.
             Assert.Equal(new decimal?[] { 0m, 0m }, Saved<C13001_AccountTransferDetails>(() => new TransactionController().InsertAccountTransferDetails("T1", grid)).Select(r => r.Amount));
             Assert.Equal(new decimal?[] { 0m, 0m }, Saved<C13001_AccountTransferDetails>(() => new TransactionController().InsertAccountTransferDetailsNew("T1", grid)).Select(r => r.Amount));
+        }
+
+        [Fact]
+        public void BothInterestTypeListsNameEachIdAlike()
+        {
+            LookUpEdit full = new LookUpEdit(), refresh = new LookUpEdit();
+            new TransactionController().IntType(full, "1", "-1");
+            new TransactionController().IntTypeRefresh(refresh, "-1");
+            Dictionary<string, string> names = ((List<MaterInfoEntity>)full.Properties.DataSource).ToDictionary(m => m.Id, m => m.Name);
+            // A value stored through one list names the same option in the other.
+            foreach (MaterInfoEntity m in (List<MaterInfoEntity>)refresh.Properties.DataSource)
+                Assert.Equal(names[m.Id], m.Name);
         }
     }
 }
